@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.DataServices.SqlAccess;
+using Welririx.Core.FormConstructs;
+using Welririx.Core.Logging;
+using Welririx.Core.Utility;
+
+namespace Welririx.AssetManagement.Plant
+{
+  /// <summary>
+  /// This is a collection of PEQSERVINSPTYPECOMP components.
+  /// </summary>
+  [Serializable()]
+  public class PEQServiceInspectionTypeCompCollection : PEQServiceInspectionTypeCompCollectionBase, IPEQServiceInspectionTypeCompCollection
+  {
+    /// <summary>
+    /// Serialization constructor
+    /// </summary>
+    public PEQServiceInspectionTypeCompCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    public PEQServiceInspectionTypeCompCollection() { }
+  }
+}

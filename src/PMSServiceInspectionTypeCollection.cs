@@ -1,0 +1,141 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Collections;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Data.DBMS;
+
+namespace Welririx.AssetManagement.Plant
+{
+	[Serializable()]
+	public class PMSServiceInspectionTypeCollection : PMSServiceInspectionTypeCollectionBase, IPMSServiceInspectionTypeCollection
+	{
+		#region Constructors
+
+		public PMSServiceInspectionTypeCollection()
+			: base()
+		{
+		}
+
+		public PMSServiceInspectionTypeCollection(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+		#endregion
+
+		#region Public methods
+		
+		/// <summary>
+		/// Loads every inspection type into this collection. A query that matches no rows returns
+		/// NoDataFound and adds no items.
+		/// </summary>
+		public Result GetServiceInspTypes()
+		{
+			Result myResult = Result.Success;
+			DataSetPager myResultSet      = null;
+			CDBSchema mySchema       = null;
+			DBOperativeCollection mySelectOpcoll = new DBOperativeCollection();
+			DBOperativeCollection myOrByOpcoll   = new DBOperativeCollection();
+
+			// Orders the rows by the inspection type's common ID. No filter is applied, so every
+			// row is read.
+			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType"));
+
+			DataSource myDataSource = new DataSource();
+			SchemaLoader mySchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
+
+			myResult = mySchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionType", out mySchema);
+			if (myResult.IsSuccess)
+			{
+				myResult = myDataSource.Init(mySchema, base.GetProvider());
+			}
+		
+			if (myResult.IsSuccess)
+			{
+				myResult = myDataSource.Select_AsSingleTable(myOrByOpcoll, mySelectOpcoll, out myResultSet);
+			}
+			if (myResult.IsSuccess)
+			{
+				if (myResultSet.Tables[0].Rows.Count == 0)
+				{
+					myResult = Result.NoDataFound;
+				}
+				else
+				{
+					myResult = this.MakeItemList(myResultSet.Tables[0]);
+				}
+			}
+			return myResult;
+
+		}
+		
+		public Result GetServiceInspTypes(bool ExcludeExpired, out Hashtable myCollects)
+		{
+			Result myResult = Result.Success;
+			DataSetPager myResultSet      = null;
+			CDBSchema mySchema       = null;
+			// Created before any query step, so the out table is never null: it is empty whenever
+			// a step fails or no rows match.
+			myCollects=new Hashtable();
+			DBOperativeCollection mySelectOpcoll = new DBOperativeCollection();
+			DBOperativeCollection myOrByOpcoll   = new DBOperativeCollection();
+
+			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionTypeKey"));
+			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionType"));
+
+			DataSource myDataSource = new DataSource();
+			SchemaLoader mySchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
+			// The expiry filter is built before the schema is loaded. It takes effect through
+			// mySelectOpcoll at the select.
+			if (ExcludeExpired)
+			{
+				DBOperativeCollection mySubSelectOpcoll = new DBOperativeCollection();
+				// Keeps a type when its expire date is today or later, or when it has no expire
+				// date. Today comes from the server.
+				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.Ge,ServerApplication.GetDateToday()));
+				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.IsNull,true));
+
+				// The two expiry tests are joined with Or inside this nest, and the nest is joined
+				// to the rest of the selection with And.
+				mySelectOpcoll.Add(new IDOpNestCollection(mySubSelectOpcoll, Concatinator.Or, Concatinator.And));
+				
+			}
+			
+
+			myResult = mySchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionType", out mySchema);
+			if (myResult.IsSuccess)
+			{
+				myResult = myDataSource.Init(mySchema, base.GetProvider());
+			}
+		
+			if (myResult.IsSuccess)
+			{
+				myResult = myDataSource.Select_AsSingleTable(myOrByOpcoll, mySelectOpcoll, out myResultSet);
+			}
+			if (myResult.IsSuccess)
+			{
+				if (myResultSet.Tables[0].Rows.Count == 0)
+				{
+					myResult = Result.NoDataFound;
+				}
+				else
+				{
+					foreach (DataRow pmService in myResultSet.Tables[0].Rows)
+					{
+						// Hashtable.Add throws ArgumentException if the same INSPTYPEKEY appears
+						// twice. That exception is not caught here.
+						myCollects.Add(pmService["INSPTYPEKEY"],pmService["INSPTYPE"]);
+					}
+				}
+			}
+			return myResult;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,42 @@
+#region Using Directives
+
+using System;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+
+using Welririx.Core.Attributes;
+using Welririx.Core.Data.SqlEntityAccess;
+using Welririx.Core.Data.SqlEntityAccess.Attributes;
+
+using Attachments = Welririx.AssetManagement.Attachments;
+
+#endregion
+
+namespace Welririx.AssetManagement.Plant
+{
+	/// <summary>
+	/// Serializable, and its streaming constructor passes through to the base one, which sets up
+	/// the table and key again.
+	/// </summary>
+	[ Serializable ]
+	public class PlantUnitOfMeasureCollection : PlantUnitOfMeasureCollectionBase, IPlantUnitOfMeasureCollection
+	{
+		#region Constructors
+
+		public PlantUnitOfMeasureCollection()
+			: base()
+		{
+		}
+
+		public PlantUnitOfMeasureCollection( System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context )
+			: base( info, context )
+		{
+		}
+
+		#endregion
+	}
+}
