@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Attachments;
 using NullDB=Welririx.Core.Business.NullDefault;
 using Logger=Welririx.Core.Monitoring.Logger;
 

@@ -3,16 +3,11 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Security;
-using Welririx.Core.Applications;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Monitoring;
-using Welririx.AssetManagement.PropertyAndPerson;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.Plant
 {

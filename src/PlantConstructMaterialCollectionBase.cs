@@ -4,9 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SpecialFunctions;
 using System.Runtime.Serialization;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Plant{
 	/// <summary>

@@ -5,13 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Utilities;
-using Welririx.Core.Workflow;
-using Welririx.Core.Reporting;
 using Welririx.Core.Attributes;
-using Welririx.Business.Documents;
-using Welririx.Business.Attachments;
 
 
 namespace Welririx.AssetManagement.Plant

@@ -8,8 +8,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Security;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Exceptions;
-    using Welririx.AssetManagement.Common.Handlers;
 
     /// <summary>
     /// A PlantDistrictCollection is wrapper around a collection of <see cref="PlantDistricts" />.<br />

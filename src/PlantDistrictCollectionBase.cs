@@ -8,10 +8,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Security;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.Validation;
-    using Welririx.AssetManagement.Common.Handlers;
-    using Welririx.Core.Business.ClientProxy;
 
     /// <summary>
     /// A PlantDistrictCollectionBase is wrapper around a collection of <see cref="PlantDistricts" />.<br />

@@ -8,15 +8,7 @@ namespace Welririx.AssetManagement.Plant {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Transactions;
-    using Welririx.Core.Utilities;
-    using Welririx.Core.Utilities.Logging;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.Validation;
     using Welririx.Core.Attributes;
-    using Welririx.Core.RecurrenceGenerator;
-    using Welririx.AssetManagement.Structures;
-    using Welririx.Attachments.Attachments;
     using IComponent = Welririx.Core.Business.IComponent;
     
     /// <summary>

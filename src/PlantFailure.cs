@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;

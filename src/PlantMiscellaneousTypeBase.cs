@@ -4,17 +4,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.UserSettings;
-using Welririx.Core.Logging;
-using Welririx.Core.Events;
-using Welririx.Core.Globalization;
 using Welririx.Core.Data;
-using Welririx.Core.FeatureMetering;
-using Welririx.Core.Collections.Queries;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Extensions;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Plant

@@ -4,15 +4,12 @@ namespace Welririx.AssetManagement.Plant
 
     using System;
 
-    using Welririx.AssetManagement.Plant.Properties;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Metadata;
     using Welririx.Core.Security;
 
-    using ResourceServices;
     #endregion
 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement.Plant;

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-    using Attachments = Welririx.AssetManagement.AMAttachments;
 
     /// <summary>
     /// this class is auto generated, DO NOT EDIT

@@ -3,13 +3,9 @@ using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
 using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.WorkFlow;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility.Helpers;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -9,8 +9,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.SqlEntityAccess;
-using Welririx.Core.Data.SqlEntityAccess.Attributes;
 
 using Attachments = Welririx.AssetManagement.Attachments;
 

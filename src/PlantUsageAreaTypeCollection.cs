@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using Welririx.Core.Collections;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 // Extended Namespaces

@@ -1,0 +1,166 @@
+// Stand-in for the host framework (Welririx.Core.Data): schemas found by CommonID and parameterised single-table queries.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.Core.Data
+{
+	public enum ComparisonOperator { Equals, GreaterEqual, GreaterThan, IsNull }
+
+	public enum Concatinator { And, Or }
+
+	/// <summary>The schema tables that the loaded components publish, by CommonID.</summary>
+	public static class SchemaRegistry
+	{
+		private static Dictionary<string, SchemaTable> _byCommonId;
+
+		public static SchemaTable Find(string commonId)
+		{
+			lock (typeof(SchemaRegistry))
+			{
+				if (_byCommonId == null || !_byCommonId.ContainsKey(commonId)) Scan();
+				return _byCommonId.TryGetValue(commonId, out var t) ? t : null;
+			}
+		}
+
+		private static void Scan()
+		{
+			var found = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				if (a.IsDynamic) continue;
+				Type[] types;
+				try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+				foreach (Type t in types)
+				{
+					MethodInfo m = t.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, new[] { typeof(SchemaTable).MakeByRefType() }, null);
+					if (m == null || t.ContainsGenericParameters) continue;
+					object[] args = { null };
+					try { m.Invoke(null, args); } catch { continue; }
+					if (args[0] is SchemaTable s && s.CommonID != null && !found.ContainsKey(s.CommonID)) found[s.CommonID] = s;
+				}
+			}
+			_byCommonId = found;
+		}
+	}
+
+	/// <summary>A table schema, with one column when the CommonID names a column.</summary>
+	public class CDBSchema
+	{
+		public SchemaTable Table;
+		public SchemaColumn Column;
+	}
+
+	public class SchemaLoader
+	{
+		/// <summary>Resolves "Entity" or "Entity.ColumnCommonID" of a product family.</summary>
+		public Result GenerateSchemaByCommonID(string productFamily, string commonId, out CDBSchema schema)
+		{
+			schema = null;
+			string[] parts = commonId.Split('.');
+			SchemaTable t = SchemaRegistry.Find(parts[0]);
+			if (t == null) return new Result(2050, ResultSeverity.Error, "No schema " + commonId);
+			SchemaColumn c = null;
+			if (parts.Length > 1 && (c = t.Columns.Values.FirstOrDefault(x => string.Equals(x.CommonID, parts[1], StringComparison.OrdinalIgnoreCase))) == null)
+				return new Result(2051, ResultSeverity.Error, "No column " + commonId);
+			schema = new CDBSchema { Table = t, Column = c };
+			return Result.Success;
+		}
+	}
+
+	public class DBOperativeCollection : List<object> { }
+
+	/// <summary>A column named by CommonID: selected, or compared with a value.</summary>
+	public class IDOperativeByCommonID
+	{
+		public IDOperativeByCommonID(string productFamily, string commonId) { CommonID = commonId; }
+		public IDOperativeByCommonID(string productFamily, string commonId, object value) : this(productFamily, commonId, ComparisonOperator.Equals, value) { }
+		public IDOperativeByCommonID(string productFamily, string commonId, ComparisonOperator op, object value) { CommonID = commonId; Operator = op; Value = value; HasValue = true; }
+		public string CommonID;
+		public ComparisonOperator Operator;
+		public object Value;
+		public bool HasValue;
+	}
+
+	/// <summary>A group of comparisons joined by the inner concatinator, joined to what comes before by the outer one.</summary>
+	public class IDOpNestCollection
+	{
+		public IDOpNestCollection(DBOperativeCollection operatives, Concatinator inner, Concatinator outer) { Operatives = operatives; Inner = inner; Outer = outer; }
+		public DBOperativeCollection Operatives;
+		public Concatinator Inner;
+		public Concatinator Outer;
+	}
+
+	/// <summary>Runs a SELECT on the table of a schema.</summary>
+	public class DataSource
+	{
+		private CDBSchema _schema;
+
+		public Result Init(CDBSchema schema, object provider)
+		{
+			_schema = schema;
+			return schema == null ? new Result(2052, ResultSeverity.Error, "No schema.") : Result.Success;
+		}
+
+		private static SchemaColumn Column(string commonId)
+		{
+			string[] parts = commonId.Split('.');
+			return SchemaRegistry.Find(parts[0])?.Columns.Values.FirstOrDefault(x => parts.Length > 1 && string.Equals(x.CommonID, parts[1], StringComparison.OrdinalIgnoreCase));
+		}
+
+		private static string Condition(object op, List<object> values)
+		{
+			if (op is IDOpNestCollection nest)
+				return "(" + string.Join(nest.Inner == Concatinator.Or ? " OR " : " AND ", nest.Operatives.Select(o => Condition(o, values))) + ")";
+			var id = (IDOperativeByCommonID)op;
+			SchemaColumn c = Column(id.CommonID) ?? throw new ArgumentException("No column " + id.CommonID);
+			switch (id.Operator)
+			{
+				case ComparisonOperator.IsNull: return Convert.ToBoolean(id.Value) ? $"{c.Name} IS NULL" : $"{c.Name} IS NOT NULL";
+				case ComparisonOperator.GreaterEqual: values.Add(id.Value); return $"{c.Name} >= @p{values.Count - 1}";
+				case ComparisonOperator.GreaterThan: values.Add(id.Value); return $"{c.Name} > @p{values.Count - 1}";
+				default: values.Add(id.Value); return $"{c.Name} = @p{values.Count - 1}";
+			}
+		}
+
+		/// <summary>Selects the columns named (all when the entity is named) of the rows that match the conditions.</summary>
+		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, out DataSetPager pager)
+		{
+			pager = null;
+			try
+			{
+				SchemaTable t = _schema.Table;
+				var cols = new List<string>();
+				foreach (IDOperativeByCommonID s in select.OfType<IDOperativeByCommonID>())
+				{
+					SchemaColumn c = Column(s.CommonID);
+					if (c == null) cols.AddRange(t.Columns.Values.Where(x => x.ParentObject == null || x.ParentObject.Name == t.Name).Select(x => x.Name));
+					else cols.Add(c.Name);
+				}
+				var values = new List<object>();
+				string sql = $"SELECT {(cols.Count == 0 ? "*" : string.Join(", ", cols.Distinct()))} FROM {t.Name}";
+				for (int i = 0; i < where.Count; i++)
+				{
+					string cond = Condition(where[i], values);
+					sql += i == 0 ? " WHERE " + cond : (where[i] is IDOpNestCollection n && n.Outer == Concatinator.Or ? " OR " : " AND ") + cond;
+				}
+				pager = new DataSetPager();
+				var table = HostDatabase.Query(sql, values);
+				table.TableName = t.Name;
+				pager.Tables.Add(table);
+				return Result.Success;
+			}
+			catch (Exception e) { return new Result(2053, ResultSeverity.Error, e); }
+		}
+	}
+}
+
+namespace Welririx.Core.Data.Paging
+{
+	public interface IPager { }
+
+	/// <summary>The rows of a query, one table with the database column names.</summary>
+	public class DataSetPager : System.Data.DataSet, IPager { }
+}
