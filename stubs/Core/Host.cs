@@ -52,6 +52,8 @@ namespace Welririx.Core
 					if (File.Exists(path)) HostDatabase.Execute(File.ReadAllText(path));
 				}
 			CurrentUser = new UserInfo { UserName = userName, Provider = databaseFile };
+			foreach (string dll in Directory.GetFiles(AppContext.BaseDirectory, "Welririx.*.dll"))
+				try { Assembly.LoadFrom(dll); } catch (BadImageFormatException) { }
 		}
 
 		/// <summary>Creates the class named by the moniker from the loaded assemblies; null when there is none.</summary>

@@ -1,0 +1,1 @@
+-- Tables of the stand-in host modules (SQLite).
