@@ -5,11 +5,7 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Diagnostics;
-	using Welririx.Core.Utilities;
-	using Welririx.Core.Transactions;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Utilities.ComponentMetaData;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;		
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Interfaces;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;

@@ -1,11 +1,8 @@
 using System;
 using Welririx.AssetManagement.Plant;
-using Welririx.AssetManagement.Specifications;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
 namespace Welririx.AssetManagement.Plant
 {
 	#region Using directives

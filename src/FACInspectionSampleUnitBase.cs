@@ -7,9 +7,6 @@ namespace Welririx.AssetManagement.Plant {
     using Welririx.Core.Attachments;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Framework;
-    using Welririx.Logging;
-    using Welririx.Licensing;
 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class FACInspectionSampleUnitBase : Component, IFACInspectionSampleUnitBase, INonValidateComponent {

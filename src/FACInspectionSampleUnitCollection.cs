@@ -1,10 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.Plant;
-using Welririx.AssetManagement.Specifications;
 namespace Welririx.AssetManagement.Plant
 {
 	#region Using directives

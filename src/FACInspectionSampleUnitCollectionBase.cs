@@ -1,10 +1,7 @@
 using System;
-using Welririx.AssetManagement.Commons;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
 namespace Welririx.AssetManagement.Plant
 {
 	/// <summary>

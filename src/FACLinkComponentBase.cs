@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;

@@ -3,11 +3,8 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Info;
 using Welririx.Core.Business;
-using Welririx.Core.Skinning;
 using Welririx.Core.Attributes;
-using Welririx.Core.SystemAdmin.Rules.ComponentUsage;
 
 namespace Welririx.AssetManagement.Plant
 {

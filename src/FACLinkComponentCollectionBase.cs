@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Info;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

@@ -4,16 +4,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data.Common;
 using Welririx.Attachments;
-using Welririx.GeoAddress;
-using Welririx.GeoAddress.Business;
-using Welririx.Accounting;
-using Welririx.Accounting.Business;
-using Welririx.GISLib; 
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -1,10 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Framework;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Common;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant

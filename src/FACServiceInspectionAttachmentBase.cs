@@ -5,8 +5,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
-using Welririx.Core.SystemParameters;
-using Welririx.Core.UserCodes;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.Plant
@@ -612,7 +610,7 @@ namespace Welririx.AssetManagement.Plant
                     _fACServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
                     _fACServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 }
-                oLoadChildResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oNewReturnValueLocal);
+                oLoadChildResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oNewReturnValueLocal, true);
                 if (oLoadChildResult[0].Code == (long)WelririxMessageCatalogEntries.Component_ErrorKeyNullInObject)
                 {
                     // Notify the child of what this instance's primary key value is if the child's key is null.
@@ -675,7 +673,7 @@ namespace Welririx.AssetManagement.Plant
                     _fACServiceInspectionAttachmentBaseData.INSPKEY = 1;
                     _fACServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
                 }
-                oLoadChildResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "Inspection", ref oNewReturnValueLocal);
+                oLoadChildResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "Inspection", ref oNewReturnValueLocal, true);
                 if (oLoadChildResult[0].Code == (long)WelririxMessageCatalogEntries.Component_ErrorKeyNullInObject)
                 {
                     // Notify the child of what this instance's primary key value is if the child's key is null.

@@ -1,8 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Framework;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
@@ -204,7 +202,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <summary>
 		/// Gets underlying component data store for this component.
 		/// </summary>
-		[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.ForInternalUse)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.ForInternalUse)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return this._fACServiceInspectionAttachmentBaseData;}

@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.MetaInfo;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Orm;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant

@@ -1,16 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Global.Globalisation;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Global;
 using Welririx.Core.Attributes;
-using Welririx.Metadata;
-using Welririx.Metadata.Business;
-using Welririx.AssetManagement.Codes;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -6,11 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Global;
 using Welririx.Core.Attributes;
-using Welririx.Metadata;
-using Welririx.Metadata.Business;
-using Welririx.AssetManagement.Codes;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.Plant
@@ -19,7 +15,7 @@ namespace Welririx.AssetManagement.Plant
     ///Denotes the base detailed information about a collection of Fac Serv Inspection Detail business entities.
     ///</summary>
 	[GeneratedCodeAttribute("Example Vendor Solutions - Example Vendor Suite Rev 8.4.0.0", "8.4.0.0")]
-	public class FACServiceInspectionDetailCollectionBase : ComponentCollection,
+	public class FACServiceInspectionDetailCollectionBase : Welririx.Core.Business.ComponentCollection,
 	IFACServiceInspectionDetailCollectionBase
 	{
         /// <summary>

@@ -188,8 +188,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{  
 				Result oResult;
-				IComponent oChildComponent;
-				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", out oChildComponent);
+				IComponent oChildComponent = null;
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", ref oChildComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((IFACInspectionObsAttachmentCollectionBase)(IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
@@ -1000,7 +1000,7 @@ namespace Welririx.AssetManagement.Plant
 			Result oResult = Result.Success;
 			Result oSuccess = Result.Success;
 			oResult = base.CheckAllRequired();
-			if(IsNull("OBSKEY") && base.ComponentStatus != ComponentProcessStatus.Create)
+			if(IsNull("OBSKEY") && base.ComponentStatus != ComponentProcessStatus.New)
 			{
 				oResult = oResult.Add(new Result(8743007, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"ObservationKey", "FACServiceInspectionObservation"})));
 			}

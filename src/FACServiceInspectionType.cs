@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Plant
                     // The rollback runs before the exception's error is recorded, so any rollback
                     // failure appears ahead of error 2031 in the combined Result.
                     myr += RollBackTransaction(TXID);
-                    myr += new Result(2031, ResultSeverity.SevereError, eX);
+                    myr += new Result(2031, ResultSeverity.Severe, eX);
                 }
             }
             return myr;
@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception eX)
                 {
                     myr += RollBackTransaction(TXID);
-                    myr += new Result(2032, ResultSeverity.SevereError, eX);
+                    myr += new Result(2032, ResultSeverity.Severe, eX);
                 }
             }
             return myr;
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception eX)
                 {
                     myr += RollBackTransaction(TXID);
-                    myr += new Result(2033, ResultSeverity.SevereError, eX);
+                    myr += new Result(2033, ResultSeverity.Severe, eX);
                 }
             }
             return myr;

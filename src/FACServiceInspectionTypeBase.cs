@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.References;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -405,8 +404,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeObservationCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -483,8 +482,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeCompCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -505,8 +504,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeIndexCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -527,8 +526,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspectionTypes", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspectionTypes", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -549,8 +548,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeDetailCollectionBase)oChild)).InspTypeKey = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -621,8 +620,8 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeBaseData.SetNotNull("UOW");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oRetVal);
-				if (oResult[0].Code == ResultConstants.COMPONENT_NOT_FOUND)
+				oResult = this.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oRetVal, true);
+				if (oResult[0].Code == 30)
 				{
 					((IAssetUnitOfMeasure)oRetVal).Code = _fACServiceInspectionTypeBaseData.UOW;
 				}
@@ -769,12 +768,12 @@ namespace Welririx.AssetManagement.Plant
 			// Check to see if the InspectionType property has a value.
 			if (this.IsNull("INSPTYPE"))
 			{
-				oResult = oResult.Add(new Result(5269000L, ResultSeverity.Information, this.LoadLocalString("Component_ErrorRequired", "InspectionType","FACServiceInspectionType")));
+				oResult = oResult.Add(new Result(5269000L, ResultSeverity.Informational, this.LoadLocalString("Component_ErrorRequired", "InspectionType","FACServiceInspectionType")));
 			}
 			// Check to see if the InspectionTypeKey property has a value.
-			if (this.IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.NEW)
+			if (this.IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
-				oResult = oResult.Add(new Result(5269001L, ResultSeverity.Information, this.LoadLocalString("Component_ErrorRequired", "InspectionTypeKey","FACServiceInspectionType")));
+				oResult = oResult.Add(new Result(5269001L, ResultSeverity.Informational, this.LoadLocalString("Component_ErrorRequired", "InspectionTypeKey","FACServiceInspectionType")));
 			}
 			return oResult;
 		}
@@ -797,7 +796,7 @@ namespace Welririx.AssetManagement.Plant
 				oChildResult = ((IComponent)this.UnitOfWork).CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(5269002L, ResultSeverity.Information,
+					oResult = oResult.Add(new Result(5269002L, ResultSeverity.Informational,
 													this.LoadLocalString("Component_ErrorInvalidRecord","UnitOfWork")));
 					oResult = oResult.Add(oChildResult);
 				}
@@ -808,7 +807,7 @@ namespace Welririx.AssetManagement.Plant
 						&& !((IComponent)this.UnitOfWork).IsEffective
 						&& ((IReadOnlyComponent)this.UnitOfWork).IsLoaded)
 					{
-						oResult = oResult.Add(new Result(2029L, ResultSeverity.Information,
+						oResult = oResult.Add(new Result(2029L, ResultSeverity.Informational,
 						this.LoadLocalString("Component_ErrorNotEffective","UnitOfWork")));
 					}
 					else

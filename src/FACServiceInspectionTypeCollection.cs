@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Plant
                 // when it has no ExpireDate at all; the two tests are joined by Or and the group
                 // is added to the filter with And.
                 op.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.GreaterEqual, ServerApplication.GetDateToday()));
-                op.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.Is, true));
+                op.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
                 myopsAttrs.Add(new IDOpNestCollection(op, Concatinator.Or, Concatinator.And));
             }
             myr = mysl.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionType", out mydbs);

@@ -15,18 +15,8 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
-using Welririx.Core.Services;
-using Welririx.Core.Components;
-using Welririx.Core.Profiling;
-using Welririx.Core.Identity;
-using Welririx.Architecture.Runtime.DataProvider;
-using Welririx.Core.Caching;
-using Welririx.Core.Exceptions;
 #endregion
 
 namespace Welririx.AssetManagement.Plant
@@ -117,7 +107,7 @@ namespace Welririx.AssetManagement.Plant
                     // back before the fatal 2031 result carrying the exception is appended to
                     // whatever result was already held.
                     result += this.RollBackTransaction("A_1043_8054");
-                    result += new Result(2031, ResultSeverity.Fatal, e);
+                    result += new Result(2031, ResultSeverity.FatalError, e);
                 }
             }
 
@@ -153,7 +143,7 @@ namespace Welririx.AssetManagement.Plant
                     // A thrown exception rolls back and appends fatal result 2032, so the caller
                     // always gets a Result rather than an exception.
                     result += this.RollBackTransaction("U_1043_8054");
-                    result += new Result(2032, ResultSeverity.Fatal, e);
+                    result += new Result(2032, ResultSeverity.FatalError, e);
                 }
             }
 
@@ -189,7 +179,7 @@ namespace Welririx.AssetManagement.Plant
                     // A thrown exception rolls back and appends fatal result 2033 with the
                     // exception attached.
                     result += this.RollBackTransaction("D_1043_8054");
-                    result += new Result(2033, ResultSeverity.Fatal, e);
+                    result += new Result(2033, ResultSeverity.FatalError, e);
                 }
             }
 

@@ -1,20 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
-using Welririx.Foundation;
 using Welririx.Core;
-using Welririx.Core.Session;
-using Welririx.Core.Resources;
-using Welririx.Core.Util;
-using Welririx.Core.Queries;
 
 using Welririx.Core.Business;
-using Welririx.Core.Component;
 using Welririx.Core.Data;
-using Welririx.Core.DataService;
-using Welririx.Core.SchemaInfo;
 using Welririx.Core.Attributes;
-using Welririx.Core.Component.Internal;
-using Welririx.Core.Business.AI;
 
 
 namespace Welririx.AssetManagement.Plant

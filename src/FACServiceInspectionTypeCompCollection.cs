@@ -14,14 +14,8 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Profiling;
-using Welririx.Core.Serialization;
-using Welririx.Core.Services;
-using Welririx.Core.Components;
 
 #endregion
 

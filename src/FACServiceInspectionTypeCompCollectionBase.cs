@@ -15,17 +15,10 @@ using System.Xml.Serialization;
 
 using Welririx.Core; 
 using Welririx.Core.Attributes;
-using Welririx.Core.Components;
 using Welririx.Core.Business; 
-using Welririx.Core.Business.EventArguments;
-using Welririx.Core.Localization;
-using Welririx.Core.Common; 
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Profiling; 
 using Welririx.Core.Security;
-using Welririx.Core.Services;
-using Welririx.Core.Serialization;
 
 #endregion
 
@@ -294,7 +287,7 @@ namespace Welririx.AssetManagement.Plant
                             NotifyParent();
                             InternalOnPropertyChanged("COMPTYPE", _fACServiceInspectionTypeCompBaseData.COMPTYPE);
                        }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                             {
                             _fACServiceInspectionTypeCompBaseData.SetNull("COMPTYPE");
                             }
@@ -305,7 +298,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                    myResult = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    myResult = new Result(28011, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                 }
                     break;
@@ -326,7 +319,7 @@ namespace Welririx.AssetManagement.Plant
                             NotifyParent();
                             InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
                        }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                             {
                             _fACServiceInspectionTypeCompBaseData.SetNull("INSPTYPEKEY");
                             }
@@ -337,7 +330,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                    myResult = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                    myResult = new Result(28011, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                 }
                     break;

@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 // The null flag is re-evaluated on every set, even when the value is unchanged, so
                 // an empty value is always stored as null with the integer default.
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _fACServiceInspectionTypeDetailBaseData.SetNull("INSPTYPEKEY");
                     _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = NullDefault.IntDefault;
@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.Plant
 					blnChangeMade = true;
                 }
                 // An empty value is stored as null with the integer default.
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _fACServiceInspectionTypeDetailBaseData.SetNull("INSPDETAILKEY");
                     _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = NullDefault.IntDefault;
@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant
                         }
                         // Only the null flag is set here; unlike the setter, the stored value is
                         // not swapped for the integer default.
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _fACServiceInspectionTypeDetailBaseData.SetNull("INSPDETAILKEY");
                         }
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement.Plant
 							NotifyParent();
 							InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _fACServiceInspectionTypeDetailBaseData.SetNull("INSPTYPEKEY");
                         }

@@ -5,8 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Complete = Welririx.Core.Remoting.Complete;
-using StringId = Welririx.Core.StringIds.AssetManagement_Plant;
 
 namespace Welririx.AssetManagement.Plant
 {   /// <summary>

@@ -6,14 +6,9 @@ namespace Welririx.AssetManagement.Plant
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;
-	using Welririx.Core.AttributeExtensions;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Enums;
-	using Welririx.Core.Exceptions;
-	using Welririx.Core.SortOrderObjects;
-	using Welririx.Core.ResourcesUtils.ClientRelateUtils;
 
 	using Welririx.Attachments;
 

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Remoting;
-using StringId = Welririx.Core.StringIds.AssetManagement_Plant;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -92,13 +90,13 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
             // Each schema step runs only if the one before it succeeded, and the first failure is
             // what this method returns.
-            myResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.Index", ref myComp);
+            myResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.Index", out myComp);
             if (myResult.IsSuccess)
                 myResult = oSchemaLoader.AddToSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.InspectionType", ref myComp);
             if (myResult.IsSuccess)
                 myResult = oSource.Init(myComp, base.GetProvider());
             if (myResult.IsSuccess)
-                myResult = oSource.Select_AsSingleTable(sel, whr, ref ds);
+                myResult = oSource.Select_AsSingleTable(sel, whr, out ds);
             if (myResult.IsSuccess)
             {
                 // When no rows match, the result is NoDataFound instead of Success, and the table

@@ -1,12 +1,10 @@
 namespace Welririx.AssetManagement.Plant
 {
     using System;
-    using Welririx.AssetManagement.Plant.Properties;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Logging;
     // Serializable class - FACServiceInspectionTypeObSeverity
     // All customisations should be made in FACServiceInspectionTypeObSeverity class
     [Serializable]

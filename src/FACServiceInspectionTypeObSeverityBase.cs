@@ -8,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.License;
 namespace Welririx.AssetManagement.Plant
 {
 	/// <summary>
@@ -396,8 +395,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent component;
-				Result result = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out component );
+				IComponent component = null;
+				Result result = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref component, true);
 				if ( result[0].Code == 30 )
 				{
 					( (IFACServiceInspectionObservationCollectionBase) component ).ObservationSeverity =
@@ -492,7 +491,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				result = result.Add( new Result( 8188003, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[]{ "ObservationSeverity", "FACServiceInspectionTypeObSeverity" } ) ) );
 			}
-			if ( IsNull( "OBSEVKEY" ) && ComponentStatus != ComponentProcessStatus.Insert )
+			if ( IsNull( "OBSEVKEY" ) && ComponentStatus != ComponentProcessStatus.New )
 			{
 				result = result.Add( new Result( 8188002, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[]{ "ObservationSeverityKey", "FACServiceInspectionTypeObSeverity" } ) ) );
 			}

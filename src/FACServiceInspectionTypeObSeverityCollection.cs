@@ -2,13 +2,11 @@ namespace Welririx.AssetManagement.Plant
 {
     using System;
     using System.Collections;
-    using Welririx.AssetManagement.Plant.Properties;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Logging;
     using System.Data;
     // Serializable class - FACServiceInspectionTypeObSeverityCollection
     // All customisations should be made in FACServiceInspectionTypeObSeverityCollection class
@@ -49,12 +47,12 @@ namespace Welririx.AssetManagement.Plant
 
             // The schema is built from the observation definition key identifier; if this fails,
             // no select is run.
-            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref oSchema);
+            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObSeverity.ObservationDefinitionKey", out oSchema);
             if (oResult.IsSuccess)
                 oResult = oDataSource.Init(oSchema, this.GetProvider());
 
             if (oResult.IsSuccess)
-                oResult = oDataSource.Select_AsSingleTable(oSelectColumns, oWhere, ref oDataSet);
+                oResult = oDataSource.Select_AsSingleTable(oSelectColumns, oWhere, out oDataSet);
 
             if (oResult.IsSuccess)
             {

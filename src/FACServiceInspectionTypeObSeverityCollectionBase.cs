@@ -1,11 +1,9 @@
 using System;
-using Welririx.AssetManagement.Plant.Properties;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 using System.ComponentModel;
 
 // FACServiceInspectionTypeObSeverity
@@ -17,7 +15,7 @@ namespace Welririx.AssetManagement.Plant
     // be done only in the customisable FACServiceInspectionTypeObSeverityCollection class that inherits
     // from this class.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class FACServiceInspectionTypeObSeverityCollectionBase : ComponentCollection, IFACServiceInspectionTypeObSeverityCollectionBase
+    public class FACServiceInspectionTypeObSeverityCollectionBase : Welririx.Core.Business.ComponentCollection, IFACServiceInspectionTypeObSeverityCollectionBase
     {
         // Private reference to the component data
         #region Member Variables

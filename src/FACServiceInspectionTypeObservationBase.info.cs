@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oFACServiceInspectionTypeBase_InspectionType, true);
-				if (ResultOfGetDataValue[0].Code == ResultCode.ComponentCreated)
+				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeBase)oFACServiceInspectionTypeBase_InspectionType).InspectionTypeKey = _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
@@ -438,9 +438,9 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 				/// Get the child component IFACServiceInspectionTypeObSeverityCollection.
-				IComponent child;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out child);
-				if (ResultOfGetDataValue[0].Code == ResultCode.ComponentCreated)
+				IComponent child = null;
+				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
+				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeObSeverityCollectionBase)child).ObservationDefinitionKey = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
 				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref oInspectionTypeObservationGroupBase_ObservationGroup, true);
-				if (ResultOfGetDataValue[0].Code == ResultCode.ComponentCreated)
+				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IInspectionTypeObservationGroup)oInspectionTypeObservationGroupBase_ObservationGroup).Code = _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
@@ -598,9 +598,9 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 				/// Get the child component IFACServiceInspectionObservationCollection.
-				IComponent child;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", out child);
-				if (ResultOfGetDataValue[0].Code == ResultCode.ComponentCreated)
+				IComponent child = null;
+				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
+				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionObservationCollectionBase)child).ObservationDefinition = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
 				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref oPlantUnitOfMeasureBase_UnitOfMeasure, true);
-				if (ResultOfGetDataValue[0].Code == ResultCode.ComponentCreated)
+				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IPlantUnitOfMeasure)oPlantUnitOfMeasureBase_UnitOfMeasure).Code = _fACServiceInspectionTypeObservationBaseData.OBUM;
@@ -809,11 +809,11 @@ namespace Welririx.AssetManagement.Plant
 
 			if (IsNull("OBCODE"))
 			{
-				result.Add(new Result(ResultCode.ComponentErrorRequired, "ObservationCode", "FACServiceInspectionTypeObservation"));
+				result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationCode", "FACServiceInspectionTypeObservation")));
 			}
-			if (IsNull("OBKEY") && this.ComponentStatus != ComponentProcessStatus.Inserted)
+			if (IsNull("OBKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
-				result.Add(new Result(ResultCode.ComponentErrorRequired, "ObservationDefinitionKey", "FACServiceInspectionTypeObservation"));
+				result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationDefinitionKey", "FACServiceInspectionTypeObservation")));
 			}
 			return result;
 		}
@@ -838,12 +838,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.InspectionType.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorInvalidRecord, "InspectionType"));
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
 					result.Add(tempResult);
 				}
 				else if (IsDirty("INSPTYPEKEY") && !(this.InspectionType.IsEffective) && this.InspectionType.IsLoaded)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorNotEffective, "InspectionType"));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else if (this.InspectionType != null)
 				{
@@ -855,12 +855,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.ObservationGroup.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorInvalidRecord, "ObservationGroup"));
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
 					result.Add(tempResult);
 				}
 				else if (IsDirty("OBSERVATIONGROUP") && !(this.ObservationGroup.IsEffective) && this.ObservationGroup.IsLoaded)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorNotEffective, "ObservationGroup"));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationGroup")));
 				}
 				else if (this.ObservationGroup != null)
 				{
@@ -872,12 +872,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.UnitOfMeasure.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorInvalidRecord, "UnitOfMeasure"));
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));
 					result.Add(tempResult);
 				}
 				else if (IsDirty("OBUM") && !(this.UnitOfMeasure.IsEffective) && this.UnitOfMeasure.IsLoaded)
 				{
-					result.Add(new Result(ResultCode.ComponentErrorNotEffective, "UnitOfMeasure"));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfMeasure")));
 				}
 				else if (this.UnitOfMeasure != null)
 				{
@@ -1367,7 +1367,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1395,7 +1395,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.DateTime", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 
@@ -1423,7 +1423,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.DateTime", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 
@@ -1456,7 +1456,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 
@@ -1484,7 +1484,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1512,7 +1512,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.DateTime", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 
@@ -1545,7 +1545,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1573,7 +1573,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1600,7 +1600,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 
@@ -1628,7 +1628,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1656,7 +1656,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1684,7 +1684,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.String", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1712,7 +1712,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result((int)ComponentResultCode.ComponentErrorInvalidValue, name, "System.Double", Convert.ToString(value));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 

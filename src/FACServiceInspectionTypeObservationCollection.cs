@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -57,7 +56,7 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader oLoader = ServerApplication.GetSchemaLoader(GetProvider());
             // Each step runs only if the one before it succeeded, so the first failure is the
             // result returned.
-            myResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.InspectionType", ref schema);
+            myResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.InspectionType", out schema);
             if (myResult.IsSuccess)
                 myResult = ds.Init(schema, GetProvider());
 

@@ -6,9 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 
 namespace Welririx.AssetManagement.Plant
 {

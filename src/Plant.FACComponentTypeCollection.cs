@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core.Attributes;
-using Welririx.Core.DatabaseUtility;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
-using Welririx.Core.DatabaseUtility;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -689,7 +689,7 @@ namespace Welririx.AssetManagement.Plant
       Result oResult = Result.Success;
       oResult = base.CheckAllRequired();
       // If the IndexHistoryKey is null, and component state is ADDED or DELETED, demand it
-      if (IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.Dead)
+      if (IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.New)
       {
           oResult = oResult.Add(new Result(5261005, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "IndexHistoryKey", "FACIndexHistory")));
       }

@@ -1,13 +1,6 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Converters;
-using Welririx.Core.Authorisation;
-using Welririx.Core.Authentication;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Searching;
-using Welririx.Core.Data.Transactions;
-using Welririx.Core.Metadata;
-using Welririx.Core.Logging;
 using Welririx.AssetManagement.Plant;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.Plant
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+
+	public interface IFACInspectionSampleUnit : IFACInspectionSampleUnitBase
+	{
+	}
+
+	public interface IFACInspectionSampleUnitBase : IComponent
+	{
+		int InspectionSampleUnitKey { get; set; }
+	}
+
+	public interface IFACInspectionSampleUnitCollection : IFACInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public interface IFACInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}
