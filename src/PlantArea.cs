@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using Welririx.Core;
 using NullDB=Welririx.Core.Business.NullDefault;
-using Logger=Welririx.Core.Monitoring.Logger;
 
 namespace Welririx.AssetManagement.Plant
 {

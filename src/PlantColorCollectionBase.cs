@@ -9,6 +9,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -16,7 +17,7 @@ namespace Welririx.AssetManagement.Plant
 	/// This is a strongly typed component collection which represents the Welririx.AssetManagement.Plant.PlantColor object
 	/// </summary>
 	[GeneratedCode("Northwind Systems - Northwind Civic Rev 8.4.0.0", "8.4.0.0")]
-	public class PlantColorCollectionBase : ComponentCodeCollection, IPlantColorCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
+	public class PlantColorCollectionBase : ComponentCodeCollection, IPlantColorCollectionBase, IComponentCodeCollection, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
 	{
 		private PlantColorBase.PlantColorBaseData _plantColorBaseData = new PlantColorBase.PlantColorBaseData();
 

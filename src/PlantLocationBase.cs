@@ -7,6 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
+using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant
 {

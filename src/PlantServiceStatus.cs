@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception e)
 				{
 					result += RollBackTransaction("A_1043_3093");
-					result += new Result(2031, ResultSeverity.Error_Stop, e);			
+					result += new Result(2031, ResultSeverity.Error, e);			
 				}
 			}
 
@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception e)
 				{
 					result += RollBackTransaction("U_1043_3093");
-					result += new Result(2032, ResultSeverity.Error_Stop, e);		
+					result += new Result(2032, ResultSeverity.Error, e);		
 				}
 			}
 
@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1043_3093");
-					result += new Result(2033, ResultSeverity.Error_Stop, e);			
+					result += new Result(2033, ResultSeverity.Error, e);			
 				}
 			}
 			return result;
@@ -341,7 +341,7 @@ public class PlantServiceStatusCollectionBase : ComponentCodeCollection, IPlantS
 				}
 				else
 				{
-					result = new Result((int)PredefinedResult.INVALID_PROPERTY_VALUE_NAME_TYPE_INVALUE, ResultSeverity.Error_Stop, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					result = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				
 				break;

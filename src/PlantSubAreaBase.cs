@@ -9,6 +9,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
 using System.CodeDom.Compiler;
+using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant
 {

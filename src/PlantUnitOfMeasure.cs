@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Plant
                     // An exception also rolls back, then adds a METHODERROR1 result carrying the
                     // exception, so the caller gets a failed Result instead of a throw.
                     oResult += RollBackTransaction("A_1043_3369");
-                    oResult += new Result((int)ComponentError.METHODERROR1, ResultSeverity.Error, ex);
+                    oResult += new Result(2031, ResultSeverity.Error, ex);
                 }
             }
             return oResult;
@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception ex)
                 {
                     oResult += RollBackTransaction("U_1043_3369");
-                    oResult += new Result((int)ComponentError.METHODERROR2, ResultSeverity.Error, ex);
+                    oResult += new Result(2032, ResultSeverity.Error, ex);
                 }
             }
             return oResult;
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception ex)
                 {
                     oResult += RollBackTransaction("D_1043_3369");
-                    oResult += new Result((int)ComponentError.METHODERROR3, ResultSeverity.Error, ex);
+                    oResult += new Result(2033, ResultSeverity.Error, ex);
                 }
             }
 

@@ -10,7 +10,6 @@ using Welririx.Core.Business;
 
 using Welririx.Core.Attributes;
 
-using Attachments = Welririx.AssetManagement.Attachments;
 
 #endregion
 

@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
-using Attachments = Welririx.Attachments;
 
 namespace Welririx.AssetManagement.Plant
 {

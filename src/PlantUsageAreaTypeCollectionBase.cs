@@ -75,7 +75,7 @@ public class PlantUsageAreaTypeCollectionBase : ComponentCodeCollection, IPlantU
 		}
 	}
 
-	[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Shared)]
+	[ClientVisibility(ClientVisibility.VisibilityLevel.Shared)]
 	public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 	{
 		get

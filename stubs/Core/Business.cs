@@ -47,6 +47,7 @@ namespace Welririx.Core.Business
 		Result SetDataValue(string name, object value);
 		UserInfo UserInfo { get; set; }
 		IComponentData UnderlyingDataStore { get; }
+		bool IsEffective { get; }
 	}
 
 	public interface IComponentCode : IComponent
@@ -55,7 +56,6 @@ namespace Welririx.Core.Business
 		string Description { get; set; }
 		DateTime EffectiveDate { get; set; }
 		DateTime ExpireDate { get; set; }
-		bool IsEffective { get; }
 	}
 
 	public interface INonValidateComponent { }
@@ -114,8 +114,14 @@ namespace Welririx.Core.Business
 		public virtual string SystemLicense => "";
 		public abstract IComponentData UnderlyingDataStore { get; }
 		public virtual bool IsValid { get; set; }
+		public virtual bool IsEffective => true;
 		public ComponentProcessStatus ComponentStatus { get; protected set; } = ComponentProcessStatus.None;
 		public IComponent Parent { get; set; }
+		protected string m_sTableName;
+		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
+
+		/// <summary>Sets a public property of the component by name.</summary>
+		protected void SetProperty(string name, object value) => GetType().GetProperty(name).SetValue(this, value);
 
 		public virtual bool IsLoaded
 		{
@@ -163,7 +169,7 @@ namespace Welririx.Core.Business
 		public void SetNotNull(string name) => UnderlyingDataStore.SetNotNull(name);
 
 		/// <summary>True when the key is set and the component is not loaded, not new and not loading.</summary>
-		protected bool CanAutoLoad(string column)
+		protected virtual bool CanAutoLoad(string column)
 		{
 			if (_isLoaded || _notFound || _isLoading || ComponentStatus == ComponentProcessStatus.New) return false;
 			SchemaTable t = Schema;

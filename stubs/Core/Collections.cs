@@ -22,9 +22,9 @@ namespace Welririx.Core.Business
 
 	/// <summary>A list of components of one table; <see cref="Load"/> selects the rows that match the fields set on the collection.</summary>
 	[Serializable]
-	public abstract class ComponentCollection : IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, Welririx.Core.Data.Paging.IPager, ICollection, IListSource
+	public abstract class ComponentCollection : Component, IComponentCollection, Welririx.Core.Data.Paging.IPager, ICollection, IListSource, IXmlSerializable
 	{
-		public virtual void Dispose() => _items.Clear();
+		public override void Dispose() => _items.Clear();
 		XmlSchema IXmlSerializable.GetSchema() => null;
 		void IXmlSerializable.WriteXml(XmlWriter writer) { foreach (IComponent c in _items) if (c is IXmlSerializable x) { writer.WriteStartElement("Item"); x.WriteXml(writer); writer.WriteEndElement(); } }
 		void IXmlSerializable.ReadXml(XmlReader reader) => throw new NotSupportedException("The stand-in host writes collections to XML only.");
@@ -36,37 +36,21 @@ namespace Welririx.Core.Business
 
 		/// <summary>Adds, updates or deletes every item, stopping at the first failure.</summary>
 		private Result Each(Func<IComponent, Result> action) { Result r = Result.Success; foreach (IComponent c in _items) { r = r.Add(action(c)); if (!r.IsSuccess) break; } return r; }
-		public virtual Result Add() => Each(c => c.Add());
-		public virtual Result Update() => Each(c => c.Update());
-		public virtual Result Delete() => Each(c => c.Delete());
-		public Result LoadByKey() => Load();
-		public Result CheckInDatabase() => IsLoaded ? Result.Success : Load();
+		public override Result Add() => Each(c => c.Add());
+		public override Result Update() => Each(c => c.Update());
+		public override Result Delete() => Each(c => c.Delete());
+		public override Result LoadByKey() => Load();
+		public override Result CheckInDatabase() => IsLoaded ? Result.Success : Load();
+		/// <summary>A collection loads only through Load.</summary>
+		protected override bool CanAutoLoad(string column) => false;
 
-		protected string m_sTableName;
 		private readonly List<IComponent> _items = new List<IComponent>();
 
-		protected ComponentCollection() { UserInfo = ServerApplication.CurrentUser; }
-		protected ComponentCollection(SerializationInfo info, StreamingContext context) : this() { }
+		protected ComponentCollection() : base() { }
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-		public UserInfo UserInfo { get; set; }
-		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
 		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
 		protected abstract string ChildMoniker { get; }
-		public virtual string SystemLicense => "";
-		public abstract IComponentData UnderlyingDataStore { get; }
-		public virtual bool IsValid { get; set; }
-		public virtual bool IsLoaded { get; set; }
-
-		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
-		public virtual object GetDataValue(string name) => null;
-		public virtual Result SetDataValue(string name, object value) => new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "", Convert.ToString(value)));
-		public virtual void SetDefaultValues() { }
-
-		public static bool IsEmptyValue(object value) => Component.IsEmptyValue(value);
-		protected void NotifyParent() { }
-		protected void InternalOnPropertyChanged(string name, object value) { }
-		public string LoadLocalString(string key, params string[] args) => StringTable.Format(key, args);
-		public object GetProvider() => UserInfo?.Provider;
 
 		public int Count => _items.Count;
 		public IComponent this[int index] => _items[index];

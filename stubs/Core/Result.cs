@@ -16,6 +16,9 @@ namespace Welririx.Core
 	public static class ResultNumber
 	{
 		public const long Component_ErrorInvalidValue = 28011;
+		public const long Component_ErrorInvalidRecord = 28012;
+		public const long Component_ErrorNotEffective = 2029;
+		public const long Component_ErrorRequired = 28013;
 	}
 
 	/// <summary>One entry of a result.</summary>
@@ -26,7 +29,7 @@ namespace Welririx.Core
 		public ResultSeverity Severity;
 		public string Message;
 		public Exception Exception;
-		public override string ToString() => $"{Code} {Severity}: {Message ?? Exception?.Message}";
+		public override string ToString() => Message == null && Exception == null ? Severity.ToString() : $"{Code} {Severity}: {Message ?? Exception?.Message}";
 	}
 
 	/// <summary>The outcome of an operation: a list of entries, failed when any entry is Error or worse.</summary>
