@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Plant
 					sendNotify = true;
 				}
 			 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_fACInspectionObsAttachmentBaseData.SetNull("ATTCHMTKEY");
 					_fACInspectionObsAttachmentBaseData.ATTCHMTKEY = NullDefault.IntDefault;
@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement.Plant
 					sendNotify = true;
 				}
 			 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_fACInspectionObsAttachmentBaseData.SetNull("OBSKEY");
 					_fACInspectionObsAttachmentBaseData.OBSKEY = NullDefault.IntDefault;

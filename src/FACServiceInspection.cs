@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.Plant
 
 					// If the component cannot be created, no asset inspection record is written,
 					// yet the service inspection is still committed when AddInternal succeeded.
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
 					if (lId!= null)
 					{
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					lrsltResult = UpdateInternal();					
                     
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
 					if (lId!= null)
 					{
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					lrsltResult = DeleteInternal();					
                     
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
 					if (lId!= null)
 					{

@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFACInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFACServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public interface IFACServiceInspectionObservationCollection : IFACServiceInspectionObservationCollectionBase
@@ -20,5 +21,6 @@ namespace Welririx.AssetManagement.Plant
 	{
 		int ObservationSeverity { get; set; }
 		int ObservationDefinition { get; set; }
+		int InspectionKey { get; set; }
 	}
 }

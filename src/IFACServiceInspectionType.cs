@@ -6,6 +6,8 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFACServiceInspectionType : IFACServiceInspectionTypeBase
 	{
+		InspectionObservation ObservationSetting { get; set; }
+		bool UsesComponents { get; set; }
 	}
 
 	public interface IFACServiceInspectionTypeBase : IComponent

@@ -16,15 +16,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return t;
 		}
 
-		private static FACServiceInspectionType InspType(string name, DateTime expires = default)
-		{
-			var t = New<FACServiceInspectionType>("FACServiceInspectionType");
-			t.InspectionType = name;
-			if (expires != default) t.ExpireDate = expires;
-			Assert.True(t.CreateInspType().IsSuccess);
-			return t;
-		}
-
 		[Fact]
 		public void J6_ComponentTypeIsAddedUpdatedListedAndDeleted()
 		{
@@ -41,6 +32,16 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var gone = New<FACComponentType>("FACComponentType");
 			gone.Code = "PUMP";
 			Assert.True(gone.LoadByKey().IsNoDataFound);
+		}
+
+#if FAC_INSPECTIONS // the inspection files build once the host stand-ins they use are in (README)
+		private static FACServiceInspectionType InspType(string name, DateTime expires = default)
+		{
+			var t = New<FACServiceInspectionType>("FACServiceInspectionType");
+			t.InspectionType = name;
+			if (expires != default) t.ExpireDate = expires;
+			Assert.True(t.CreateInspType().IsSuccess);
+			return t;
 		}
 
 		[Fact]
@@ -116,5 +117,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(all.Load().IsSuccess);
 			Assert.Equal(0, all.Count);
 		}
+#endif
 	}
 }
