@@ -119,6 +119,8 @@ namespace Welririx.Core.Business
 		public IComponent Parent { get; set; }
 		protected string m_sTableName;
 		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
+		public List<DBRef> IDColumns { get; } = new List<DBRef>();
+		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
 
 		/// <summary>Sets a public property of the component by name.</summary>
 		protected void SetProperty(string name, object value) => GetType().GetProperty(name).SetValue(this, value);
@@ -253,6 +255,9 @@ namespace Welririx.Core.Business
 			_children[property] = child;
 			return new Result(30, ResultSeverity.Informational, "Component created.");
 		}
+
+		/// <summary>Gets the child kept for a property, creating it by moniker; code 30 means just created.</summary>
+		protected Result GetChild(string moniker, string property, out IComponent child) { child = null; return GetChild(moniker, property, ref child, true); }
 
 		protected void SetChild(string moniker, string property, IComponent child) { if (child == null) _children.Remove(property); else _children[property] = child; }
 		protected void RemoveChild(string moniker, string property) { _children.Remove(property); }

@@ -49,7 +49,6 @@ namespace Welririx.Core.Business
 		protected ComponentCollection() : base() { }
 		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
 		protected abstract string ChildMoniker { get; }
 
 		public int Count => _items.Count;
@@ -108,8 +107,10 @@ namespace Welririx.Core.Business
 		protected LinkComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
+	public interface ILinkComponentCollection : IComponentCollection { }
+
 	[Serializable]
-	public abstract class LinkComponentCollection : ComponentCollection
+	public abstract class LinkComponentCollection : ComponentCollection, ILinkComponentCollection
 	{
 		protected LinkComponentCollection() : base() { }
 		protected LinkComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }

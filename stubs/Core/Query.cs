@@ -68,6 +68,15 @@ namespace Welririx.Core.Data
 			schema = new CDBSchema { Table = t, Column = c };
 			return Result.Success;
 		}
+
+		/// <summary>Adds a joined path to a schema; the query resolves the join from the path itself.</summary>
+		public Result AddToSchemaByCommonID(string productFamily, string commonId, ref CDBSchema schema)
+		{
+			CDBSchema added;
+			Result r = GenerateSchemaByCommonID(productFamily, commonId, out added);
+			if (r.IsSuccess && schema == null) schema = added;
+			return r;
+		}
 	}
 
 	public class DBOperativeCollection : List<object> { }
@@ -104,24 +113,46 @@ namespace Welririx.Core.Data
 			return schema == null ? new Result(2052, ResultSeverity.Error, "No schema.") : Result.Success;
 		}
 
-		private static SchemaColumn Column(string commonId)
+		private readonly List<string> _joins = new List<string>();
+
+		/// <summary>
+		/// The SQL of a column path "Entity.Column" or "Entity.ForeignKey.TargetColumn" (joining the table the
+		/// foreign key names); null when the path names the whole entity.
+		/// </summary>
+		private string Column(string commonId, out string name)
 		{
 			string[] parts = commonId.Split('.');
-			return SchemaRegistry.Find(parts[0])?.Columns.Values.FirstOrDefault(x => parts.Length > 1 && string.Equals(x.CommonID, parts[1], StringComparison.OrdinalIgnoreCase));
+			SchemaTable t = SchemaRegistry.Find(parts[0]) ?? throw new ArgumentException("No schema " + commonId);
+			string alias = "t0";
+			name = null;
+			for (int i = 1; i < parts.Length; i++)
+			{
+				SchemaColumn c = t.Columns.Values.FirstOrDefault(x => string.Equals(x.CommonID, parts[i], StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("No column " + commonId);
+				if (i == parts.Length - 1) { name = c.Name; return $"{alias}.{c.Name}"; }
+				SchemaTable target = SchemaRegistry.Find(c.FKeyAsCommonID?.Split('.').Last() ?? "") ?? throw new ArgumentException("No foreign key " + commonId);
+				string key = c.FKeyColName ?? target.PrimaryKeyColl.FirstOrDefault();
+				string join = $"LEFT JOIN {target.Name} j{_joins.Count + 1} ON j{_joins.Count + 1}.{key} = {alias}.{c.Name}";
+				string next = "j" + (_joins.Count + 1);
+				int known = _joins.FindIndex(j => j.StartsWith($"LEFT JOIN {target.Name} ") && j.EndsWith($" = {alias}.{c.Name}"));
+				if (known >= 0) next = "j" + (known + 1); else _joins.Add(join);
+				alias = next;
+				t = target;
+			}
+			return null;
 		}
 
-		private static string Condition(object op, List<object> values)
+		private string Condition(object op, List<object> values)
 		{
 			if (op is IDOpNestCollection nest)
 				return "(" + string.Join(nest.Inner == Concatinator.Or ? " OR " : " AND ", nest.Operatives.Select(o => Condition(o, values))) + ")";
 			var id = (IDOperativeByCommonID)op;
-			SchemaColumn c = Column(id.CommonID) ?? throw new ArgumentException("No column " + id.CommonID);
+			string c = Column(id.CommonID, out _) ?? throw new ArgumentException("No column " + id.CommonID);
 			switch (id.Operator)
 			{
-				case ComparisonOperator.IsNull: return Convert.ToBoolean(id.Value) ? $"{c.Name} IS NULL" : $"{c.Name} IS NOT NULL";
-				case ComparisonOperator.GreaterEqual: values.Add(id.Value); return $"{c.Name} >= @p{values.Count - 1}";
-				case ComparisonOperator.GreaterThan: values.Add(id.Value); return $"{c.Name} > @p{values.Count - 1}";
-				default: values.Add(id.Value); return $"{c.Name} = @p{values.Count - 1}";
+				case ComparisonOperator.IsNull: return Convert.ToBoolean(id.Value) ? $"{c} IS NULL" : $"{c} IS NOT NULL";
+				case ComparisonOperator.GreaterEqual: values.Add(id.Value); return $"{c} >= @p{values.Count - 1}";
+				case ComparisonOperator.GreaterThan: values.Add(id.Value); return $"{c} > @p{values.Count - 1}";
+				default: values.Add(id.Value); return $"{c} = @p{values.Count - 1}";
 			}
 		}
 
@@ -132,20 +163,22 @@ namespace Welririx.Core.Data
 			try
 			{
 				SchemaTable t = _schema.Table;
+				_joins.Clear();
 				var cols = new List<string>();
-				foreach (IDOperativeByCommonID s in select.OfType<IDOperativeByCommonID>())
+				foreach (IDOperativeByCommonID o in select.OfType<IDOperativeByCommonID>())
 				{
-					SchemaColumn c = Column(s.CommonID);
-					if (c == null) cols.AddRange(t.Columns.Values.Where(x => x.ParentObject == null || x.ParentObject.Name == t.Name).Select(x => x.Name));
-					else cols.Add(c.Name);
+					string c = Column(o.CommonID, out string name);
+					if (c == null) cols.AddRange(t.Columns.Values.Where(x => x.ParentObject == null || x.ParentObject.Name == t.Name).Select(x => "t0." + x.Name));
+					else cols.Add($"{c} AS {name}");
 				}
 				var values = new List<object>();
-				string sql = $"SELECT {(cols.Count == 0 ? "*" : string.Join(", ", cols.Distinct()))} FROM {t.Name}";
+				string conditions = "";
 				for (int i = 0; i < where.Count; i++)
 				{
 					string cond = Condition(where[i], values);
-					sql += i == 0 ? " WHERE " + cond : (where[i] is IDOpNestCollection n && n.Outer == Concatinator.Or ? " OR " : " AND ") + cond;
+					conditions += i == 0 ? " WHERE " + cond : (where[i] is IDOpNestCollection n && n.Outer == Concatinator.Or ? " OR " : " AND ") + cond;
 				}
+				string sql = $"SELECT {(cols.Count == 0 ? "t0.*" : string.Join(", ", cols.Distinct()))} FROM {t.Name} t0 {string.Join(" ", _joins)}{conditions}";
 				pager = new DataSetPager();
 				var table = HostDatabase.Query(sql, values);
 				table.TableName = t.Name;

@@ -44,6 +44,7 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, Exception exception) { _items.Add(new ResultData { Code = code, Severity = severity, Message = exception?.Message, Exception = exception }); }
 
 		public static Result Success => new Result();
+		public static Result Failure => new Result(1, ResultSeverity.Error, "The operation failed.");
 		public static Result NoDataFound => new Result(30, ResultSeverity.Error, "No data found.");
 
 		public ResultData this[int index] => _items[index];
