@@ -1221,10 +1221,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACServiceInspectionAttachmentCollection child object.
-				Welririx.Core.Business.IComponent theChild = null;
+				Welririx.Core.Business.IComponent theChild;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionAttachmentCollection", 
-																	"InspectionAttachments", ref theChild, true);
+																	"InspectionAttachments", out theChild);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
@@ -1502,10 +1502,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACServiceInspectionObservationCollection child object.
-				Welririx.Core.Business.IComponent theChild = null;
+				Welririx.Core.Business.IComponent theChild;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", 
-																	"Observations", ref theChild, true);
+																	"Observations", out theChild);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
@@ -1970,10 +1970,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACInspectionSampleUnitCollection child object.
-				Welririx.Core.Business.IComponent theChild = null;
+				Welririx.Core.Business.IComponent theChild;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnitCollection", 
-																	"SampleUnits", ref theChild, true);
+																	"SampleUnits", out theChild);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{

@@ -188,8 +188,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{  
 				Result oResult;
-				IComponent oChildComponent = null;
-				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", ref oChildComponent, true);
+				IComponent oChildComponent;
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", out oChildComponent);
 				if (oResult[0].Code == 30)
 				{
 					((IFACInspectionObsAttachmentCollectionBase)(IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
