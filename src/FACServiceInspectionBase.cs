@@ -1221,10 +1221,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACServiceInspectionAttachmentCollection child object.
-				Welririx.Core.Business.IComponent theChild;
+				Welririx.Core.Business.IComponent theChild = null;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionAttachmentCollection", 
-																	"InspectionAttachments", out theChild);
+																	"InspectionAttachments", ref theChild, true);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
@@ -1502,10 +1502,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACServiceInspectionObservationCollection child object.
-				Welririx.Core.Business.IComponent theChild;
+				Welririx.Core.Business.IComponent theChild = null;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", 
-																	"Observations", out theChild);
+																	"Observations", ref theChild, true);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
@@ -1970,10 +1970,10 @@ namespace Welririx.AssetManagement.Plant
 			get	
 			{ 		
 				// Create a reference to the IFACInspectionSampleUnitCollection child object.
-				Welririx.Core.Business.IComponent theChild;
+				Welririx.Core.Business.IComponent theChild = null;
 				
 				Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnitCollection", 
-																	"SampleUnits", out theChild);
+																	"SampleUnits", ref theChild, true);
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{

@@ -337,8 +337,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent loChild;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", out loChild);
+				IComponent loChild = null;
+				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
 
 				if (loRes[0].Code == 30)
 				{

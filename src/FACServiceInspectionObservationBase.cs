@@ -188,8 +188,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{  
 				Result oResult;
-				IComponent oChildComponent;
-				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", out oChildComponent);
+				IComponent oChildComponent = null;
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", ref oChildComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((IFACInspectionObsAttachmentCollectionBase)(IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;

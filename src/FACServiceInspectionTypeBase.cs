@@ -404,8 +404,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeObservationCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -482,8 +482,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeCompCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -504,8 +504,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeIndexCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -526,8 +526,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspectionTypes", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspectionTypes", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionCollectionBase)oChild)).InspectionType = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -548,8 +548,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oChild;
-				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oChild);
+				IComponent oChild = null;
+				Result oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oChild, true);
 				if (oResult[0].Code == 30L)
 				{
 					(((IFACServiceInspectionTypeDetailCollectionBase)oChild)).InspTypeKey = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;

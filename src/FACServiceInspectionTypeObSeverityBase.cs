@@ -395,8 +395,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent component;
-				Result result = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out component );
+				IComponent component = null;
+				Result result = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref component, true);
 				if ( result[0].Code == 30 )
 				{
 					( (IFACServiceInspectionObservationCollectionBase) component ).ObservationSeverity =

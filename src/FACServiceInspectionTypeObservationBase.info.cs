@@ -438,8 +438,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 				/// Get the child component IFACServiceInspectionTypeObSeverityCollection.
-				IComponent child;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out child);
+				IComponent child = null;
+				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
 				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
@@ -598,8 +598,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 				/// Get the child component IFACServiceInspectionObservationCollection.
-				IComponent child;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", out child);
+				IComponent child = null;
+				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
 				if (ResultOfGetDataValue[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
@@ -809,11 +809,11 @@ namespace Welririx.AssetManagement.Plant
 
 			if (IsNull("OBCODE"))
 			{
-				result = result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationCode", "FACServiceInspectionTypeObservation")));
+				result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationCode", "FACServiceInspectionTypeObservation")));
 			}
 			if (IsNull("OBKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
-				result = result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationDefinitionKey", "FACServiceInspectionTypeObservation")));
+				result.Add(new Result(ResultNumber.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationDefinitionKey", "FACServiceInspectionTypeObservation")));
 			}
 			return result;
 		}
@@ -838,12 +838,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.InspectionType.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
-					result = result.Add(tempResult);
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
+					result.Add(tempResult);
 				}
 				else if (IsDirty("INSPTYPEKEY") && !(this.InspectionType.IsEffective) && this.InspectionType.IsLoaded)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else if (this.InspectionType != null)
 				{
@@ -855,12 +855,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.ObservationGroup.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
-					result = result.Add(tempResult);
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
+					result.Add(tempResult);
 				}
 				else if (IsDirty("OBSERVATIONGROUP") && !(this.ObservationGroup.IsEffective) && this.ObservationGroup.IsLoaded)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationGroup")));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationGroup")));
 				}
 				else if (this.ObservationGroup != null)
 				{
@@ -872,12 +872,12 @@ namespace Welririx.AssetManagement.Plant
 				tempResult = this.UnitOfMeasure.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));
-					result = result.Add(tempResult);
+					result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));
+					result.Add(tempResult);
 				}
 				else if (IsDirty("OBUM") && !(this.UnitOfMeasure.IsEffective) && this.UnitOfMeasure.IsLoaded)
 				{
-					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfMeasure")));
+					result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfMeasure")));
 				}
 				else if (this.UnitOfMeasure != null)
 				{
