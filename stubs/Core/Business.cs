@@ -256,9 +256,6 @@ namespace Welririx.Core.Business
 			return new Result(30, ResultSeverity.Informational, "Component created.");
 		}
 
-		/// <summary>Gets the child kept for a property, creating it by moniker; code 30 means just created.</summary>
-		protected Result GetChild(string moniker, string property, out IComponent child) { child = null; return GetChild(moniker, property, ref child, true); }
-
 		protected void SetChild(string moniker, string property, IComponent child) { if (child == null) _children.Remove(property); else _children[property] = child; }
 		protected void RemoveChild(string moniker, string property) { _children.Remove(property); }
 

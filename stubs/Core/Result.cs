@@ -59,15 +59,14 @@ namespace Welririx.Core
 		public bool IsSuccess => SeverityLevel < ResultSeverity.Error;
 		public bool IsNoDataFound => _items.Exists(i => i.Code == 30 && i.Severity >= ResultSeverity.Error);
 
-		/// <summary>Returns a result holding the entries of both; a plain success entry gives way to any other.</summary>
+		/// <summary>Adds the entries of another result to this one and returns it; a plain success entry gives way to any other.</summary>
 		public Result Add(Result other)
 		{
-			Result r = new Result();
-			r._items.Clear();
-			foreach (var i in _items) if (!(i.Code == 0 && i.Severity == ResultSeverity.Success)) r._items.Add(i);
-			if (other != null) foreach (var i in other._items) if (!(i.Code == 0 && i.Severity == ResultSeverity.Success)) r._items.Add(i);
-			if (r._items.Count == 0) r._items.Add(new ResultData());
-			return r;
+			if (other == null || ReferenceEquals(other, this)) return this;
+			_items.AddRange(other._items);
+			_items.RemoveAll(i => i.Code == 0 && i.Severity == ResultSeverity.Success);
+			if (_items.Count == 0) _items.Add(new ResultData());
+			return this;
 		}
 
 		public static Result operator +(Result a, Result b) => (a ?? Success).Add(b);
