@@ -18,6 +18,7 @@ namespace Welririx.Core.Business
 		public const double DoubleDefault = double.MinValue;
 		public const decimal DecimalDefault = decimal.MinValue;
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+		public const char CharDefault = ' ';
 	}
 
 	public interface IReadOnlyComponent

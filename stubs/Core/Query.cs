@@ -182,6 +182,9 @@ namespace Welririx.Core.Data
 				pager = new DataSetPager();
 				var table = HostDatabase.Query(sql, values);
 				table.TableName = t.Name;
+				foreach (System.Data.DataRow row in table.Rows)
+					for (int i = 0; i < table.Columns.Count; i++)
+						if (row[i] is long l && l >= int.MinValue && l <= int.MaxValue) row[i] = (int)l;
 				pager.Tables.Add(table);
 				return Result.Success;
 			}
