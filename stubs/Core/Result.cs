@@ -53,7 +53,8 @@ namespace Welririx.Core
 		}
 
 		public bool IsSuccess => SeverityLevel < ResultSeverity.Error;
-		public bool IsNoDataFound => _items.Exists(i => i.Code == 30 && i.Severity >= ResultSeverity.Error);
+		/// <summary>True when a load found nothing: code 30 as a failure, or as a warning from a lookup where none is no failure.</summary>
+		public bool IsNoDataFound => _items.Exists(i => i.Code == 30 && i.Severity >= ResultSeverity.Warning);
 
 		/// <summary>Returns a result holding the entries of both; a plain success entry gives way to any other.</summary>
 		public Result Add(Result other)
