@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Attachments;
+using Welririx.GISLib; 
 using Welririx.Resources;
 using Welririx.AssetManagement;
 

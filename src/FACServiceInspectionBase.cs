@@ -1529,7 +1529,7 @@ namespace Welririx.AssetManagement.Plant
 	
 				string tempVal = _fACServiceInspectionBaseData.OBSERVATIONSETTING;
 				if ( tempVal.Length == 0)
-					return InspectionObservation.Empty;
+					return InspectionObservation.None;
 				else
 					return (InspectionObservation)tempVal[0];
 			}
@@ -1545,7 +1545,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionBaseData.SetDirty("OBSERVATIONSETTING");
 					tempModified = true;
 				}
-				if (value == InspectionObservation.Empty)
+				if (value == InspectionObservation.None)
 				{
 					_fACServiceInspectionBaseData.SetNull("OBSERVATIONSETTING");
 					_fACServiceInspectionBaseData.OBSERVATIONSETTING = Welririx.Core.Business.NullDefault.StringDefault;

@@ -10,7 +10,6 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
-	using Welririx.Attachments;
 
 	using Welririx.AssetManagement;
 

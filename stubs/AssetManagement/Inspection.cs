@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } IEventHandler EventHandler { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -36,7 +36,12 @@ namespace Welririx.AssetManagement
 			public int INDEXKEY;
 			public string DESCRIPT;
 			public DateTime EXPDATE;
+			public string HANDLERKEY;
 		}
+
+		/// <summary>The event handler that rates an asset by the index, by its key.</summary>
+		[Serializable]
+		private class IndexEventHandler : IEventHandler { public string HandlerKey { get; set; } }
 
 		public AssetInspectionIndex() : base() { }
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -45,6 +50,7 @@ namespace Welririx.AssetManagement
 
 		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
+		public IEventHandler EventHandler => string.IsNullOrEmpty(Get<string>("HANDLERKEY")) ? null : new IndexEventHandler { HandlerKey = Get<string>("HANDLERKEY") };
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }
@@ -149,7 +155,7 @@ namespace Welririx.AssetManagement
 	{
 		int AssetInspectionKey { get; set; }
 		IAsset Asset { get; set; }
-		int AssetType { get; set; }
+		IAssetType AssetType { get; set; }
 		IEmployee AssignedTo { get; set; }
 		string CompletedBy { get; set; }
 		DateTime CompletedDateTime { get; set; }
@@ -233,7 +239,7 @@ namespace Welririx.AssetManagement
 
 		public int AssetInspectionKey { get => Get<int>("AINSPKEY"); set => SetKey("AINSPKEY", value); }
 		public IAsset Asset { get { _asset.AssetKey = Get<int>("COMPKEY"); return _asset; } set => Set("COMPKEY", value?.AssetKey ?? NullDefault.IntDefault); }
-		public int AssetType { get => Get<int>("ASSETTYPE"); set => Set("ASSETTYPE", value); }
+		public IAssetType AssetType { get => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") }; set => Set("ASSETTYPE", value?.AssetType ?? NullDefault.IntDefault); }
 		public IEmployee AssignedTo { get { _assignedTo.EmployeeID = Get<string>("ASSIGNTO"); return _assignedTo; } set => Set("ASSIGNTO", value?.EmployeeID ?? NullDefault.StringDefault); }
 		public string CompletedBy { get => Get<string>("COMPBY"); set => Set("COMPBY", value ?? NullDefault.StringDefault); }
 		public DateTime CompletedDateTime { get => Get<DateTime>("COMPDTTM"); set => Set("COMPDTTM", value); }
@@ -270,7 +276,7 @@ namespace Welririx.AssetManagement
 		public Result LoadByID()
 		{
 			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND COMPKEY = @p2 AND INSPNUM = @p3",
-				(int)Source, AssetType, _asset.AssetKey, InspectionNumber);
+				(int)Source, AssetType.AssetType, _asset.AssetKey, InspectionNumber);
 			if (key == null || key is DBNull) return Lookup.NotFound("asset inspection");
 			AssetInspectionKey = Convert.ToInt32(key);
 			Result r = LoadByKey();
@@ -349,6 +355,23 @@ namespace Welririx.AssetManagement
 			if (observation.UnderlyingDataStore.GetColumnIndex("MEAS") >= 0 && observation.GetDataValue("MEAS") is double)
 				return observation.SetDataValue("MEAS", to - from);
 			return Result.Success;
+		}
+	}
+
+	/// <summary>The shared routine that stores an asset's index rating of a service inspection.</summary>
+	public static class AssetIndex
+	{
+		private static readonly System.Reflection.MethodInfo AddInternal = typeof(Component).GetMethod("AddInternal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+		/// <summary>Adds the index history row in a transaction of its own. The monikers name the service inspection
+		/// and the asset classes the row belongs to; the stand-in keeps no more of them than the row's keys.</summary>
+		public static Result Add(Component indexHistory, string inspectionMoniker, string assetMoniker)
+		{
+			Result r = indexHistory.BeginTransaction("AssetIndex.Add");
+			if (!r.IsSuccess) return r;
+			try { r = r.Add((Result)AddInternal.Invoke(indexHistory, null)); }
+			catch (System.Reflection.TargetInvocationException e) { r = r.Add(new Result(2031, ResultSeverity.Error, e.InnerException)); }
+			return r.Add(r.IsSuccess ? indexHistory.CommitTransaction("AssetIndex.Add") : indexHistory.RollBackTransaction("AssetIndex.Add"));
 		}
 	}
 }

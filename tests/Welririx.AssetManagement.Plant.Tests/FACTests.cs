@@ -34,7 +34,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 		}
 
-#if FAC_INSPECTIONS // the inspection files build once the host stand-ins they use are in (README)
 		private static FACServiceInspectionType InspType(string name, DateTime expires = default)
 		{
 			var t = New<FACServiceInspectionType>("FACServiceInspectionType");
@@ -117,6 +116,5 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(all.Load().IsSuccess);
 			Assert.Equal(0, all.Count);
 		}
-#endif
 	}
 }
