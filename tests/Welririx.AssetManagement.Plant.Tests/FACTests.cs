@@ -1,4 +1,5 @@
 using System.Collections;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Xunit;
@@ -115,6 +116,37 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var all = New<FACServiceInspectionTypeObservationCollection>("FACServiceInspectionTypeObservationCollection");
 			Assert.True(all.Load().IsSuccess);
 			Assert.Equal(0, all.Count);
+		}
+
+		private static IAsset Facility()
+		{
+			var a = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			a.AssetKey = 7;
+			a.SetDataValue("ASSETTYPE", AssetTypes.PlantFacility);
+			Assert.True(a.Add().IsSuccess);
+			return a;
+		}
+
+		private static IAssetInspection AssetRecord(FACServiceInspection insp)
+		{
+			var rec = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, null);
+			rec.Source = AssetInspectionSource.ServiceInspection;
+			rec.AssetType = insp.Asset.AssetType;
+			rec.Asset.AssetKey = insp.Asset.AssetKey;
+			rec.InspectionNumber = insp.InspectionNumber;
+			return rec;
+		}
+
+		[Fact]
+		public void J8_InspectionIsRecordedWithItsParts()
+		{
+			var insp = New<FACServiceInspection>("FACServiceInspection");
+			insp.Asset = Facility();
+			insp.InspectionType = InspType("Annual");
+			insp.Comments = "All good";
+			Result r = insp.CreateInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
 		}
 	}
 }
