@@ -1,6 +1,7 @@
 // Stand-in for the host framework (Welririx.AssetManagement): the asset record that every asset extends by key
 // (asset key, asset type, asset ID), asset types, and the asset, address and parcel interfaces.
 using System;
+using System.Linq;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -18,13 +19,17 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetTypeBase { int AssetType { get; set; } }
-	public interface IAssetType : IAssetTypeBase { }
+	public interface IAssetType : IAssetTypeBase { string Description { get; } }
 
 	/// <summary>The type of an asset, kept by the asset and stored in its asset record.</summary>
 	[Serializable]
 	public class AssetTypeValue : IAssetType
 	{
 		public int AssetType { get; set; } = NullDefault.IntDefault;
+
+		/// <summary>The name of the type (the name of its AssetTypes constant).</summary>
+		public string Description =>
+			typeof(AssetTypes).GetFields().FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == AssetType)?.Name ?? NullDefault.StringDefault;
 	}
 
 	public interface IAssetBase : IComponent
@@ -34,8 +39,9 @@ namespace Welririx.AssetManagement
 
 	public interface IAsset : IAssetBase
 	{
-		int AssetType { get; set; }
+		IAssetType AssetType { get; set; }
 		string AssetID { get; set; }
+		bool IsEffective { get; }
 	}
 
 	/// <summary>The asset record: one row of ASSET per asset of any family.</summary>
@@ -62,7 +68,11 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public virtual int AssetKey { get => Get<int>("COMPKEY"); set => SetKey("COMPKEY", value); }
-		public virtual int AssetType { get => Get<int>("ASSETTYPE"); set => Set("ASSETTYPE", value); }
+		public virtual IAssetType AssetType
+		{
+			get => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") };
+			set => Set("ASSETTYPE", value?.AssetType ?? NullDefault.IntDefault);
+		}
 		public virtual string AssetID { get => Get<string>("ASSETID"); set => Set("ASSETID", value ?? NullDefault.StringDefault); }
 	}
 

@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement
 	{
 		int AssetInspectionKey { get; set; }
 		IAsset Asset { get; set; }
-		int AssetType { get; set; }
+		IAssetType AssetType { get; set; }
 		IEmployee AssignedTo { get; set; }
 		string CompletedBy { get; set; }
 		DateTime CompletedDateTime { get; set; }
@@ -233,7 +233,11 @@ namespace Welririx.AssetManagement
 
 		public int AssetInspectionKey { get => Get<int>("AINSPKEY"); set => SetKey("AINSPKEY", value); }
 		public IAsset Asset { get { _asset.AssetKey = Get<int>("COMPKEY"); return _asset; } set => Set("COMPKEY", value?.AssetKey ?? NullDefault.IntDefault); }
-		public int AssetType { get => Get<int>("ASSETTYPE"); set => Set("ASSETTYPE", value); }
+		public IAssetType AssetType
+		{
+			get => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") };
+			set => Set("ASSETTYPE", value?.AssetType ?? NullDefault.IntDefault);
+		}
 		public IEmployee AssignedTo { get { _assignedTo.EmployeeID = Get<string>("ASSIGNTO"); return _assignedTo; } set => Set("ASSIGNTO", value?.EmployeeID ?? NullDefault.StringDefault); }
 		public string CompletedBy { get => Get<string>("COMPBY"); set => Set("COMPBY", value ?? NullDefault.StringDefault); }
 		public DateTime CompletedDateTime { get => Get<DateTime>("COMPDTTM"); set => Set("COMPDTTM", value); }
@@ -270,7 +274,7 @@ namespace Welririx.AssetManagement
 		public Result LoadByID()
 		{
 			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND COMPKEY = @p2 AND INSPNUM = @p3",
-				(int)Source, AssetType, _asset.AssetKey, InspectionNumber);
+				(int)Source, _data.ASSETTYPE, _asset.AssetKey, InspectionNumber);
 			if (key == null || key is DBNull) return Lookup.NotFound("asset inspection");
 			AssetInspectionKey = Convert.ToInt32(key);
 			Result r = LoadByKey();
@@ -294,20 +298,17 @@ namespace Welririx.AssetManagement
 		}
 	}
 
-	/// <summary>What the service inspections of every family share (the members the helpers use go through the columns).</summary>
-	public interface IAssetServiceInspectionCommon
-	{
-		Result UpdateInspectionSchedules();
-	}
+	/// <summary>Marks the service inspections of every family (the helpers read them through their columns).</summary>
+	public interface IAssetServiceInspectionCommon { }
 
 	/// <summary>Helpers of service inspections.</summary>
 	public static class AssetServiceInspectionUtils
 	{
 		/// <summary>After an inspection is completed, its inspection schedule and group schedule record it as the last
 		/// inspection and move the next one on by their frequency.</summary>
-		public static Result UpdateInspectionSchedules(IAssetServiceInspectionCommon inspection)
+		public static Result UpdateInspectionSchedules(IComponent inspection)
 		{
-			IComponent insp = (IComponent)inspection;
+			IComponent insp = inspection;
 			DateTime done = insp.GetDataValue("COMPDTTM") is DateTime d ? d : NullDefault.DateTimeDefault;
 			if (done == NullDefault.DateTimeDefault || insp.GetDataValue("CANCELINSP") is true) return Result.Success;
 			Result r = Result.Success;
