@@ -69,7 +69,7 @@ namespace Welririx.AssetManagement
 		public virtual double ZCoordinate { get => Value<double>("ZCOORD"); set => Value("ZCOORD", value); }
 		public virtual DateTime ExpireDate { get => Value<DateTime>("EXPDATE"); set => Value("EXPDATE", value); }
 		public virtual int StreetSegment { get => Value<int>("SEGKEY"); set => Value("SEGKEY", value); }
-		public virtual bool IsEffective => ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= ServerApplication.GetDateToday();
+		public override bool IsEffective => ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= ServerApplication.GetDateToday();
 
 		/// <summary>A referenced record kept as a child: created with the column's key, else its key is copied back to the column.</summary>
 		private T Reference<T>(string moniker, string property, string column, Func<T, int> key, Action<T, int> setKey) where T : class

@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement
 		public override IComponentData UnderlyingDataStore => _data;
 
 		/// <summary>Effective unless an expiry date (EXPDATE) is past.</summary>
-		public virtual bool IsEffective
+		public override bool IsEffective
 		{
 			get
 			{

@@ -71,7 +71,7 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Effective from the effective date to the end of the expiry date.</summary>
-		public virtual bool IsEffective
+		public override bool IsEffective
 		{
 			get
 			{
