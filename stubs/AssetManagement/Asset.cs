@@ -21,12 +21,15 @@ namespace Welririx.AssetManagement
 	public interface IAssetTypeBase { int AssetType { get; set; } }
 	public interface IAssetType : IAssetTypeBase { string Description { get; } }
 
-	/// <summary>The type of an asset, kept by the asset and stored in its asset record; its description is the type's name.</summary>
+	/// <summary>The type of an asset, kept by the asset and stored in its asset record.</summary>
 	[Serializable]
 	public class AssetTypeValue : IAssetType
 	{
 		public int AssetType { get; set; } = NullDefault.IntDefault;
-		public string Description => typeof(AssetTypes).GetFields().FirstOrDefault(f => Equals(f.GetRawConstantValue(), AssetType))?.Name ?? NullDefault.StringDefault;
+
+		/// <summary>The name of the type (the name of its AssetTypes constant).</summary>
+		public string Description =>
+			typeof(AssetTypes).GetFields().FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == AssetType)?.Name ?? NullDefault.StringDefault;
 	}
 
 	public interface IAssetBase : IComponent
@@ -36,8 +39,9 @@ namespace Welririx.AssetManagement
 
 	public interface IAsset : IAssetBase
 	{
-		IAssetType AssetType { get; }
+		IAssetType AssetType { get; set; }
 		string AssetID { get; set; }
+		bool IsEffective { get; }
 	}
 
 	/// <summary>The asset record: one row of ASSET per asset of any family.</summary>
@@ -64,7 +68,11 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public virtual int AssetKey { get => Get<int>("COMPKEY"); set => SetKey("COMPKEY", value); }
-		public virtual IAssetType AssetType => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") };
+		public virtual IAssetType AssetType
+		{
+			get => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") };
+			set => Set("ASSETTYPE", value?.AssetType ?? NullDefault.IntDefault);
+		}
 		public virtual string AssetID { get => Get<string>("ASSETID"); set => Set("ASSETID", value ?? NullDefault.StringDefault); }
 	}
 
