@@ -35,6 +35,39 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 		}
 
+		[Fact]
+		public void J6_ComponentIsLinkedToFacilityUpdatedAndUnlinked()
+		{
+			IAsset facility = Facility();
+			var link = New<FACLinkComponent>("FACLinkComponent");
+			link.Asset = facility;
+			link.ComponentType = CompType("PUMP");
+			Assert.True(link.AddLinkComponent().IsSuccess);
+			Assert.True(link.UpdateLinkComponent().IsSuccess);
+			var links = New<FACLinkComponentCollection>("FACLinkComponentCollection");
+			links.Asset = facility.AssetKey;
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal("PUMP", Assert.Single(links.Cast<FACLinkComponent>()).ComponentType.Code);
+			Assert.True(link.DeleteLinkComponent().IsSuccess);
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal(0, links.Count);
+		}
+
+		[Fact]
+		public void J6_UnknownComponentTypeFailsAndStoresNothing()
+		{
+			var link = New<FACLinkComponent>("FACLinkComponent");
+			link.Asset = Facility();
+			var unknown = New<FACComponentType>("FACComponentType");
+			unknown.Code = "NOPE";
+			link.ComponentType = unknown;
+			Result r = link.Add();
+			Assert.Contains(r.Items, i => i.Code == 6349000 && i.Severity == ResultSeverity.Error);
+			var links = New<FACLinkComponentCollection>("FACLinkComponentCollection");
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal(0, links.Count);
+		}
+
 		private static FACServiceInspectionType InspType(string name, DateTime expires = default)
 		{
 			var t = New<FACServiceInspectionType>("FACServiceInspectionType");
@@ -42,6 +75,19 @@ namespace Welririx.AssetManagement.Plant.Tests
 			if (expires != default) t.ExpireDate = expires;
 			Assert.True(t.CreateInspType().IsSuccess);
 			return t;
+		}
+
+		private static (FACServiceInspectionTypeObservation, FACServiceInspectionTypeObSeverity) Observation(IFACServiceInspectionType type, string code, string severity)
+		{
+			var obs = New<FACServiceInspectionTypeObservation>("FACServiceInspectionTypeObservation");
+			obs.InspectionType = type;
+			obs.ObservationCode = code;
+			Assert.True(obs.Add().IsSuccess);
+			var degree = New<FACServiceInspectionTypeObSeverity>("FACServiceInspectionTypeObSeverity");
+			degree.ObservationDefinitionKey = obs;
+			degree.ObservationSeverity = severity;
+			Assert.True(degree.Add().IsSuccess);
+			return (obs, degree);
 		}
 
 		[Fact]
@@ -65,14 +111,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			step.ServiceInspDetailKey = detail;
 			Assert.True(step.Add().IsSuccess);
 
-			var obs = New<FACServiceInspectionTypeObservation>("FACServiceInspectionTypeObservation");
-			obs.InspectionType = type;
-			obs.ObservationCode = "LEAK";
-			Assert.True(obs.Add().IsSuccess);
-			var degree = New<FACServiceInspectionTypeObSeverity>("FACServiceInspectionTypeObSeverity");
-			degree.ObservationDefinitionKey = obs;
-			degree.ObservationSeverity = "HIGH";
-			Assert.True(degree.Add().IsSuccess);
+			var (obs, degree) = Observation(type, "LEAK", "HIGH");
 
 			Assert.True(New<FACServiceInspectionTypeObservationCollection>("FACServiceInspectionTypeObservationCollection").GetObservationsByInspKey(key, out Hashtable observations).IsSuccess);
 			Assert.Equal("LEAK", observations[obs.ObservationDefinitionKey]);
@@ -121,7 +160,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 		private static IAsset Facility()
 		{
 			var a = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
-			a.AssetKey = 7;
 			a.SetDataValue("ASSETTYPE", AssetTypes.PlantFacility);
 			Assert.True(a.Add().IsSuccess);
 			return a;
@@ -137,16 +175,97 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return rec;
 		}
 
-		[Fact]
-		public void J8_InspectionIsRecordedWithItsParts()
+		private static FACServiceInspection Inspection()
 		{
 			var insp = New<FACServiceInspection>("FACServiceInspection");
 			insp.Asset = Facility();
 			insp.InspectionType = InspType("Annual");
-			insp.Comments = "All good";
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
+			return insp;
+		}
+
+		[Fact]
+		public void J8_InspectionIsRecordedWithItsParts()
+		{
+			var insp = Inspection();
 			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
+
+			var attachment = (Welririx.Core.Attachments.Attachment)ServerApplication.NewComponent("Welririx.Core.Attachments.Attachment", null, null);
+			attachment.FileName = "photo.jpg";
+			Assert.True(attachment.Add().IsSuccess);
+			var inspAttachment = New<FACServiceInspectionAttachment>("FACServiceInspectionAttachment");
+			inspAttachment.Inspection = insp;
+			inspAttachment.Attachment = attachment;
+			Assert.True(inspAttachment.Add().IsSuccess);
+
+			var unit = New<FACInspectionSampleUnit>("FACInspectionSampleUnit");
+			unit.InspectionKey = insp;
+			unit.SampleUnitNumber = "S1";
+			Assert.True(unit.Add().IsSuccess);
+
+			var obs = New<FACServiceInspectionObservation>("FACServiceInspectionObservation");
+			obs.InspectionKey = insp;
+			obs.SampleUnit = unit;
+			(obs.ObservationDefinition, obs.ObservationSeverity) = Observation(insp.InspectionType, "CRACK", "HIGH");
+			obs.Comments = "Crack";
+			Result r = obs.CreateInspObs();
+			Assert.True(r.IsSuccess, r.ToString());
+			var obsAttachment = New<FACInspectionObsAttachment>("FACInspectionObsAttachment");
+			obsAttachment.Observation = obs;
+			obsAttachment.Attachment = attachment;
+			Assert.True(obsAttachment.Add().IsSuccess);
+
+			var again = New<FACServiceInspection>("FACServiceInspection");
+			again.InspectionNumber = insp.InspectionNumber;
+			Assert.True(again.Observations.Load().IsSuccess && again.InspectionAttachments.Load().IsSuccess && again.SampleUnits.Load().IsSuccess);
+			Assert.Equal("Crack", Assert.Single(again.Observations.Cast<FACServiceInspectionObservation>()).Comments);
+			Assert.Equal(1, again.InspectionAttachments.Count);
+			Assert.Equal("S1", Assert.Single(again.SampleUnits.Cast<FACInspectionSampleUnit>()).SampleUnitNumber);
+			Assert.True(obs.InspectionAttachments.Load().IsSuccess);
+			Assert.Equal(1, obs.InspectionAttachments.Count);
+
+			var schedule = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
+			schedule.FrequencyDays = 30;
+			Assert.True(schedule.Add().IsSuccess);
+			again.InspectionSchedule = schedule;
+			again.CompletedDateTime = new DateTime(2026, 3, 1);
+			r = again.UpdateInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			var record = AssetRecord(again);
+			Assert.True(record.LoadByID().IsSuccess);
+			Assert.Equal(new DateTime(2026, 3, 1), record.CompletedDateTime);
+			Assert.True(again.UpdateInspectionSchedules().IsSuccess);
+			var due = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
+			due.InspectionScheduleKey = schedule.InspectionScheduleKey;
+			Assert.Equal(new DateTime(2026, 3, 31), due.NextInspectionDate);
+		}
+
+		[Fact]
+		public void J8_DeletedInspectionRemovesItsAssetRecord()
+		{
+			var insp = Inspection();
+			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
+			Result r = insp.DeleteInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.True(AssetRecord(insp).LoadByID().IsNoDataFound);
+			var gone = New<FACServiceInspection>("FACServiceInspection");
+			gone.InspectionNumber = insp.InspectionNumber;
+			Assert.True(gone.LoadByKey().IsNoDataFound);
+		}
+
+		[Fact]
+		public void J8_NewDetailGoesLastInDisplayOrder()
+		{
+			foreach (string title in new[] { "Seals", "Valves", "Gauges" })
+			{
+				var d = New<FACServiceInspectionDetail>("FACServiceInspectionDetail");
+				d.Title = title;
+				Assert.True(d.Add().IsSuccess);
+			}
+			var details = New<FACServiceInspectionDetailCollection>("FACServiceInspectionDetailCollection");
+			Assert.True(details.Load().IsSuccess);
+			Assert.Equal(new[] { (1, "Seals"), (2, "Valves"), (3, "Gauges") }, details.Cast<FACServiceInspectionDetail>().Select(d => (d.DisplayOrder, d.Title)));
 		}
 	}
 }
