@@ -119,6 +119,17 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(New<FACServiceInspectionTypeObSeverityCollection>("FACServiceInspectionTypeObSeverityCollection").GetObservationDegreesByObsKey(where, out Hashtable degrees).IsSuccess);
 			Assert.Equal("HIGH", degrees[degree.ObservationSeverityKey]);
 
+			var rating = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
+			rating.Description = "Condition";
+			Assert.True(rating.Add().IsSuccess);
+			var index = New<FACServiceInspectionTypeIndex>("FACServiceInspectionTypeIndex");
+			index.InspectionType = type;
+			index.Index = rating;
+			Assert.True(index.Add().IsSuccess);
+			Result r = New<FACServiceInspectionTypeIndexCollection>("FACServiceInspectionTypeIndexCollection").GetIndexByInspKey(key, out Hashtable indexes);
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Equal("Condition", indexes[rating.InspectionIndexKey]);
+
 			var steps = New<FACServiceInspectionTypeDetailCollection>("FACServiceInspectionTypeDetailCollection");
 			steps.InspTypeKey = key;
 			Assert.True(steps.Load().IsSuccess);
