@@ -266,6 +266,23 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
+		public void J8_UnknownResponsibilityFailsAndStoresNothing()
+		{
+			var insp = New<FACServiceInspection>("FACServiceInspection");
+			insp.Asset = Facility();
+			insp.InspectionType = InspType("Annual");
+			var unknown = (IAssetResponsibility)ServerApplication.NewComponent("Welririx.AssetManagement.AssetResponsibility", null, null);
+			unknown.Code = "NOPE";
+			insp.Responsibility = unknown;
+			Result r = insp.CreateInsp();
+			Assert.Contains(r.Items, i => i.Code == 199131529027197 && i.Severity >= ResultSeverity.Error);
+			var all = New<FACServiceInspectionCollection>("FACServiceInspectionCollection");
+			Assert.True(all.Load().IsSuccess);
+			Assert.Equal(0, all.Count);
+			Assert.Equal(0L, HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
+		}
+
+		[Fact]
 		public void J8_NewDetailGoesLastInDisplayOrder()
 		{
 			foreach (string title in new[] { "Seals", "Valves", "Gauges" })
