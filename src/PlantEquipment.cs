@@ -46,8 +46,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent component;
-                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", out component);
+                IComponent component = null;
+                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", ref component, true);
 
                 // Only when the result code is 30 is the collection tied to this asset's COMPKEY.
                 // Otherwise the component is returned as it came from GetChild.
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008997,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             e.Message, e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008995,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             e.Message,
                             e));
                     result += (RollBackTransaction(transName));
@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008996,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             e.Message,
                             e));
                     result += (RollBackTransaction(transName));
@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement.Plant
                         result +=
                             (new Result(
                                 1008994,
-                                ResultSeverity.FATALERROR,
+                                ResultSeverity.FatalError,
                                 e.Message,
                                 e));
                         result += (RollBackTransaction(transName));
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Plant
                     new Result(
                         this,
                         1914999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainAssetAddress().");
             }
 
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement.Plant
                     new Result(
                         this,
                         1008999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         ex.Message,
                         ex);
             }
@@ -452,7 +452,7 @@ namespace Welririx.AssetManagement.Plant
                         new Result(
                             this,
                             1914998,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             "AssetAddress Object is Not Loaded in DeleteAddressForRemovableAsset ().");
                 }
             }
@@ -462,7 +462,7 @@ namespace Welririx.AssetManagement.Plant
                     new Result(
                         this,
                         1914999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in DeleteAddressForRemovableAsset ().");
             }
 
@@ -517,7 +517,7 @@ namespace Welririx.AssetManagement.Plant
                         new Result(
                             this,
                             1657997,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             "LocationHistory Object is Not Loaded for a particular AssetKey in MaintainRemovableAssetLocationHistory().");
                 }
             }
@@ -527,7 +527,7 @@ namespace Welririx.AssetManagement.Plant
                     new Result(
                         this,
                         1657998,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainRemovableAssetLocationHistory().");
             }
 
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement.Plant
                     new Result(
                         this,
                         1008999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         ex.Message,
                         ex);
             }
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008998,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             e.Message, e));
                     result += (RollBackTransaction("AddAsset"));
                 }
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008997,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             e.Message, e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
