@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Plant
     /// <summary>
     ///     Fluid storage unit is used to record underground and above ground unit, such as storage tank.
     /// </summary>
-    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+    // (one GeneratedCode per partial class) [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class FluidStorageUnitBase : Welririx.AssetManagement.SimpleAsset, Welririx.AssetManagement.Plant.IFluidStorageUnitBase
     {
         #region Static Methods

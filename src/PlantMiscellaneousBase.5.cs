@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Plant
     /// <remarks>
     /// This class is not intended to be subclassed. Subclass the other PlantMiscellaneous class.
     /// </remarks>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Vendor Tools - Vendor Suite Rev 8.4.0.0", "8.4.0.0")]
+    // (one GeneratedCode per partial class) [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Vendor Tools - Vendor Suite Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IPlantMiscellaneousBase
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>
 	/// Defines the common methods and properties for the Plant base class
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Example Codegen Rev 8.4.0.0", "8.4.0.0")]
+	// (one GeneratedCode per partial class) [System.CodeDom.Compiler.GeneratedCode("Example Codegen Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IPlantMiscellaneousBase
 	{
 		/// <summary>

@@ -13,7 +13,7 @@ namespace Welririx.AssetManagement.Plant
 
 	
 
-	[System.CodeDom.Compiler.GeneratedCode("Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]
+	// (one GeneratedCode per partial class) [System.CodeDom.Compiler.GeneratedCode("Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset , IPlantMiscellaneousBase
 
 	{

@@ -14,7 +14,7 @@ using Welririx.Core.Exceptions;
 
 
 namespace Welririx.AssetManagement.Plant {
-    [System.CodeDom.Compiler.GeneratedCode("Example Software - Example Generator Rev 8.4.0.0", "8.4.0.0")]
+    // (one GeneratedCode per partial class) [System.CodeDom.Compiler.GeneratedCode("Example Software - Example Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IPlantMiscellaneousBase, Welririx.AssetManagement.ICompoundAsset, Welririx.AssetManagement.IBaseAsset, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, System.IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager, Welririx.AssetManagement.IAssetHasAddress, Welririx.AssetManagement.IAssetHasComplex, Welririx.AssetManagement.IAssetHasParcel, Welririx.AssetManagement.IAssetHasSite, Welririx.AssetManagement.IAssetHasMainLine
     {
         
