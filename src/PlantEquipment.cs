@@ -46,8 +46,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent component = null;
-                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", ref component, true);
+                IComponent component;
+                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", out component);
 
                 // Only when the result code is 30 is the collection tied to this asset's COMPKEY.
                 // Otherwise the component is returned as it came from GetChild.

@@ -2,6 +2,7 @@ namespace Welririx.AssetManagement.Plant
 {
 	using System;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;

@@ -50,7 +50,7 @@ namespace Welririx.AssetManagement.Plant
       {
         IComponent child = null;
         // lazy load of service inspections collection
-        Result r = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspections", ref child, true );
+        Result r = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspections", out child );
         // Code 30 on the first entry is the case where the child collection gets its Asset key set
         // from COMPKEY; any other code returns the child without setting it.
         if ( r[0].Code == 30L )

@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.Plant
 				// column, so the returned lookup reflects the stored code. Otherwise a returned
 				// child's code is copied back into the column.
 				r = GetChild("Welririx.AssetManagement.Plant.PlantLocation", "Location", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantLocation) child).Code = this._plantMiscellaneousBaseData.LOC;
 				}
@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement.Plant
 				r = GetChild("Welririx.Resources.Manufacturer", "Manufacturer", ref child, true);
 				// On RC.NoParent the child's key is set from this record. Otherwise a returned
 				// child's key is copied back and "MFGKEY" is raised on each such read.
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((Welririx.Resources.IManufacturer) child).ManufacturerKey = this._plantMiscellaneousBaseData.MFGKEY;
 				}
@@ -421,7 +421,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("MATL");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantConstructMaterial", "Material", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantConstructMaterial) child).Code = this._plantMiscellaneousBaseData.MATL;
 				}
@@ -547,7 +547,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("OWN");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantOwnership) child).Code = this._plantMiscellaneousBaseData.OWN;
 				}
@@ -728,7 +728,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("SERVSTAT");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantServiceStatus) child).Code = this._plantMiscellaneousBaseData.SERVSTAT;
 				}
@@ -853,7 +853,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("SUBAREA");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantSubArea) child).Code = this._plantMiscellaneousBaseData.SUBAREA;
 				}
@@ -925,7 +925,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("SURF");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantSurfaceCover", "SurfaceCover", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantSurfaceCover) child).Code = this._plantMiscellaneousBaseData.SURF;
 				}
@@ -1053,7 +1053,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantMiscellaneousBaseData.SetNotNull("USGTOTUOM");
 				}
 				r = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "TotalUsageUOM", ref child, true);
-				if(r[0].Code == RC.NoParent)
+				if(r[0].Code == 30)
 				{
 					((IPlantUnitOfMeasure) child).Code = this._plantMiscellaneousBaseData.USGTOTUOM;
 				}

@@ -15,6 +15,7 @@ namespace Welririx.Core.Business
 	{
 		public const string StringDefault = "";
 		public const int IntDefault = int.MinValue;
+		public const short ShortDefault = short.MinValue;
 		public const double DoubleDefault = double.MinValue;
 		public const decimal DecimalDefault = decimal.MinValue;
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
@@ -158,6 +159,7 @@ namespace Welririx.Core.Business
 			if (value == null || value is DBNull) return true;
 			if (value is string s) return s.Length == 0;
 			if (value is int i) return i == NullDefault.IntDefault;
+			if (value is short h) return h == NullDefault.ShortDefault;
 			if (value is double d) return d == NullDefault.DoubleDefault;
 			if (value is decimal m) return m == NullDefault.DecimalDefault;
 			if (value is DateTime t) return t == NullDefault.DateTimeDefault;

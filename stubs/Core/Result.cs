@@ -42,6 +42,9 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, string message) { _items.Add(new ResultData { Code = code, Severity = severity, Message = message }); }
 		public Result(long code, ResultSeverity severity, string message, string source, string detail) : this(code, severity, message) { }
 		public Result(long code, ResultSeverity severity, Exception exception) { _items.Add(new ResultData { Code = code, Severity = severity, Message = exception?.Message, Exception = exception }); }
+		public Result(long code, ResultSeverity severity, string message, Exception exception) : this(code, severity, exception) { _items[0].Message = message; }
+		public Result(object source, long code, ResultSeverity severity, string message) : this(code, severity, message) { }
+		public Result(object source, long code, ResultSeverity severity, string message, Exception exception) : this(code, severity, message, exception) { }
 
 		public static Result Success => new Result();
 		public static Result Failure => new Result(1, ResultSeverity.Error, "The operation failed.");
@@ -57,6 +60,7 @@ namespace Welririx.Core
 		}
 
 		public bool IsSuccess => SeverityLevel < ResultSeverity.Error;
+		public bool HasFailed => !IsSuccess;
 		public bool IsNoDataFound => _items.Exists(i => i.Code == 30 && i.Severity >= ResultSeverity.Error);
 
 		/// <summary>Returns a result holding the entries of both; a plain success entry gives way to any other.</summary>
@@ -73,5 +77,12 @@ namespace Welririx.Core
 		public static Result operator +(Result a, Result b) => (a ?? Success).Add(b);
 
 		public override string ToString() => string.Join("; ", _items);
+	}
+
+	/// <summary>A failed result thrown by the members that return values instead of results.</summary>
+	public class ResultException : Exception
+	{
+		public ResultException(Result result) : base(result?.ToString()) { Result = result; }
+		public Result Result { get; }
 	}
 }

@@ -52,6 +52,7 @@ namespace Welririx.Core.Data
 		{
 			if (t == typeof(string)) return NullDefault.StringDefault;
 			if (t == typeof(int)) return NullDefault.IntDefault;
+			if (t == typeof(short)) return NullDefault.ShortDefault;
 			if (t == typeof(double)) return NullDefault.DoubleDefault;
 			if (t == typeof(decimal)) return NullDefault.DecimalDefault;
 			if (t == typeof(DateTime)) return NullDefault.DateTimeDefault;
