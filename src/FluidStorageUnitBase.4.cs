@@ -2,23 +2,11 @@ namespace Welririx.AssetManagement.Plant
 {
     using System;
     using System.Xml.Serialization;
-    using Welririx.AssetManagement.Data;
-    using Welririx.AssetManagement.Business;
     using Welririx.AssetManagement.Building;
     using Welririx.AssetManagement.Plant;
-    using Welririx.AssetManagement.Structure;
-    using Welririx.AssetManagement.Trees;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.FrameworkExtender;
-    using Welririx.Core.Framework;
-    using Welririx.Core.Log;
-    using Welririx.Core.LogId;
-    using Welririx.Core.Search;
-    using HPS = Welririx.Property.Search;
-    using EPX = Welririx.Property.Ex;
-    using TES = Welririx.AssetManagement.Trees.Search;
     using Welririx.AssetManagement;
     using Environment=System.Environment;
     

@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Plant
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Data;
     using Welririx.AssetManagement;
     using Welririx.Resources;

@@ -5,14 +5,8 @@ using System.Xml.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Management;
-using Welririx.Core.Utility;
-using Welririx.Core.Workflow;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Util;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -1,12 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.PersonalProductivity;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Attachments;
-using Welririx.AssetManagement.AuthoringCanvas;
-using Welririx.Core.SecurityModel;
-using Welririx.Security;
 namespace Welririx.AssetManagement.Plant
 {
    public abstract partial class FluidStorageUnitBase : Welririx.AssetManagement.SimpleAsset, Welririx.AssetManagement.Plant.IFluidStorageUnitBase 

@@ -400,8 +400,8 @@ namespace Welririx.AssetManagement.Plant {
 
         public IFSUServiceInspectionCollection ServiceInspections {
             get {
-                IComponent component;
-                Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection","ServiceInspections",out component);
+                IComponent component = null;
+                Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection","ServiceInspections",ref component, true);
                 if (result[0].Code == 30) {
                     ((IFSUServiceInspectionCollectionBase)component).Asset = (Int32) GetDataValue("COMPKEY");
                 }

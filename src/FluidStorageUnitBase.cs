@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utilities;
 	using Welririx.AssetManagement;
 
 	/// <summary>

@@ -1,12 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Condition;
 using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Attachment;
-using Welririx.Core.Logging;
-using Welririx.Core.Query;
 using Welririx.AssetManagement;
 using System.CodeDom.Compiler;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Property;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -46,8 +45,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent component;
-                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", out component);
+                IComponent component = null;
+                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", ref component, true);
 
                 // Only when the result code is 30 is the collection tied to this asset's COMPKEY.
                 // Otherwise the component is returned as it came from GetChild.

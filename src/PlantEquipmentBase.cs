@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Util;
 	using Welririx.AssetManagement;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Business.Actions;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
 [assembly:System.Runtime.CompilerServices.InternalsVisibleToAttribute(@"Welririx.AssetManagement.Plant.Implementation")]

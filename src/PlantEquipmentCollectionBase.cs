@@ -6,12 +6,10 @@ namespace Welririx.AssetManagement.Plant
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Security;
-	using Welririx.Core.Collections;
 
 	/// <summary>
 	/// Collection class for PlantEquipment.

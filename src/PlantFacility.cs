@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Core.Business.Shared;
-using Welririx.Core.Business.CustomAttributes;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -50,7 +47,7 @@ namespace Welririx.AssetManagement.Plant
       {
         IComponent child = null;
         // lazy load of service inspections collection
-        Result r = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspections", out child );
+        Result r = GetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionCollection", "ServiceInspections", ref child, true );
         // Code 30 on the first entry is the case where the child collection gets its Asset key set
         // from COMPKEY; any other code returns the child without setting it.
         if ( r[0].Code == 30L )

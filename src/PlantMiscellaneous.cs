@@ -29,8 +29,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Welririx.Core.Business.IComponent component;
-				Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionCollection", "ServiceInspections", out component);
+				Welririx.Core.Business.IComponent component = null;
+				Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionCollection", "ServiceInspections", ref component, true);
 				// Code 30 from GetChild marks a newly created child collection; only then is its
 				// Asset set from this record's COMPKEY, so an existing collection keeps the key it
 				// already has.

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Plant;
 namespace Welririx.AssetManagement.Plant {

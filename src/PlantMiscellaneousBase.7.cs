@@ -2,10 +2,7 @@ using System;
 using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Filters;
-using Welririx.AssetManagement.Beans;
 using Welririx.AssetManagement;
-using Welririx.Core.AppMessaging.Types;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -3,15 +3,9 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Collections.Queries;
 using Welririx.Core.Data;
-using Welririx.Core.Events;
-using Welririx.Core.Globalization;
-using Welririx.Core.UserSettings;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Extensions;
 
 namespace Welririx.AssetManagement.Plant
 {

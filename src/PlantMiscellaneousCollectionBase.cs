@@ -6,8 +6,6 @@ namespace Welririx.AssetManagement.Plant
 	using System.Xml.Serialization;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Xml;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;

@@ -1,0 +1,16 @@
+// TEMPORARY (assets branch): the service inspection collection interfaces of the four families, with only the
+// members that the four assets call through them. Delete this file when the families' IFACServiceInspection.cs,
+// IFSUServiceInspection.cs, IPEQServiceInspection.cs and IPMSServiceInspection.cs are in the build.
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Plant
+{
+	public interface IFACServiceInspectionCollection : IFACServiceInspectionCollectionBase { }
+	public interface IFACServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+	public interface IFSUServiceInspectionCollection : IFSUServiceInspectionCollectionBase { }
+	public interface IFSUServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+	public interface IPEQServiceInspectionCollection : IPEQServiceInspectionCollectionBase { }
+	public interface IPEQServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+	public interface IPMSServiceInspectionCollection : IPMSServiceInspectionCollectionBase { }
+	public interface IPMSServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+}
