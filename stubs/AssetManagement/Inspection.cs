@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } string InspectionIndex { get; set; } IEventHandler EventHandler { get; set; } bool IsEffective { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -34,17 +34,33 @@ namespace Welririx.AssetManagement
 		public class IndexData : RecordData<IndexData>
 		{
 			public int INDEXKEY;
+			public string INSPNDX;
 			public string DESCRIPT;
+			public int HANDLERKEY;
 			public DateTime EXPDATE;
 		}
 
 		public AssetInspectionIndex() : base() { }
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
-		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INDEXKEY"); return Result.Success; }
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INDEXKEY");
+			oTable.Columns["INDEXKEY"].CommonID = "InspectionIndexKey";
+			oTable.Columns["INSPNDX"].CommonID = "InspectionIndex";
+			return Result.Success;
+		}
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
+		public string InspectionIndex { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
+
+		/// <summary>The event handler that computes the index value (key 1: none).</summary>
+		public IEventHandler EventHandler
+		{
+			get { return new Welririx.Core.EventHandler { UserInfo = UserInfo, HandlerKey = IsNull("HANDLERKEY") ? 1 : Get<int>("HANDLERKEY") }; }
+			set { Set("HANDLERKEY", value == null ? 1 : value.HandlerKey); }
+		}
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }

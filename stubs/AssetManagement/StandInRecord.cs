@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement
 		/// <summary>The schema of the record's table: one column per field, the key columns first named.</summary>
 		public static SchemaTable BuildSchema(string table, string commonId, string productFamily, params string[] keys)
 		{
-			var t = new SchemaTable { Name = table, Owner = "dbo", CommonID = commonId, ProductFamily = productFamily, Moniker = null };
+			var t = new SchemaTable { Name = table, Owner = "dbo", CommonID = commonId, ProductFamily = productFamily, Moniker = null, HasNullRec = true };
 			foreach (FieldInfo f in Fields)
 			{
 				Type ft = f.FieldType;

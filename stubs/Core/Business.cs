@@ -182,8 +182,20 @@ namespace Welririx.Core.Business
 			return true;
 		}
 
+		/// <summary>
+		/// True when the key is the null record of a table that has one: a blank code, or the integer key 1
+		/// (the generated getters set an unset reference to it).
+		/// </summary>
+		public bool IsNullRecordKey()
+		{
+			SchemaTable t = Schema;
+			return t.HasNullRec && t.PrimaryKeyColl.Count == 1 && RowStore.Read(UnderlyingDataStore, t.PrimaryKeyColl[0]) is object k
+				&& (k is string s ? string.IsNullOrWhiteSpace(s) : k is int i && i == 1);
+		}
+
 		public virtual Result LoadByKey()
 		{
+			if (IsNullRecordKey()) { _isLoaded = true; _notFound = false; return Result.Success; }
 			_isLoading = true;
 			try
 			{
@@ -195,13 +207,10 @@ namespace Welririx.Core.Business
 			finally { _isLoading = false; }
 		}
 
-		/// <summary>Checks that the row of the current key exists; a blank key of a table with a null record passes.</summary>
+		/// <summary>Checks that the row of the current key exists; the null record of a table that has one passes.</summary>
 		public virtual Result CheckInDatabase()
 		{
-			SchemaTable t = Schema;
-			if (t.HasNullRec && t.PrimaryKeyColl.TrueForAll(k => string.IsNullOrWhiteSpace(Convert.ToString(RowStore.Read(UnderlyingDataStore, k)))))
-				return Result.Success;
-			if (_isLoaded) return Result.Success;
+			if (IsNullRecordKey() || _isLoaded) return Result.Success;
 			return LoadByKey();
 		}
 

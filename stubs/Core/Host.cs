@@ -35,12 +35,6 @@ namespace Welririx.Core.Prefs
 
 namespace Welririx.Core
 {
-	/// <summary>An event handler configured on a component, by the key the host runs it with.</summary>
-	public interface IEventHandler
-	{
-		string HandlerKey { get; }
-	}
-
 	/// <summary>The host: started on a database file, it creates components by moniker.</summary>
 	public static class ServerApplication
 	{
@@ -76,19 +70,22 @@ namespace Welririx.Core
 		public static SchemaLoader GetSchemaLoader(object provider) => new SchemaLoader();
 
 		/// <summary>
-		/// Runs the event handler that a key names: a class of the loaded assemblies with a public
-		/// <c>Execute(object[] args)</c> whose return is handed back. An empty key has no handler to run.
+		/// Runs the event handler of a key: the EVENTHANDLER row names a class of the loaded assemblies with a
+		/// public <c>Execute(object[] args)</c>, whose return is handed back.
 		/// </summary>
-		public static Result InvokeSpecificEvent(string handlerKey, UserInfo userInfo, out object value, params object[] args)
+		public static Result InvokeSpecificEvent(int handlerKey, UserInfo userInfo, out object value, params object[] args)
 		{
 			value = null;
-			if (string.IsNullOrEmpty(handlerKey)) return Result.Success;
-			Type type = FindType(handlerKey);
+			var handler = new EventHandler { UserInfo = userInfo, HandlerKey = handlerKey };
+			Result r = handler.LoadByKey();
+			if (!r.IsSuccess) return r;
+			Type type = FindType(handler.Moniker ?? "");
 			MethodInfo execute = type?.GetMethod("Execute", new[] { typeof(object[]) });
-			if (execute == null) return new Result(2060, ResultSeverity.Error, "No event handler " + handlerKey);
+			if (execute == null) return new Result(2060, ResultSeverity.Error, "No event handler class " + handler.Moniker);
 			value = execute.Invoke(execute.IsStatic ? null : Activator.CreateInstance(type), new object[] { args });
 			return Result.Success;
 		}
+
 		public static DateTime GetDateToday() => DateTime.Today;
 		public static DateTime GetDateNow() => DateTime.Now;
 

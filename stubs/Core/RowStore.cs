@@ -138,7 +138,7 @@ namespace Welririx.Core.Data
 				string key = schema.PrimaryKeyColl[0];
 				if (ValueType(store, key) == typeof(int) && (store.IsNull(key) || Component.IsEmptyValue(Read(store, key))))
 				{
-					long next = 1;
+					long next = schema.HasNullRec ? 2 : 1;
 					foreach (var g in tables) next = Math.Max(next, Convert.ToInt64(HostDatabase.Scalar($"SELECT IFNULL(MAX({key}), 0) + 1 FROM {g.table}")));
 					Write(store, key, (int)next);
 					store.SetNotNull(key);
