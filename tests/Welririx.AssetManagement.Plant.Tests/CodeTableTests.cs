@@ -75,10 +75,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 			failure.Failure = "LEAK";
 			failure.Description = "Leaking seal";
 			Assert.True(failure.Add().IsSuccess);
-			Assert.Equal(1, failure.FailureDefinitionKey);
+			Assert.Equal(2, failure.FailureDefinitionKey);
 
 			var loaded = New<PlantFailure>("PlantFailure");
-			loaded.FailureDefinitionKey = 1;
+			loaded.FailureDefinitionKey = 2;
 			Assert.Equal("LEAK", loaded.Failure);
 			loaded.Description = "Seal leak";
 			Assert.True(loaded.Update().IsSuccess);
