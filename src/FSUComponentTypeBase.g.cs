@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Condition;
 using Welririx.Core.Business;
-using Welririx.Core.Reporting;
 using Welririx.AssetManagement;
 using System.CodeDom.Compiler;
 

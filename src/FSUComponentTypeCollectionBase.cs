@@ -8,9 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Framework;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement;
 

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Workflow;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

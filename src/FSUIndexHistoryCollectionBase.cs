@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Text;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Serialization;
 
 using Welririx.AssetManagement;
 

@@ -6,9 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
-using Welririx.Core.DBI;
-using Welririx.Core.Logging;
-using Welririx.AssetManagement.Core;
 using Welririx.AssetManagement.Plant;
 namespace Welririx.AssetManagement.Plant
 {

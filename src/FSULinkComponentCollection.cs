@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Plant
 	using System.Runtime.Serialization;
     using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Localization;
     
     /// <summary>Welririx collection FSULinkComponentCollection contains objects of FSULinkComponent.</summary>
 	[Serializable()]

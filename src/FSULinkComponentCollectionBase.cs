@@ -5,19 +5,9 @@ namespace Welririx.AssetManagement.Plant
 	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.BusinessQuery;
-	using Welririx.Core.BusinessQuery.Attributes;
-	using Welririx.Core.BusinessQuery.DBObjects;
-    using Welririx.Core.BusinessQuery.DBObjects.ORAObjects;
-    using Welririx.Core.BusinessQuery.DBObjects.MSSQLObjects;
-    using Welririx.Core.BusinessQuery.DBObjects.DB2Objects;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Engine;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Printing;
 
 	/// <summary>Welririx collection FSULinkComponentCollection contains objects of FSULinkComponent.</summary>
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -227,7 +217,7 @@ namespace Welririx.AssetManagement.Plant
                     {
                     if (((string)value != this._fSULinkComponentBaseData.CODE))
                     {
-                        this._fSULinkComponentBaseData.SetDirty(ActionType.Update, "CODE");
+                        this._fSULinkComponentBaseData.SetDirty("CODE");
                         this.IsValid = false;
                         this.IsLoaded = false;
                         this._fSULinkComponentBaseData.CODE = ((string)(value));
@@ -253,7 +243,7 @@ namespace Welririx.AssetManagement.Plant
                     {
                     if (((int)(value) != this._fSULinkComponentBaseData.COMPKEY))
                     {
-                        this._fSULinkComponentBaseData.SetDirty(ActionType.Update, "COMPKEY");
+                        this._fSULinkComponentBaseData.SetDirty("COMPKEY");
                         this.IsValid = false;
                         this.IsLoaded = false;
                         this._fSULinkComponentBaseData.COMPKEY = ((int)(value));

@@ -1169,8 +1169,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionAttachmentCollectionBase)(IFSUServiceInspectionAttachmentCollection)child).Inspection = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionAttachmentCollection) child;
 			}
@@ -1498,8 +1498,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionObservationCollection) child;
 			}
@@ -2050,8 +2050,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUInspectionSampleUnitCollectionBase)(IFSUInspectionSampleUnitCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUInspectionSampleUnitCollection) child;
 			}

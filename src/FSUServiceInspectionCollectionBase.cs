@@ -5,10 +5,7 @@ namespace Welririx.AssetManagement.Plant {
   using System.Security.Permissions;
   using Welririx.Core;
   using Welririx.Core.Attributes;
-  using Welririx.Core.Messages;
   using Welririx.Core.Security;
-  using Welririx.Core.Runtime;
-  using Welririx.Core.Logging;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;

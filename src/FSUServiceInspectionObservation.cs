@@ -5,7 +5,6 @@ using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Validators;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -151,8 +151,8 @@ namespace Welririx.AssetManagement.Plant
 			{ 
 
 				//base collection return object
-				IComponent oComponent;
-				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", out oComponent);
+				IComponent oComponent = null;
+				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", ref oComponent, true);
 
 				// Set the parent properties on the child
 				if (oResult[0].Code == 30)

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Validators;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 

@@ -338,7 +338,7 @@ using Welririx.Core.Business;
                     this._fSUServiceInspectionTypeBaseData.SetNotNull("UOW");
                 }
                 oResult = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oComponent, true);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_DBCOLVIEW_DENIED)
+                if (oResult[0].Code == 30)
                     ((Welririx.Core.Business.IComponentCode) ((IAssetUnitOfMeasure) oComponent)).Code = this._fSUServiceInspectionTypeBaseData.UOW;
                 else if (oComponent != null)
                 {
@@ -461,9 +461,9 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oComponent);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_COLLECTION_DENIED)
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oComponent, true);
+                if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeObservationCollectionBase) ((IFSUServiceInspectionTypeObservationCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeObservationCollection) oComponent;
             }
@@ -474,9 +474,9 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oComponent);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_COLLECTION_DENIED)
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oComponent, true);
+                if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeCompCollectionBase) ((IFSUServiceInspectionTypeCompCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeCompCollection) oComponent;
             }
@@ -487,9 +487,9 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oComponent);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_COLLECTION_DENIED)
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oComponent, true);
+                if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeIndexCollectionBase) ((IFSUServiceInspectionTypeIndexCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeIndexCollection) oComponent;
             }
@@ -500,9 +500,9 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", out oComponent);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_COLLECTION_DENIED)
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", ref oComponent, true);
+                if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionCollectionBase) ((IFSUServiceInspectionCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionCollection) oComponent;
             }
@@ -513,9 +513,9 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oComponent);
-                if (oResult[0].Code == (int) ResultEnum.AM_ERR_COMPONENT_SECURITY_COLLECTION_DENIED)
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oComponent, true);
+                if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeDetailCollectionBase) ((IFSUServiceInspectionTypeDetailCollection) oComponent)).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeDetailCollection) oComponent;
             }
@@ -567,9 +567,9 @@ using Welririx.Core.Business;
             Welririx.Core.Result result = Welririx.Core.Result.Success;
             retCode = base.CheckAllRequired();
             if (this.IsNull("INSPTYPE"))
-                retCode = retCode.Add(new Welririx.Core.Result((long) ResultEnum.AM_ERR_PLANT_SERVICE_INSPECTION_TYPE_CODE_REQUIRED, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType", "FSUServiceInspectionType"})));
+                retCode = retCode.Add(new Welririx.Core.Result(5283000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType", "FSUServiceInspectionType"})));
             if (this.IsNull("INSPTYPEKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
-                retCode = retCode.Add(new Welririx.Core.Result((long) ResultEnum.AM_ERR_PLANT_SERVICE_INSPECTION_TYPE_KEY_REQUIRED, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionTypeKey", "FSUServiceInspectionType"})));
+                retCode = retCode.Add(new Welririx.Core.Result(5283001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionTypeKey", "FSUServiceInspectionType"})));
             return retCode;
         }
 
@@ -590,11 +590,11 @@ using Welririx.Core.Business;
                 result = UnitOfWork.CheckInDatabase();
                 if (!result.IsSuccess)
                 {
-                    retCode = retCode.Add(new Welririx.Core.Result((long) ResultEnum.AM_ERR_PLANT_SERVICE_INSPECTION_TYPE_INVALID_UOM, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UnitOfWork"})));
+                    retCode = retCode.Add(new Welririx.Core.Result(5283002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UnitOfWork"})));
                     retCode = retCode.Add(result);
                 }
                 else if (this.IsDirty("UOW") && !UnitOfWork.IsEffective && UnitOfWork.IsLoaded)
-                    retCode = retCode.Add(new Welririx.Core.Result((long) ResultEnum.AM_ERR_COMPONENT_CHILD_NOT_EFFECTIVE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));
+                    retCode = retCode.Add(new Welririx.Core.Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));
                 else
                     UnitOfWork = UnitOfWork;//Call illegal on purpose.This will cause setting same value at next time.
             }
@@ -939,7 +939,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
@@ -959,7 +959,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
                     break;
                 case "COMPONENTS":
                     if (CanAutoLoad(name))
@@ -979,7 +979,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("COMPONENTS");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "EXPDATE":
                     if (CanAutoLoad(name))
@@ -999,7 +999,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("EXPDATE");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
                     break;
                 case "INSPTYPE":
                     if (CanAutoLoad(name))
@@ -1022,7 +1022,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("INSPTYPE");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "INSPTYPEKEY":
                     if (value is System.Int32)
@@ -1043,7 +1043,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("INSPTYPEKEY");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
@@ -1063,7 +1063,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("MODBY");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
@@ -1083,7 +1083,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", System.Convert.ToString(value)}));
                     break;
                 case "OBSERVATIONSETTING":
                     if (CanAutoLoad(name))
@@ -1107,7 +1107,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("OBSERVATIONSETTING");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "STDOPPROC":
                     if (CanAutoLoad(name))
@@ -1127,7 +1127,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("STDOPPROC");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "STDOPPROC_SEARCH":
                     if (value is System.String)
@@ -1145,7 +1145,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("STDOPPROC_SEARCH");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "TYPEDESC":
                     if (CanAutoLoad(name))
@@ -1165,7 +1165,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("TYPEDESC");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 case "UOW":
                     if (CanAutoLoad(name))
@@ -1185,7 +1185,7 @@ using Welririx.Core.Business;
                             this._fSUServiceInspectionTypeBaseData.SetNotNull("UOW");
                     }
                     else
-                        retCode = new Welririx.Core.Result((long) ResultEnum.AM_ERR_GENERIC_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
+                        retCode = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)}));
                     break;
                 default:
                     retCode = base.SetDataValue(name, value);

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -369,7 +368,7 @@ namespace Welririx.AssetManagement.Plant
 			    //Only keep types that have not expired or have no expiry date
                 DBOperativeCollection peraInspReset = new DBOperativeCollection();
                 peraInspReset.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
-                    ComparisonOperator.GreaterOrEqualThan, ServerApplication.GetDateToday()));
+                    ComparisonOperator.GreaterEqual, ServerApplication.GetDateToday()));
                 peraInspReset.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
                     ComparisonOperator.IsNull, true));
 

@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Authorization;
 using System;
 using System.Runtime.Serialization;
 using System.Security.Principal;
@@ -7,8 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant

@@ -1,10 +1,7 @@
 namespace Welririx.AssetManagement.Plant {
 	using Welririx.Core;
-	using Welririx.Core.Authorization;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Utility;
 	using System;
 	using System.Runtime.Serialization;
 	using System.Security.Principal;
@@ -124,7 +121,7 @@ namespace Welririx.AssetManagement.Plant {
 		#endregion
 		
 		#region Public Methods
-		[Welririx.Core.Attributes.ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore { get { return _fSUServiceInspectionTypeCompBaseData; } }
 
 		/// <summary>

@@ -6,14 +6,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
 using Welririx.AssetManagement;
-using Welririx.Collections.Generic;
-using Welririx.Search.Criterion;
-using Welririx.Core.Globalization.Messaging;
-using Welririx.Logging;
-using Welririx.Tools.Localization.Messaging;
-using Entity;
-using Welririx.AssetManagement.Auditing;
-using Welririx.AssetManagement.Support;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -186,12 +186,12 @@ namespace Welririx.AssetManagement.Plant
         oRes = InspTypeKey.CheckInDatabase();
         if (!oRes.IsSuccess)
         {
-          oResult = oResult.Add(new Result(5285001, ResultSeverity.Failure, LoadLocalString(@"Component_ErrorInvalidRecord","InspTypeKey")));
+          oResult = oResult.Add(new Result(5285001, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidRecord","InspTypeKey")));
 oResult = oResult.Add(oRes);
         }
         else if (IsDirty(@"INSPTYPEKEY") && ! InspTypeKey.IsEffective && InspTypeKey.IsLoaded)
         {
-oResult = oResult.Add(new Result(2029, ResultSeverity.Failure, LoadLocalString(@"Component_ErrorNotEffective","InspTypeKey")));
+oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","InspTypeKey")));
         }
         else
         {
@@ -203,12 +203,12 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Failure, LoadLocalString(@
         oRes = ServiceInspDetailKey.CheckInDatabase();
         if (!oRes.IsSuccess)
         {
-          oResult = oResult.Add(new Result(5285000, ResultSeverity.Failure, LoadLocalString(@"Component_ErrorInvalidRecord","ServiceInspDetailKey")));
+          oResult = oResult.Add(new Result(5285000, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidRecord","ServiceInspDetailKey")));
 oResult = oResult.Add(oRes);
         }
         else if (IsDirty(@"INSPDETAILKEY") && ! ServiceInspDetailKey.IsEffective && ServiceInspDetailKey.IsLoaded)
         {
-oResult = oResult.Add(new Result(2029, ResultSeverity.Failure, LoadLocalString(@"Component_ErrorNotEffective","ServiceInspDetailKey")));
+oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","ServiceInspDetailKey")));
         }
         else
         {

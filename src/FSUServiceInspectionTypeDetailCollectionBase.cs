@@ -5,11 +5,9 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Collections.Generic;
 	using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using Welririx.AssetManagement;
 
     /// <summary>

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using DV = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant

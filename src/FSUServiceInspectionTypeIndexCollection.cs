@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.Plant
 
             // Generate the schema for the namespace we are going to need to use first
             SchemaLoader loader = ServerApplication.GetSchemaLoader(this.GetProvider());
-            result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeIndex.Index", ref schema);
+            result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeIndex.Index", out schema);
             if (result.IsSuccess)
             {
                 // The inspection type part is added to the index schema so the filter on its key
@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Plant
             }
             if (result.IsSuccess)
             {
-                result = ds.Select_AsSingleTable(dBOperativeCollection, whereCollection, ref dataSet);
+                result = ds.Select_AsSingleTable(dBOperativeCollection, whereCollection, out dataSet);
             }
 
             if (result.IsSuccess)

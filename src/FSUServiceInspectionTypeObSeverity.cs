@@ -3,7 +3,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logger;
 using Welririx.Core.Business;
 using Welririx.AssetManagement.Plant;
 

@@ -8,12 +8,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.OTM2005.O2Sql;
 using Welririx.Core.Business;
-using Welririx.Security;
-using Welririx.Metadata;
-using Welririx.Core.DateTimeHelp;
-using Welririx.Core.Util;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -215,7 +210,7 @@ namespace Welririx.AssetManagement.Plant
 					_fSUServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
 				oRes = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey",ref oChild, true);
-				if (oRes[0].Code == ResultCodes.NoRows) 
+				if (oRes[0].Code == 30) 
 				{
 					((IFSUServiceInspectionTypeObservationBase)((IFSUServiceInspectionTypeObservation)(oChild))).ObservationDefinitionKey = _fSUServiceInspectionTypeObSeverityBaseData.OBKEY;
 				}
@@ -368,9 +363,9 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get 
 			{			
-				Welririx.Core.Business.IComponent oChild;
-				Result oRes =GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out oChild); 
-				if (oRes[0].Code == ResultCodes.NoRows) 
+				Welririx.Core.Business.IComponent oChild = null;
+				Result oRes =GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref oChild, true); 
+				if (oRes[0].Code == 30) 
 				{
 					((IFSUServiceInspectionObservationCollectionBase)oChild).ObservationSeverity = _fSUServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
 				}
@@ -443,7 +438,7 @@ namespace Welririx.AssetManagement.Plant
 			if (IsNull("SEVERITY")) 
 				oRes = oRes.Add(new Result(8777003L, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{"ObservationSeverity" , "FSUServiceInspectionTypeObSeverity"})));
 		
-			if (IsNull("OBSEVKEY") && ComponentStatus != ComponentProcessStatus.Add) 
+			if (IsNull("OBSEVKEY") && ComponentStatus != ComponentProcessStatus.New) 
 				oRes = oRes.Add(new Result(8777002L, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{"ObservationSeverityKey" , "FSUServiceInspectionTypeObSeverity"})));
 		
 			return oRes;

@@ -5,7 +5,6 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logger;
 using Welririx.Core.Business;
 using Welririx.AssetManagement.Plant;
 
@@ -51,14 +50,14 @@ namespace Welririx.AssetManagement.Plant
 			SchemaLoader loader = ServerApplication.GetSchemaLoader(GetProvider());
 			// The schema is built from the observation definition key, so oWhere is expected to
 			// filter on that key, for example one observation's OBKEY.
-			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref schema);
+			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeObSeverity.ObservationDefinitionKey", out schema);
 			if (result.IsSuccess)
 			{
 				result = ds.Init(schema, GetProvider());
 			}
 			if (result.IsSuccess)
 			{
-				result = ds.Select_AsSingleTable(ops, oWhere, ref pager);
+				result = ds.Select_AsSingleTable(ops, oWhere, out pager);
 			}
 			if (result.IsSuccess)
 			{

@@ -5,7 +5,6 @@ using Isc = System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logger;
 using Welririx.Core.Business;
 using Welririx.AssetManagement.Plant;
 

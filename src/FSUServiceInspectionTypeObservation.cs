@@ -6,10 +6,8 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Plant

@@ -2,17 +2,12 @@ using System;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Relations;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.OleDb;
-using DatabaseUtility = Welririx.Core.Diagnostics.DatabaseUtility;
 namespace Welririx.AssetManagement.Plant 
 {
 	/// <remarks>
@@ -325,8 +320,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out result);
+				IComponent result = null;
+				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
 
 				if (postResult[0].Code == 30)
 				{
@@ -460,8 +455,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", out result);
+				IComponent result = null;
+				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
 
 				if (postResult[0].Code == 30)
 				{
@@ -686,7 +681,7 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 
-		[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Minimal)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Minimal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

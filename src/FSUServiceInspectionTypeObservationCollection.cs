@@ -7,10 +7,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -48,14 +46,14 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());
             // Each step runs only if the previous one succeeded, so the first failing Result is
             // what comes back.
-            result = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeObservation.InspectionType", ref cDBSchema);
+            result = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeObservation.InspectionType", out cDBSchema);
             if (result.IsSuccess)
             {
                 result = datasource.Init(cDBSchema, this.GetProvider());                                
             }
             if (result.IsSuccess)
             {
-                result = datasource.Select_AsSingleTable(columnsToReturn, whereCollection, ref pager);
+                result = datasource.Select_AsSingleTable(columnsToReturn, whereCollection, out pager);
             }
             if (result.IsSuccess)
             {

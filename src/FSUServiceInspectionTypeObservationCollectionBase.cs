@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -7,10 +6,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Plant

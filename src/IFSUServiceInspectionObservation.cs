@@ -1,0 +1,24 @@
+namespace Welririx.AssetManagement.Plant
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+
+	public interface IFSUServiceInspectionObservation : IFSUServiceInspectionObservationBase
+	{
+	}
+
+	public interface IFSUServiceInspectionObservationBase : IComponent
+	{
+	}
+
+	public interface IFSUServiceInspectionObservationCollection : IFSUServiceInspectionObservationCollectionBase
+	{
+	}
+
+	public interface IFSUServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+		int ObservationSeverity { get; set; }
+		int ObservationDefinition { get; set; }
+	}
+}
