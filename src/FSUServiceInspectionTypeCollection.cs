@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.Plant
                 peraInspReset.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
                     ComparisonOperator.IsNull, true));
 
-                operatives.Add(new IDOpNestCollection(peraInspReset, Concatinator.And, Concatinator.Or));
+                operatives.Add(new IDOpNestCollection(peraInspReset, Concatinator.Or, Concatinator.And));
 			}
 			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionType", out oSchema);
 			if (result.IsSuccess)

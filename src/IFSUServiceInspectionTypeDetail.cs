@@ -18,6 +18,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionTypeDetailCollectionBase : IComponentCollection
 	{
+		int ServiceInspDetailKey { get; set; }
 		int InspTypeKey { get; set; }
 	}
 }
