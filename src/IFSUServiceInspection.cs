@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public interface IFSUServiceInspectionCollection : IFSUServiceInspectionCollectionBase
