@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.QC;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 namespace Welririx.AssetManagement.Plant

@@ -3,16 +3,12 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Text;
 
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.GISLib;
 using Welririx.Resources;
 using Welririx.AssetManagement;
 using Welririx.Attachments;
-using Welririx.Attachments.ServerPlatform;
-using Welririx.Core.ServerPlatform;
 
 
 namespace Welririx.AssetManagement.Plant
@@ -65,7 +61,7 @@ namespace Welririx.AssetManagement.Plant
 
 					// The asset inspection is built only after AddInternal succeeds; if
 					// NewComponent returns null, the service inspection is still committed alone.
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.Asset.AssetKey = this.Asset.AssetKey;
@@ -128,7 +124,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					result = UpdateInternal();
 
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.InspectionNumber = InspectionNumber;
@@ -195,7 +191,7 @@ namespace Welririx.AssetManagement.Plant
 					// both deletes share one transaction and roll back together on failure.
 					result = DeleteInternal();
 
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.InspectionNumber = InspectionNumber;

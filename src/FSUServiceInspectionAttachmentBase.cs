@@ -5,12 +5,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Messages;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Metadata;
-using Welririx.Core.Resources;
-using Welririx.Core.ExceptionSupport;
 
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;

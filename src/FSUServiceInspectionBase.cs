@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 using Welririx.Planning;
@@ -1169,8 +1168,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child = null;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true); 
+				IComponent child;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", out child); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionAttachmentCollectionBase)(IFSUServiceInspectionAttachmentCollection)child).Inspection = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionAttachmentCollection) child;
 			}
@@ -1498,8 +1497,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child = null;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", ref child, true); 
+				IComponent child;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", out child); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionObservationCollection) child;
 			}
@@ -2050,8 +2049,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child = null;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", ref child, true); 
+				IComponent child;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", out child); 
 				if (com_Result[0].Code == 30) ((IFSUInspectionSampleUnitCollectionBase)(IFSUInspectionSampleUnitCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUInspectionSampleUnitCollection) child;
 			}
@@ -2289,7 +2288,7 @@ namespace Welririx.AssetManagement.Plant
 			result = base.CheckAllRequired();
 
 			// If the primary key is null, throw an error.
-			if (this.IsNull("INSPKEY") && (this.ComponentStatus != ComponentProcessStatus.Insert)) 
+			if (this.IsNull("INSPKEY") && (this.ComponentStatus != ComponentProcessStatus.New)) 
 			{
 				result = result.Add(new Result(199133226474909, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspectionNumber", "FSUServiceInspection"})));
 			}

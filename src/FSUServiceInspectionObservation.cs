@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Plant
 				// An exception still rolls back first, then adds error 2031 carrying the
 				// exception, so the open transaction is never left pending.
 				res += this.RollBackTransaction("A_1043_8745");
-				res += new Result(2031L, ResultSeverity.ERROR, ex);
+				res += new Result(2031L, ResultSeverity.Error, ex);
 			}
 
 			return res;
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Plant
 			catch (Exception ex)
 			{
 				res += this.RollBackTransaction("U_1043_8745");
-                res += new Result(2032L, ResultSeverity.ERROR, ex);
+                res += new Result(2032L, ResultSeverity.Error, ex);
 			}
 
 			return res;
@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.Plant
 				res += this.RollBackTransaction("D_1043_8745");
 				// Error 2033 marks an exception during delete, as 2031 does for add and 2032 for
 				// update.
-				res += new Result(2033L, ResultSeverity.ERROR, ex);
+				res += new Result(2033L, ResultSeverity.Error, ex);
 			}
 
 			return res;

@@ -151,8 +151,8 @@ namespace Welririx.AssetManagement.Plant
 			{ 
 
 				//base collection return object
-				IComponent oComponent = null;
-				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", ref oComponent, true);
+				IComponent oComponent;
+				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", out oComponent);
 
 				// Set the parent properties on the child
 				if (oResult[0].Code == 30)
@@ -952,7 +952,7 @@ namespace Welririx.AssetManagement.Plant
 			Welririx.Core.Result oChildResult = Welririx.Core.Result.Success;
 			
 			oResult = base.CheckAllRequired();
-			if (this.IsNull("OBSKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Inserting))
+			if (this.IsNull("OBSKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New))
 			{
 				oResult = oResult.Add(new Welririx.Core.Result(8745007,ResultSeverity.Warning, LoadLocalString("Component_ErrorRequired",new string[]{"ObservationKey","FSUServiceInspectionObservation"})));
 			}

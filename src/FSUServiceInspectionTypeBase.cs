@@ -461,8 +461,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oComponent, true);
+                Welririx.Core.Business.IComponent oComponent;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oComponent);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeObservationCollectionBase) ((IFSUServiceInspectionTypeObservationCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeObservationCollection) oComponent;
@@ -474,8 +474,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oComponent, true);
+                Welririx.Core.Business.IComponent oComponent;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oComponent);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeCompCollectionBase) ((IFSUServiceInspectionTypeCompCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeCompCollection) oComponent;
@@ -487,8 +487,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oComponent, true);
+                Welririx.Core.Business.IComponent oComponent;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oComponent);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeIndexCollectionBase) ((IFSUServiceInspectionTypeIndexCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeIndexCollection) oComponent;
@@ -500,8 +500,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", ref oComponent, true);
+                Welririx.Core.Business.IComponent oComponent;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", out oComponent);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionCollectionBase) ((IFSUServiceInspectionCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionCollection) oComponent;
@@ -513,8 +513,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oComponent, true);
+                Welririx.Core.Business.IComponent oComponent;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oComponent);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeDetailCollectionBase) ((IFSUServiceInspectionTypeDetailCollection) oComponent)).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeDetailCollection) oComponent;
