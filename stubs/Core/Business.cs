@@ -18,6 +18,7 @@ namespace Welririx.Core.Business
 		public const double DoubleDefault = double.MinValue;
 		public const decimal DecimalDefault = decimal.MinValue;
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+		public const char CharDefault = ' ';
 	}
 
 	public interface IReadOnlyComponent
@@ -255,9 +256,6 @@ namespace Welririx.Core.Business
 			_children[property] = child;
 			return new Result(30, ResultSeverity.Informational, "Component created.");
 		}
-
-		/// <summary>Gets the child kept for a property, creating it by moniker; code 30 means just created.</summary>
-		protected Result GetChild(string moniker, string property, out IComponent child) { child = null; return GetChild(moniker, property, ref child, true); }
 
 		protected void SetChild(string moniker, string property, IComponent child) { if (child == null) _children.Remove(property); else _children[property] = child; }
 		protected void RemoveChild(string moniker, string property) { _children.Remove(property); }
