@@ -376,7 +376,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "HISTKEY":
@@ -402,7 +402,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "INDEXKEY":
@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "INDHISTKEY":
@@ -456,7 +456,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				default:

@@ -8,7 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 
 namespace Welririx.AssetManagement.Plant
@@ -74,7 +73,7 @@ namespace Welririx.AssetManagement.Plant
 						assetInspection.InspectionType = InspectionType.InspectionType;
 						assetInspection.Responsibility = Responsibility.Code;
 						assetInspection.ScheduledDateTime = ScheduledDateTime;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 						assetInspection.StartDateTime = StartDateTime;
 						assetInspection.CancelInspection = CancelInspection;
 						assetInspection.Problem = Problem;
@@ -129,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 					{
 						assetInspection.InspectionNumber = InspectionNumber;
 						assetInspection.AssetType = Asset.AssetType;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 
 						// InspectionNumber, AssetType and Source must be set before LoadByID,
 						// since the matching asset inspection is looked up by these values.
@@ -196,7 +195,7 @@ namespace Welririx.AssetManagement.Plant
 					{
 						assetInspection.InspectionNumber = InspectionNumber;
 						assetInspection.AssetType = Asset.AssetType;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 						assetInspection.Asset.AssetKey = Asset.AssetKey;
 
 						result += assetInspection.LoadByID();

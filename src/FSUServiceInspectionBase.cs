@@ -1168,8 +1168,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionAttachmentCollectionBase)(IFSUServiceInspectionAttachmentCollection)child).Inspection = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionAttachmentCollection) child;
 			}
@@ -1497,8 +1497,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionObservationCollection) child;
 			}
@@ -1524,7 +1524,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				
 				string data = _fSUServiceInspectionBaseData.OBSERVATIONSETTING;
-				if (data.Length == 0) return InspectionObservation.NullValue;
+				if (data.Length == 0) return InspectionObservation.None;
 				return (InspectionObservation) data[0];
 			}
 			set
@@ -1543,7 +1543,7 @@ namespace Welririx.AssetManagement.Plant
 					changing = true;
 				}
 
-				if (value == InspectionObservation.NullValue)
+				if (value == InspectionObservation.None)
 				{
 					_fSUServiceInspectionBaseData.SetNull("OBSERVATIONSETTING");
 					_fSUServiceInspectionBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -2049,8 +2049,8 @@ namespace Welririx.AssetManagement.Plant
         {
 			get
 			{
-				IComponent child;
-				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", out child); 
+				IComponent child = null;
+				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", ref child, true); 
 				if (com_Result[0].Code == 30) ((IFSUInspectionSampleUnitCollectionBase)(IFSUInspectionSampleUnitCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUInspectionSampleUnitCollection) child;
 			}

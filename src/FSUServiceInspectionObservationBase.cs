@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -151,8 +150,8 @@ namespace Welririx.AssetManagement.Plant
 			{ 
 
 				//base collection return object
-				IComponent oComponent;
-				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", out oComponent);
+				IComponent oComponent = null;
+				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.FSUInspectionObsAttachmentCollection","InspectionAttachments", ref oComponent, true);
 
 				// Set the parent properties on the child
 				if (oResult[0].Code == 30)

@@ -230,7 +230,7 @@ using Welririx.Core.Business;
                     LoadByKey();
                 string str = this._fSUServiceInspectionTypeBaseData.OBSERVATIONSETTING;
                 if (str.Length == 0)
-                    return InspectionObservation.NULL;
+                    return InspectionObservation.None;
                 else
                     return (InspectionObservation) str[0];
             }
@@ -247,7 +247,7 @@ using Welririx.Core.Business;
                     bChanged = true;
                 }
                 // Handle the isEmpty / isNull condition.
-                if (value == InspectionObservation.NULL)
+                if (value == InspectionObservation.None)
                 {
                     this._fSUServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
                     this._fSUServiceInspectionTypeBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -461,8 +461,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oComponent);
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oComponent, true);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeObservationCollectionBase) ((IFSUServiceInspectionTypeObservationCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeObservationCollection) oComponent;
@@ -474,8 +474,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oComponent);
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oComponent, true);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeCompCollectionBase) ((IFSUServiceInspectionTypeCompCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeCompCollection) oComponent;
@@ -487,8 +487,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oComponent);
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oComponent, true);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeIndexCollectionBase) ((IFSUServiceInspectionTypeIndexCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeIndexCollection) oComponent;
@@ -500,8 +500,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", out oComponent);
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", ref oComponent, true);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionCollectionBase) ((IFSUServiceInspectionCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionCollection) oComponent;
@@ -513,8 +513,8 @@ using Welririx.Core.Business;
         {
             get
             {
-                Welririx.Core.Business.IComponent oComponent;
-                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oComponent);
+                Welririx.Core.Business.IComponent oComponent = null;
+                Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oComponent, true);
                 if (oResult[0].Code == 30)
                     ((IFSUServiceInspectionTypeDetailCollectionBase) ((IFSUServiceInspectionTypeDetailCollection) oComponent)).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeDetailCollection) oComponent;

@@ -363,8 +363,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get 
 			{			
-				Welririx.Core.Business.IComponent oChild;
-				Result oRes =GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out oChild); 
+				Welririx.Core.Business.IComponent oChild = null;
+				Result oRes =GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref oChild, true); 
 				if (oRes[0].Code == 30) 
 				{
 					((IFSUServiceInspectionObservationCollectionBase)oChild).ObservationSeverity = _fSUServiceInspectionTypeObSeverityBaseData.OBSEVKEY;

@@ -320,8 +320,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out result);
+				IComponent result = null;
+				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
 
 				if (postResult[0].Code == 30)
 				{
@@ -455,8 +455,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", out result);
+				IComponent result = null;
+				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
 
 				if (postResult[0].Code == 30)
 				{

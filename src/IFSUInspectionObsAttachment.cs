@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUInspectionObsAttachmentCollectionBase : IComponentCollection
 	{
+		int Observation { get; set; }
 	}
 }

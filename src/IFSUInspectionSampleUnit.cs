@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public interface IFSUInspectionSampleUnitCollection : IFSUInspectionSampleUnitCollectionBase
@@ -18,5 +19,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

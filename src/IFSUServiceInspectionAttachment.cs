@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionAttachmentCollectionBase : IComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

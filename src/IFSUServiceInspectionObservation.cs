@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public interface IFSUServiceInspectionObservationCollection : IFSUServiceInspectionObservationCollectionBase
@@ -18,6 +19,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 		int ObservationSeverity { get; set; }
 		int ObservationDefinition { get; set; }
 	}

@@ -10,6 +10,9 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionTypeBase : IComponent
 	{
+		string InspectionType { get; set; }
+		Welririx.AssetManagement.InspectionObservation ObservationSetting { get; set; }
+		bool UsesComponents { get; set; }
 		int InspectionTypeKey { get; set; }
 	}
 

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFSUServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public interface IFSUServiceInspectionTypeObSeverityCollection : IFSUServiceInspectionTypeObSeverityCollectionBase

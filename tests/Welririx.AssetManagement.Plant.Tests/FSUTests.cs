@@ -7,12 +7,24 @@ namespace Welririx.AssetManagement.Plant.Tests
 {
 	public class FSUTests : HostTest
 	{
+		private static object At(Hashtable h, int key) => h.Cast<DictionaryEntry>().FirstOrDefault(e => Convert.ToInt32(e.Key) == key).Value;
+
 		private static FSUComponentType CompType(string code)
 		{
 			var t = New<FSUComponentType>("FSUComponentType");
 			t.Code = code;
 			t.Description = code + " part";
 			Assert.True(t.Add().IsSuccess);
+			return t;
+		}
+
+		private static FSUServiceInspectionType InspType(string code, DateTime expires = default)
+		{
+			var t = New<FSUServiceInspectionType>("FSUServiceInspectionType");
+			t.InspectionType = code;
+			t.Description = code + " inspection";
+			if (expires != default) t.ExpireDate = expires;
+			Assert.True(t.CreateInspType().IsSuccess);
 			return t;
 		}
 
@@ -31,6 +43,91 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(lid.Delete().IsSuccess);
 			Assert.True(all.Load().IsSuccess);
 			Assert.Equal(1, all.Count);
+		}
+
+		[Fact]
+		public void J7_InspectionTypeWithItsPartsIsDefinedAndQueried()
+		{
+			var type = InspType("LEAK");
+			Assert.True(type.InspectionTypeKey > 0);
+
+			var comp = New<FSUServiceInspectionTypeComp>("FSUServiceInspectionTypeComp");
+			comp.ComponentType = CompType("VALVE");
+			comp.InspectionType = type;
+			Assert.True(comp.CreateComponentInspLink().IsSuccess);
+
+			var step = New<FSUServiceInspectionDetail>("FSUServiceInspectionDetail");
+			step.Title = "Check seals";
+			Assert.True(step.Add().IsSuccess);
+			var link = New<FSUServiceInspectionTypeDetail>("FSUServiceInspectionTypeDetail");
+			link.InspTypeKey = type;
+			link.ServiceInspDetailKey = step;
+			Assert.True(link.Add().IsSuccess);
+
+			var ob = New<FSUServiceInspectionTypeObservation>("FSUServiceInspectionTypeObservation");
+			ob.InspectionType = type;
+			ob.ObservationCode = "DRIP";
+			ob.ObservationDescription = "Dripping";
+			Assert.True(ob.Add().IsSuccess);
+			var sev = New<FSUServiceInspectionTypeObSeverity>("FSUServiceInspectionTypeObSeverity");
+			sev.ObservationDefinitionKey = ob;
+			sev.ObservationSeverity = "HIGH";
+			Assert.True(sev.Add().IsSuccess);
+
+			var types = New<FSUServiceInspectionTypeCollection>("FSUServiceInspectionTypeCollection");
+			Assert.True(types.GetServiceInspTypes().IsSuccess);
+			Assert.Equal(1, types.Count);
+			Assert.True(types.GetServiceInspTypes(false, out Hashtable byKey).IsSuccess);
+			Assert.Equal("LEAK", At(byKey, type.InspectionTypeKey));
+
+			var obs = New<FSUServiceInspectionTypeObservationCollection>("FSUServiceInspectionTypeObservationCollection");
+			Assert.True(obs.GetObservationsByInspKey(type.InspectionTypeKey, out Hashtable obByKey).IsSuccess);
+			Assert.Equal("DRIP", At(obByKey, ob.ObservationDefinitionKey));
+
+			var where = new DBOperativeCollection { new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionTypeObSeverity.ObservationDefinitionKey", ob.ObservationDefinitionKey) };
+			var sevs = New<FSUServiceInspectionTypeObSeverityCollection>("FSUServiceInspectionTypeObSeverityCollection");
+			Assert.True(sevs.GetObservationDegreesByObsKey(where, out Hashtable sevByKey).IsSuccess);
+			Assert.Equal("HIGH", At(sevByKey, sev.ObservationSeverityKey));
+
+			var comps = New<FSUServiceInspectionTypeCompCollection>("FSUServiceInspectionTypeCompCollection");
+			comps.InspectionType = type.InspectionTypeKey;
+			Assert.True(comps.Load().IsSuccess);
+			Assert.Equal(1, comps.Count);
+
+			type.Description = "Leak check";
+			Assert.True(type.UpdateInspType().IsSuccess);
+			var tmp = InspType("TMP");
+			Assert.True(tmp.DeleteInspType().IsSuccess);
+			var again = New<FSUServiceInspectionType>("FSUServiceInspectionType");
+			again.InspectionTypeKey = type.InspectionTypeKey;
+			Assert.Equal("Leak check", again.Description);
+			Assert.True(types.GetServiceInspTypes(false, out Hashtable left).IsSuccess);
+			Assert.Equal(1, left.Count);
+		}
+
+		[Fact]
+		public void J7_InspectionTypeWithoutCodeFailsAndStoresNothing()
+		{
+			var t = New<FSUServiceInspectionType>("FSUServiceInspectionType");
+			t.Description = "no code";
+			Result r = t.CreateInspType();
+			Assert.False(r.IsSuccess);
+			Assert.Contains(r.Items, i => i.Code == 5283000L);
+			var types = New<FSUServiceInspectionTypeCollection>("FSUServiceInspectionTypeCollection");
+			Assert.True(types.GetServiceInspTypes().IsNoDataFound);
+		}
+
+		[Fact]
+		public void J7_GetServiceInspTypesLeavesOutExpiredTypes()
+		{
+			var open = InspType("OPEN");
+			var later = InspType("LATER", DateTime.Today.AddDays(5));
+			InspType("OLD", DateTime.Today.AddDays(-5));
+			var types = New<FSUServiceInspectionTypeCollection>("FSUServiceInspectionTypeCollection");
+			Assert.True(types.GetServiceInspTypes(true, out Hashtable current).IsSuccess);
+			Assert.Equal(new[] { "LATER", "OPEN" }, current.Values.Cast<string>().OrderBy(s => s));
+			Assert.True(types.GetServiceInspTypes(false, out Hashtable all).IsSuccess);
+			Assert.Equal(3, all.Count);
 		}
 
 		[Fact]
