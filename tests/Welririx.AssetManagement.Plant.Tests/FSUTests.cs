@@ -28,6 +28,30 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return t;
 		}
 
+		private static int Unit(string id)
+		{
+			var asset = (Welririx.AssetManagement.Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			asset.AssetType = new Welririx.AssetManagement.AssetTypeValue { AssetType = Welririx.AssetManagement.AssetTypes.FluidStorageUnit };
+			asset.AssetID = id;
+			Assert.True(asset.Add().IsSuccess);
+			return asset.AssetKey;
+		}
+
+		// The null records (key 1) that the generated getters point unset keys at; the stand-in database has none yet.
+		private static void NullRecords() { foreach (var t in new[] { "BUDGETNUMBER (BUDGETKEY", "GROUPINSP (GROUPINSPKEY", "GRPINSPSCHEDULE (GRPINSPSCHEDKEY", "INSPSCHEDULE (INSPSCHEDKEY", "PLAN (PLANKEY", "WORKORDER (WORKORDERNO", "FSUSAMPLEUNIT (CONDSAMPLEUNITKEY", "FSUSERVINSPTYPEOBSEV (OBSEVKEY" }) HostDatabase.Execute("INSERT INTO " + t + ") VALUES (1)"); }
+
+		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
+
+		private static FSUServiceInspection Inspection(int unit, FSUServiceInspectionType type)
+		{
+			NullRecords();
+			var insp = New<FSUServiceInspection>("FSUServiceInspection");
+			insp.Asset = (Welririx.AssetManagement.IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			insp.Asset.AssetKey = unit;
+			insp.InspectionType = type;
+			return insp;
+		}
+
 		[Fact]
 		public void J6_ComponentTypesAreAddedListedAndDeleted()
 		{
@@ -128,6 +152,85 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal(new[] { "LATER", "OPEN" }, current.Values.Cast<string>().OrderBy(s => s));
 			Assert.True(types.GetServiceInspTypes(false, out Hashtable all).IsSuccess);
 			Assert.Equal(3, all.Count);
+		}
+
+		[Fact]
+		public void J6_ComponentIsLinkedToAUnitUpdatedAndUnlinked()
+		{
+			int unit = Unit("TANK-1");
+			CompType("VALVE");
+			var link = New<FSULinkComponent>("FSULinkComponent");
+			link.Asset = (Welririx.AssetManagement.IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			link.Asset.AssetKey = unit;
+			link.ComponentType = CompType("LID");
+			Assert.True(link.AddLinkComponent().IsSuccess);
+			Assert.True(link.UpdateLinkComponent().IsSuccess);
+			var links = New<FSULinkComponentCollection>("FSULinkComponentCollection");
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal("LID", Assert.Single(links.Cast<FSULinkComponent>()).ComponentType.Code);
+			Assert.True(link.DeleteLinkComponent().IsSuccess);
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal(0, links.Count);
+		}
+
+		[Fact]
+		public void J6_LinkToUnknownComponentTypeFailsAndStoresNothing()
+		{
+			int unit = Unit("TANK-1");
+			var link = New<FSULinkComponent>("FSULinkComponent");
+			link.Asset = (Welririx.AssetManagement.IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			link.Asset.AssetKey = unit;
+			var unknown = New<FSUComponentType>("FSUComponentType");
+			unknown.Code = "NOPE";
+			link.ComponentType = unknown;
+			Result r = link.AddLinkComponent();
+			Assert.Contains(r.Items, i => i.Code == 7900000);
+			var links = New<FSULinkComponentCollection>("FSULinkComponentCollection");
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal(0, links.Count);
+		}
+
+		[Fact]
+		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
+		{
+			int unit = Unit("TANK-1");
+			var type = InspType("LEAK");
+			var insp = Inspection(unit, type);
+			Result r = insp.CreateInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Equal(1, AssetInspections());
+
+			var ob = New<FSUServiceInspectionTypeObservation>("FSUServiceInspectionTypeObservation");
+			ob.InspectionType = type;
+			ob.ObservationCode = "DRIP";
+			Assert.True(ob.Add().IsSuccess);
+			var obs = New<FSUServiceInspectionObservation>("FSUServiceInspectionObservation");
+			obs.InspectionKey = insp;
+			obs.ObservationDefinition = ob;
+			Result ro = obs.Add(); Assert.True(ro.IsSuccess, ro.ToString());
+
+			var unitRow = New<FSUInspectionSampleUnit>("FSUInspectionSampleUnit");
+			unitRow.InspectionKey = insp;
+			Assert.True(unitRow.Add().IsSuccess);
+
+			insp.Comments = "all dry";
+			Assert.True(insp.UpdateInsp().IsSuccess);
+			var again = New<FSUServiceInspection>("FSUServiceInspection");
+			again.InspectionNumber = insp.InspectionNumber;
+			Assert.Equal("all dry", again.Comments);
+			Assert.True(again.Observations.Load().IsSuccess);
+			Assert.Equal(1, again.Observations.Count);
+			Assert.True(insp.UpdateInspectionSchedules().IsSuccess);
+		}
+
+		[Fact]
+		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
+		{
+			var insp = Inspection(Unit("TANK-1"), InspType("LEAK"));
+			Assert.True(insp.CreateInsp().IsSuccess);
+			Assert.Equal(1, AssetInspections());
+			Assert.True(insp.DeleteInsp().IsSuccess);
+			Assert.Equal(0, AssetInspections());
 		}
 
 		[Fact]
