@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Text;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Serialization;
 
 using Welririx.AssetManagement;
 
@@ -379,7 +376,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "HISTKEY":
@@ -405,7 +402,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "INDEXKEY":
@@ -431,7 +428,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				case "INDHISTKEY":
@@ -459,7 +456,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result((long)SystemErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null, null);
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }), null, null);
 					}
 					break;
 				default:

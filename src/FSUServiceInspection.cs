@@ -3,16 +3,11 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Text;
 
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.GISLib;
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
-using Welririx.Attachments.ServerPlatform;
-using Welririx.Core.ServerPlatform;
 
 
 namespace Welririx.AssetManagement.Plant
@@ -65,7 +60,7 @@ namespace Welririx.AssetManagement.Plant
 
 					// The asset inspection is built only after AddInternal succeeds; if
 					// NewComponent returns null, the service inspection is still committed alone.
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.Asset.AssetKey = this.Asset.AssetKey;
@@ -78,7 +73,7 @@ namespace Welririx.AssetManagement.Plant
 						assetInspection.InspectionType = InspectionType.InspectionType;
 						assetInspection.Responsibility = Responsibility.Code;
 						assetInspection.ScheduledDateTime = ScheduledDateTime;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 						assetInspection.StartDateTime = StartDateTime;
 						assetInspection.CancelInspection = CancelInspection;
 						assetInspection.Problem = Problem;
@@ -128,12 +123,12 @@ namespace Welririx.AssetManagement.Plant
 				{
 					result = UpdateInternal();
 
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.InspectionNumber = InspectionNumber;
 						assetInspection.AssetType = Asset.AssetType;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 
 						// InspectionNumber, AssetType and Source must be set before LoadByID,
 						// since the matching asset inspection is looked up by these values.
@@ -195,12 +190,12 @@ namespace Welririx.AssetManagement.Plant
 					// both deletes share one transaction and roll back together on failure.
 					result = DeleteInternal();
 
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 					if(assetInspection != null && result.IsSuccess)
 					{
 						assetInspection.InspectionNumber = InspectionNumber;
 						assetInspection.AssetType = Asset.AssetType;
-						assetInspection.Source = AssetInspectionSource.Workflow;
+						assetInspection.Source = AssetInspectionSource.ServiceInspection;
 						assetInspection.Asset.AssetKey = Asset.AssetKey;
 
 						result += assetInspection.LoadByID();

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Validators;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
@@ -504,7 +502,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -530,7 +528,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -556,7 +554,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -582,7 +580,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -608,7 +606,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -638,7 +636,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -664,7 +662,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-                        res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
