@@ -38,13 +38,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		// The null records (key 1) that the generated getters point unset keys at; the stand-in database has none yet.
-		private static void NullRecords() { foreach (var t in new[] { "BUDGETNUMBER (BUDGETKEY", "GROUPINSP (GROUPINSPKEY", "GRPINSPSCHEDULE (GRPINSPSCHEDKEY", "INSPSCHEDULE (INSPSCHEDKEY", "PLAN (PLANKEY", "WORKORDER (WORKORDERNO", "FSUSAMPLEUNIT (CONDSAMPLEUNITKEY", "FSUSERVINSPTYPEOBSEV (OBSEVKEY" }) HostDatabase.Execute("INSERT INTO " + t + ") VALUES (1)"); }
-
 		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
 
 		private static FSUServiceInspection Inspection(int unit, FSUServiceInspectionType type)
 		{
-			NullRecords();
 			var insp = New<FSUServiceInspection>("FSUServiceInspection");
 			insp.Asset = (Welririx.AssetManagement.IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
 			insp.Asset.AssetKey = unit;
