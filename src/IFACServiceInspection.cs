@@ -19,6 +19,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IFACServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
 		int InspectionType { get; set; }
 	}
 }

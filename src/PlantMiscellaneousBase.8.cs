@@ -6,14 +6,13 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Transaction;
 
 	using Welririx.AssetManagement;
 
 
 	
 
-	[System.CodeDom.Compiler.GeneratedCode("Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]
+	// (one GeneratedCode per partial class) [System.CodeDom.Compiler.GeneratedCode("Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset , IPlantMiscellaneousBase
 
 	{

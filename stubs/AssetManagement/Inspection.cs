@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } IEventHandler EventHandler { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } string InspectionIndex { get; set; } IEventHandler EventHandler { get; set; } bool IsEffective { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -35,13 +35,10 @@ namespace Welririx.AssetManagement
 		{
 			public int INSPNDXKEY;
 			public string INSPNDX;
+			public string DESCRIPT;
+			public int HANDLERKEY;
 			public DateTime EXPDATE;
-			public string HANDLERKEY;
 		}
-
-		/// <summary>The event handler that rates an asset by the index, by its key.</summary>
-		[Serializable]
-		private class IndexEventHandler : IEventHandler { public string HandlerKey { get; set; } }
 
 		public AssetInspectionIndex() : base() { }
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -55,8 +52,15 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
-		public string Description { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
-		public IEventHandler EventHandler => string.IsNullOrEmpty(Get<string>("HANDLERKEY")) ? null : new IndexEventHandler { HandlerKey = Get<string>("HANDLERKEY") };
+		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
+		public string InspectionIndex { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
+
+		/// <summary>The event handler that computes the index value (key 1: none).</summary>
+		public IEventHandler EventHandler
+		{
+			get { return new Welririx.Core.EventHandler { UserInfo = UserInfo, HandlerKey = IsNull("HANDLERKEY") ? 1 : Get<int>("HANDLERKEY") }; }
+			set { Set("HANDLERKEY", value == null ? 1 : value.HandlerKey); }
+		}
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }
@@ -339,6 +343,7 @@ namespace Welririx.AssetManagement
 
 		private static Result Advance(Component schedule, DateTime done)
 		{
+			if (schedule.IsNullRecordKey()) return Result.Success;
 			Result r = schedule.LoadByKey();
 			if (!r.IsSuccess) return r;
 			dynamic s = schedule;

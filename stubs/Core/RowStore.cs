@@ -52,6 +52,7 @@ namespace Welririx.Core.Data
 		{
 			if (t == typeof(string)) return NullDefault.StringDefault;
 			if (t == typeof(int)) return NullDefault.IntDefault;
+			if (t == typeof(short)) return NullDefault.ShortDefault;
 			if (t == typeof(double)) return NullDefault.DoubleDefault;
 			if (t == typeof(decimal)) return NullDefault.DecimalDefault;
 			if (t == typeof(DateTime)) return NullDefault.DateTimeDefault;
@@ -138,7 +139,7 @@ namespace Welririx.Core.Data
 				string key = schema.PrimaryKeyColl[0];
 				if (ValueType(store, key) == typeof(int) && (store.IsNull(key) || Component.IsEmptyValue(Read(store, key))))
 				{
-					long next = 1;
+					long next = schema.HasNullRec ? 2 : 1;
 					foreach (var g in tables) next = Math.Max(next, Convert.ToInt64(HostDatabase.Scalar($"SELECT IFNULL(MAX({key}), 0) + 1 FROM {g.table}")));
 					Write(store, key, (int)next);
 					store.SetNotNull(key);

@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal("HIGH", degrees[degree.ObservationSeverityKey]);
 
 			var rating = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			rating.Description = "Condition";
+			rating.InspectionIndex = "Condition";
 			Assert.True(rating.Add().IsSuccess);
 			var index = New<FACServiceInspectionTypeIndex>("FACServiceInspectionTypeIndex");
 			index.InspectionType = type;

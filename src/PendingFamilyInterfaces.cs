@@ -1,0 +1,12 @@
+// TEMPORARY (assets branch): the service inspection collection interfaces of the four families, with only the
+// members that the four assets call through them. Delete this file when the families'
+// IPEQServiceInspection.cs and IPMSServiceInspection.cs are in the build.
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Plant
+{
+	public interface IPEQServiceInspectionCollection : IPEQServiceInspectionCollectionBase { }
+	public interface IPEQServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+	public interface IPMSServiceInspectionCollection : IPMSServiceInspectionCollectionBase { }
+	public interface IPMSServiceInspectionCollectionBase : IComponentCollection { int Asset { get; set; } }
+}
