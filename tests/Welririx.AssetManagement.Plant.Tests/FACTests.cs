@@ -168,12 +168,17 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal(0, all.Count);
 		}
 
+		/// <summary>A plant facility, as the asset record that its inspections and links refer to.</summary>
 		private static IAsset Facility()
 		{
-			var a = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
-			a.SetDataValue("ASSETTYPE", AssetTypes.PlantFacility);
-			Assert.True(a.Add().IsSuccess);
-			return a;
+			var facility = New<PlantFacility>("PlantFacility");
+			facility.SetDataValue("UNITID", "F-" + Guid.NewGuid().ToString("N")[..6]);
+			Result r = facility.AddAsset();
+			Assert.True(r.IsSuccess, r.ToString());
+			var asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			asset.AssetKey = facility.AssetKey;
+			Assert.Equal(AssetTypes.PlantFacility, asset.AssetType.AssetType);
+			return asset;
 		}
 
 		private static IAssetInspection AssetRecord(FACServiceInspection insp)
@@ -236,6 +241,16 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(obs.InspectionAttachments.Load().IsSuccess);
 			Assert.Equal(1, obs.InspectionAttachments.Count);
 
+			var history = IndexHistory(insp, Rating("Condition"));
+			history.IndexValue = 80;
+			Assert.True(history.AddIndexHistory().IsSuccess);
+			history.IndexValue = 75;
+			Assert.True(history.UpdateIndex().IsSuccess);
+			var histories = New<FACIndexHistoryCollection>("FACIndexHistoryCollection");
+			histories.Asset = insp.Asset.AssetKey;
+			Assert.True(histories.Load().IsSuccess);
+			Assert.Equal(75, Assert.Single(histories.Cast<FACIndexHistory>()).IndexValue);
+
 			var schedule = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
 			schedule.FrequencyDays = 30;
 			Assert.True(schedule.Add().IsSuccess);
@@ -250,6 +265,52 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var due = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
 			due.InspectionScheduleKey = schedule.InspectionScheduleKey;
 			Assert.Equal(new DateTime(2026, 3, 31), due.NextInspectionDate);
+		}
+
+		private static AssetInspectionIndex Rating(string name, int handlerKey = 1)
+		{
+			var rating = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
+			rating.InspectionIndex = name;
+			rating.EventHandler = new Welririx.Core.EventHandler { HandlerKey = handlerKey };
+			Assert.True(rating.Add().IsSuccess);
+			return rating;
+		}
+
+		private static FACIndexHistory IndexHistory(FACServiceInspection insp, IAssetInspectionIndex rating)
+		{
+			var history = New<FACIndexHistory>("FACIndexHistory");
+			history.Asset = insp.Asset;
+			history.Index = rating;
+			history.Inspection = insp.InspectionNumber;
+			return history;
+		}
+
+		[Fact]
+		public void J8_IndexIsRecalculatedByItsEventHandler()
+		{
+			var handler = new Welririx.Core.EventHandler { HandlerKey = 2, Moniker = typeof(FacilityRating).FullName };
+			Assert.True(handler.Add().IsSuccess);
+			var history = IndexHistory(Inspection(), Rating("Condition", 2));
+			history.IndexValue = 10;
+			Assert.True(history.Add().IsSuccess);
+			Result r = history.Update();
+			Assert.True(r.IsSuccess, r.ToString());
+			var stored = New<FACIndexHistory>("FACIndexHistory");
+			stored.IndexHistoryKey = history.IndexHistoryKey;
+			Assert.Equal(42, stored.IndexValue);
+		}
+
+		[Fact]
+		public void J8_IndexHistoryWithoutInspectionFailsAndStoresNothing()
+		{
+			var history = New<FACIndexHistory>("FACIndexHistory");
+			history.Asset = Facility();
+			history.IndexValue = 80;
+			Result r = history.Add();
+			Assert.Contains(r.Items, i => i.Code == 5261006 && i.Severity == ResultSeverity.Error);
+			var all = New<FACIndexHistoryCollection>("FACIndexHistoryCollection");
+			Assert.True(all.Load().IsSuccess);
+			Assert.Equal(0, all.Count);
 		}
 
 		[Fact]
@@ -295,5 +356,11 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(details.Load().IsSuccess);
 			Assert.Equal(new[] { (1, "Seals"), (2, "Valves"), (3, "Gauges") }, details.Cast<FACServiceInspectionDetail>().Select(d => (d.DisplayOrder, d.Title)));
 		}
+	}
+
+	/// <summary>An index event handler: rates a plant facility's service inspection at 42.</summary>
+	public class FacilityRating
+	{
+		public object Execute(object[] args) => args[0] as string == "Service" && args[2] is PlantFacility ? 42.0 : -1.0;
 	}
 }
