@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Plant
                         (new Result(
                             1008997,
                             ResultSeverity.FatalError,
-                            e.Message, e));
+                            e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
             }
@@ -167,7 +167,6 @@ namespace Welririx.AssetManagement.Plant
                         (new Result(
                             1008995,
                             ResultSeverity.FatalError,
-                            e.Message,
                             e));
                     result += (RollBackTransaction(transName));
                 }
@@ -240,7 +239,6 @@ namespace Welririx.AssetManagement.Plant
                         (new Result(
                             1008996,
                             ResultSeverity.FatalError,
-                            e.Message,
                             e));
                     result += (RollBackTransaction(transName));
                 }
@@ -331,7 +329,6 @@ namespace Welririx.AssetManagement.Plant
                             (new Result(
                                 1008994,
                                 ResultSeverity.FatalError,
-                                e.Message,
                                 e));
                         result += (RollBackTransaction(transName));
                     }
@@ -366,7 +363,6 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1914999,
                         ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainAssetAddress().");
@@ -409,10 +405,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1008999,
                         ResultSeverity.FatalError,
-                        ex.Message,
                         ex);
             }
             // The update still runs with the removal or exchange date, even when setting the
@@ -449,7 +443,6 @@ namespace Welririx.AssetManagement.Plant
                     // must have success from the load operation
                     res +=
                         new Result(
-                            this,
                             1914998,
                             ResultSeverity.FatalError,
                             "AssetAddress Object is Not Loaded in DeleteAddressForRemovableAsset ().");
@@ -459,7 +452,6 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1914999,
                         ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in DeleteAddressForRemovableAsset ().");
@@ -514,7 +506,6 @@ namespace Welririx.AssetManagement.Plant
                     // must have success from the load operation
                     res +=
                         new Result(
-                            this,
                             1657997,
                             ResultSeverity.FatalError,
                             "LocationHistory Object is Not Loaded for a particular AssetKey in MaintainRemovableAssetLocationHistory().");
@@ -524,7 +515,6 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1657998,
                         ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainRemovableAssetLocationHistory().");
@@ -561,10 +551,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1008999,
                         ResultSeverity.FatalError,
-                        ex.Message,
                         ex);
             }
             return res;
@@ -620,7 +608,7 @@ namespace Welririx.AssetManagement.Plant
                         (new Result(
                             1008998,
                             ResultSeverity.FatalError,
-                            e.Message, e));
+                            e));
                     result += (RollBackTransaction("AddAsset"));
                 }
             }
@@ -660,7 +648,7 @@ namespace Welririx.AssetManagement.Plant
                         (new Result(
                             1008997,
                             ResultSeverity.FatalError,
-                            e.Message, e));
+                            e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
             }
@@ -709,14 +697,14 @@ namespace Welririx.AssetManagement.Plant
 
         public IComponentCollection GetReadings(DateTime startDate, DateTime endDate)
         {
-            IComponentCollection reading = ServerApplication.NewComponent<IUsageReadingCollection>();
+            IComponentCollection reading = (IComponentCollection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReadingCollection", null, UserInfo);
             Result res = Result.Success;
 
             res = AverageMonthlyUsageService.GetReadings(this, startDate, endDate, ref reading);
 
             // A failed lookup is thrown as a ResultException instead of being returned, unlike the
             // operations above, which return a Result.
-            if (res.HasFailed) { throw new ResultException(res); }
+            if (!res.IsSuccess) { throw new ResultException(res); }
 
             return reading;
         }

@@ -67,9 +67,6 @@ namespace Welririx.Core
 			return o;
 		}
 
-		/// <summary>Creates the component of an interface: the class of the interface's name without its leading I, in its namespace.</summary>
-		public static T NewComponent<T>() where T : class => NewComponent(typeof(T).Namespace + "." + typeof(T).Name.Substring(1), null, CurrentUser) as T;
-
 		public static SchemaLoader GetSchemaLoader(object provider) => new SchemaLoader();
 
 		/// <summary>

@@ -42,9 +42,6 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, string message) { _items.Add(new ResultData { Code = code, Severity = severity, Message = message }); }
 		public Result(long code, ResultSeverity severity, string message, string source, string detail) : this(code, severity, message) { }
 		public Result(long code, ResultSeverity severity, Exception exception) { _items.Add(new ResultData { Code = code, Severity = severity, Message = exception?.Message, Exception = exception }); }
-		public Result(long code, ResultSeverity severity, string message, Exception exception) : this(code, severity, exception) { _items[0].Message = message; }
-		public Result(object source, long code, ResultSeverity severity, string message) : this(code, severity, message) { }
-		public Result(object source, long code, ResultSeverity severity, string message, Exception exception) : this(code, severity, message, exception) { }
 
 		public static Result Success => new Result();
 		public static Result Failure => new Result(1, ResultSeverity.Error, "The operation failed.");
@@ -60,7 +57,6 @@ namespace Welririx.Core
 		}
 
 		public bool IsSuccess => SeverityLevel < ResultSeverity.Error;
-		public bool HasFailed => !IsSuccess;
 		/// <summary>True when a load found nothing: code 30 as a failure, or as a warning from a lookup where none is no failure.</summary>
 		public bool IsNoDataFound => _items.Exists(i => i.Code == 30 && i.Severity >= ResultSeverity.Warning);
 
