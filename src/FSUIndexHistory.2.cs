@@ -12,6 +12,9 @@ namespace Welririx.AssetManagement.Plant
 	/// You can use this object to maintain historical logs of asset indices.
 	/// </summary>
 	[Serializable()]
+	[DependsOn("Welririx.AssetManagement.Asset,Asset_Plant")]
+	[DependsOn("Welririx.AssetManagement.AssetInspectionIndex,Asset_Plant")]
+	[DependsOn("Welririx.WorkManagement.WorkOrder,Assets_Base")]
 	public class FSUIndexHistory : FSUIndexHistoryBase, IFSUIndexHistory
 	{
 		/// <summary>

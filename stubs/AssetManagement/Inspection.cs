@@ -369,3 +369,27 @@ namespace Welririx.AssetManagement
 		}
 	}
 }
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>The shared save of an inspection index history row of a plant family.</summary>
+	public static class AssetIndex
+	{
+		/// <summary>Adds the index history row in a transaction of its own; the monikers name the family's inspection and asset.</summary>
+		public static Result Add(Component indexHistory, string inspectionMoniker, string assetMoniker)
+		{
+			const string name = "AssetIndex.Add";
+			Result r = indexHistory.BeginTransaction(name);
+			if (!r.IsSuccess) return r;
+			try
+			{
+				r = indexHistory.AddRow();
+				return r.IsSuccess ? r.Add(indexHistory.CommitTransaction(name)) : r.Add(indexHistory.RollBackTransaction(name));
+			}
+			catch (Exception e)
+			{
+				return r.Add(indexHistory.RollBackTransaction(name)).Add(new Result(2031, ResultSeverity.Error, e));
+			}
+		}
+	}
+}

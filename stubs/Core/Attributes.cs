@@ -11,4 +11,12 @@ namespace Welririx.Core.Attributes
 		public ClientVisibility(VisibilityLevel level) { Level = level; }
 		public VisibilityLevel Level { get; }
 	}
+
+	/// <summary>Names a component ("moniker,module") that a component depends on; kept and not acted on.</summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public class DependsOnAttribute : Attribute
+	{
+		public DependsOnAttribute(string component) { Component = component; }
+		public string Component { get; }
+	}
 }

@@ -216,6 +216,9 @@ namespace Welririx.Core.Business
 			return LoadByKey();
 		}
 
+		/// <summary>Adds the row with the checks, for the host modules that save a component on its behalf.</summary>
+		internal Result AddRow() => AddInternal();
+
 		protected virtual Result AddInternal()
 		{
 			ComponentStatus = ComponentProcessStatus.New;

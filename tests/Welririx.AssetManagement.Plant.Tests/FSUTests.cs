@@ -30,14 +30,12 @@ namespace Welririx.AssetManagement.Plant.Tests
 
 		private static int Unit(string id)
 		{
-			var asset = (Welririx.AssetManagement.Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
-			asset.AssetType = new Welririx.AssetManagement.AssetTypeValue { AssetType = Welririx.AssetManagement.AssetTypes.FluidStorageUnit };
-			asset.AssetID = id;
-			Assert.True(asset.Add().IsSuccess);
-			return asset.AssetKey;
+			var unit = New<FluidStorageUnit>("FluidStorageUnit");
+			unit.SetDataValue("UNITID", id);
+			Assert.True(unit.Add().IsSuccess);
+			return unit.AssetKey;
 		}
 
-		// The null records (key 1) that the generated getters point unset keys at; the stand-in database has none yet.
 		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
 
 		private static FSUServiceInspection Inspection(int unit, FSUServiceInspectionType type)
@@ -242,6 +240,23 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var details = New<FSUServiceInspectionDetailCollection>("FSUServiceInspectionDetailCollection");
 			Assert.True(details.Load().IsSuccess);
 			Assert.Equal(new[] { 1, 2, 3 }, details.Cast<FSUServiceInspectionDetail>().Select(d => d.DisplayOrder));
+		}
+
+		[Fact]
+		public void J8_IndexHistoryIsAddedAndItsIndexUpdated()
+		{
+			var insp = Inspection(Unit("T-9"), InspType("VIS"));
+			Assert.True(insp.CreateInsp().IsSuccess);
+			var h = New<FSUIndexHistory>("FSUIndexHistory");
+			h.Inspection = insp.InspectionNumber;
+			h.Asset = insp.Asset;
+			h.IndexValue = 3.5;
+			Assert.True(h.AddIndexHistory().IsSuccess);
+			h.IndexValue = 4;
+			Assert.True(h.UpdateIndex().IsSuccess);
+			var loaded = New<FSUIndexHistory>("FSUIndexHistory");
+			loaded.IndexHistoryKey = h.IndexHistoryKey;
+			Assert.Equal(4, loaded.IndexValue);
 		}
 	}
 }
