@@ -4,17 +4,12 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBH;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Management;
-using Welririx.Core.Terminology;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Openforms.Data;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -6,18 +6,12 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBH;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Querying;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Management;
-using Welririx.Core.Terminology;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Openforms.Data;
 
 namespace Welririx.AssetManagement.Plant
 {

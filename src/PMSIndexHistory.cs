@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

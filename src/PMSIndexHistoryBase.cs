@@ -10,10 +10,8 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Platform;
 
 using Welririx.WorkManagement;
-using Welririx.Attachment;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Plant;
 

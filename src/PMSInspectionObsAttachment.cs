@@ -4,12 +4,8 @@ namespace Welririx.AssetManagement.Plant {
 
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Logging;
     using Welririx.Core.Security;
-    using Welririx.Core.Workflow;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Actions;
-    using Welririx.Core.Configuration;
     
     using Welririx.Core.Attributes;
     using Welririx.Core.Attachments;

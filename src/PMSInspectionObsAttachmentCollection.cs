@@ -6,10 +6,7 @@ namespace Welririx.AssetManagement.Plant {
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Logging;
 	
-	using Welririx.Core.Interfaces;
-	using Welririx.Core.Converters;
 	
 	using Welririx.Core.Attributes ;
 	using Welririx.Core.Attachments;

@@ -1,20 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Messaging;
-using Welririx.Core.Logging;
 using Welririx.Core.Security;
-using Welririx.Core.Serialization;
-using Welririx.Core.Validation;
-using AttachmentKey = Welririx.Core.Attachments.AttachmentKey;
-using AttachmentBase = Welririx.Core.Attachments.AttachmentBase;
-using IAttachmentBase = Welririx.Core.Attachments.IAttachmentBase;
 namespace Welririx.AssetManagement.Plant{
 	/// <summary>
 	/// 'PMSInspectionSampleUnitBase' is the base Business Component for all the objects

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Reporting;
 
     /// <summary>
     /// PMSLinkComponentCollection class. This class is intended to have business rules added.

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Reporting;
 
     /// <summary>
     /// PMSLinkComponentCollectionBase class.

@@ -3,14 +3,9 @@ using System.Text;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Common;
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Exceptions;
 using Welririx.Core.Business;
-using Welririx.GISLib;
 using Welririx.Resources;
 
 namespace Welririx.AssetManagement.Plant

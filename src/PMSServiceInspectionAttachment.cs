@@ -3,8 +3,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Localization;
 using Welririx.Core.Security;
 using System.Runtime.Serialization;
 

@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Security;
-using Welririx.Core.Localization;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

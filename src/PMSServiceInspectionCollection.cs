@@ -1,21 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core.UserRoleResource;
-using Welririx.Core.Utility;
-using Welririx.Core.Usertype;
-using Welririx.Core.Exceptions;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
-using Welririx.Core.Impact;
-using Welririx.Core.Data.Filter;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sort;
-using Welririx.Core.Data.Expression;
-using Welririx.Core.WorkflowExecution;
-using Welririx.Core.Data.Query;
-using DB = Welririx.Core.BusinessRule.Database;
 #region Data Access
-using Welririx.Core.Asset;
 
 using Welririx.Core.Business;
 #endregion

@@ -1,6 +1,5 @@
 namespace Welririx.AssetManagement.Plant
 {
-    using Welririx.AssetManagement.Plant.Data;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;

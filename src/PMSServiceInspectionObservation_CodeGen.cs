@@ -10,9 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Validation;
-using Welririx.Core.Collections.Generic;
-using Welririx.AssetManagement.Business;
 
 #endregion
 
@@ -24,7 +21,7 @@ namespace Welririx.AssetManagement.Plant
 	/// A strongly-typed collection of PMSServiceInspectionObservation instances.
 	/// </summary>
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class PMSServiceInspectionObservationCollectionBase : ComponentCollection, IPMSServiceInspectionObservationCollectionBase
+	public class PMSServiceInspectionObservationCollectionBase : Welririx.Core.Business.ComponentCollection, IPMSServiceInspectionObservationCollectionBase
 	{
 		#region PMSServiceInspectionObservationCollectionBaseData class
 

@@ -7,11 +7,10 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBMS;
 namespace Welririx.AssetManagement.Plant
 {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class PMSServiceInspectionTypeCollectionBase : ComponentCollection, IPMSServiceInspectionTypeCollectionBase
+	public class PMSServiceInspectionTypeCollectionBase : Welririx.Core.Business.ComponentCollection, IPMSServiceInspectionTypeCollectionBase
 	{
 
 		#region Private members

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Kpi;
 using Welririx.Core.Business;
 			using Welririx.AssetManagement.Plant;
 

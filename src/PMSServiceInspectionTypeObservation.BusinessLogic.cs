@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
-using Welririx.Extensions;
 
 namespace Welririx.AssetManagement.Plant
 {

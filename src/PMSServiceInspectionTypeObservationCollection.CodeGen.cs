@@ -9,7 +9,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Extensions;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -18,7 +17,7 @@ namespace Welririx.AssetManagement.Plant
 	/// Derived from ComponentCollection.
 	/// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class PMSServiceInspectionTypeObservationCollectionBase : ComponentCollection, IPMSServiceInspectionTypeObservationCollectionBase
+    public class PMSServiceInspectionTypeObservationCollectionBase : Welririx.Core.Business.ComponentCollection, IPMSServiceInspectionTypeObservationCollectionBase
 	{
 		#region Constructors
 

@@ -1,0 +1,22 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Plant
+{
+	public interface IPMSServiceInspection : IPMSServiceInspectionBase
+	{
+	}
+
+	public interface IPMSServiceInspectionBase : Welririx.Core.Business.IComponent
+	{
+	}
+
+	public interface IPMSServiceInspectionCollection : IPMSServiceInspectionCollectionBase
+	{
+	}
+
+	public interface IPMSServiceInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+}

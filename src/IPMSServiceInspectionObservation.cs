@@ -1,0 +1,22 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Plant
+{
+	public interface IPMSServiceInspectionObservation : IPMSServiceInspectionObservationBase
+	{
+	}
+
+	public interface IPMSServiceInspectionObservationBase : Welririx.Core.Business.IComponent
+	{
+	}
+
+	public interface IPMSServiceInspectionObservationCollection : IPMSServiceInspectionObservationCollectionBase
+	{
+	}
+
+	public interface IPMSServiceInspectionObservationCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+}

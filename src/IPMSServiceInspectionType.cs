@@ -1,0 +1,18 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Plant
+{
+	public interface IPMSServiceInspectionType : IPMSServiceInspectionTypeBase
+	{
+	}
+
+	public interface IPMSServiceInspectionTypeCollection : IPMSServiceInspectionTypeCollectionBase
+	{
+	}
+
+	public interface IPMSServiceInspectionTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+}
