@@ -18,5 +18,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
+		int Asset { get; set; }
 	}
 }

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionDetailBase : Welririx.Core.Business.IComponent
 	{
+		int ServiceInspDetailKey { get; set; }
 	}
 
 	public interface IPMSServiceInspectionDetailCollection : IPMSServiceInspectionDetailCollectionBase

@@ -18,5 +18,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionObservationCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ObservationDefinition { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

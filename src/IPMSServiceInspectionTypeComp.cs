@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeCompCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

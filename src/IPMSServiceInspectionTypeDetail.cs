@@ -18,5 +18,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeDetailCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspTypeKey { get; set; }
+		int ServiceInspDetailKey { get; set; }
 	}
 }

@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeIndexCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

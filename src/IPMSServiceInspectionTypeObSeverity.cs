@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeObSeverityCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

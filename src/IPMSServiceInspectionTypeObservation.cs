@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeObservationBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public interface IPMSServiceInspectionTypeObservationCollection : IPMSServiceInspectionTypeObservationCollectionBase
@@ -18,5 +19,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeObservationCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

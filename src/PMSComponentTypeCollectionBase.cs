@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						ret = new Result(Welririx.Util.SR.ErrorInvalidValue(28011,name, "System.String", Convert.ToString(value) )); 
+						ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 					}
 					break;
 				default:

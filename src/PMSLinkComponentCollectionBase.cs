@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(ComponentErrors.INV_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(ComponentErrors.INV_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;

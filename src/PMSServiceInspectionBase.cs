@@ -852,8 +852,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent child;
-                Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionAttachmentCollection", "InspectionAttachments", out child);
+                IComponent child = null;
+                Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
                 if (res[0].Code == ResultConstants.kiSubordinateNotFound)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child))).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
@@ -1094,8 +1094,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent child;
-                Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "Observations", out child);
+                IComponent child = null;
+                Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "Observations", ref child, true);
                 if (res[0].Code == ResultConstants.kiSubordinateNotFound)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
@@ -1510,8 +1510,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent child;
-                Result res = GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnitCollection", "SampleUnits", out child);
+                IComponent child = null;
+                Result res = GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnitCollection", "SampleUnits", ref child, true);
                 if (res[0].Code == ResultConstants.kiSubordinateNotFound)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;

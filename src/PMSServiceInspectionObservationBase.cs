@@ -742,10 +742,10 @@ namespace Welririx.AssetManagement.Plant
     {
       get
       {
-        IComponent oComponent;
+        IComponent oComponent = null;
         Result oResult;
 
-        oResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionObsAttachmentCollection", "InspectionAttachments", out oComponent);
+        oResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionObsAttachmentCollection", "InspectionAttachments", ref oComponent, true);
 
         if (oResult[0].Code == 30)
         {

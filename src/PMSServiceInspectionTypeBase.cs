@@ -245,8 +245,8 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
     {
         get
         {
-            IComponent childObject;
-            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservationCollection", "ObservationDefinitions", out childObject);
+            IComponent childObject = null;
+            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref childObject, true);
             if (childResult[0].Code == 30)
             {
                 ((IPMSServiceInspectionTypeObservationCollectionBase)childObject).InspectionType = _pMSServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -295,8 +295,8 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
     {
         get
         {
-            IComponent childObject;
-            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out childObject);
+            IComponent childObject = null;
+            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref childObject, true);
             if (childResult[0].Code == 30)
             {
                 ((IPMSServiceInspectionTypeCompCollectionBase)childObject).InspectionType = _pMSServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -308,8 +308,8 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
     {
         get
         {
-            IComponent childObject;
-            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out childObject);
+            IComponent childObject = null;
+            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref childObject, true);
             if (childResult[0].Code == 30)
             {
                 ((IPMSServiceInspectionTypeIndexCollectionBase)childObject).InspectionType = _pMSServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -321,8 +321,8 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
     {
         get
         {
-            IComponent childObject;
-            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionCollection", "ServiceInspectionTypes", out childObject);
+            IComponent childObject = null;
+            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionCollection", "ServiceInspectionTypes", ref childObject, true);
             if (childResult[0].Code == 30)
             {
                 ((IPMSServiceInspectionCollectionBase)childObject).InspectionType = _pMSServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -334,8 +334,8 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
     {
         get
         {
-            IComponent childObject;
-            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out childObject);
+            IComponent childObject = null;
+            Result childResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref childObject, true);
             if (childResult[0].Code == 30)
             {
                 ((IPMSServiceInspectionTypeDetailCollectionBase)childObject).InspTypeKey = _pMSServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -462,7 +462,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 		rResult = base.CheckAllRequired();
 		if (IsNull("INSPTYPE"))
 			rResult = rResult.Add(new Result(5297000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType", "PMSServiceInspectionType"})));
-		if (IsNull("INSPTYPEKEY") && (ComponentStatus != ComponentProcessStatus.DataImport))
+		if (IsNull("INSPTYPEKEY") && (ComponentStatus != ComponentProcessStatus.New))
 			rResult = rResult.Add(new Result(5297001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspectionTypeKey", "PMSServiceInspectionType"})));
 		return rResult;
 	}

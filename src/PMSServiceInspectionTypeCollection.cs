@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Plant
 				DBOperativeCollection mySubSelectOpcoll = new DBOperativeCollection();
 				// Keeps a type when its expire date is today or later, or when it has no expire
 				// date. Today comes from the server.
-				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.Ge,ServerApplication.GetDateToday()));
+				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.GreaterEqual,ServerApplication.GetDateToday()));
 				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.IsNull,true));
 
 				// The two expiry tests are joined with Or inside this nest, and the nest is joined

@@ -108,7 +108,7 @@ namespace Welririx.AssetManagement.Plant {
 					_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", out oComponent, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", ref oComponent, true);
 
 				if ((Int64) (oResult[0].Code) == 30) {
 					((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Plant {
 					_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", out oComponent, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", ref oComponent, true);
 
 				if ((Int64) (oResult[0].Code) == 30) {
 					((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;

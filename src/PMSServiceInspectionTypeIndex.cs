@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Plant
 					// the fatal result 2031 is added. Add, Update and Delete use 2031, 2032 and
 					// 2033 in turn, so the caller can tell which operation threw.
 					myResult += RollBackTransaction("A_1043_5301");
-					myResult += new Result(2031, ResultSeverity.Fatal, myException);
+					myResult += new Result(2031, ResultSeverity.FatalError, myException);
 				}
 			}
 			// When BeginTransaction fails, its result is returned unchanged and AddInternal never
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception myException)
 				{
 					myResult += RollBackTransaction("U_1043_5301");
-					myResult += new Result(2032, ResultSeverity.Fatal, myException);
+					myResult += new Result(2032, ResultSeverity.FatalError, myException);
 				}
 			}
 			return myResult;
@@ -165,7 +165,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception myException)
 				{
 					myResult += RollBackTransaction("D_1043_5301");
-					myResult += new Result(2033, ResultSeverity.Fatal, myException);
+					myResult += new Result(2033, ResultSeverity.FatalError, myException);
 				}
 			}
 			return myResult;

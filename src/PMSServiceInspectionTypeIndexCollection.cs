@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.Plant
 
 			// Each step runs only while the previous one has succeeded, so the first failure is
 			// the result that gets returned.
-			myResult = sl.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeIndex.Index", ref mySchema);
+			myResult = sl.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeIndex.Index", out mySchema);
 			if (myResult.IsSuccess)
 			{
 				myResult = sl.AddToSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeIndex.InspectionType", ref mySchema);

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
@@ -395,8 +396,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                Welririx.Core.Business.IComponent oExisting;
-                Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out oExisting);
+                Welririx.Core.Business.IComponent oExisting = null;
+                Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref oExisting, true);
                 //Check if we should auto-load the child collection
                 if ( oResult[0].Code == 30L)
                 { 
@@ -513,7 +514,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 
             //ObservationSeverityKey Required Check
-			if(IsNull("OBSEVKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.InProgress)
+			if(IsNull("OBSEVKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
 			{
 				oResult = oResult.Add(new Welririx.Core.Result(
 					8779002L, 

@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.Plant
 			// that the filter in oWhere is applied to.
 			result = schemaLdr.GenerateSchemaByCommonID("AssetManagement.Plant", 
 								"PMSServiceInspectionTypeObSeverity.ObservationDefinitionKey", 
-								ref theSchema);
+								out theSchema);
 
 			if (result.IsSuccess)
 			{
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (result.IsSuccess)
 			{
-				result = dsToUse.Select_AsSingleTable(oSelect, oWhere, ref pagerData);
+				result = dsToUse.Select_AsSingleTable(oSelect, oWhere, out pagerData);
 			}
 
 			if (result.IsSuccess)

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Plant
 					oResult += RollBackTransaction("A_" + sID);
 					// The exception is turned into a serious result instead of being rethrown, so
 					// callers must check IsSuccess.
-					oResult += new Result(2031, ResultSeverity.Serious, oException);
+					oResult += new Result(2031, ResultSeverity.Severe, oException);
 				}
 			}
 			return oResult;
@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.Plant
 					oResult += RollBackTransaction("U_" + sID);
 					// Each operation has its own error number: 2031 for add, 2032 for update, 2033
 					// for delete.
-					oResult += new Result(2032, ResultSeverity.Serious, oException);
+					oResult += new Result(2032, ResultSeverity.Severe, oException);
 				}
 			}
 			return oResult;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception oException)
 				{
 					oResult += RollBackTransaction("D_" + sID);
-					oResult += new Result(2033, ResultSeverity.Serious, oException);
+					oResult += new Result(2033, ResultSeverity.Severe, oException);
 				}
 			}
 			return oResult;

@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;

@@ -36,7 +36,7 @@ namespace Welririx.AssetManagement.Plant
 
             //assiging schema
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
-            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObservation.InspectionType", ref oTable);
+            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObservation.InspectionType", out oTable);
             if (oResult.IsSuccess)
             {
                 oResult = oDataSource.Init(oTable, GetProvider());
@@ -44,7 +44,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (oResult.IsSuccess)
             {
-                oResult = oDataSource.Select_AsSingleTable(oDBOpSelect, oDBOpWhere, ref ds);
+                oResult = oDataSource.Select_AsSingleTable(oDBOpSelect, oDBOpWhere, out ds);
             }
 
             if (oResult.IsSuccess)

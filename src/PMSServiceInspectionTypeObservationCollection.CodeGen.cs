@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -442,7 +442,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -500,7 +500,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
