@@ -144,7 +144,7 @@ this._pMSServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 }
 ////Ensure the child is loaded, which sets the child back to NULL
 ////if the reference is invalid or the current user doesn't have Read permission.
-res = base.GetChild("PMSComponentType", "ComponentType", ref c, true);
+res = base.GetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", ref c, true);
 if (res[0].Code == 30)
 {
 ((IComponentCode)(IPMSComponentType)c).Code = this._pMSServiceInspectionTypeCompBaseData.COMPTYPE;
@@ -206,7 +206,7 @@ this._pMSServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 }
 ////Ensure the child is loaded, which sets the child back to NULL
 ////if the reference is invalid or the current user doesn't have Read permission.
-res = base.GetChild("PMSServiceInspectionType", "InspectionType", ref c, true);
+res = base.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref c, true);
 if (res[0].Code == 30)
 {
 ((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)c).InspectionTypeKey = this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY;
