@@ -575,7 +575,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 		parentResult = base.CheckAllRequired();
 		// The primary key is not required while the record is being created, because it may not be
 		// assigned until the insert.
-		if (IsNull("INDHISTKEY") && !(ComponentStatus == ComponentProcessStatus.InProcessCreate))
+		if (IsNull("INDHISTKEY") && !(ComponentStatus == ComponentProcessStatus.New))
 		{
 			parentResult = parentResult.Add(new Result(5289005,(ResultSeverity.Error), LoadLocalString(Component_ErrorRequired, "IndexHistoryKey", "PMSIndexHistory")));
 		}

@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("COMPKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)(child))).AssetKey = _pMSServiceInspectionBaseData.COMPKEY;
                 }
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("ASSIGNTO");
                 }
                 res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.ASSIGNTO;
                 }
@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 }
                 res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)(child))).BudgetNumberKey = _pMSServiceInspectionBaseData.BUDGETNUMBER;
                 }
@@ -491,7 +491,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("COMPBY");
                 }
                 res = GetChild("Welririx.Resources.Employee", "CompletedBy", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.COMPBY;
                 }
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)(child))).GroupInspectionKey = _pMSServiceInspectionBaseData.GROUPINSPKEY;
                 }
@@ -699,7 +699,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)(child))).GroupInspectionScheduleKey = _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY;
                 }
@@ -761,7 +761,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("INITBY");
                 }
                 res = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.INITBY;
                 }
@@ -854,7 +854,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 IComponent child = null;
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child))).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
                 }
@@ -921,7 +921,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)(child))).InspectionScheduleKey = _pMSServiceInspectionBaseData.INSPSCHEDKEY;
                 }
@@ -983,7 +983,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("INSPSOURCE");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetSource)(child)).Code = _pMSServiceInspectionBaseData.INSPSOURCE;
                 }
@@ -1045,7 +1045,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child))).InspectionTypeKey = _pMSServiceInspectionBaseData.INSPTYPEKEY;
                 }
@@ -1096,7 +1096,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 IComponent child = null;
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "Observations", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
@@ -1171,7 +1171,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("PLANKEY");
                 }
                 res = GetChild("Welririx.Planning.Plan", "PlanKey", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)(child))).PlanKey = _pMSServiceInspectionBaseData.PLANKEY;
                 }
@@ -1233,7 +1233,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("PRIORITY");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetPriority)(child)).Code = _pMSServiceInspectionBaseData.PRIORITY;
                 }
@@ -1295,7 +1295,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("PROBLEM");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetProblem)(child)).Code = _pMSServiceInspectionBaseData.PROBLEM;
                 }
@@ -1357,7 +1357,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("PROJECT");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetProject)(child)).Code = _pMSServiceInspectionBaseData.PROJECT;
                 }
@@ -1461,7 +1461,7 @@ namespace Welririx.AssetManagement.Plant
                     _pMSServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.IAssetResponsibility)(child)).Code = _pMSServiceInspectionBaseData.RESPONSIBILITY;
                 }
@@ -1512,7 +1512,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 IComponent child = null;
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnitCollection", "SampleUnits", ref child, true);
-                if (res[0].Code == ResultConstants.kiSubordinateNotFound)
+                if (res[0].Code == 30)
                 {
                     ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
@@ -1662,7 +1662,7 @@ namespace Welririx.AssetManagement.Plant
             Result res = Result.Success;
             res = base.CheckAllRequired();
 
-            if (IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.InProcess)
+            if (IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.New)
             {
                 res = res.Add(new Result(199131535370231, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionNumber", "PMSServiceInspection")));
             }
@@ -1686,7 +1686,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("COMPKEY")) && (!((Welririx.Core.Business.IComponent)(this.Asset)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.Asset)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
                 }
                 else
                 {
@@ -1705,7 +1705,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("ASSIGNTO")) && (!((Welririx.Core.Business.IComponent)(this.AssignedTo)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.AssignedTo)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignedTo")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignedTo")));
                 }
                 else
                 {
@@ -1724,7 +1724,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("BUDGETNUMBER")) && (!((Welririx.Core.Business.IComponent)(this.BudgetNumber)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.BudgetNumber)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BudgetNumber")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BudgetNumber")));
                 }
                 else
                 {
@@ -1743,7 +1743,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("COMPBY")) && (!((Welririx.Core.Business.IComponent)(this.CompletedBy)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.CompletedBy)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CompletedBy")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CompletedBy")));
                 }
                 else
                 {
@@ -1762,7 +1762,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("GROUPINSPKEY")) && (!((Welririx.Core.Business.IComponent)(this.GroupInspection)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.GroupInspection)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
                 }
                 else
                 {
@@ -1781,7 +1781,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("GRPINSPSCHEDKEY")) && (!((Welririx.Core.Business.IComponent)(this.GroupInspectionSchedule)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.GroupInspectionSchedule)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspectionSchedule")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspectionSchedule")));
                 }
                 else
                 {
@@ -1800,7 +1800,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("INITBY")) && (!((Welririx.Core.Business.IComponent)(this.InitiatedBy)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.InitiatedBy)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InitiatedBy")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InitiatedBy")));
                 }
                 else
                 {
@@ -1819,7 +1819,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("INSPSCHEDKEY")) && (!((Welririx.Core.Business.IComponent)(this.InspectionSchedule)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.InspectionSchedule)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSchedule")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSchedule")));
                 }
                 else
                 {
@@ -1838,7 +1838,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("INSPSOURCE")) && (!((Welririx.Core.Business.IComponent)(this.InspectionSource)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.InspectionSource)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSource")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSource")));
                 }
                 else
                 {
@@ -1857,7 +1857,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("INSPTYPEKEY")) && (!((Welririx.Core.Business.IComponent)(this.InspectionType)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.InspectionType)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
                 }
                 else
                 {
@@ -1876,7 +1876,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("PLANKEY")) && (!((Welririx.Core.Business.IComponent)(this.PlanKey)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.PlanKey)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PlanKey")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PlanKey")));
                 }
                 else
                 {
@@ -1895,7 +1895,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("PRIORITY")) && (!((Welririx.Core.Business.IComponent)(this.Priority)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.Priority)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Priority")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Priority")));
                 }
                 else
                 {
@@ -1914,7 +1914,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("PROBLEM")) && (!((Welririx.Core.Business.IComponent)(this.Problem)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.Problem)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Problem")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Problem")));
                 }
                 else
                 {
@@ -1933,7 +1933,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("PROJECT")) && (!((Welririx.Core.Business.IComponent)(this.Project)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.Project)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Project")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Project")));
                 }
                 else
                 {
@@ -1952,7 +1952,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if ((IsDirty("RESPONSIBILITY")) && (!((Welririx.Core.Business.IComponent)(this.Responsibility)).IsEffective) && ((Welririx.Core.Business.IReadOnlyComponent)(this.Responsibility)).IsLoaded)
                 {
-                    res.Add(new Result(ResultConstants.kiComponentEffectiveRecordRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Responsibility")));
+                    res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Responsibility")));
                 }
                 else
                 {
@@ -2978,7 +2978,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -3006,7 +3006,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "ASSETLEN":
@@ -3034,7 +3034,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 case "ASSETLENUOM":
@@ -3062,7 +3062,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ASSETWID":
@@ -3090,7 +3090,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 case "ASSETWIDUOM":
@@ -3118,7 +3118,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ASSIGNTO":
@@ -3146,7 +3146,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "BUDGETNUMBER":
@@ -3174,7 +3174,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "CANCELINSP":
@@ -3202,7 +3202,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMMENTS":
@@ -3230,7 +3230,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMMENTS_SEARCH":
@@ -3254,7 +3254,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMPBY":
@@ -3282,7 +3282,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMPDTTM":
@@ -3310,7 +3310,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "COMPKEY":
@@ -3338,7 +3338,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "COMPONENTS":
@@ -3366,7 +3366,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "EXPDATE":
@@ -3394,7 +3394,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "GROUPINSPKEY":
@@ -3422,7 +3422,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "GRPINSPSCHEDKEY":
@@ -3450,7 +3450,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INITBY":
@@ -3478,7 +3478,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INITDTTM":
@@ -3506,7 +3506,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "INSPKEY":
@@ -3533,7 +3533,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPSCHEDKEY":
@@ -3561,7 +3561,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPSOURCE":
@@ -3589,7 +3589,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -3617,7 +3617,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -3645,7 +3645,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -3673,7 +3673,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "OBSERVATIONSETTING":
@@ -3705,7 +3705,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PLANKEY":
@@ -3733,7 +3733,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "PRIORITY":
@@ -3761,7 +3761,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PROBLEM":
@@ -3789,7 +3789,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PROJECT":
@@ -3817,7 +3817,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "REFERENCENO":
@@ -3845,7 +3845,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "RESPONSIBILITY":
@@ -3873,7 +3873,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "SCHEDDTTM":
@@ -3901,7 +3901,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "STARTDTTM":
@@ -3929,7 +3929,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        res = new Result(ResultConstants.kiComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -1755,7 +1755,7 @@ namespace Welririx.AssetManagement.Plant
 
       result = base.CheckAllRequired();
 
-      if (IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+      if (IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.New)
       {
         result = result.Add(new Result(8747007, ResultSeverity.Error, 
                     LoadLocalString("Component_ErrorRequired", "ObservationKey", "PMSServiceInspectionObservation")));
