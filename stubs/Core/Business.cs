@@ -18,6 +18,7 @@ namespace Welririx.Core.Business
 		public const double DoubleDefault = double.MinValue;
 		public const decimal DecimalDefault = decimal.MinValue;
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+		public const char CharDefault = ' ';
 	}
 
 	public interface IReadOnlyComponent
@@ -119,6 +120,8 @@ namespace Welririx.Core.Business
 		public IComponent Parent { get; set; }
 		protected string m_sTableName;
 		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
+		public List<DBRef> IDColumns { get; } = new List<DBRef>();
+		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
 
 		/// <summary>Sets a public property of the component by name.</summary>
 		protected void SetProperty(string name, object value) => GetType().GetProperty(name).SetValue(this, value);
