@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSInspectionObsAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Observation { get; set; }
 	}
 }

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSInspectionSampleUnitBase : Welririx.Core.Business.IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public interface IPMSInspectionSampleUnitCollection : IPMSInspectionSampleUnitCollectionBase
@@ -18,5 +19,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSInspectionSampleUnitCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

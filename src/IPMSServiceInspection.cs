@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionBase : Welririx.Core.Business.IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public interface IPMSServiceInspectionCollection : IPMSServiceInspectionCollectionBase

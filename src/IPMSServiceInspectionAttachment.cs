@@ -18,5 +18,6 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionObservationBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public interface IPMSServiceInspectionObservationCollection : IPMSServiceInspectionObservationCollectionBase
@@ -18,6 +19,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionObservationCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionKey { get; set; }
 		int ObservationDefinition { get; set; }
 		int ObservationSeverity { get; set; }
 	}

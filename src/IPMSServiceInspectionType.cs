@@ -6,6 +6,7 @@ namespace Welririx.AssetManagement.Plant
 {
 	public interface IPMSServiceInspectionType : IPMSServiceInspectionTypeBase
 	{
+		bool UsesComponents { get; set; }
 	}
 
 	public interface IPMSServiceInspectionTypeCollection : IPMSServiceInspectionTypeCollectionBase

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionTypeObSeverityBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public interface IPMSServiceInspectionTypeObSeverityCollection : IPMSServiceInspectionTypeObSeverityCollectionBase

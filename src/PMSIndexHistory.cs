@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement.Plant
 
         //EventHandler is available from the Index - check if there is a valid one
         if (Index != null && Index.InspectionIndexKey > 1
-            && Index.EventHandler != null && Index.EventHandler.HandlerKey > 1)
+            && Index.EventHandler != null && Convert.ToInt32(Index.EventHandler.HandlerKey) > 1)
         {
             object eventresult;
             // The event handler is given the asset loaded as a PlantMiscellaneous, with its
@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.Plant
                     // An exception from UpdateInternal or the commit rolls the transaction back
                     // and is reported as error 2032 instead of being thrown.
                     theResult += RollBackTransaction("U_1043_5289");
-                    theResult += new Result(2032, x);
+                    theResult += new Result(2032, ResultSeverity.Error, x);
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.Plant
                 // An exception from DeleteInternal or the commit rolls back and is reported as
                 // error 2033.
                 r += RollBackTransaction("D_1043_5289");
-                r += new Result(2033, x);
+                r += new Result(2033, ResultSeverity.Error, x);
             }
         }
         return r;

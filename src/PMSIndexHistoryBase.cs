@@ -577,12 +577,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 		// assigned until the insert.
 		if (IsNull("INDHISTKEY") && !(ComponentStatus == ComponentProcessStatus.New))
 		{
-			parentResult = parentResult.Add(new Result(5289005,(ResultSeverity.Error), LoadLocalString(Component_ErrorRequired, "IndexHistoryKey", "PMSIndexHistory")));
+			parentResult = parentResult.Add(new Result(5289005,(ResultSeverity.Error), LoadLocalString("Component_ErrorRequired", "IndexHistoryKey", "PMSIndexHistory")));
 		}
 		// Inspection is required in every status, including create.
 		if (IsNull("INSPKEY"))
 		{
-			parentResult = parentResult.Add(new Result(5289006,(ResultSeverity.Error), LoadLocalString(Component_ErrorRequired, "Inspection", "PMSIndexHistory")));
+			parentResult = parentResult.Add(new Result(5289006,(ResultSeverity.Error), LoadLocalString("Component_ErrorRequired", "Inspection", "PMSIndexHistory")));
 		}
 		return parentResult;
 	}
@@ -600,12 +600,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			result = ((IComponent)Asset).CheckInDatabase();
 			if (!result.IsSuccess)
 			{
-			    parentResult = parentResult.Add(new Result(5289001,(ResultSeverity.Error),LoadLocalString(Component_ErrorInvalidRecord, "Asset")));
+			    parentResult = parentResult.Add(new Result(5289001,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
 			    parentResult = parentResult.Add(result);
 			}
 			else if (IsDirty("COMPKEY") && !((IComponent)Asset).IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString(Component_ErrorNotEffective, "Asset")));
+				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Asset")));
 			}
 			else
 			{
@@ -619,12 +619,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			result = ((IComponent)Index).CheckInDatabase();
 			if (!result.IsSuccess)
 			{
-			    parentResult = parentResult.Add(new Result(5289004,(ResultSeverity.Error),LoadLocalString(Component_ErrorInvalidRecord, "Index")));
+			    parentResult = parentResult.Add(new Result(5289004,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "Index")));
 			    parentResult = parentResult.Add(result);
 			}
 			else if (IsDirty("INDEXKEY") && !((IComponent)Index).IsEffective && ((IReadOnlyComponent)Index).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString(Component_ErrorNotEffective, "Index")));
+				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Index")));
 			}
 			else
 			{
@@ -637,12 +637,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			result = ((IComponent)WorkOrder).CheckInDatabase();
 			if (!result.IsSuccess)
 			{
-			    parentResult = parentResult.Add(new Result(5289002,(ResultSeverity.Error),LoadLocalString(Component_ErrorInvalidRecord, "WorkOrder")));
+			    parentResult = parentResult.Add(new Result(5289002,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
 			    parentResult = parentResult.Add(result);
 			}
 			else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString(Component_ErrorNotEffective, "WorkOrder")));
+				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 			}
 			else
 			{
@@ -1047,7 +1047,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 					// accepted for an Int32 column.
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(String).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1077,7 +1077,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1109,7 +1109,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1139,7 +1139,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1169,7 +1169,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1199,7 +1199,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Double).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Double).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1232,7 +1232,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1262,7 +1262,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.String).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1292,7 +1292,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1322,7 +1322,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1352,7 +1352,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(String).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
 				}
 				break;
 				
@@ -1382,7 +1382,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				{
 					oResult = new Result(28011,
 							  ResultSeverity.Error,
-							  LoadLocalString(Component_ErrorInvalidValue, name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}
 				break;
 				

@@ -264,14 +264,14 @@ namespace Welririx.AssetManagement.Plant
 				oResult = ((IComponent)Attachment).CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
-					oRetResult = oRetResult.Add(new Result(Result.DB_ERROR_RECORD_NOT_EXISTS, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment"), null, null, this));
+					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
 					oRetResult = oRetResult.Add(oResult);
 				}
 				else if (IsDirty("ATTCHMTKEY") &&
 						 !((IComponent)Attachment).IsEffective &&
 						 ((IReadOnlyComponent)(Attachment)).IsLoaded)
 				{
-					oRetResult = oRetResult.Add(new Result(Result.DB_ERROR_RECORD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment"), null, null, this));
+					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				}
 				else
 				{
@@ -283,14 +283,14 @@ namespace Welririx.AssetManagement.Plant
 				oResult = ((IComponent)Observation).CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
-					oRetResult = oRetResult.Add(new Result(Result.DB_ERROR_RECORD_NOT_EXISTS, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation"), null, null, this));
+					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation")));
 					oRetResult = oRetResult.Add(oResult);
 				}
 				else if (IsDirty("OBSKEY") &&
 						 !((IComponent)Observation).IsEffective &&
 						 ((IReadOnlyComponent)(Observation)).IsLoaded)
 				{
-					oRetResult = oRetResult.Add(new Result(Result.DB_ERROR_RECORD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation"), null, null, this));
+					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation")));
 				}
 				else
 				{
@@ -548,7 +548,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1378" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1400" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -600,7 +600,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1422" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1444" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1466" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -675,7 +675,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1488" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					return oResult;
 
@@ -702,7 +702,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(Result.DB_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), "Welririx.AssetManagement.Plant.Objects/PMSInspectionObsAttachmentBase.cs:1510" );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					return oResult;
 				default:

@@ -3,6 +3,7 @@ namespace Welririx.AssetManagement.Plant
 	using System;
 	using System.CodeDom;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
 

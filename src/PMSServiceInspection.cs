@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement.Plant
 
                     result = AddInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     
                     // A null component or a failed AddInternal skips the mirror record, and the
                     // failed result then drives the rollback.
@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.Plant
 
                         // The source marks the mirror as belonging to a PMS service inspection;
                         // Update and Delete set the same source to find it again.
-                        ai.Source = AssetInspectionSource.PMSServiceInspection;
+                        ai.Source = AssetInspectionSource.ServiceInspection;
 
                         ai.StartDateTime = this.StartDateTime;
 
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
                     // exception; it is never rethrown.
                     result += RollBackTransaction("A_1043_5291");
                     
-                    result += new Result((long) AssetManagementResult.CreatePMSServiceInspectionFailed, 
+                    result += new Result((long) 2031, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -171,7 +171,7 @@ namespace Welririx.AssetManagement.Plant
                 {
                     result = UpdateInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     if (ai != null && result.IsSuccess)
                     {
                       // Inspection number, asset type and source together identify the mirror
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
 
                       ai.AssetType = this.Asset.AssetType ;
 
-                      ai.Source = AssetInspectionSource.PMSServiceInspection;
+                      ai.Source = AssetInspectionSource.ServiceInspection;
 					  
 					  result += ai.LoadByID();
 
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("U_1043_5291");
-                    result += new Result((long) AssetManagementResult.UpdatePMSServiceInspectionFailed, 
+                    result += new Result((long) 2032, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -271,7 +271,7 @@ namespace Welririx.AssetManagement.Plant
                 {
                     result = DeleteInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     
                     if (ai != null && result.IsSuccess)
                     {
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
 
                         ai.AssetType = this.Asset.AssetType ;
 
-                        ai.Source = AssetInspectionSource.PMSServiceInspection;
+                        ai.Source = AssetInspectionSource.ServiceInspection;
 
                         result += ai.LoadByID();
 
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("D_1043_5291");
-                    result += new Result((long) AssetManagementResult.DeletePMSServiceInspectionFailed, 
+                    result += new Result((long) 2033, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }

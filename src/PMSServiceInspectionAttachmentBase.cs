@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Runtime;
 using System.Runtime.Serialization;
 using System.Security.Permissions;

@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } IEventHandler EventHandler { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -36,6 +36,7 @@ namespace Welririx.AssetManagement
 			public int INDEXKEY;
 			public string DESCRIPT;
 			public DateTime EXPDATE;
+			public string HANDLERKEY;
 		}
 
 		public AssetInspectionIndex() : base() { }
@@ -45,6 +46,8 @@ namespace Welririx.AssetManagement
 
 		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
+		/// <summary>The event handler that works out the index value; none when no key is set.</summary>
+		public IEventHandler EventHandler => IsEmptyValue(Get<string>("HANDLERKEY")) ? null : new IndexEventHandler { HandlerKey = Get<string>("HANDLERKEY") };
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }
