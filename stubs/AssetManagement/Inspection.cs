@@ -33,7 +33,8 @@ namespace Welririx.AssetManagement
 		[Serializable]
 		public class IndexData : RecordData<IndexData>
 		{
-			public int INDEXKEY;
+			public int INSPNDXKEY;
+			public string INSPNDX;
 			public string DESCRIPT;
 			public DateTime EXPDATE;
 			public string HANDLERKEY;
@@ -41,10 +42,16 @@ namespace Welririx.AssetManagement
 
 		public AssetInspectionIndex() : base() { }
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
-		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INDEXKEY"); return Result.Success; }
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INSPNDXKEY");
+			oTable.Columns["INSPNDXKEY"].CommonID = "InspectionIndexKey";
+			oTable.Columns["INSPNDX"].CommonID = "InspectionIndex";
+			return Result.Success;
+		}
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
-		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
+		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 		/// <summary>The event handler that works out the index value; none when no key is set.</summary>
 		public IEventHandler EventHandler => IsEmptyValue(Get<string>("HANDLERKEY")) ? null : new IndexEventHandler { HandlerKey = Get<string>("HANDLERKEY") };
@@ -273,11 +280,11 @@ namespace Welririx.AssetManagement
 		protected override Result AddInternal() { SyncChildren(); return base.AddInternal(); }
 		protected override Result UpdateInternal() { SyncChildren(); return base.UpdateInternal(); }
 
-		/// <summary>Loads the record of the source, asset type, asset and inspection number set; none is a lookup that found nothing.</summary>
+		/// <summary>Loads the record of the source, asset type, asset (when set) and inspection number set; none is a lookup that found nothing.</summary>
 		public Result LoadByID()
 		{
-			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND COMPKEY = @p2 AND INSPNUM = @p3",
-				(int)Source, _data.ASSETTYPE, _asset.AssetKey, InspectionNumber);
+			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND (@p2 IS NULL OR COMPKEY = @p2) AND INSPNUM = @p3",
+				(int)Source, _data.ASSETTYPE, IsEmptyValue(_asset.AssetKey) ? null : (object)_asset.AssetKey, InspectionNumber);
 			if (key == null || key is DBNull) return Lookup.NotFound("asset inspection");
 			AssetInspectionKey = Convert.ToInt32(key);
 			Result r = LoadByKey();

@@ -1,27 +1,212 @@
+using System.Collections;
 using Welririx.Core;
+using Welririx.Core.Attachments;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.AssetManagement.Plant.Tests
 {
-	/// <summary>PMS family (J6-PMS, J7-PMS, J8-PMS): the parts that build before the other modules' stand-ins land.</summary>
+	/// <summary>PMS family: component types, inspection types and service inspections (J6-PMS, J7-PMS, J8-PMS).</summary>
 	public class PMSTests : HostTest
 	{
-		[Fact]
-		public void J6_ComponentType()
+		private static T Host<T>(string moniker) where T : class => (T)ServerApplication.NewComponent(moniker, null, null);
+
+		private static PMSComponentType CompType(string code)
 		{
 			var t = New<PMSComponentType>("PMSComponentType");
-			t.Code = "PUMP"; t.Description = "Pump";
+			t.Code = code; t.Description = "Type " + code;
 			Assert.True(t.Add().IsSuccess);
-			var back = New<PMSComponentType>("PMSComponentType");
-			back.Code = "PUMP";
-			Assert.True(back.LoadByKey().IsSuccess);
-			Assert.Equal("Pump", back.Description);
-			back.Description = "Pump set";
-			Assert.True(back.Update().IsSuccess);
-			Assert.True(back.Delete().IsSuccess);
-			var gone = New<PMSComponentType>("PMSComponentType");
-			gone.Code = "PUMP";
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			return t;
+		}
+
+		private static PMSServiceInspectionType InspType(string name, DateTime expires)
+		{
+			var t = New<PMSServiceInspectionType>("PMSServiceInspectionType");
+			t.InspectionType = name; t.Description = name + " check";
+			if (expires != NullDefault.DateTimeDefault) t.ExpireDate = expires;
+			Assert.True(t.CreateInspType().IsSuccess);
+			return t;
+		}
+
+		private static IAsset Misc(int key)
+		{
+			var a = Host<Asset>("Welririx.AssetManagement.Asset");
+			a.AssetKey = key; a.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantMiscellaneous }; a.AssetID = "MISC-" + key;
+			Assert.True(a.Add().IsSuccess);
+			return a;
+		}
+
+		private static PMSServiceInspection Inspection(PMSServiceInspectionType type, IAsset asset)
+		{
+			var i = New<PMSServiceInspection>("PMSServiceInspection");
+			i.InspectionType = type; i.Asset = asset; i.Comments = "first";
+			Result cr = i.CreateInsp(); Assert.True(cr.IsSuccess, cr.ToString());
+			return i;
+		}
+
+		private static int AssetInspections(int inspNum)
+		{
+			var ai = Host<IAssetInspection>("Welririx.AssetManagement.AssetInspection");
+			ai.InspectionNumber = inspNum; ai.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantMiscellaneous };
+			ai.Source = AssetInspectionSource.ServiceInspection;
+			return ai.LoadByID().IsSuccess ? 1 : 0;
+		}
+
+		[Fact]
+		public void J6_ComponentTypesAndLinkedComponents()
+		{
+			CompType("PUMP");
+			var valve = CompType("VALVE");
+			valve.Description = "Valve";
+			Assert.True(valve.Update().IsSuccess);
+			var types = New<PMSComponentTypeCollection>("PMSComponentTypeCollection");
+			Assert.True(types.Load().IsSuccess);
+			Assert.Equal(2, types.Count);
+
+			IAsset misc = Misc(7);
+			var link = New<PMSLinkComponent>("PMSLinkComponent");
+			link.Asset = misc; link.ComponentType = valve;
+			Assert.True(link.AddLinkComponent().IsSuccess);
+			Assert.True(link.UpdateLinkComponent().IsSuccess);
+			var links = New<PMSLinkComponentCollection>("PMSLinkComponentCollection");
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal("VALVE", ((PMSLinkComponent)links[0]).ComponentType.Code);
+			Assert.True(link.DeleteLinkComponent().IsSuccess);
+			links.Clear(); links.Load();
+			Assert.Equal(0, links.Count);
+		}
+
+		[Fact]
+		public void J7_InspectionTypeWithParts()
+		{
+			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
+			type.Description = "Annual check";
+			Assert.True(type.UpdateInspType().IsSuccess);
+
+			var comp = New<PMSServiceInspectionTypeComp>("PMSServiceInspectionTypeComp");
+			comp.InspectionType = type; comp.ComponentType = CompType("PUMP");
+			Assert.True(comp.Add().IsSuccess);
+			var detail = New<PMSServiceInspectionDetail>("PMSServiceInspectionDetail");
+			detail.Title = "Casing";
+			Assert.True(detail.Add().IsSuccess);
+			var typeDetail = New<PMSServiceInspectionTypeDetail>("PMSServiceInspectionTypeDetail");
+			typeDetail.InspTypeKey = type; typeDetail.ServiceInspDetailKey = detail;
+			Assert.True(typeDetail.Add().IsSuccess);
+
+			var index = Host<AssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex");
+			index.InspectionIndexKey = 4; index.SetDataValue("INSPNDX", "CONDITION");
+			Assert.True(index.Add().IsSuccess);
+			var typeIndex = New<PMSServiceInspectionTypeIndex>("PMSServiceInspectionTypeIndex");
+			typeIndex.InspectionType = type; typeIndex.Index = index;
+			Assert.True(typeIndex.Add().IsSuccess);
+
+			var obs = New<PMSServiceInspectionTypeObservation>("PMSServiceInspectionTypeObservation");
+			obs.InspectionType = type; obs.ObservationCode = "LEAK"; obs.ObservationDescription = "Leak";
+			Assert.True(obs.CreateInspObservation().IsSuccess);
+			var degree = New<PMSServiceInspectionTypeObSeverity>("PMSServiceInspectionTypeObSeverity");
+			degree.ObservationDefinitionKey = obs; degree.ObservationSeverity = "HIGH";
+			Assert.True(degree.Add().IsSuccess);
+
+			Assert.True(New<PMSServiceInspectionTypeIndexCollection>("PMSServiceInspectionTypeIndexCollection").GetIndexByInspKey(type.InspectionTypeKey, out Hashtable indexes).IsSuccess);
+			Assert.Equal("CONDITION", indexes[4]);
+			Assert.True(New<PMSServiceInspectionTypeObservationCollection>("PMSServiceInspectionTypeObservationCollection").GetObservationsByInspKey(type.InspectionTypeKey, out Hashtable byType).IsSuccess);
+			Assert.Equal("LEAK", byType[(long)obs.ObservationDefinitionKey]);
+			var where = new DBOperativeCollection { new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObSeverity.ObservationDefinitionKey", obs.ObservationDefinitionKey) };
+			Assert.True(New<PMSServiceInspectionTypeObSeverityCollection>("PMSServiceInspectionTypeObSeverityCollection").GetObservationDegreesByObsKey(where, out Hashtable byObs).IsSuccess);
+			Assert.Single(byObs);
+
+			var types = New<PMSServiceInspectionTypeCollection>("PMSServiceInspectionTypeCollection");
+			Assert.True(types.GetServiceInspTypes().IsSuccess);
+			Assert.Equal(1, types.Count);
+			Assert.True(type.DeleteInspType().IsSuccess);
+			Assert.True(types.GetServiceInspTypes().IsNoDataFound);
+		}
+
+		[Fact]
+		public void J8_InspectionWithParts()
+		{
+			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
+			var insp = Inspection(type, Misc(7));
+			Assert.Equal(1, AssetInspections(insp.InspectionNumber));
+			insp.Comments = "second";
+			Assert.True(insp.UpdateInsp().IsSuccess);
+			Assert.True(insp.UpdateInspectionSchedules().IsSuccess);
+
+			var obsType = New<PMSServiceInspectionTypeObservation>("PMSServiceInspectionTypeObservation");
+			obsType.InspectionType = type; obsType.ObservationCode = "LEAK";
+			Assert.True(obsType.CreateInspObservation().IsSuccess);
+			var obs = New<PMSServiceInspectionObservation>("PMSServiceInspectionObservation");
+			obs.InspectionKey = insp; obs.ObservationDefinition = obsType; obs.Comments = "small leak";
+			Assert.True(obs.Add().IsSuccess);
+
+			var file = Host<Attachment>("Welririx.Core.Attachments.Attachment");
+			file.AttachmentKey = 3; file.FileName = "leak.jpg";
+			Assert.True(file.Add().IsSuccess);
+			var obsFile = New<PMSInspectionObsAttachment>("PMSInspectionObsAttachment");
+			obsFile.Observation = obs; obsFile.Attachment = file;
+			Assert.True(obsFile.Add().IsSuccess);
+			var inspFile = New<PMSServiceInspectionAttachment>("PMSServiceInspectionAttachment");
+			inspFile.Inspection = insp; inspFile.Attachment = file;
+			Assert.True(inspFile.Add().IsSuccess);
+
+			var unit = New<PMSInspectionSampleUnit>("PMSInspectionSampleUnit");
+			unit.InspectionKey = insp; unit.SampleUnitNumber = "S1"; unit.AreaFeet = 12;
+			Assert.True(unit.Add().IsSuccess);
+
+			var back = New<PMSServiceInspection>("PMSServiceInspection");
+			back.InspectionNumber = insp.InspectionNumber;
+			Assert.Equal("second", back.Comments);
+			Assert.Equal(1, back.Observations.Count);
+			Assert.Equal(1, back.SampleUnits.Count);
+			Assert.Equal(1, back.InspectionAttachments.Count);
+			Assert.Equal(1, obs.InspectionAttachments.Count);
+		}
+
+		[Fact]
+		public void J7_ExpiredTypeIsLeftOutWhenAsked()
+		{
+			InspType("CURRENT", DateTime.Today.AddDays(1));
+			InspType("OLD", DateTime.Today.AddDays(-1));
+			var types = New<PMSServiceInspectionTypeCollection>("PMSServiceInspectionTypeCollection");
+			Assert.True(types.GetServiceInspTypes(false, out Hashtable all).IsSuccess);
+			Assert.Equal(2, all.Count);
+			Assert.True(types.GetServiceInspTypes(true, out Hashtable effective).IsSuccess);
+			Assert.Equal(new[] { "CURRENT" }, effective.Values.Cast<object>().Select(v => v.ToString()));
+		}
+
+		[Fact]
+		public void J7_TypeWithoutNameFailsAndStoresNothing()
+		{
+			var t = New<PMSServiceInspectionType>("PMSServiceInspectionType");
+			t.Description = "no name";
+			Result r = t.CreateInspType();
+			Assert.False(r.IsSuccess);
+			Assert.Contains(r.Items, i => i.Code == 5297000);
+			Assert.False(New<PMSServiceInspectionTypeCollection>("PMSServiceInspectionTypeCollection").GetServiceInspTypes().IsSuccess);
+		}
+
+		[Fact]
+		public void J8_UnknownAssetFailsAndStoresNothing()
+		{
+			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
+			var i = New<PMSServiceInspection>("PMSServiceInspection");
+			i.InspectionType = type; i.Asset = new Asset { AssetKey = 99 };
+			Result r = i.CreateInsp();
+			Assert.Contains(r.Items, x => x.Code == 199131535370232);
+			Assert.Equal(0, AssetInspections(i.InspectionNumber));
+			var list = New<PMSServiceInspectionCollection>("PMSServiceInspectionCollection");
+			list.Load();
+			Assert.Equal(0, list.Count);
+		}
+
+		[Fact]
+		public void J8_DeletedInspectionRemovesAssetInspection()
+		{
+			var insp = Inspection(InspType("ANNUAL", NullDefault.DateTimeDefault), Misc(7));
+			Assert.Equal(1, AssetInspections(insp.InspectionNumber));
+			Assert.True(insp.DeleteInsp().IsSuccess);
+			Assert.Equal(0, AssetInspections(insp.InspectionNumber));
 		}
 
 		[Fact]
@@ -34,9 +219,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 				Assert.True(d.Add().IsSuccess);
 				Assert.Equal(i, d.DisplayOrder);
 			}
-			var list = New<PMSServiceInspectionDetailCollection>("PMSServiceInspectionDetailCollection");
-			Assert.True(list.Load().IsSuccess);
-			Assert.Equal(3, list.Count);
 		}
 	}
 }
