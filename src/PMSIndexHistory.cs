@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement.Plant
 
         //EventHandler is available from the Index - check if there is a valid one
         if (Index != null && Index.InspectionIndexKey > 1
-            && Index.EventHandler != null && Convert.ToInt32(Index.EventHandler.HandlerKey) > 1)
+            && Index.EventHandler != null && Index.EventHandler.HandlerKey > 1)
         {
             object eventresult;
             // The event handler is given the asset loaded as a PlantMiscellaneous, with its

@@ -1,5 +1,5 @@
 // Stand-in for the host framework (Welririx.AssetManagement): the asset's current index values, kept as the
-// index history of service inspections is added, and the event handler that an inspection index names.
+// index history of service inspections is added.
 using System;
 using System.Reflection;
 using Welririx.Core;
@@ -7,13 +7,6 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
-	/// <summary>The event handler configured on an inspection index, by its key.</summary>
-	[Serializable]
-	public class IndexEventHandler : IEventHandler
-	{
-		public string HandlerKey { get; set; }
-	}
-
 	/// <summary>Index history of service inspections: an added rating also becomes the asset's current value of that index.</summary>
 	public static class AssetIndex
 	{

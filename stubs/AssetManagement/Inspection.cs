@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } bool IsEffective { get; } IEventHandler EventHandler { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } string InspectionIndex { get; set; } IEventHandler EventHandler { get; set; } bool IsEffective { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -36,8 +36,8 @@ namespace Welririx.AssetManagement
 			public int INSPNDXKEY;
 			public string INSPNDX;
 			public string DESCRIPT;
+			public int HANDLERKEY;
 			public DateTime EXPDATE;
-			public string HANDLERKEY;
 		}
 
 		public AssetInspectionIndex() : base() { }
@@ -53,8 +53,14 @@ namespace Welririx.AssetManagement
 
 		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
-		/// <summary>The event handler that works out the index value; none when no key is set.</summary>
-		public IEventHandler EventHandler => IsEmptyValue(Get<string>("HANDLERKEY")) ? null : new IndexEventHandler { HandlerKey = Get<string>("HANDLERKEY") };
+		public string InspectionIndex { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
+
+		/// <summary>The event handler that computes the index value (key 1: none).</summary>
+		public IEventHandler EventHandler
+		{
+			get { return new Welririx.Core.EventHandler { UserInfo = UserInfo, HandlerKey = IsNull("HANDLERKEY") ? 1 : Get<int>("HANDLERKEY") }; }
+			set { Set("HANDLERKEY", value == null ? 1 : value.HandlerKey); }
+		}
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }

@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(New<PMSServiceInspectionTypeIndexCollection>("PMSServiceInspectionTypeIndexCollection").GetIndexByInspKey(type.InspectionTypeKey, out Hashtable indexes).IsSuccess);
 			Assert.Equal("CONDITION", indexes[4]);
 			Assert.True(New<PMSServiceInspectionTypeObservationCollection>("PMSServiceInspectionTypeObservationCollection").GetObservationsByInspKey(type.InspectionTypeKey, out Hashtable byType).IsSuccess);
-			Assert.Equal("LEAK", byType[(long)obs.ObservationDefinitionKey]);
+			Assert.Equal("LEAK", byType[obs.ObservationDefinitionKey]);
 			var where = new DBOperativeCollection { new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObSeverity.ObservationDefinitionKey", obs.ObservationDefinitionKey) };
 			Assert.True(New<PMSServiceInspectionTypeObSeverityCollection>("PMSServiceInspectionTypeObSeverityCollection").GetObservationDegreesByObsKey(where, out Hashtable byObs).IsSuccess);
 			Assert.Single(byObs);
