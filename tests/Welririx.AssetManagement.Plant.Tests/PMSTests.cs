@@ -41,17 +41,13 @@ namespace Welririx.AssetManagement.Plant.Tests
 		{
 			var i = New<PMSServiceInspection>("PMSServiceInspection");
 			i.InspectionType = type; i.Asset = asset; i.Comments = "first";
-			Result cr = i.CreateInsp(); Assert.True(cr.IsSuccess, cr.ToString());
+			Assert.True(i.CreateInsp().IsSuccess);
 			return i;
 		}
 
-		private static int AssetInspections(int inspNum)
-		{
-			var ai = Host<IAssetInspection>("Welririx.AssetManagement.AssetInspection");
-			ai.InspectionNumber = inspNum; ai.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantMiscellaneous };
-			ai.Source = AssetInspectionSource.ServiceInspection;
-			return ai.LoadByID().IsSuccess ? 1 : 0;
-		}
+		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
+
+		private static int Count(IComponentCollection list) { Assert.True(list.Load().IsSuccess); return list.Count; }
 
 		[Fact]
 		public void J6_ComponentTypesAndLinkedComponents()
@@ -128,7 +124,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		{
 			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
 			var insp = Inspection(type, Misc(7));
-			Assert.Equal(1, AssetInspections(insp.InspectionNumber));
+			Assert.Equal(1, AssetInspections());
 			insp.Comments = "second";
 			Assert.True(insp.UpdateInsp().IsSuccess);
 			Assert.True(insp.UpdateInspectionSchedules().IsSuccess);
@@ -157,10 +153,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var back = New<PMSServiceInspection>("PMSServiceInspection");
 			back.InspectionNumber = insp.InspectionNumber;
 			Assert.Equal("second", back.Comments);
-			Assert.Equal(1, back.Observations.Count);
-			Assert.Equal(1, back.SampleUnits.Count);
-			Assert.Equal(1, back.InspectionAttachments.Count);
-			Assert.Equal(1, obs.InspectionAttachments.Count);
+			Assert.Equal(1, Count(back.Observations));
+			Assert.Equal(1, Count(back.SampleUnits));
+			Assert.Equal(1, Count(back.InspectionAttachments));
+			Assert.Equal(1, Count(obs.InspectionAttachments));
 		}
 
 		[Fact]
@@ -194,7 +190,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			i.InspectionType = type; i.Asset = new Asset { AssetKey = 99 };
 			Result r = i.CreateInsp();
 			Assert.Contains(r.Items, x => x.Code == 199131535370232);
-			Assert.Equal(0, AssetInspections(i.InspectionNumber));
+			Assert.Equal(0, AssetInspections());
 			var list = New<PMSServiceInspectionCollection>("PMSServiceInspectionCollection");
 			list.Load();
 			Assert.Equal(0, list.Count);
@@ -204,9 +200,9 @@ namespace Welririx.AssetManagement.Plant.Tests
 		public void J8_DeletedInspectionRemovesAssetInspection()
 		{
 			var insp = Inspection(InspType("ANNUAL", NullDefault.DateTimeDefault), Misc(7));
-			Assert.Equal(1, AssetInspections(insp.InspectionNumber));
+			Assert.Equal(1, AssetInspections());
 			Assert.True(insp.DeleteInsp().IsSuccess);
-			Assert.Equal(0, AssetInspections(insp.InspectionNumber));
+			Assert.Equal(0, AssetInspections());
 		}
 
 		[Fact]
