@@ -15,6 +15,7 @@ namespace Welririx.AssetManagement.Plant
 
 	public interface IPMSServiceInspectionCollection : IPMSServiceInspectionCollectionBase
 	{
+		bool AutoLoad { get; set; }
 	}
 
 	public interface IPMSServiceInspectionCollectionBase : Welririx.Core.Business.IComponentCollection

@@ -51,9 +51,13 @@ namespace Welririx.Core.Business
 
 		protected abstract string ChildMoniker { get; }
 
-		public int Count => _items.Count;
-		public IComponent this[int index] => _items[index];
-		public IEnumerator GetEnumerator() => _items.GetEnumerator();
+		/// <summary>When set, the list loads itself the first time its items are asked for.</summary>
+		public bool AutoLoad { get; set; }
+		private List<IComponent> Items { get { if (AutoLoad && !IsLoaded) Load(); return _items; } }
+
+		public int Count => Items.Count;
+		public IComponent this[int index] => Items[index];
+		public IEnumerator GetEnumerator() => Items.GetEnumerator();
 		public void Clear() { _items.Clear(); IsLoaded = false; }
 		public void Add(IComponent item) => _items.Add(item);
 
