@@ -20,5 +20,6 @@ namespace Welririx.AssetManagement.Plant
 	public interface IFSUServiceInspectionCollectionBase : IComponentCollection
 	{
 		int InspectionType { get; set; }
+		int Asset { get; set; }
 	}
 }

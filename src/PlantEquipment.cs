@@ -3,7 +3,6 @@ using System.Linq;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Property;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -46,8 +45,8 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                IComponent component;
-                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", out component);
+                IComponent component = null;
+                Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspections", ref component, true);
 
                 // Only when the result code is 30 is the collection tied to this asset's COMPKEY.
                 // Otherwise the component is returned as it came from GetChild.
@@ -116,8 +115,8 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008997,
-                            ResultSeverity.FATALERROR,
-                            e.Message, e));
+                            ResultSeverity.FatalError,
+                            e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
             }
@@ -167,8 +166,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008995,
-                            ResultSeverity.FATALERROR,
-                            e.Message,
+                            ResultSeverity.FatalError,
                             e));
                     result += (RollBackTransaction(transName));
                 }
@@ -240,8 +238,7 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008996,
-                            ResultSeverity.FATALERROR,
-                            e.Message,
+                            ResultSeverity.FatalError,
                             e));
                     result += (RollBackTransaction(transName));
                 }
@@ -331,8 +328,7 @@ namespace Welririx.AssetManagement.Plant
                         result +=
                             (new Result(
                                 1008994,
-                                ResultSeverity.FATALERROR,
-                                e.Message,
+                                ResultSeverity.FatalError,
                                 e));
                         result += (RollBackTransaction(transName));
                     }
@@ -367,9 +363,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1914999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainAssetAddress().");
             }
 
@@ -410,10 +405,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1008999,
-                        ResultSeverity.FATALERROR,
-                        ex.Message,
+                        ResultSeverity.FatalError,
                         ex);
             }
             // The update still runs with the removal or exchange date, even when setting the
@@ -450,9 +443,8 @@ namespace Welririx.AssetManagement.Plant
                     // must have success from the load operation
                     res +=
                         new Result(
-                            this,
                             1914998,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             "AssetAddress Object is Not Loaded in DeleteAddressForRemovableAsset ().");
                 }
             }
@@ -460,9 +452,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1914999,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in DeleteAddressForRemovableAsset ().");
             }
 
@@ -515,9 +506,8 @@ namespace Welririx.AssetManagement.Plant
                     // must have success from the load operation
                     res +=
                         new Result(
-                            this,
                             1657997,
-                            ResultSeverity.FATALERROR,
+                            ResultSeverity.FatalError,
                             "LocationHistory Object is Not Loaded for a particular AssetKey in MaintainRemovableAssetLocationHistory().");
                 }
             }
@@ -525,9 +515,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1657998,
-                        ResultSeverity.FATALERROR,
+                        ResultSeverity.FatalError,
                         " Unable to Create AssetAddress object in MaintainRemovableAssetLocationHistory().");
             }
 
@@ -562,10 +551,8 @@ namespace Welririx.AssetManagement.Plant
             {
                 res +=
                     new Result(
-                        this,
                         1008999,
-                        ResultSeverity.FATALERROR,
-                        ex.Message,
+                        ResultSeverity.FatalError,
                         ex);
             }
             return res;
@@ -620,8 +607,8 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008998,
-                            ResultSeverity.FATALERROR,
-                            e.Message, e));
+                            ResultSeverity.FatalError,
+                            e));
                     result += (RollBackTransaction("AddAsset"));
                 }
             }
@@ -660,8 +647,8 @@ namespace Welririx.AssetManagement.Plant
                     result +=
                         (new Result(
                             1008997,
-                            ResultSeverity.FATALERROR,
-                            e.Message, e));
+                            ResultSeverity.FatalError,
+                            e));
                     result += (RollBackTransaction("UpdateAsset"));
                 }
             }
@@ -710,14 +697,14 @@ namespace Welririx.AssetManagement.Plant
 
         public IComponentCollection GetReadings(DateTime startDate, DateTime endDate)
         {
-            IComponentCollection reading = ServerApplication.NewComponent<IUsageReadingCollection>();
+            IComponentCollection reading = (IComponentCollection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReadingCollection", null, UserInfo);
             Result res = Result.Success;
 
             res = AverageMonthlyUsageService.GetReadings(this, startDate, endDate, ref reading);
 
             // A failed lookup is thrown as a ResultException instead of being returned, unlike the
             // operations above, which return a Result.
-            if (res.HasFailed) { throw new ResultException(res); }
+            if (!res.IsSuccess) { throw new ResultException(res); }
 
             return reading;
         }

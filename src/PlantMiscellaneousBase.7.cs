@@ -2,17 +2,14 @@ using System;
 using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Filters;
-using Welririx.AssetManagement.Beans;
 using Welririx.AssetManagement;
-using Welririx.Core.AppMessaging.Types;
 
 namespace Welririx.AssetManagement.Plant
 {
 	/// <summary>
 	/// Defines the common methods and properties for the Plant base class
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Example Codegen Rev 8.4.0.0", "8.4.0.0")]
+	// (one GeneratedCode per partial class) [System.CodeDom.Compiler.GeneratedCode("Example Codegen Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlantMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IPlantMiscellaneousBase
 	{
 		/// <summary>

@@ -74,4 +74,11 @@ namespace Welririx.Core
 
 		public override string ToString() => string.Join("; ", _items);
 	}
+
+	/// <summary>A failed result thrown by the members that return values instead of results.</summary>
+	public class ResultException : Exception
+	{
+		public ResultException(Result result) : base(result?.ToString()) { Result = result; }
+		public Result Result { get; }
+	}
 }

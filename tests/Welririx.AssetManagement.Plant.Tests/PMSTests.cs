@@ -31,10 +31,12 @@ namespace Welririx.AssetManagement.Plant.Tests
 
 		private static IAsset Misc(int key)
 		{
-			var a = Host<Asset>("Welririx.AssetManagement.Asset");
-			a.AssetKey = key; a.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantMiscellaneous }; a.AssetID = "MISC-" + key;
-			Assert.True(a.Add().IsSuccess);
-			return a;
+			var a = New<PlantMiscellaneous>("PlantMiscellaneous");
+			a.SetDataValue("UNITID", "MISC-" + key);
+			Assert.True(a.AddAsset().IsSuccess);
+			var asset = Host<Asset>("Welririx.AssetManagement.Asset");
+			asset.AssetKey = a.AssetKey;
+			return asset;
 		}
 
 		private static PMSServiceInspection Inspection(PMSServiceInspectionType type, IAsset asset)
@@ -157,6 +159,36 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal(1, Count(back.SampleUnits));
 			Assert.Equal(1, Count(back.InspectionAttachments));
 			Assert.Equal(1, Count(obs.InspectionAttachments));
+		}
+
+		/// <summary>An event handler that rates the asset 55.</summary>
+		public class Rating { public object Execute(object[] args) => 55.0; }
+
+		[Fact]
+		public void J8_IndexHistory()
+		{
+			IAsset misc = Misc(7);
+			var insp = Inspection(InspType("ANNUAL", NullDefault.DateTimeDefault), misc);
+			var handler = Host<Welririx.Core.EventHandler>("Welririx.Core.EventHandler");
+			handler.HandlerKey = 2; handler.Moniker = typeof(Rating).FullName;
+			Assert.True(handler.Add().IsSuccess);
+			var index = Host<AssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex");
+			index.InspectionIndexKey = 4; index.InspectionIndex = "CONDITION"; index.EventHandler = handler;
+			Assert.True(index.Add().IsSuccess);
+
+			var h = New<PMSIndexHistory>("PMSIndexHistory");
+			h.Asset = misc; h.Index = index; h.Inspection = insp.InspectionNumber; h.IndexValue = 70;
+			Assert.True(h.Add().IsSuccess);
+			Assert.Equal(70.0, HostDatabase.Scalar("SELECT INDEXVAL FROM ASSETINDEX WHERE COMPKEY = @p0 AND INDEXKEY = 4", misc.AssetKey));
+			h.IndexValue = 65;
+			Assert.True(h.UpdateIndex().IsSuccess);
+			Assert.True(h.Update().IsSuccess);
+			Assert.Equal(55.0, h.IndexValue);
+
+			var again = New<PMSIndexHistory>("PMSIndexHistory");
+			again.Asset = misc; again.Index = index; again.Inspection = insp.InspectionNumber; again.IndexValue = 60;
+			Assert.True(again.AddIndexHistory().IsSuccess);
+			Assert.Equal(2, Count(New<PMSIndexHistoryCollection>("PMSIndexHistoryCollection")));
 		}
 
 		[Fact]
