@@ -6,18 +6,12 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBH;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Querying;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Management;
-using Welririx.Core.Terminology;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Openforms.Data;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -172,7 +166,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						ret = new Result(Welririx.Util.SR.ErrorInvalidValue(28011,name, "System.String", Convert.ToString(value) )); 
+						ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 					}
 					break;
 				default:

@@ -742,10 +742,10 @@ namespace Welririx.AssetManagement.Plant
     {
       get
       {
-        IComponent oComponent;
+        IComponent oComponent = null;
         Result oResult;
 
-        oResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionObsAttachmentCollection", "InspectionAttachments", out oComponent);
+        oResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionObsAttachmentCollection", "InspectionAttachments", ref oComponent, true);
 
         if (oResult[0].Code == 30)
         {
@@ -1755,7 +1755,7 @@ namespace Welririx.AssetManagement.Plant
 
       result = base.CheckAllRequired();
 
-      if (IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+      if (IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.New)
       {
         result = result.Add(new Result(8747007, ResultSeverity.Error, 
                     LoadLocalString("Component_ErrorRequired", "ObservationKey", "PMSServiceInspectionObservation")));
