@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
@@ -204,7 +203,7 @@ namespace Welririx.AssetManagement.Plant
                     // An exception from UpdateInternal or the commit rolls the transaction back
                     // and is reported as error 2032 instead of being thrown.
                     theResult += RollBackTransaction("U_1043_5289");
-                    theResult += new Result(2032, x);
+                    theResult += new Result(2032, ResultSeverity.Error, x);
                 }
             }
         }
@@ -240,7 +239,7 @@ namespace Welririx.AssetManagement.Plant
                 // An exception from DeleteInternal or the commit rolls back and is reported as
                 // error 2033.
                 r += RollBackTransaction("D_1043_5289");
-                r += new Result(2033, x);
+                r += new Result(2033, ResultSeverity.Error, x);
             }
         }
         return r;

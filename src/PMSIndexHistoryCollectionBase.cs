@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
@@ -269,7 +268,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        theResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 
@@ -295,7 +294,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        theResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 
@@ -321,7 +320,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        theResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 
@@ -349,7 +348,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        theResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 

@@ -3,14 +3,9 @@ using System.Text;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Common;
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Exceptions;
 using Welririx.Core.Business;
-using Welririx.GISLib;
 using Welririx.Resources;
 
 namespace Welririx.AssetManagement.Plant
@@ -77,7 +72,7 @@ namespace Welririx.AssetManagement.Plant
 
                     result = AddInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     
                     // A null component or a failed AddInternal skips the mirror record, and the
                     // failed result then drives the rollback.
@@ -105,7 +100,7 @@ namespace Welririx.AssetManagement.Plant
 
                         // The source marks the mirror as belonging to a PMS service inspection;
                         // Update and Delete set the same source to find it again.
-                        ai.Source = AssetInspectionSource.PMSServiceInspection;
+                        ai.Source = AssetInspectionSource.ServiceInspection;
 
                         ai.StartDateTime = this.StartDateTime;
 
@@ -150,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
                     // exception; it is never rethrown.
                     result += RollBackTransaction("A_1043_5291");
                     
-                    result += new Result((long) AssetManagementResult.CreatePMSServiceInspectionFailed, 
+                    result += new Result((long) 2031, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -176,7 +171,7 @@ namespace Welririx.AssetManagement.Plant
                 {
                     result = UpdateInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     if (ai != null && result.IsSuccess)
                     {
                       // Inspection number, asset type and source together identify the mirror
@@ -185,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
 
                       ai.AssetType = this.Asset.AssetType ;
 
-                      ai.Source = AssetInspectionSource.PMSServiceInspection;
+                      ai.Source = AssetInspectionSource.ServiceInspection;
 					  
 					  result += ai.LoadByID();
 
@@ -251,7 +246,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("U_1043_5291");
-                    result += new Result((long) AssetManagementResult.UpdatePMSServiceInspectionFailed, 
+                    result += new Result((long) 2032, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -276,7 +271,7 @@ namespace Welririx.AssetManagement.Plant
                 {
                     result = DeleteInternal();
 
-                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",UserInfo);
+                    IAssetInspection ai = (Welririx.AssetManagement.IAssetInspection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null,UserInfo);
                     
                     if (ai != null && result.IsSuccess)
                     {
@@ -284,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
 
                         ai.AssetType = this.Asset.AssetType ;
 
-                        ai.Source = AssetInspectionSource.PMSServiceInspection;
+                        ai.Source = AssetInspectionSource.ServiceInspection;
 
                         result += ai.LoadByID();
 
@@ -308,7 +303,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("D_1043_5291");
-                    result += new Result((long) AssetManagementResult.DeletePMSServiceInspectionFailed, 
+                    result += new Result((long) 2033, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }

@@ -286,11 +286,11 @@ namespace Welririx.AssetManagement
 		protected override Result AddInternal() { SyncChildren(); return base.AddInternal(); }
 		protected override Result UpdateInternal() { SyncChildren(); return base.UpdateInternal(); }
 
-		/// <summary>Loads the record of the source, asset type, asset and inspection number set; none is a lookup that found nothing.</summary>
+		/// <summary>Loads the record of the source, asset type, asset (when set) and inspection number set; none is a lookup that found nothing.</summary>
 		public Result LoadByID()
 		{
-			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND COMPKEY = @p2 AND INSPNUM = @p3",
-				(int)Source, _data.ASSETTYPE, _asset.AssetKey, InspectionNumber);
+			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND (@p2 IS NULL OR COMPKEY = @p2) AND INSPNUM = @p3",
+				(int)Source, _data.ASSETTYPE, IsEmptyValue(_asset.AssetKey) ? null : (object)_asset.AssetKey, InspectionNumber);
 			if (key == null || key is DBNull) return Lookup.NotFound("asset inspection");
 			AssetInspectionKey = Convert.ToInt32(key);
 			Result r = LoadByKey();
@@ -369,21 +369,28 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 	}
+}
 
-	/// <summary>The shared routine that stores an asset's index rating of a service inspection.</summary>
+namespace Welririx.AssetManagement
+{
+	/// <summary>The shared save of an inspection index history row of a plant family.</summary>
 	public static class AssetIndex
 	{
-		private static readonly System.Reflection.MethodInfo AddInternal = typeof(Component).GetMethod("AddInternal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-
-		/// <summary>Adds the index history row in a transaction of its own. The monikers name the service inspection
-		/// and the asset classes the row belongs to; the stand-in keeps no more of them than the row's keys.</summary>
+		/// <summary>Adds the index history row in a transaction of its own; the monikers name the family's inspection and asset.</summary>
 		public static Result Add(Component indexHistory, string inspectionMoniker, string assetMoniker)
 		{
-			Result r = indexHistory.BeginTransaction("AssetIndex.Add");
+			const string name = "AssetIndex.Add";
+			Result r = indexHistory.BeginTransaction(name);
 			if (!r.IsSuccess) return r;
-			try { r = r.Add((Result)AddInternal.Invoke(indexHistory, null)); }
-			catch (System.Reflection.TargetInvocationException e) { r = r.Add(new Result(2031, ResultSeverity.Error, e.InnerException)); }
-			return r.Add(r.IsSuccess ? indexHistory.CommitTransaction("AssetIndex.Add") : indexHistory.RollBackTransaction("AssetIndex.Add"));
+			try
+			{
+				r = indexHistory.AddRow();
+				return r.IsSuccess ? r.Add(indexHistory.CommitTransaction(name)) : r.Add(indexHistory.RollBackTransaction(name));
+			}
+			catch (Exception e)
+			{
+				return r.Add(indexHistory.RollBackTransaction(name)).Add(new Result(2031, ResultSeverity.Error, e));
+			}
 		}
 	}
 }
