@@ -117,19 +117,17 @@ namespace Welririx.Core.Data
 
 		/// <summary>
 		/// The SQL of a column path "Entity.Column" or "Entity.ForeignKey.TargetColumn" (joining the table the
-		/// foreign key names; the target's join key is the foreign key itself, under its name); null when the
-		/// path names the whole entity.
+		/// foreign key names); null when the path names the whole entity.
 		/// </summary>
 		private string Column(string commonId, out string name)
 		{
 			string[] parts = commonId.Split('.');
 			SchemaTable t = SchemaRegistry.Find(parts[0]) ?? throw new ArgumentException("No schema " + commonId);
-			string alias = "t0", from = null, fromKey = null, joinKey = null;
+			string alias = "t0";
 			name = null;
 			for (int i = 1; i < parts.Length; i++)
 			{
 				SchemaColumn c = t.Columns.Values.FirstOrDefault(x => string.Equals(x.CommonID, parts[i], StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("No column " + commonId);
-				if (i == parts.Length - 1 && c.Name == joinKey) { name = fromKey; return $"{from}.{fromKey}"; }
 				if (i == parts.Length - 1) { name = c.Name; return $"{alias}.{c.Name}"; }
 				SchemaTable target = SchemaRegistry.Find(c.FKeyAsCommonID?.Split('.').Last() ?? "") ?? throw new ArgumentException("No foreign key " + commonId);
 				string key = c.FKeyColName ?? target.PrimaryKeyColl.FirstOrDefault();
@@ -140,7 +138,6 @@ namespace Welririx.Core.Data
 				string next = "j" + (_joins.Count + 1);
 				int known = _joins.FindIndex(j => j.StartsWith($"LEFT JOIN {target.Name} ") && j.EndsWith($" = {alias}.{c.Name}"));
 				if (known >= 0) next = "j" + (known + 1); else _joins.Add(join);
-				(from, fromKey, joinKey) = (alias, c.Name, key);
 				alias = next;
 				t = target;
 			}
