@@ -9,8 +9,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.DBAccess;
-    using Welririx.Core.Localization;
 
     #endregion
 
@@ -138,7 +136,7 @@ namespace Welririx.AssetManagement.Plant
         /// Unlike Add, this wraps only AddInternal in its own transaction, so the AssetIndex
         /// linking done by Add is not run here.
         /// </summary>
-        [ClientVisibility(ClientVisibilityAttribute.VisibilityLevel.Transactional)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Transactional)]
         public Result AddIndexHistory()
         {
             Result oResult = Result.Success;
@@ -163,7 +161,7 @@ namespace Welririx.AssetManagement.Plant
         /// Writes the current field values as they stand; the handler recompute done in Update is
         /// not run on this path.
         /// </summary>
-        [ClientVisibility(ClientVisibilityAttribute.VisibilityLevel.Transactional)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Transactional)]
         public Result UpdateIndex()
         {
             Result oResult = Result.Success;

@@ -9,10 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility.CodeType;
-using Welririx.Core.Utility.Collection;
-using Welririx.Core.Utility.EventArgsUtility;
-using Welririx.Core.Utility.Log;
 using Welririx.AssetManagement;
 using Welririx.WorkManagement;
 

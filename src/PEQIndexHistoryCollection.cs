@@ -9,8 +9,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.DBAccess;
-    using Welririx.Core.Localization;
     #endregion
 
     /// <summary>

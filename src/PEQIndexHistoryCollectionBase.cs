@@ -10,8 +10,6 @@ namespace Welririx.AssetManagement.Plant
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.DBAccess;
-    using Welririx.Core.Localization;
 
     using PEQIndexHistoryBaseData = global::Welririx.AssetManagement.Plant.PEQIndexHistoryBase.PEQIndexHistoryBaseData;
     #endregion
@@ -279,7 +277,7 @@ namespace Welririx.AssetManagement.Plant
         /// <summary>
         /// Give Client access to underlying data store
         /// </summary>
-        [ClientVisibility(ClientVisibilityAttribute.VisibilityLevel.Transactional)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Transactional)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -5,14 +5,9 @@ namespace Welririx.AssetManagement.Plant{
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Compare;
-    using Welririx.Core.Transact;
     using Welririx.Core.Business;
-    using Welririx.Core.DataAccess;
     using Welririx.Core.Attachments;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Localization;
 
 
     /// <summary>

@@ -7,9 +7,7 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Business.Design;
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")] 
 	public abstract class PEQInspectionSampleUnitBase : Component, IPEQInspectionSampleUnitBase
@@ -603,7 +601,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public override string SystemLicense { get { return "Asset Facilities Management|Asset Plant"; } }
    
-		[ClientVisibility(VisibilityLevel = VisibilityLevel.Api)]public override IComponentData UnderlyingDataStore
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Api)]public override IComponentData UnderlyingDataStore
 		{
 			get
 			{

@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
 using Welririx.Core.Data;
-using Welririx.Core.Helpers;
 using Welririx.Core.Prefs;
 using System.Runtime.Serialization;
 

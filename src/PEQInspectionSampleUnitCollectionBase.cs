@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler; 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
 using Welririx.Core.Data;
-using Welririx.Core.Helpers;
 
 namespace Welririx.AssetManagement.Plant 
 {   

@@ -3,8 +3,6 @@ using Welririx.Core;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
-using Welririx.Core.User;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -3,11 +3,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Rules;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Data.Common;
-using Welririx.Data;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -6,9 +6,7 @@ namespace Welririx.AssetManagement.Plant
    using Welririx.Core;
    using Welririx.Core.Data;
    using Welririx.Core.Business;
-   using Welririx.Core.Licence;
    using Welririx.Core.Attributes;
-   using Welririx.Core.SystemFramework;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Vendor Solutions - Vendor Suite Rev 8.4.0.0", "8.4.0.0")]
    public class PEQServiceInspectionCollectionBase : ComponentCollection, IPEQServiceInspectionCollectionBase

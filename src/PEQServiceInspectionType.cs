@@ -5,11 +5,9 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant

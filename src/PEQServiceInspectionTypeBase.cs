@@ -1,21 +1,12 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Tracking;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.XmlStore;
-using Welririx.Core.Validators;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Security;
-using Welririx.Threading;
-using Welririx.Common.Data;
 using Welririx.AssetManagement.Plant;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Security;
-using Welririx.AssetManagement.Plant.Tracking;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -6,7 +6,6 @@ using Welririx.AssetManagement.Plant;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Plant
 {

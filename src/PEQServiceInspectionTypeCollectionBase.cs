@@ -2,15 +2,12 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant

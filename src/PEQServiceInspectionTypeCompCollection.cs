@@ -2,10 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DataServices.SqlAccess;
-using Welririx.Core.FormConstructs;
-using Welririx.Core.Logging;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -3,10 +3,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
 using System.Runtime.Serialization;
-using Welririx.Core.Utility;
 using System.Xml.Serialization;
-using Welririx.Core.Logging;
-using Welririx.Core.DataServices;
 
 namespace Welririx.AssetManagement.Plant
 {

@@ -4,11 +4,8 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Stages;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Plant

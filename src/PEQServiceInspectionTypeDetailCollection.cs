@@ -2,8 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Search;
 
 using System.Runtime.Serialization;
 

@@ -4,9 +4,7 @@ namespace Welririx.AssetManagement.Plant
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Exceptions;
   using Welririx.Core.Security;
-  using Welririx.Core.Utilities;
   using System;
   using System.ComponentModel;
   using System.Runtime.Serialization;

@@ -8,10 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Attributes;
-using Welririx.Core.Business.EventManager;
 
 #endregion
 

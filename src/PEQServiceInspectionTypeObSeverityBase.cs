@@ -10,7 +10,6 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ObjMap;
 
 	/// <summary>
 	/// Definition of the Table AssetManagement.Plant.PEQSERVINSPTYPEOBSEV

@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DataManager;
-using Welririx.Core.Data.DataRetrieval;
 using Welririx.Core.Attributes;
 using PEQServiceInspectionTypeObservationBaseData = Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationBase.PEQServiceInspectionTypeObservationBaseData;
 
