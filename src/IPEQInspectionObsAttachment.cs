@@ -22,5 +22,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQInspectionObsAttachmentCollectionBase called through its interface.</summary>
 	public interface IPEQInspectionObsAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Observation { get; set; }
 	}
 }

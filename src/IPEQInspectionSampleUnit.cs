@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQInspectionSampleUnitBase called through its interface.</summary>
 	public interface IPEQInspectionSampleUnitBase : Welririx.Core.Business.IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	/// <summary>The members of PEQInspectionSampleUnitCollection called through its interface.</summary>
@@ -22,5 +23,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQInspectionSampleUnitCollectionBase called through its interface.</summary>
 	public interface IPEQInspectionSampleUnitCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionBase : Welririx.Core.Business.IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionCollection called through its interface.</summary>
@@ -22,5 +23,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -22,5 +22,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionAttachmentCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionDetailBase called through its interface.</summary>
 	public interface IPEQServiceInspectionDetailBase : Welririx.Core.Business.IComponent
 	{
+		int ServiceInspDetailKey { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionDetailCollection called through its interface.</summary>

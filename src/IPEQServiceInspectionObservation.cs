@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionObservationBase called through its interface.</summary>
 	public interface IPEQServiceInspectionObservationBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionObservationCollection called through its interface.</summary>
@@ -22,5 +23,8 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionObservationCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionObservationCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionKey { get; set; }
+		int ObservationDefinition { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

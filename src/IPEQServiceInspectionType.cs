@@ -12,6 +12,10 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeBase : Welririx.Core.Business.IComponent
 	{
+		string InspectionType { get; set; }
+		int InspectionTypeKey { get; set; }
+		Welririx.AssetManagement.InspectionObservation ObservationSetting { get; set; }
+		bool UsesComponents { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionTypeCollection called through its interface.</summary>

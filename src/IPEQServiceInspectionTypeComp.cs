@@ -22,5 +22,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeCompCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeCompCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -22,5 +22,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeDetailCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeDetailCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspTypeKey { get; set; }
+		int ServiceInspDetailKey { get; set; }
 	}
 }

@@ -22,5 +22,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeIndexCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeIndexCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeObSeverityBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeObSeverityBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionTypeObSeverityCollection called through its interface.</summary>
@@ -22,5 +23,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeObSeverityCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeObSeverityCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

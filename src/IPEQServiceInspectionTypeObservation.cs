@@ -12,6 +12,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeObservationBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeObservationBase : Welririx.Core.Business.IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	/// <summary>The members of PEQServiceInspectionTypeObservationCollection called through its interface.</summary>
@@ -22,5 +23,6 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionTypeObservationCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionTypeObservationCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
@@ -1598,7 +1597,7 @@ namespace Welririx.AssetManagement.Plant
             status = base.CheckAllRequired();
 
             // IndexHistoryKey
-            if(IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
+            if(IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.New)
             {
                 status = status.Add(new Result(5247005, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "IndexHistoryKey", "PEQIndexHistory"))); 
             } 

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.Plant
     #region Using Directives
 
     using System;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
@@ -381,7 +380,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -407,7 +406,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -433,7 +432,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -460,7 +459,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;

@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result((long)ResultCode.ComponentNotEffective, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Attachment"})));
 	            }
 	            
@@ -649,7 +649,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result((long)ResultCode.ComponentNotEffective, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Observation"})));
 	            }
 	            
@@ -796,7 +796,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -826,7 +826,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -858,7 +858,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -888,7 +888,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -918,7 +918,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -948,7 +948,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -980,7 +980,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    

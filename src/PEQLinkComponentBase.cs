@@ -29,8 +29,8 @@ namespace Welririx.AssetManagement.Plant
 		public PEQLinkComponentBase()
 		{
 			m_sTableName = "PEQLINKCOMPONENT";
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "COMPKEY"));
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "CODE"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
 			SetDefaultValues();
 		}
@@ -46,8 +46,8 @@ namespace Welririx.AssetManagement.Plant
 		public PEQLinkComponentBase(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "PEQLINKCOMPONENT";
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "COMPKEY"));
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "CODE"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
 			SetDefaultValues();
 		}

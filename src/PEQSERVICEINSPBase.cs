@@ -1649,7 +1649,7 @@ namespace Welririx.AssetManagement.Plant
 			Result result = Result.Success;
 
 			result = base.CheckAllRequired();
-			if(IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+			if(IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.New)
 			{
 				result = result.Add(new Result(199132232696948, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionNumber", "PEQServiceInspection")));
 			}

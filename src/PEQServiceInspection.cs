@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
 					// The general asset inspection shares this transaction. If the component
 					// cannot be created, only this inspection is added and the transaction still
 					// commits.
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", this.UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, this.UserInfo);
 					if (assetInspection != null) {
 						// The general record is only written when this inspection's own insert
 						// succeeded, so a failed insert never leaves an orphaned general record.
@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Plant
 
 					// The general record is found by inspection number, asset type, source and
 					// asset key together, and these four fields are never changed below.
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", this.UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, this.UserInfo);
 					if (assetInspection != null && result.IsSuccess) {
 						assetInspection.InspectionNumber = this.InspectionNumber;
 						assetInspection.AssetType = this.Asset.AssetType;
@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.Plant
 								// With no reading for this inspection, a new one is created and
 								// time-stamped with the server's current date, not the
 								// inspection's dates.
-								ur = (IUsageReading) ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", this.UserInfo);
+								ur = (IUsageReading) ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", null, this.UserInfo);
 								ur.Inspection = this.InspectionNumber;
 								ur.Reading = this.UsageReading;
 								ur.Asset = this.Asset;
@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement.Plant
 					// that delete succeeded.
 					result = this.DeleteInternal();
 
-					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",this.UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection) ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection",null, this.UserInfo);
 					if (assetInspection != null && result.IsSuccess) {
 						assetInspection.InspectionNumber = this.InspectionNumber;
 						assetInspection.AssetType = this.Asset.AssetType;

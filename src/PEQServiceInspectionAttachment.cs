@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Plant
                     // Rolled back before the error result is added, so the rollback outcome comes
                     // first in the combined Result.
                     result += RollBackTransaction("A_1043_5251");
-                    result += new Result(FrameworkStringId.ErrorAdd, ResultSeverity.Error, ex);
+                    result += new Result(2031, ResultSeverity.Error, ex);
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("U_1043_5251");
-                    result += new Result(FrameworkStringId.ErrorUpdate, ResultSeverity.Error, ex);
+                    result += new Result(2032, ResultSeverity.Error, ex);
                 }
             }
 
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("D_1043_5251");
-                    result += new Result(FrameworkStringId.ErrorDelete, ResultSeverity.Error, ex);
+                    result += new Result(2033, ResultSeverity.Error, ex);
                 }
             }
 

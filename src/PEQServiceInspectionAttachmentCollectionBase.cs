@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						res = new Result(PlantStringId.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString(FrameworkStringId.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
                 case "INSPKEY":
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						res = new Result(PlantStringId.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString(FrameworkStringId.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

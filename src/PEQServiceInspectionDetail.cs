@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Plant
 					// An exception after BeginTransaction must still roll back, or the transaction
 					// named A_1043_5253 would stay open; error 2031 carries the exception.
 					oResult += base.RollBackTransaction("A_1043_5253");
-					oResult += new Result(2031, ResultSeverity.FatalErr, ex);
+					oResult += new Result(2031, ResultSeverity.FatalError, ex);
 				}
 			}
 			return oResult;
@@ -144,7 +144,7 @@ namespace Welririx.AssetManagement.Plant
 					// Any exception from UpdateInternal rolls back and adds fatal error 2032 to
 					// the result.
 					oResult += base.RollBackTransaction("U_1043_5253");
-					oResult += new Result(2032, ResultSeverity.FatalErr, ex);
+					oResult += new Result(2032, ResultSeverity.FatalError, ex);
 				}
 			}
 			return oResult;
@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement.Plant
 					// Any exception from DeleteInternal rolls back and adds fatal error 2033 to
 					// the result.
 					oResult += base.RollBackTransaction("D_1043_5253");
-					oResult += new Result(2033, ResultSeverity.FatalErr, ex);
+					oResult += new Result(2033, ResultSeverity.FatalError, ex);
 				}
 			}
 			return oResult;

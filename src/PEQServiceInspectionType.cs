@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Add()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			// The transaction name passed here must match the one used to commit or roll back
 			// below; Update and Delete use their own names so their transactions stay distinct.
 			result = BeginTransaction("A_1043_5255");
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Update()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			result = BeginTransaction("U_1043_5255");
 
 			if (result.IsSuccess)
@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Delete()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			result = BeginTransaction("D_1043_5255");
 
 			if (result.IsSuccess)

@@ -331,9 +331,9 @@ namespace Welririx.AssetManagement.Plant
 				string InspectionObservation = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 
 				if (InspectionObservation.Length == 0)
-					return Welririx.AssetManagement.Plant.InspectionObservation.ALL;
+					return Welririx.AssetManagement.InspectionObservation.ALL;
 
-				return (Welririx.AssetManagement.Plant.InspectionObservation) InspectionObservation[0];
+				return (Welririx.AssetManagement.InspectionObservation) InspectionObservation[0];
 			}
 			set {
 				bool changed = false;
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.Plant
 					changed = true;
 				}
 
-				if (value == Welririx.AssetManagement.Plant.InspectionObservation.ALL)
+				if (value == Welririx.AssetManagement.InspectionObservation.ALL)
 				{
 					_pEQServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
 					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -651,7 +651,7 @@ namespace Welririx.AssetManagement.Plant
 				Result = Result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
 			}
 
-			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
 				Result = Result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
 			}
@@ -1320,7 +1320,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				// Use SetProperty here so that InspectionObservation value types are handled correctly.
-				if (value is Welririx.AssetManagement.Plant.InspectionObservation)
+				if (value is Welririx.AssetManagement.InspectionObservation)
 				{
 					SetProperty("ObservationSetting", value);
 				}

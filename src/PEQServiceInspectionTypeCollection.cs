@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement.Plant
 		//		result- Whether or not the oepration was successful
 		public Result GetServiceInspTypes()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 
 			DataSetPager myPager = null;
 			CDBSchema schema = null;
@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Plant
 			SchemaLoader loader = ServerApplication.GetSchemaLoader(GetProvider());
 			// Schema generation must succeed before the data source can be initialised; each later
 			// step runs only if the previous one succeeded.
-			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionType", ref schema);
+			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionType", out schema);
 
 			// Initiate data source
 			if (result.IsSuccess)
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(result.IsSuccess)
 			{
-				result = source.Select_AsSingleTable(oc, dc, ref myPager);	//run the command
+				result = source.Select_AsSingleTable(oc, dc, out myPager);	//run the command
 			}
 
 			if(result.IsSuccess)
@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.Plant
 		//		result- Whether or not the oepration was successful
 		public  Result GetServiceInspTypes(bool ExcludeExpired, out Hashtable myCollects)
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 
 			DataSetPager myPager = null;
 			CDBSchema schema = null;
@@ -125,13 +125,13 @@ namespace Welririx.AssetManagement.Plant
 				// Unexpired means an expiry date after today or no expiry date at all; the two
 				// conditions are ORed inside a group, and the group is ANDed with the rest of the
 				// filter.
-				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.GREATERTHAN, ServerApplication.GetDateToday()));
-				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.ISNULL, true));
+				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
+				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
 
-				dc.Add(new IDOpNestCollection(oc2, Concatinator.OR, Concatinator.AND));
+				dc.Add(new IDOpNestCollection(oc2, Concatinator.Or, Concatinator.And));
 			}
 
-			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionType", ref schema);
+			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionType", out schema);
 
 			// Initiate data source
 			if (result.IsSuccess)
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(result.IsSuccess)
 			{
-				result = source.Select_AsSingleTable (oc, dc, ref myPager);	//run the command
+				result = source.Select_AsSingleTable (oc, dc, out myPager);	//run the command
 			}
 
 			if(result.IsSuccess)

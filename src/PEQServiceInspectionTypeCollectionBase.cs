@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result SetDataValue(string name, object value)
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			switch (name.ToUpper())
 			{
 				case "INSPTYPEKEY":

@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant
 				if (!tmpResult.IsSuccess)
 				{
 					// Validation check for: 'Failed validation on component in database'
-					returnResult = returnResult.Add(new Result(5257001L, Welririx.Core.ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidRecord", new String[] {"InspTypeKey"})));
+					returnResult = returnResult.Add(new Result(5257001L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorInvalidRecord", new String[] {"InspTypeKey"})));
 					returnResult = returnResult.Add(tmpResult);
 				}
 				else
@@ -271,7 +271,7 @@ namespace Welririx.AssetManagement.Plant
 					if (this.IsDirty("INSPTYPEKEY") && !((IComponent)InspTypeKey).IsEffective && ((IReadOnlyComponent)InspTypeKey).IsLoaded)
 					{
 						// Validation result for: 'The record is not effective and cannot be used in the transaction.'
-						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "InspTypeKey" })));
+						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "InspTypeKey" })));
 					}
 					else
 					{
@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.Plant
 				if (!tmpResult.IsSuccess)
 				{
 					// Validation check for: 'Failed validation on component in database'
-					returnResult = returnResult.Add(new Result(5257000L, Welririx.Core.ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidRecord", new String[] {"ServiceInspDetailKey"})));
+					returnResult = returnResult.Add(new Result(5257000L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorInvalidRecord", new String[] {"ServiceInspDetailKey"})));
 					returnResult = returnResult.Add(tmpResult);
 				}
 				else
@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement.Plant
 					if (this.IsDirty("INSPDETAILKEY") && !((IComponent)ServiceInspDetailKey).IsEffective && ((IReadOnlyComponent)ServiceInspDetailKey).IsLoaded)
 					{
 						// Validation result for: 'The record is not effective and cannot be used in the transaction.'
-						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "ServiceInspDetailKey" })));
+						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "ServiceInspDetailKey" })));
 					}
 					else
 					{

@@ -75,7 +75,7 @@ namespace Welririx.AssetManagement.Plant
             // side, so the filter column is available; each step runs only if the one before
             // succeeded.
             oResult = insLoader.GenerateSchemaByCommonID("AssetManagement.Plant",
-                "PEQServiceInspectionTypeIndex.Index", ref oSchema);
+                "PEQServiceInspectionTypeIndex.Index", out oSchema);
             if (oResult.IsSuccess)
                 oResult = insLoader.AddToSchemaByCommonID("AssetManagement.Plant",
                     "PEQServiceInspectionTypeIndex.InspectionType", ref oSchema);
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Plant
                 oResult = oSrc.Init(oSchema, GetProvider());
 
             if (oResult.IsSuccess)
-                oResult = oSrc.Select_AsSingleTable(scanColl, whereColl, ref oPager);
+                oResult = oSrc.Select_AsSingleTable(scanColl, whereColl, out oPager);
 
             // The pager is read only when the select succeeded.
             if (oResult.IsSuccess)

@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation",
-						"ObservationDefinitionKey", out oTempData, true);
+						"ObservationDefinitionKey", ref oTempData, true);
 
 				if (oResult[0].Code == 30)
 				{

@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());
             // The schema is built around the observation definition key, so the criteria filter by
             // observation.
-            result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref cSchema);
+            result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObSeverity.ObservationDefinitionKey", out cSchema);
 
             if (result.IsSuccess)
             {
@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 // Each step runs only if the previous one succeeded; the first failure is returned
                 // as is.
-                result = ds.Select_AsSingleTable(selInfo, oWhere, ref dspDSP);
+                result = ds.Select_AsSingleTable(selInfo, oWhere, out dspDSP);
             }
 
             if (result.IsSuccess)

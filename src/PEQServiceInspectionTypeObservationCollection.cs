@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader loader = ServerApplication.GetSchemaLoader(this.GetProvider());
             // The schema is built from the InspectionType path so the filter field above and the
             // return fields resolve in one single-table select.
-            res = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.InspectionType", ref cSchema);
+            res = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.InspectionType", out cSchema);
 
             if (res.IsSuccess)
             {
