@@ -14,7 +14,6 @@ namespace Welririx.AssetManagement.Plant
 	{
 		string InspectionType { get; set; }
 		int InspectionTypeKey { get; set; }
-		Welririx.AssetManagement.InspectionObservation ObservationSetting { get; set; }
 		bool UsesComponents { get; set; }
 	}
 
