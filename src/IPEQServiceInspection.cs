@@ -23,6 +23,7 @@ namespace Welririx.AssetManagement.Plant
 	/// <summary>The generated members of PEQServiceInspectionCollectionBase called through its interface.</summary>
 	public interface IPEQServiceInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Asset { get; set; }
 		int InspectionType { get; set; }
 	}
 }
