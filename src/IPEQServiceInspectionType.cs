@@ -14,6 +14,7 @@ namespace Welririx.AssetManagement.Plant
 	{
 		string InspectionType { get; set; }
 		int InspectionTypeKey { get; set; }
+		Welririx.AssetManagement.InspectionObservation ObservationSetting { get; set; }
 		bool UsesComponents { get; set; }
 	}
 

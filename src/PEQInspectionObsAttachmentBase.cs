@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Attachment.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultCode.AttachmentLinkerAttachmentInvalid, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Attachment"})));
                     oResult = oResult.Add(oQueryResult);
                 }
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Observation.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultCode.AttachmentLinkerObservationInvalid, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Observation"})));
                     oResult = oResult.Add(oQueryResult);
                 }

@@ -831,8 +831,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionAttachmentCollection", "InspectionAttachments", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQServiceInspectionAttachmentCollectionBase) child).Inspection = _pEQServiceInspectionBaseData.INSPKEY ;
@@ -1064,8 +1064,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection", "Observations", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection", "Observations", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQServiceInspectionObservationCollectionBase) child).InspectionKey = _pEQServiceInspectionBaseData.INSPKEY ;
@@ -1462,8 +1462,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnitCollection", "SampleUnits", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnitCollection", "SampleUnits", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQInspectionSampleUnitCollectionBase) child).InspectionKey = _pEQServiceInspectionBaseData.INSPKEY ;

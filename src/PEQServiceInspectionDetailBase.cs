@@ -408,8 +408,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent loChild;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", out loChild);
+				IComponent loChild = null;
+				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
 
 				if (loRes[0].Code == 30)
 				{

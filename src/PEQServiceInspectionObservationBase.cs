@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 					_pEQServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}	
-				res = GetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", out comp);
+				res = GetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", ref comp, true);
 				if (res[0].Code == 30) {
 					((IComponentCode)(IPEQComponentType)comp).Code = _pEQServiceInspectionObservationBaseData.COMPONENTTYPE;
 				}
@@ -332,8 +332,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual IPEQInspectionObsAttachmentCollection InspectionAttachments	{
 			get	{
 
-				IComponent comp;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionObsAttachmentCollection", "InspectionAttachments", out comp);
+				IComponent comp = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionObsAttachmentCollection", "InspectionAttachments", ref comp, true);
 
 				// set any linkage props
 				if (res[0].Code == 30) {
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.INSPKEY = 1;
 					_pEQServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}	
-				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", out comp);
+				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", ref comp, true);
 				if (res[0].Code == 30) {
 					((IPEQServiceInspectionBase)(IPEQServiceInspection)comp).InspectionNumber = _pEQServiceInspectionObservationBaseData.INSPKEY;
 				}
@@ -507,7 +507,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.OBKEY = 1;
 					_pEQServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}	
-				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", out comp);
+				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", ref comp, true);
 				if (res[0].Code == 30) {
 					((IPEQServiceInspectionTypeObservationBase)(IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey = _pEQServiceInspectionObservationBaseData.OBKEY;
 				}
@@ -593,7 +593,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.OBSEVKEY = 1;
 					_pEQServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}	
-				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", out comp);
+				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", ref comp, true);
 				if (res[0].Code == 30) {
 					((IPEQServiceInspectionTypeObSeverityBase)(IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey = _pEQServiceInspectionObservationBaseData.OBSEVKEY;
 				}
@@ -846,7 +846,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 					_pEQServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}	
-				res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", out comp);
+				res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", ref comp, true);
 				if (res[0].Code == 30) {
 					((IPEQInspectionSampleUnitBase)(IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey = _pEQServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
@@ -997,7 +997,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQServiceInspectionObservationBaseData.HISTKEY = 1;
 					_pEQServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}	
-				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out comp);
+				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref comp, true);
 				if (res[0].Code == 30) {
 					((IWorkOrderBase)(IWorkOrder)comp).WorkOrderNumber = _pEQServiceInspectionObservationBaseData.HISTKEY;
 				}

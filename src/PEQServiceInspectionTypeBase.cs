@@ -300,8 +300,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeObservationCollection ObservationDefinitions
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeObservationCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement.Plant
 				string InspectionObservation = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 
 				if (InspectionObservation.Length == 0)
-					return Welririx.AssetManagement.InspectionObservation.ALL;
+					return Welririx.AssetManagement.InspectionObservation.None;
 
 				return (Welririx.AssetManagement.InspectionObservation) InspectionObservation[0];
 			}
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.Plant
 					changed = true;
 				}
 
-				if (value == Welririx.AssetManagement.InspectionObservation.ALL)
+				if (value == Welririx.AssetManagement.InspectionObservation.None)
 				{
 					_pEQServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
 					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -378,8 +378,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeCompCollection ServiceInspectionTypeComp
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeCompCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -402,8 +402,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeIndexCollection ServiceInspectionTypeIndexType
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeIndexCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -426,8 +426,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionCollection ServiceInspectionTypes
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -450,8 +450,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkType
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeDetailCollectionBase)component).InspTypeKey = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;

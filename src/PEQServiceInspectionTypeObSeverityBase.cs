@@ -317,10 +317,10 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oTempData;
+				IComponent oTempData = null;
 
 				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection",
-						"ServiceInspectionObservationSeverity", out oTempData);
+						"ServiceInspectionObservationSeverity", ref oTempData, true);
 
 				if (oResult[0].Code == 30)
 				{
