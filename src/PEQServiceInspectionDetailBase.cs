@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Plant
 				
 				if (loRes[0].Code == 30)
 				{
-					((IEventHandler)loChild).HandlerKey = _pEQServiceInspectionDetailBaseData.ADDCONDFRMLA;
+					((IEventHandler)loChild).HandlerKey = _pEQServiceInspectionDetailBaseData.ADDCONDFRMLA.ToString();
 				}
 				else if (loChild == null)
 				{
@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQServiceInspectionDetailBaseData.ADDCONDFRMLA =
-							((IEventHandler)loChild).HandlerKey;
+							Convert.ToInt32(((IEventHandler)loChild).HandlerKey);
 					InternalOnPropertyChanged("ADDCONDFRMLA",
 							_pEQServiceInspectionDetailBaseData.ADDCONDFRMLA);
 				}
@@ -107,21 +107,21 @@ namespace Welririx.AssetManagement.Plant
 				
 				bool lbChanged = false;
 				if ((value == null && _pEQServiceInspectionDetailBaseData.ADDCONDFRMLA != NullDefault.IntDefault)
-						|| (value != null && _pEQServiceInspectionDetailBaseData.ADDCONDFRMLA != value.HandlerKey))
+						|| (value != null && _pEQServiceInspectionDetailBaseData.ADDCONDFRMLA != Convert.ToInt32(value.HandlerKey)))
 				{
 					_pEQServiceInspectionDetailBaseData.SetDirty("ADDCONDFRMLA");
 					lbChanged = true;
 				}
 				
-				if (value == null || value.HandlerKey == 0)
+				if (value == null || Convert.ToInt32(value.HandlerKey) == 0)
 				{
 					RemoveChild("Welririx.Core.EventHandler", "AddOnConditionFormula");
 					_pEQServiceInspectionDetailBaseData.ADDCONDFRMLA = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", value);
-					_pEQServiceInspectionDetailBaseData.ADDCONDFRMLA = value.HandlerKey;
+					SetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", (IComponent)value);
+					_pEQServiceInspectionDetailBaseData.ADDCONDFRMLA = Convert.ToInt32(value.HandlerKey);
 				}
 				_pEQServiceInspectionDetailBaseData.SetNotNull("ADDCONDFRMLA");
 				

@@ -38,7 +38,7 @@ namespace Welririx.Core
 	/// <summary>An event handler configured on a component, by the key the host runs it with.</summary>
 	public interface IEventHandler
 	{
-		string HandlerKey { get; }
+		string HandlerKey { get; set; }
 	}
 
 	/// <summary>The host: started on a database file, it creates components by moniker.</summary>
