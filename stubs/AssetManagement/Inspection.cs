@@ -33,18 +33,18 @@ namespace Welririx.AssetManagement
 		[Serializable]
 		public class IndexData : RecordData<IndexData>
 		{
-			public int INDEXKEY;
-			public string DESCRIPT;
+			public int INSPNDXKEY;
+			public string INSPNDX;
 			public DateTime EXPDATE;
 		}
 
 		public AssetInspectionIndex() : base() { }
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
-		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INDEXKEY"); return Result.Success; }
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INSPNDXKEY"); oTable.Columns["INSPNDXKEY"].CommonID = "InspectionIndexKey"; oTable.Columns["INSPNDX"].CommonID = "InspectionIndex"; return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
-		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
+		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
+		public string Description { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IInspectionScheduleBase : IComponent { int InspectionScheduleKey { get; set; } }

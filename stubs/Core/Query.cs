@@ -131,6 +131,9 @@ namespace Welririx.Core.Data
 				if (i == parts.Length - 1) { name = c.Name; return $"{alias}.{c.Name}"; }
 				SchemaTable target = SchemaRegistry.Find(c.FKeyAsCommonID?.Split('.').Last() ?? "") ?? throw new ArgumentException("No foreign key " + commonId);
 				string key = c.FKeyColName ?? target.PrimaryKeyColl.FirstOrDefault();
+				// The key the foreign key joins on holds the foreign key's own value: no join is needed.
+				if (i == parts.Length - 2 && string.Equals(target.Columns.Values.FirstOrDefault(x => string.Equals(x.CommonID, parts[i + 1], StringComparison.OrdinalIgnoreCase))?.Name, key, StringComparison.OrdinalIgnoreCase))
+				{ name = c.Name; return $"{alias}.{c.Name}"; }
 				string join = $"LEFT JOIN {target.Name} j{_joins.Count + 1} ON j{_joins.Count + 1}.{key} = {alias}.{c.Name}";
 				string next = "j" + (_joins.Count + 1);
 				int known = _joins.FindIndex(j => j.StartsWith($"LEFT JOIN {target.Name} ") && j.EndsWith($" = {alias}.{c.Name}"));
