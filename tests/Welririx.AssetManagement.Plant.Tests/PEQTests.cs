@@ -28,6 +28,30 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return type;
 		}
 
+		private static int Equipment(string id)
+		{
+			var asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			asset.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantEquipment };
+			asset.AssetID = id;
+			Assert.True(asset.Add().IsSuccess);
+			return asset.AssetKey;
+		}
+
+		// The null records (key 1) that the generated getters point unset keys at.
+		private static void NullRecords() { foreach (var t in new[] { "BUDGETNUMBER (BUDGETKEY", "GROUPINSP (GROUPINSPKEY", "GRPINSPSCHEDULE (GRPINSPSCHEDKEY", "INSPSCHEDULE (INSPSCHEDKEY", "PLAN (PLANKEY", "WORKORDER (WORKORDERNO", "PEQSAMPLEUNIT (CONDSAMPLEUNITKEY", "PEQSERVINSPTYPEOBSEV (OBSEVKEY" }) HostDatabase.Execute("INSERT INTO " + t + ") VALUES (1)"); }
+
+		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
+
+		private static PEQServiceInspection Inspection(int equipment, PEQServiceInspectionType type)
+		{
+			NullRecords();
+			var insp = New<PEQServiceInspection>("PEQServiceInspection");
+			insp.Asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			insp.Asset.AssetKey = equipment;
+			insp.InspectionType = type;
+			return insp;
+		}
+
 		[Fact]
 		public void J6_ComponentTypeIsAddedListedAndDeleted()
 		{
@@ -130,6 +154,92 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Contains(r.Items, i => i.Code == 5255000L);
 			var types = New<PEQServiceInspectionTypeCollection>("PEQServiceInspectionTypeCollection");
 			Assert.True(types.GetServiceInspTypes().IsNoDataFound);
+		}
+	
+
+		[Fact]
+		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
+		{
+			var type = InspType("VIB");
+			var insp = Inspection(Equipment("P-1"), type);
+			Result r = insp.CreateInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Equal(1, AssetInspections());
+
+			var ob = New<PEQServiceInspectionTypeObservation>("PEQServiceInspectionTypeObservation");
+			ob.InspectionType = type;
+			ob.ObservationCode = "NOISE";
+			Assert.True(ob.Add().IsSuccess);
+			var obs = New<PEQServiceInspectionObservation>("PEQServiceInspectionObservation");
+			obs.InspectionKey = insp;
+			obs.ObservationDefinition = ob;
+			r = obs.CreateInspObs();
+			Assert.True(r.IsSuccess, r.ToString());
+			var file = (Welririx.Core.Attachments.Attachment)ServerApplication.NewComponent("Welririx.Core.Attachments.Attachment", null, null);
+			Assert.True(file.Add().IsSuccess);
+			var obsFile = New<PEQInspectionObsAttachment>("PEQInspectionObsAttachment");
+			obsFile.Observation = obs;
+			obsFile.Attachment = file;
+			r = obsFile.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			var inspFile = New<PEQServiceInspectionAttachment>("PEQServiceInspectionAttachment");
+			inspFile.Inspection = insp;
+			inspFile.Attachment = file;
+			r = inspFile.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			var sample = New<PEQInspectionSampleUnit>("PEQInspectionSampleUnit");
+			sample.InspectionKey = insp;
+			sample.SampleUnitNumber = "S1";
+			r = sample.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+
+			insp.Comments = "bearing worn";
+			insp.CompletedDateTime = DateTime.Today;
+			Assert.True(insp.UpdateInsp().IsSuccess);
+			var again = New<PEQServiceInspection>("PEQServiceInspection");
+			again.InspectionNumber = insp.InspectionNumber;
+			Assert.Equal("bearing worn", again.Comments);
+			Assert.True(again.Observations.Load().IsSuccess);
+			Assert.Equal(1, again.Observations.Count);
+			Assert.True(again.SampleUnits.Load().IsSuccess);
+			Assert.Equal(1, again.SampleUnits.Count);
+			Assert.True(again.InspectionAttachments.Load().IsSuccess);
+			Assert.Equal(1, again.InspectionAttachments.Count);
+			Assert.True(again.UpdateInspectionSchedules().IsSuccess);
+		}
+
+		[Fact]
+		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
+		{
+			var insp = Inspection(Equipment("P-1"), InspType("VIB"));
+			Assert.True(insp.CreateInsp().IsSuccess);
+			Assert.Equal(1, AssetInspections());
+			Assert.True(insp.DeleteInsp().IsSuccess);
+			Assert.Equal(0, AssetInspections());
+		}
+
+		[Fact]
+		public void J8_InspectionOfUnknownEquipmentFailsAndStoresNothing()
+		{
+			var insp = Inspection(999, InspType("VIB"));
+			Result r = insp.CreateInsp();
+			Assert.Contains(r.Items, i => i.Code == 199132232696949);
+			Assert.Equal(0, AssetInspections());
+			Assert.Equal(0, Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM PEQSERVICEINSP")));
+		}
+
+		[Fact]
+		public void J8_NewDetailGoesLastInDisplayOrder()
+		{
+			foreach (string title in new[] { "First", "Second", "Third" })
+			{
+				var d = New<PEQServiceInspectionDetail>("PEQServiceInspectionDetail");
+				d.Title = title;
+				Assert.True(d.CreateServiceInspDetail().IsSuccess);
+			}
+			var details = New<PEQServiceInspectionDetailCollection>("PEQServiceInspectionDetailCollection");
+			Assert.True(details.Load().IsSuccess);
+			Assert.Equal(new[] { 1, 2, 3 }, details.Cast<PEQServiceInspectionDetail>().Select(d => d.DisplayOrder));
 		}
 	}
 }
