@@ -71,6 +71,27 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
+		public void J6_ComponentIsLinkedToEquipmentUpdatedAndUnlinked()
+		{
+			int equipment = Equipment("P-1");
+			var pump = ComponentType("PUMP", "Pump");
+			Assert.True(pump.Add().IsSuccess);
+			var link = New<PEQLinkComponent>("PEQLinkComponent");
+			link.Asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
+			link.Asset.AssetKey = equipment;
+			link.ComponentType = pump;
+			Assert.True(link.AddLinkComponent().IsSuccess);
+			Assert.True(link.UpdateLinkComponent().IsSuccess);
+			var links = New<PEQLinkComponentCollection>("PEQLinkComponentCollection");
+			links.Asset = equipment;
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal("Pump", Assert.Single(links.Cast<PEQLinkComponent>()).ComponentType.Description);
+			Assert.True(link.DeleteLinkComponent().IsSuccess);
+			Assert.True(links.Load().IsSuccess);
+			Assert.Equal(0, links.Count);
+		}
+
+		[Fact]
 		public void J7_InspectionTypeWithItsPartsIsDefinedAndQueried()
 		{
 			var type = InspType("VIB");
