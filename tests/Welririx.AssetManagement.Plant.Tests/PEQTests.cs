@@ -37,14 +37,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return asset.AssetKey;
 		}
 
-		// The null records (key 1) that the generated getters point unset keys at.
-		private static void NullRecords() { foreach (var t in new[] { "BUDGETNUMBER (BUDGETKEY", "GROUPINSP (GROUPINSPKEY", "GRPINSPSCHEDULE (GRPINSPSCHEDKEY", "INSPSCHEDULE (INSPSCHEDKEY", "PLAN (PLANKEY", "WORKORDER (WORKORDERNO", "PEQSAMPLEUNIT (CONDSAMPLEUNITKEY", "PEQSERVINSPTYPEOBSEV (OBSEVKEY" }) HostDatabase.Execute("INSERT INTO " + t + ") VALUES (1)"); }
-
 		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
 
 		private static PEQServiceInspection Inspection(int equipment, PEQServiceInspectionType type)
 		{
-			NullRecords();
 			var insp = New<PEQServiceInspection>("PEQServiceInspection");
 			insp.Asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
 			insp.Asset.AssetKey = equipment;
@@ -111,7 +107,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(link.CreateServiceInspTypeDetailLink().IsSuccess);
 
 			var index = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			index.Description = "Wear";
+			index.InspectionIndex = "Wear";
 			Assert.True(index.Add().IsSuccess);
 			var typeIndex = New<PEQServiceInspectionTypeIndex>("PEQServiceInspectionTypeIndex");
 			typeIndex.Index = index;
@@ -214,6 +210,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 			r = sample.Add();
 			Assert.True(r.IsSuccess, r.ToString());
 
+			var schedule = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
+			schedule.FrequencyDays = 30;
+			Assert.True(schedule.Add().IsSuccess);
+			insp.InspectionSchedule = schedule;
 			insp.Comments = "bearing worn";
 			insp.CompletedDateTime = DateTime.Today;
 			Assert.True(insp.UpdateInsp().IsSuccess);
@@ -227,6 +227,9 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(again.InspectionAttachments.Load().IsSuccess);
 			Assert.Equal(1, again.InspectionAttachments.Count);
 			Assert.True(again.UpdateInspectionSchedules().IsSuccess);
+			var next = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
+			next.InspectionScheduleKey = schedule.InspectionScheduleKey;
+			Assert.Equal(DateTime.Today.AddDays(30), next.NextInspectionDate);
 		}
 
 		[Fact]
