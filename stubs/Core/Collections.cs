@@ -17,6 +17,7 @@ namespace Welririx.Core.Business
 	{
 		Result Load();
 		int Count { get; }
+		bool AutoLoad { get; set; }
 		IComponent this[int index] { get; }
 	}
 
@@ -51,9 +52,13 @@ namespace Welririx.Core.Business
 
 		protected abstract string ChildMoniker { get; }
 
-		public int Count => _items.Count;
-		public IComponent this[int index] => _items[index];
-		public IEnumerator GetEnumerator() => _items.GetEnumerator();
+		/// <summary>When set, the collection loads itself the first time its items are read.</summary>
+		public bool AutoLoad { get; set; }
+		private List<IComponent> Items { get { if (AutoLoad && !IsLoaded) Load(); return _items; } }
+
+		public int Count => Items.Count;
+		public IComponent this[int index] => Items[index];
+		public IEnumerator GetEnumerator() => Items.GetEnumerator();
 		public void Clear() { _items.Clear(); IsLoaded = false; }
 		public void Add(IComponent item) => _items.Add(item);
 
