@@ -28,13 +28,12 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return type;
 		}
 
-		private static int Equipment(string id)
+		private static PlantEquipment Equipment(string id)
 		{
-			var asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
-			asset.AssetType = new AssetTypeValue { AssetType = AssetTypes.PlantEquipment };
-			asset.AssetID = id;
-			Assert.True(asset.Add().IsSuccess);
-			return asset.AssetKey;
+			var equipment = New<PlantEquipment>("PlantEquipment");
+			equipment.SetDataValue("UNITID", id);
+			Assert.True(equipment.Add().IsSuccess);
+			return equipment;
 		}
 
 		private static int AssetInspections() => Convert.ToInt32(HostDatabase.Scalar("SELECT COUNT(*) FROM ASSETINSP"));
@@ -42,7 +41,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 		private static PEQServiceInspection Inspection(int equipment, PEQServiceInspectionType type)
 		{
 			var insp = New<PEQServiceInspection>("PEQServiceInspection");
-			insp.Asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
 			insp.Asset.AssetKey = equipment;
 			insp.InspectionType = type;
 			return insp;
@@ -69,11 +67,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 		[Fact]
 		public void J6_ComponentIsLinkedToEquipmentUpdatedAndUnlinked()
 		{
-			int equipment = Equipment("P-1");
+			int equipment = Equipment("P-1").AssetKey;
 			var pump = ComponentType("PUMP", "Pump");
 			Assert.True(pump.Add().IsSuccess);
 			var link = New<PEQLinkComponent>("PEQLinkComponent");
-			link.Asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
 			link.Asset.AssetKey = equipment;
 			link.ComponentType = pump;
 			Assert.True(link.AddLinkComponent().IsSuccess);
@@ -178,7 +175,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
 		{
 			var type = InspType("VIB");
-			var insp = Inspection(Equipment("P-1"), type);
+			var insp = Inspection(Equipment("P-1").AssetKey, type);
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			Assert.Equal(1, AssetInspections());
@@ -235,7 +232,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		[Fact]
 		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
 		{
-			var insp = Inspection(Equipment("P-1"), InspType("VIB"));
+			var insp = Inspection(Equipment("P-1").AssetKey, InspType("VIB"));
 			Assert.True(insp.CreateInsp().IsSuccess);
 			Assert.Equal(1, AssetInspections());
 			Assert.True(insp.DeleteInsp().IsSuccess);
