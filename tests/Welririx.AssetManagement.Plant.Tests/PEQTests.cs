@@ -230,6 +230,40 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
+		public void J8_IndexHistoryIsAddedUpdatedAndRatedByItsHandler()
+		{
+			var equipment = Equipment("P-1");
+			var insp = Inspection(equipment.AssetKey, InspType("VIB"));
+			Assert.True(insp.CreateInsp().IsSuccess);
+			var handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", null, null);
+			handler.Moniker = typeof(InspectionCountHandler).FullName;
+			Assert.True(handler.Add().IsSuccess);
+			var index = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
+			index.InspectionIndex = "Wear";
+			index.EventHandler = handler;
+			Assert.True(index.Add().IsSuccess);
+
+			var history = New<PEQIndexHistory>("PEQIndexHistory");
+			history.Asset.AssetKey = equipment.AssetKey;
+			history.Index = index;
+			history.Inspection = insp.InspectionNumber;
+			history.IndexValue = 2.5;
+			Assert.True(history.AddIndexHistory().IsSuccess);
+			history.IndexValue = 4;
+			Assert.True(history.UpdateIndex().IsSuccess);
+			var stored = New<PEQIndexHistory>("PEQIndexHistory");
+			stored.IndexHistoryKey = history.IndexHistoryKey;
+			Assert.Equal(4, stored.IndexValue);
+
+			// Update has the index's handler work the value out from the equipment's inspections.
+			Result r = stored.Update();
+			Assert.True(r.IsSuccess, r.ToString());
+			var rated = New<PEQIndexHistory>("PEQIndexHistory");
+			rated.IndexHistoryKey = history.IndexHistoryKey;
+			Assert.Equal(1, rated.IndexValue);
+		}
+
+		[Fact]
 		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
 		{
 			var insp = Inspection(Equipment("P-1").AssetKey, InspType("VIB"));
@@ -262,5 +296,11 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(details.Load().IsSuccess);
 			Assert.Equal(new[] { 1, 2, 3 }, details.Cast<PEQServiceInspectionDetail>().Select(d => d.DisplayOrder));
 		}
+	}
+
+	/// <summary>An index event handler: rates the equipment by the number of its service inspections.</summary>
+	public class InspectionCountHandler
+	{
+		public object Execute(object[] args) => (double)((PlantEquipment)args[2]).ServiceInspections.Count;
 	}
 }
