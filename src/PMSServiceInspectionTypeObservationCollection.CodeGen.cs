@@ -9,7 +9,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Extensions;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -18,7 +17,7 @@ namespace Welririx.AssetManagement.Plant
 	/// Derived from ComponentCollection.
 	/// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class PMSServiceInspectionTypeObservationCollectionBase : ComponentCollection, IPMSServiceInspectionTypeObservationCollectionBase
+    public class PMSServiceInspectionTypeObservationCollectionBase : Welririx.Core.Business.ComponentCollection, IPMSServiceInspectionTypeObservationCollectionBase
 	{
 		#region Constructors
 
@@ -412,7 +411,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -443,7 +442,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -472,7 +471,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -501,7 +500,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result((int)BusinessLogicID.Component, (int)BusinessLogicError.ErrorInvalidValue, (ResultSeverity)(int)StandardResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}

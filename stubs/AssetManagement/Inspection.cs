@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement
 		[Serializable]
 		public class IndexData : RecordData<IndexData>
 		{
-			public int INDEXKEY;
+			public int INSPNDXKEY;
 			public string INSPNDX;
 			public string DESCRIPT;
 			public int HANDLERKEY;
@@ -44,14 +44,14 @@ namespace Welririx.AssetManagement
 		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INDEXKEY");
-			oTable.Columns["INDEXKEY"].CommonID = "InspectionIndexKey";
+			oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INSPNDXKEY");
+			oTable.Columns["INSPNDXKEY"].CommonID = "InspectionIndexKey";
 			oTable.Columns["INSPNDX"].CommonID = "InspectionIndex";
 			return Result.Success;
 		}
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
-		public int InspectionIndexKey { get => Get<int>("INDEXKEY"); set => SetKey("INDEXKEY", value); }
+		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
 		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 		public string InspectionIndex { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
 
@@ -286,11 +286,11 @@ namespace Welririx.AssetManagement
 		protected override Result AddInternal() { SyncChildren(); return base.AddInternal(); }
 		protected override Result UpdateInternal() { SyncChildren(); return base.UpdateInternal(); }
 
-		/// <summary>Loads the record of the source, asset type, asset and inspection number set; none is a lookup that found nothing.</summary>
+		/// <summary>Loads the record of the source, asset type, asset (when set) and inspection number set; none is a lookup that found nothing.</summary>
 		public Result LoadByID()
 		{
-			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND COMPKEY = @p2 AND INSPNUM = @p3",
-				(int)Source, _data.ASSETTYPE, _asset.AssetKey, InspectionNumber);
+			object key = HostDatabase.Scalar("SELECT AINSPKEY FROM ASSETINSP WHERE SOURCE = @p0 AND ASSETTYPE = @p1 AND (@p2 IS NULL OR COMPKEY = @p2) AND INSPNUM = @p3",
+				(int)Source, _data.ASSETTYPE, IsEmptyValue(_asset.AssetKey) ? null : (object)_asset.AssetKey, InspectionNumber);
 			if (key == null || key is DBNull) return Lookup.NotFound("asset inspection");
 			AssetInspectionKey = Convert.ToInt32(key);
 			Result r = LoadByKey();
@@ -367,6 +367,30 @@ namespace Welririx.AssetManagement
 			if (observation.UnderlyingDataStore.GetColumnIndex("MEAS") >= 0 && observation.GetDataValue("MEAS") is double)
 				return observation.SetDataValue("MEAS", to - from);
 			return Result.Success;
+		}
+	}
+}
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>The shared save of an inspection index history row of a plant family.</summary>
+	public static class AssetIndex
+	{
+		/// <summary>Adds the index history row in a transaction of its own; the monikers name the family's inspection and asset.</summary>
+		public static Result Add(Component indexHistory, string inspectionMoniker, string assetMoniker)
+		{
+			const string name = "AssetIndex.Add";
+			Result r = indexHistory.BeginTransaction(name);
+			if (!r.IsSuccess) return r;
+			try
+			{
+				r = indexHistory.AddRow();
+				return r.IsSuccess ? r.Add(indexHistory.CommitTransaction(name)) : r.Add(indexHistory.RollBackTransaction(name));
+			}
+			catch (Exception e)
+			{
+				return r.Add(indexHistory.RollBackTransaction(name)).Add(new Result(2031, ResultSeverity.Error, e));
+			}
 		}
 	}
 }

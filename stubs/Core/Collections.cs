@@ -16,8 +16,8 @@ namespace Welririx.Core.Business
 	public interface IComponentCollection : IEnumerable
 	{
 		Result Load();
-		int Count { get; }
 		bool AutoLoad { get; set; }
+		int Count { get; }
 		IComponent this[int index] { get; }
 	}
 
