@@ -175,10 +175,13 @@ namespace Welririx.AssetManagement.Plant.Tests
 		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
 		{
 			var type = InspType("VIB");
-			var insp = Inspection(Equipment("P-1").AssetKey, type);
+			var equipment = Equipment("P-1");
+			var insp = Inspection(equipment.AssetKey, type);
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			Assert.Equal(1, AssetInspections());
+			Assert.Equal(1, equipment.ServiceInspections.Count);
+			Assert.Equal(0, Equipment("P-2").ServiceInspections.Count);
 
 			var ob = New<PEQServiceInspectionTypeObservation>("PEQServiceInspectionTypeObservation");
 			ob.InspectionType = type;
