@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
@@ -9,10 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility.CodeType;
-using Welririx.Core.Utility.Collection;
-using Welririx.Core.Utility.EventArgsUtility;
-using Welririx.Core.Utility.Log;
 using Welririx.AssetManagement;
 using Welririx.WorkManagement;
 
@@ -1602,7 +1597,7 @@ namespace Welririx.AssetManagement.Plant
             status = base.CheckAllRequired();
 
             // IndexHistoryKey
-            if(IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
+            if(IsNull("INDHISTKEY") && ComponentStatus != ComponentProcessStatus.New)
             {
                 status = status.Add(new Result(5247005, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "IndexHistoryKey", "PEQIndexHistory"))); 
             } 

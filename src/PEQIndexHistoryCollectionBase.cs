@@ -3,15 +3,12 @@ namespace Welririx.AssetManagement.Plant
     #region Using Directives
 
     using System;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.DBAccess;
-    using Welririx.Core.Localization;
 
     using PEQIndexHistoryBaseData = global::Welririx.AssetManagement.Plant.PEQIndexHistoryBase.PEQIndexHistoryBaseData;
     #endregion
@@ -279,7 +276,7 @@ namespace Welririx.AssetManagement.Plant
         /// <summary>
         /// Give Client access to underlying data store
         /// </summary>
-        [ClientVisibility(ClientVisibilityAttribute.VisibilityLevel.Transactional)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Transactional)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -383,7 +380,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -409,7 +406,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -435,7 +432,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -462,7 +459,7 @@ namespace Welririx.AssetManagement.Plant
                     else
                     {
                         oResult = Result.Failure;
-                        oResult += new Result(ResultID.InvalidArgument, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult += new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;

@@ -5,14 +5,9 @@ namespace Welririx.AssetManagement.Plant{
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Compare;
-    using Welririx.Core.Transact;
     using Welririx.Core.Business;
-    using Welririx.Core.DataAccess;
     using Welririx.Core.Attachments;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Localization;
 
 
     /// <summary>
@@ -622,7 +617,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Attachment.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultCode.AttachmentLinkerAttachmentInvalid, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Attachment"})));
                     oResult = oResult.Add(oQueryResult);
                 }
@@ -630,7 +625,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result((long)ResultCode.ComponentNotEffective, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Attachment"})));
 	            }
 	            
@@ -646,7 +641,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Observation.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultCode.AttachmentLinkerObservationInvalid, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Observation"})));
                     oResult = oResult.Add(oQueryResult);
                 }
@@ -654,7 +649,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result((long)ResultCode.ComponentNotEffective, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Observation"})));
 	            }
 	            
@@ -801,7 +796,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -831,7 +826,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -863,7 +858,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -893,7 +888,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -923,7 +918,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -953,7 +948,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -985,7 +980,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    

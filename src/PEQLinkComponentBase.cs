@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.AttributesImpl;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validations;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
 using Welririx.AssetManagement;
@@ -31,8 +29,8 @@ namespace Welririx.AssetManagement.Plant
 		public PEQLinkComponentBase()
 		{
 			m_sTableName = "PEQLINKCOMPONENT";
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "COMPKEY"));
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "CODE"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
 			SetDefaultValues();
 		}
@@ -48,8 +46,8 @@ namespace Welririx.AssetManagement.Plant
 		public PEQLinkComponentBase(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = "PEQLINKCOMPONENT";
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "COMPKEY"));
-			this.KeyColumns.Add(new DBRef(PEQLinkComponentBase.m_sTableName, "CODE"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 			this.ParentLinkages.Add(new DBParentLinkage("COMPKEY", "COMPKEY", "COMP"));
 			SetDefaultValues();
 		}

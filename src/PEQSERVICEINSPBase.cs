@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 using Welririx.Planning;
@@ -832,8 +831,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionAttachmentCollection", "InspectionAttachments", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQServiceInspectionAttachmentCollectionBase) child).Inspection = _pEQServiceInspectionBaseData.INSPKEY ;
@@ -1065,8 +1064,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection", "Observations", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection", "Observations", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQServiceInspectionObservationCollectionBase) child).InspectionKey = _pEQServiceInspectionBaseData.INSPKEY ;
@@ -1463,8 +1462,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent child;
-				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnitCollection", "SampleUnits", out child);
+				IComponent child = null;
+				Result res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnitCollection", "SampleUnits", ref child, true);
 				if( res[0].Code == 30)
 				{
 					((IPEQInspectionSampleUnitCollectionBase) child).InspectionKey = _pEQServiceInspectionBaseData.INSPKEY ;
@@ -1650,7 +1649,7 @@ namespace Welririx.AssetManagement.Plant
 			Result result = Result.Success;
 
 			result = base.CheckAllRequired();
-			if(IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+			if(IsNull("INSPKEY") && ComponentStatus != ComponentProcessStatus.New)
 			{
 				result = result.Add(new Result(199132232696948, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionNumber", "PEQServiceInspection")));
 			}

@@ -3,8 +3,6 @@ using Welririx.Core;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
-using Welririx.Core.Types;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 
@@ -253,7 +251,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						res = new Result(PlantStringId.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString(FrameworkStringId.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
                 case "INSPKEY":
@@ -281,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						res = new Result(PlantStringId.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString(FrameworkStringId.ComponentErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Event;
-using Welririx.Threading;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Plant;
 
@@ -410,8 +408,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent loChild;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", out loChild);
+				IComponent loChild = null;
+				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
 
 				if (loRes[0].Code == 30)
 				{

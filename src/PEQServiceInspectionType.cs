@@ -5,11 +5,9 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Plant;
 
 namespace Welririx.AssetManagement.Plant
@@ -90,7 +88,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Add()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			// The transaction name passed here must match the one used to commit or roll back
 			// below; Update and Delete use their own names so their transactions stay distinct.
 			result = BeginTransaction("A_1043_5255");
@@ -143,7 +141,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Update()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			result = BeginTransaction("U_1043_5255");
 
 			if (result.IsSuccess)
@@ -191,7 +189,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </example>
 		public override Result Delete()
 		{
-			Result result = Result.SUCCESS;
+			Result result = Result.Success;
 			result = BeginTransaction("D_1043_5255");
 
 			if (result.IsSuccess)

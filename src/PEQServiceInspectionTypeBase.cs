@@ -1,21 +1,12 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Tracking;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.XmlStore;
-using Welririx.Core.Validators;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Security;
-using Welririx.Threading;
-using Welririx.Common.Data;
 using Welririx.AssetManagement.Plant;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Security;
-using Welririx.AssetManagement.Plant.Tracking;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -309,8 +300,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeObservationCollection ObservationDefinitions
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeObservationCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -340,9 +331,9 @@ namespace Welririx.AssetManagement.Plant
 				string InspectionObservation = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 
 				if (InspectionObservation.Length == 0)
-					return Welririx.AssetManagement.Plant.InspectionObservation.ALL;
+					return Welririx.AssetManagement.InspectionObservation.None;
 
-				return (Welririx.AssetManagement.Plant.InspectionObservation) InspectionObservation[0];
+				return (Welririx.AssetManagement.InspectionObservation) InspectionObservation[0];
 			}
 			set {
 				bool changed = false;
@@ -359,7 +350,7 @@ namespace Welririx.AssetManagement.Plant
 					changed = true;
 				}
 
-				if (value == Welririx.AssetManagement.Plant.InspectionObservation.ALL)
+				if (value == Welririx.AssetManagement.InspectionObservation.None)
 				{
 					_pEQServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
 					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -387,8 +378,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeCompCollection ServiceInspectionTypeComp
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeCompCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -411,8 +402,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeIndexCollection ServiceInspectionTypeIndexType
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeIndexCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -435,8 +426,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionCollection ServiceInspectionTypes
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -459,8 +450,8 @@ namespace Welririx.AssetManagement.Plant
 		public virtual Welririx.AssetManagement.Plant.IPEQServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkType
 		{
 			get {
-					Welririx.Core.Business.IComponent component;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out component);
+					Welririx.Core.Business.IComponent component = null;
+					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
                     if (Result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeDetailCollectionBase)component).InspTypeKey = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -660,7 +651,7 @@ namespace Welririx.AssetManagement.Plant
 				Result = Result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
 			}
 
-			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
 				Result = Result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
 			}
@@ -1329,7 +1320,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				// Use SetProperty here so that InspectionObservation value types are handled correctly.
-				if (value is Welririx.AssetManagement.Plant.InspectionObservation)
+				if (value is Welririx.AssetManagement.InspectionObservation)
 				{
 					SetProperty("ObservationSetting", value);
 				}

@@ -8,10 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Attributes;
-using Welririx.Core.Business.EventManager;
 
 #endregion
 
@@ -78,7 +75,7 @@ namespace Welririx.AssetManagement.Plant
             // side, so the filter column is available; each step runs only if the one before
             // succeeded.
             oResult = insLoader.GenerateSchemaByCommonID("AssetManagement.Plant",
-                "PEQServiceInspectionTypeIndex.Index", ref oSchema);
+                "PEQServiceInspectionTypeIndex.Index", out oSchema);
             if (oResult.IsSuccess)
                 oResult = insLoader.AddToSchemaByCommonID("AssetManagement.Plant",
                     "PEQServiceInspectionTypeIndex.InspectionType", ref oSchema);
@@ -87,7 +84,7 @@ namespace Welririx.AssetManagement.Plant
                 oResult = oSrc.Init(oSchema, GetProvider());
 
             if (oResult.IsSuccess)
-                oResult = oSrc.Select_AsSingleTable(scanColl, whereColl, ref oPager);
+                oResult = oSrc.Select_AsSingleTable(scanColl, whereColl, out oPager);
 
             // The pager is read only when the select succeeded.
             if (oResult.IsSuccess)

@@ -10,7 +10,6 @@ namespace Welririx.AssetManagement.Plant
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ObjMap;
 
 	/// <summary>
 	/// Definition of the Table AssetManagement.Plant.PEQSERVINSPTYPEOBSEV
@@ -94,7 +93,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation",
-						"ObservationDefinitionKey", out oTempData, true);
+						"ObservationDefinitionKey", ref oTempData, true);
 
 				if (oResult[0].Code == 30)
 				{
@@ -318,10 +317,10 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oTempData;
+				IComponent oTempData = null;
 
 				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection",
-						"ServiceInspectionObservationSeverity", out oTempData);
+						"ServiceInspectionObservationSeverity", ref oTempData, true);
 
 				if (oResult[0].Code == 30)
 				{

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DataManager;
-using Welririx.Core.Data.DataRetrieval;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.Plant;
 
@@ -65,7 +63,7 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader loader = ServerApplication.GetSchemaLoader(this.GetProvider());
             // The schema is built from the InspectionType path so the filter field above and the
             // return fields resolve in one single-table select.
-            res = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.InspectionType", ref cSchema);
+            res = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.InspectionType", out cSchema);
 
             if (res.IsSuccess)
             {
