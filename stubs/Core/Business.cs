@@ -133,9 +133,6 @@ namespace Welririx.Core.Business
 			set { _isLoaded = value; if (!value) _notFound = false; }
 		}
 
-		/// <summary>True while the last load for the current key found no row.</summary>
-		public bool IsNew => _notFound;
-
 		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
 
 		/// <summary>The full schema of the component: its own columns and those appended from a parent class.</summary>

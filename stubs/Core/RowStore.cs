@@ -162,7 +162,8 @@ namespace Welririx.Core.Data
 				var cols = g.columns.Where(x => store.IsDirty(x) && !schema.PrimaryKeyColl.Contains(x)).ToList();
 				if (cols.Count == 0) continue;
 				var values = cols.Select(x => ToDb(store, x)).Concat(KeyValues(c, schema)).ToArray();
-				int n = HostDatabase.Command($"UPDATE {g.table} SET {string.Join(", ", cols.Select((x, i) => $"{x} = @p{i}"))} WHERE {KeyWhere(schema, cols.Count)}", values).ExecuteNonQuery();
+				int n;
+				using (var cmd = HostDatabase.Command($"UPDATE {g.table} SET {string.Join(", ", cols.Select((x, i) => $"{x} = @p{i}"))} WHERE {KeyWhere(schema, cols.Count)}", values)) n = cmd.ExecuteNonQuery();
 				if (n == 0) return Result.NoDataFound;
 			}
 			return Result.Success;
@@ -173,7 +174,7 @@ namespace Welririx.Core.Data
 			SchemaTable schema = c.Schema;
 			int n = 0;
 			foreach (var g in Enumerable.Reverse(Tables(schema)))
-				n += HostDatabase.Command($"DELETE FROM {g.table} WHERE {KeyWhere(schema, 0)}", KeyValues(c, schema)).ExecuteNonQuery();
+				using (var cmd = HostDatabase.Command($"DELETE FROM {g.table} WHERE {KeyWhere(schema, 0)}", KeyValues(c, schema))) n += cmd.ExecuteNonQuery();
 			return n == 0 ? Result.NoDataFound : Result.Success;
 		}
 	}
