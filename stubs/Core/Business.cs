@@ -83,7 +83,6 @@ namespace Welririx.Core.Business
 		public abstract int GetColumnIndex(string name);
 		protected abstract void Copy(T from, T to);
 
-		public void CopyTo(T to) { Copy((T)this, to); }
 		public bool IsDirty(string name) { int i = GetColumnIndex(name); return i >= 0 && i < _dirty.Length && _dirty[i]; }
 		public bool IsNull(string name) { int i = GetColumnIndex(name); return i < 0 || i >= _null.Length || _null[i]; }
 		public void SetDirty(string name) { int i = GetColumnIndex(name); if (i >= 0 && i < _dirty.Length) _dirty[i] = true; }
@@ -118,7 +117,6 @@ namespace Welririx.Core.Business
 		public virtual bool IsValid { get; set; }
 		public virtual bool IsEffective => true;
 		public ComponentProcessStatus ComponentStatus { get; protected set; } = ComponentProcessStatus.None;
-		public IComponent Parent { get; set; }
 		protected string m_sTableName;
 		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
 		public List<DBRef> IDColumns { get; } = new List<DBRef>();

@@ -59,8 +59,6 @@ namespace Welririx.Core.Business
 		public int Count => Items.Count;
 		public IComponent this[int index] => Items[index];
 		public IEnumerator GetEnumerator() => Items.GetEnumerator();
-		public void Clear() { _items.Clear(); IsLoaded = false; }
-		public void Add(IComponent item) => _items.Add(item);
 
 		/// <summary>Selects the rows whose columns equal the fields set on the collection (all rows when none is set).</summary>
 		public virtual Result Load()

@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(links.Load().IsSuccess);
 			Assert.Equal("VALVE", ((PMSLinkComponent)links[0]).ComponentType.Code);
 			Assert.True(link.DeleteLinkComponent().IsSuccess);
-			links.Clear(); links.Load();
+			links.Load();
 			Assert.Equal(0, links.Count);
 		}
 
