@@ -62,6 +62,7 @@ namespace Welririx.AssetManagement
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = AssetData.BuildSchema("ASSET", "Asset", "AssetManagement", "COMPKEY");
+			oTable.Columns["COMPKEY"].CommonID = "AssetKey";
 			return Result.Success;
 		}
 

@@ -326,7 +326,7 @@ namespace Welririx.AssetManagement
 		{
 			IComponent insp = inspection;
 			DateTime done = insp.GetDataValue("COMPDTTM") is DateTime d ? d : NullDefault.DateTimeDefault;
-			if (done == NullDefault.DateTimeDefault || insp.GetDataValue("CANCELINSP") is true) return Result.Success;
+			if (done == NullDefault.DateTimeDefault || insp.GetDataValue("CANCELINSP") is "Y") return Result.Success;
 			Result r = Result.Success;
 			if (insp.GetDataValue("INSPSCHEDKEY") is int s && !Component.IsEmptyValue(s) && s != 0)
 			{

@@ -52,6 +52,7 @@ namespace Welririx.AssetManagement
 		{
 			oTable = UsageReadingData.BuildSchema("USGREADING", "UsageReading", "AssetManagement", "READKEY");
 			oTable.Columns["COMPKEY"].CommonID = "Asset";
+			oTable.Columns["COMPKEY"].FKeyAsCommonID = "AssetManagement.Asset";
 			oTable.Columns["INSPKEY"].CommonID = "Inspection";
 			oTable.Columns["READING"].CommonID = "Reading";
 			oTable.Columns["READDTTM"].CommonID = "ReadingDateTime";

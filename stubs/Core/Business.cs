@@ -136,15 +136,32 @@ namespace Welririx.Core.Business
 		/// <summary>The full schema of the component: its own columns and those appended from a parent class.</summary>
 		public SchemaTable Schema { get { SchemaTable t; GetTheSchemaTable(out t); return t; } }
 
-		public virtual object GetDataValue(string name) => null;
-		public virtual Result SetDataValue(string name, object value) => new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "", Convert.ToString(value)));
+		/// <summary>A column of the component's own table that the generated switch doesn't name, kept in the data store.</summary>
+		private Type OwnColumnType(string name)
+		{
+			SchemaTable t = Schema;
+			SchemaColumn c = t?.Columns[name];
+			return c != null && (c.ParentObject == null || c.ParentObject.Name == t.Name) ? RowStore.ValueType(UnderlyingDataStore, name) : null;
+		}
+
+		public virtual object GetDataValue(string name) => OwnColumnType(name) == null ? null : RowStore.Read(UnderlyingDataStore, name);
+
+		public virtual Result SetDataValue(string name, object value)
+		{
+			Type t = OwnColumnType(name);
+			if (t == null || value != null && !t.IsInstanceOfType(value))
+				return new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, t?.FullName ?? "", Convert.ToString(value)));
+			value = value ?? RowStore.DefaultOf(t);
+			if (!Equals(RowStore.Read(UnderlyingDataStore, name), value)) SetDirty(name);
+			RowStore.Write(UnderlyingDataStore, name, value);
+			if (IsEmptyValue(value)) SetNull(name); else SetNotNull(name);
+			return Result.Success;
+		}
 		public virtual void SetDefaultValues() { }
 
 		protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
 		protected virtual Result CheckAllRequired() => Result.Success;
 		protected virtual Result CheckChildrenInDatabase() => Result.Success;
-		protected virtual Result CheckBusinessRules() => Result.Success;
-		protected virtual Result CheckBusinessRulesOnDelete() => Result.Success;
 
 		public virtual Result Add() => AddInternal();
 		public virtual Result Update() => UpdateInternal();
@@ -221,7 +238,6 @@ namespace Welririx.Core.Business
 			{
 				Result r = CheckAllRequired();
 				if (r.IsSuccess) r = r.Add(CheckChildrenInDatabase());
-				if (r.IsSuccess) r = r.Add(CheckBusinessRules());
 				if (!r.IsSuccess) return r;
 				r = r.Add(RowStore.Insert(this));
 				if (r.IsSuccess) { _isLoaded = true; _notFound = false; UnderlyingDataStore.ClearDirty(); }
@@ -235,18 +251,18 @@ namespace Welririx.Core.Business
 			if (CanAutoLoad(null)) { Result l = LoadByKey(); if (!l.IsSuccess) return l; }
 			Result r = CheckAllRequired();
 			if (r.IsSuccess) r = r.Add(CheckChildrenInDatabase());
-			if (r.IsSuccess) r = r.Add(CheckBusinessRules());
 			if (!r.IsSuccess) return r;
 			r = r.Add(RowStore.Update(this));
 			if (r.IsSuccess) UnderlyingDataStore.ClearDirty();
 			return r;
 		}
 
+		/// <summary>Deletes the row and all child objects; an unloaded component is loaded first.</summary>
 		protected virtual Result DeleteInternal()
 		{
-			Result r = CheckBusinessRulesOnDelete();
-			if (!r.IsSuccess) return r;
-			r = r.Add(RowStore.Delete(this));
+			if (!_isLoaded) { Result l = LoadByKey(); if (!l.IsSuccess) return l; }
+			Result r = RowStore.DeleteChildren(this);
+			if (r.IsSuccess) r = r.Add(RowStore.Delete(this));
 			if (r.IsSuccess) { _isLoaded = false; }
 			return r;
 		}
@@ -270,7 +286,7 @@ namespace Welririx.Core.Business
 		protected void RemoveChild(string moniker, string property) { _children.Remove(property); }
 
 		protected void NotifyParent() { }
-		protected void InternalOnPropertyChanged(string name, object value) { }
+		protected void InternalOnPropertyChanged(string name, object value) => SetDirty(name);
 
 		public string LoadLocalString(string key, params string[] args) => StringTable.Format(key, args);
 

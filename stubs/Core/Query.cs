@@ -15,6 +15,13 @@ namespace Welririx.Core.Data
 	public static class SchemaRegistry
 	{
 		private static Dictionary<string, SchemaTable> _byCommonId;
+		private static List<CRelation> _relations;
+
+		/// <summary>The foreign keys that the loaded components publish (GetFKRelationships).</summary>
+		public static List<CRelation> Relations
+		{
+			get { lock (typeof(SchemaRegistry)) { if (_relations == null) Scan(); return _relations; } }
+		}
 
 		public static SchemaTable Find(string commonId)
 		{
@@ -28,6 +35,7 @@ namespace Welririx.Core.Data
 		private static void Scan()
 		{
 			var found = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
+			var relations = new List<CRelation>();
 			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
 			{
 				if (a.IsDynamic) continue;
@@ -40,9 +48,14 @@ namespace Welririx.Core.Data
 					object[] args = { null };
 					try { m.Invoke(null, args); } catch { continue; }
 					if (args[0] is SchemaTable s && s.CommonID != null && !found.ContainsKey(s.CommonID)) found[s.CommonID] = s;
+					MethodInfo fk = t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, new[] { typeof(RelationPool).MakeByRefType() }, null);
+					object[] pool = { new RelationPool() };
+					try { fk?.Invoke(null, pool); } catch { continue; }
+					relations.AddRange(((RelationPool)pool[0]).Values);
 				}
 			}
 			_byCommonId = found;
+			_relations = relations;
 		}
 	}
 

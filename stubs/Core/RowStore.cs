@@ -129,6 +129,21 @@ namespace Welririx.Core.Data
 			if (schema.Columns.ContainsKey(timeColumn)) { Write(store, timeColumn, ServerApplication.GetDateNow()); store.SetNotNull(timeColumn); store.SetDirty(timeColumn); }
 		}
 
+		/// <summary>Runs a change of one or more tables: on a constraint failure nothing of it is stored and the result fails.</summary>
+		private static Result Store(Action change)
+		{
+			HostDatabase.Execute("SAVEPOINT row_store");
+			try { change(); }
+			catch (Microsoft.Data.Sqlite.SqliteException e)
+			{
+				HostDatabase.Execute("ROLLBACK TO row_store");
+				HostDatabase.Execute("RELEASE row_store");
+				return new Result(2032, ResultSeverity.Error, e);
+			}
+			HostDatabase.Execute("RELEASE row_store");
+			return Result.Success;
+		}
+
 		public static Result Insert(Component c)
 		{
 			SchemaTable schema = c.Schema;
@@ -146,10 +161,12 @@ namespace Welririx.Core.Data
 				}
 			}
 			Stamp(c, schema, "ADDBY", "ADDDTTM");
-			foreach (var g in tables)
-				HostDatabase.Execute($"INSERT INTO {g.table} ({string.Join(", ", g.columns)}) VALUES ({string.Join(", ", g.columns.Select((x, i) => "@p" + i))})",
-					g.columns.Select(x => ToDb(store, x)).ToArray());
-			return Result.Success;
+			return Store(() =>
+			{
+				foreach (var g in tables)
+					HostDatabase.Execute($"INSERT INTO {g.table} ({string.Join(", ", g.columns)}) VALUES ({string.Join(", ", g.columns.Select((x, i) => "@p" + i))})",
+						g.columns.Select(x => ToDb(store, x)).ToArray());
+			});
 		}
 
 		public static Result Update(Component c)
@@ -167,6 +184,36 @@ namespace Welririx.Core.Data
 				if (n == 0) return Result.NoDataFound;
 			}
 			return Result.Success;
+		}
+
+		private static string LastPart(string dottedName) => dottedName?.Split('.').Last();
+
+		/// <summary>
+		/// Deletes the child objects of a component: the rows of each table whose foreign key to the component's table
+		/// has a CommonID that the class's GetTableNameOfChildCollection names, each deleted as a component.
+		/// </summary>
+		public static Result DeleteChildren(Component c)
+		{
+			SchemaTable schema = c.Schema;
+			MethodInfo childName = c.GetType().GetMethod("GetTableNameOfChildCollection", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new[] { typeof(string) }, null);
+			Result r = Result.Success;
+			if (childName == null) return r;
+			foreach (CRelation rel in SchemaRegistry.Relations.Where(x => string.Equals(LastPart(x.ToProdFamAndTable), schema.Name, StringComparison.OrdinalIgnoreCase)))
+			{
+				string name = LastPart((string)childName.Invoke(null, new object[] { rel.CommonID }));
+				SchemaTable child = name == null ? null : SchemaRegistry.Find(name);
+				object key = Read(c.UnderlyingDataStore, rel.ToKey);
+				if (child == null || Component.IsEmptyValue(key) || !string.Equals(LastPart(rel.FromProdFamAndTable), child.Name, StringComparison.OrdinalIgnoreCase)) continue;
+				var rows = HostDatabase.Query($"SELECT {string.Join(", ", child.PrimaryKeyColl)} FROM {child.Name} WHERE {rel.FromKey} = @p0", new[] { key });
+				foreach (System.Data.DataRow row in rows.Rows)
+				{
+					var item = (Component)ServerApplication.NewComponent(child.Moniker, null, c.UserInfo);
+					foreach (string k in child.PrimaryKeyColl) { Write(item.UnderlyingDataStore, k, FromDb(row[k], ValueType(item.UnderlyingDataStore, k))); item.UnderlyingDataStore.SetNotNull(k); }
+					r = r.Add(item.Delete());
+					if (!r.IsSuccess) return r;
+				}
+			}
+			return r;
 		}
 
 		public static Result Delete(Component c)
