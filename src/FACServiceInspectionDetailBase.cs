@@ -331,25 +331,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// FACServiceInspectionDetailBase.ServiceInspTypeDetailLinkDetail (FKCommonID) 
-		/// </summary>
-		virtual public IFACServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkDetail
-		{
-			get
-			{
-				IComponent loChild = null;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
-
-				if (loRes[0].Code == 30)
-				{
-					((IFACServiceInspectionTypeDetailCollection)loChild).ServiceInspDetailKey =
-							_fACServiceInspectionDetailBaseData.SERVICEINSPDETAILKEY;
-				}
-
-				return (IFACServiceInspectionTypeDetailCollection) loChild;
-			}
-		}
-		/// <summary>
 		/// FACServiceInspectionDetailBase.Title (Title) 
 		/// </summary>
 		virtual public string Title
@@ -413,16 +394,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// FACServiceInspectionDetailBase System License: 
-		/// </summary>
-		public override string SystemLicense
-		{
-			get
-			{
-				return "Asset Facilities Management|Asset Plant";
-			}
-		}
-		/// <summary>
 		/// Overrides IComponent
 		/// </summary>
 		[ClientVisibility(ClientVisibility.VisibilityLevel.NotVisible)]
@@ -435,35 +406,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		#endregion Component Properties
-
-		#region Validation
-
-		/// <summary>
-		/// Validate if non-nullable columns for this component has been set
-		/// </summary>
-		/// <returns>Success, or Component_ErrorRequiredValue with ULD info when checks failed</returns>
-		protected override Result CheckAllRequired()
-		{
-			Result loRes = Result.Success;
-			
-			loRes = base.CheckAllRequired();
-			return loRes;
-		}
-
-		/// <summary>
-		/// Validate if underlying record of the parent child relationship in database
-		/// </summary> 
-		/// <returns>Success, or records not found error </returns>
-		protected override Result CheckChildrenInDatabase()
-		{
-			Result loRes = Result.Success;
-			
-			loRes = base.CheckChildrenInDatabase();
-
-			return loRes;
-		}
-
-		#endregion Validation
 
 		#region IDBStore implementations
 

@@ -328,25 +328,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// FSUServiceInspectionDetailBase.ServiceInspTypeDetailLinkDetail (FKCommonID) 
-		/// </summary>
-		virtual public IFSUServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkDetail
-		{
-			get
-			{
-				IComponent loChild = null;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
-
-				if (loRes[0].Code == 30)
-				{
-					((IFSUServiceInspectionTypeDetailCollection)loChild).ServiceInspDetailKey =
-							_fSUServiceInspectionDetailBaseData.SERVICEINSPDETAILKEY;
-				}
-
-				return (IFSUServiceInspectionTypeDetailCollection) loChild;
-			}
-		}
-		/// <summary>
 		/// FSUServiceInspectionDetailBase.Title (Title) 
 		/// </summary>
 		virtual public string Title
@@ -410,16 +391,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// FSUServiceInspectionDetailBase System License: 
-		/// </summary>
-		public override string SystemLicense
-		{
-			get
-			{
-				return "Asset Park|Asset Plant";
-			}
-		}
-		/// <summary>
 		/// Overrides IComponent
 		/// </summary>
 		[ClientVisibility(ClientVisibility.VisibilityLevel.NotVisible)]
@@ -432,22 +403,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		#endregion Component Properties
-
-		#region Validation
-
-		/// <summary>
-		/// Validate if non-nullable columns for this component has been set
-		/// </summary>
-		/// <returns>Success, or Component_ErrorRequiredValue with ULD info when checks failed</returns>
-		protected override Result CheckAllRequired()
-		{
-			Result loRes = Result.Success;
-			
-			loRes = base.CheckAllRequired();
-			return loRes;
-		}
-
-		#endregion Validation
 
 		#region IDBStore implementations
 

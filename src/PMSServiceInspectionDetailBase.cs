@@ -376,25 +376,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// PMSServiceInspectionDetailBase.ServiceInspTypeDetailLinkDetail (FKCommonID) 
-		/// </summary>
-		virtual public IPMSServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkDetail
-		{
-			get
-			{
-				IComponent loChild = null;
-				Result loRes = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkDetail", ref loChild, true);
-
-				if (loRes[0].Code == 30)
-				{
-					((IPMSServiceInspectionTypeDetailCollection)loChild).ServiceInspDetailKey =
-							_pMSServiceInspectionDetailBaseData.SERVICEINSPDETAILKEY;
-				}
-
-				return (IPMSServiceInspectionTypeDetailCollection) loChild;
-			}
-		}
-		/// <summary>
 		/// PMSServiceInspectionDetailBase.Title (Title) 
 		/// </summary>
 		virtual public string Title
@@ -458,16 +439,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// PMSServiceInspectionDetailBase System License: 
-		/// </summary>
-		public override string SystemLicense
-		{
-			get
-			{
-				return "Asset Facilities Management|Asset Plant";
-			}
-		}
-		/// <summary>
 		/// Overrides IComponent
 		/// </summary>
 		[ClientVisibility(ClientVisibility.VisibilityLevel.NotVisible)]
@@ -480,36 +451,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		#endregion Component Properties
-
-		#region Validation
-
-		/// <summary>
-		/// Validate if non-nullable columns for this component has been set
-		/// </summary>
-		/// <returns>Success, or Component_ErrorRequiredValue with ULD info when checks failed</returns>
-		protected override Result CheckAllRequired()
-		{
-			Result loRes = Result.Success;
-			
-			loRes = base.CheckAllRequired();
-			return loRes;
-		}
-
-		/// <summary>
-		/// Validate if underlying record of the parent child relationship in database
-		/// </summary> 
-		/// <returns>Success, or records not found error </returns>
-		protected override Result CheckChildrenInDatabase()
-		{
-			Result loRes = Result.Success;
-			Result loValid = Result.Success;
-			
-			loRes = base.CheckChildrenInDatabase();
-
-			return loRes;
-		}
-
-		#endregion Validation
 
 		#region IDBStore implementations
 
