@@ -312,25 +312,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		/// <summary>
-		/// 'ObservationDegrees' accesses the child component of type 'PEQServiceInspectionTypeObSeverityCollection'.
-		/// </summary>
-		virtual public IPEQServiceInspectionTypeObSeverityCollection ObservationDegrees
-		{
-			get
-			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
-
-				if (postResult[0].Code == 30)
-				{
-					((IPEQServiceInspectionTypeObSeverityCollectionBase)(IPEQServiceInspectionTypeObSeverityCollection)result).ObservationDefinitionKey = _pEQServiceInspectionTypeObservationBaseData.OBKEY;
-				}
-
-				return (IPEQServiceInspectionTypeObSeverityCollection)result;
-			}
-		}
-
-		/// <summary>
 		/// 'ObservationDescription' exposes the DataStore column 'OBDESC'.
 		/// </summary>
 		virtual public string ObservationDescription 
@@ -443,25 +424,6 @@ namespace Welririx.AssetManagement.Plant
 				{
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
-			}
-		}
-
-		/// <summary>
-		/// 'ServiceInspectionObservations' accesses the child component of type 'PEQServiceInspectionObservationCollection'.
-		/// </summary>
-		virtual public IPEQServiceInspectionObservationCollection ServiceInspectionObservations
-		{
-			get
-			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
-
-				if (postResult[0].Code == 30)
-				{
-					((IPEQServiceInspectionObservationCollectionBase)(IPEQServiceInspectionObservationCollection)result).ObservationDefinition = _pEQServiceInspectionTypeObservationBaseData.OBKEY;
-				}
-
-				return (IPEQServiceInspectionObservationCollection)result;
 			}
 		}
 
@@ -587,14 +549,6 @@ namespace Welririx.AssetManagement.Plant
 			{
 				return (ExpireDate == NullDefault.DateTimeDefault) || (ExpireDate.Date >= System.DateTime.Now.Date);
 			}			
-		}
-
-		public override string SystemLicense
-		{
-			get
-			{
-				return "Asset Park|Asset Plant";
-			}
 		}
 
 		protected override Result CheckAllRequired()

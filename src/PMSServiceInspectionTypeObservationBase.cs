@@ -310,25 +310,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		/// <summary>
-		/// 'ObservationDegrees' accesses the child component of type 'PMSServiceInspectionTypeObSeverityCollection'.
-		/// </summary>
-		virtual public IPMSServiceInspectionTypeObSeverityCollection ObservationDegrees
-		{
-			get
-			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
-
-				if (postResult[0].Code == 30)
-				{
-					((IPMSServiceInspectionTypeObSeverityCollectionBase)(IPMSServiceInspectionTypeObSeverityCollection)result).ObservationDefinitionKey = _pMSServiceInspectionTypeObservationBaseData.OBKEY;
-				}
-
-				return (IPMSServiceInspectionTypeObSeverityCollection)result;
-			}
-		}
-
-		/// <summary>
 		/// 'ObservationDescription' exposes the DataStore column 'OBDESC'.
 		/// </summary>
 		virtual public string ObservationDescription 
@@ -441,25 +422,6 @@ namespace Welririx.AssetManagement.Plant
 				{
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
-			}
-		}
-
-		/// <summary>
-		/// 'ServiceInspectionObservations' accesses the child component of type 'PMSServiceInspectionObservationCollection'.
-		/// </summary>
-		virtual public IPMSServiceInspectionObservationCollection ServiceInspectionObservations
-		{
-			get
-			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
-
-				if (postResult[0].Code == 30)
-				{
-					((IPMSServiceInspectionObservationCollectionBase)(IPMSServiceInspectionObservationCollection)result).ObservationDefinition = _pMSServiceInspectionTypeObservationBaseData.OBKEY;
-				}
-
-				return (IPMSServiceInspectionObservationCollection)result;
 			}
 		}
 
@@ -585,14 +547,6 @@ namespace Welririx.AssetManagement.Plant
 			{
 				return (ExpireDate == NullDefault.DateTimeDefault) || (ExpireDate.Date >= System.DateTime.Now.Date);
 			}			
-		}
-
-		public override string SystemLicense
-		{
-			get
-			{
-				return "Asset Facilities Management|Asset Plant";
-			}
 		}
 
 		protected override Result CheckAllRequired()
