@@ -53,7 +53,6 @@ namespace Welririx.AssetManagement.Plant
                 if (result[0].Code == 30)
                 {
                     ((IPEQServiceInspectionCollectionBase)component).Asset = (int)GetDataValue("COMPKEY");
-                    ((IPEQServiceInspectionCollectionBase)component).AutoLoad = true;
                 }
                 return (IPEQServiceInspectionCollection)component;
             }

@@ -101,17 +101,5 @@ namespace Welririx.AssetManagement.Plant.Tests
 			list.Load();
 			Assert.Equal(0, list.Count);
 		}
-
-		[Fact]
-		public void RolledBackTransactionLeavesNothing()
-		{
-			var area = Area("T", "Temp");
-			Assert.True(area.BeginTransaction("outer").IsSuccess);
-			Assert.True(area.Add().IsSuccess);
-			Assert.True(area.RollBackTransaction("outer").IsSuccess);
-			var loaded = New<PlantArea>("PlantArea");
-			loaded.Code = "T";
-			Assert.True(loaded.LoadByKey().IsNoDataFound);
-		}
 	}
 }

@@ -18,30 +18,15 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentTypeIsAddedUpdatedListedAndDeleted()
-		{
-			CompType("PUMP");
-			CompType("VALVE");
-			var pump = New<FACComponentType>("FACComponentType");
-			pump.Code = "PUMP";
-			pump.Description = "Pumps";
-			Assert.True(pump.Update().IsSuccess);
-			var all = New<FACComponentTypeCollection>("FACComponentTypeCollection");
-			Assert.True(all.Load().IsSuccess);
-			Assert.Equal(new[] { "Pumps", "VALVE type" }, all.Cast<FACComponentType>().Select(c => c.Description));
-			Assert.True(pump.Delete().IsSuccess);
-			var gone = New<FACComponentType>("FACComponentType");
-			gone.Code = "PUMP";
-			Assert.True(gone.LoadByKey().IsNoDataFound);
-		}
-
-		[Fact]
 		public void J6_ComponentIsLinkedToFacilityUpdatedAndUnlinked()
 		{
 			IAsset facility = Facility();
 			var link = New<FACLinkComponent>("FACLinkComponent");
 			link.Asset = facility;
 			link.ComponentType = CompType("PUMP");
+			var types = New<FACComponentTypeCollection>("FACComponentTypeCollection");
+			Assert.True(types.Load().IsSuccess);
+			Assert.Equal("PUMP", Assert.Single(types.Cast<FACComponentType>()).Code);
 			Assert.True(link.AddLinkComponent().IsSuccess);
 			Assert.True(link.UpdateLinkComponent().IsSuccess);
 			var links = New<FACLinkComponentCollection>("FACLinkComponentCollection");

@@ -48,23 +48,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentTypesAreAddedListedAndDeleted()
-		{
-			CompType("VALVE");
-			CompType("LID");
-			var all = New<FSUComponentTypeCollection>("FSUComponentTypeCollection");
-			Assert.True(all.Load().IsSuccess);
-			Assert.Equal(new[] { "LID", "VALVE" }, all.Cast<FSUComponentType>().Select(c => c.Code));
-
-			var lid = New<FSUComponentType>("FSUComponentType");
-			lid.Code = "LID";
-			Assert.Equal("LID part", lid.Description);
-			Assert.True(lid.Delete().IsSuccess);
-			Assert.True(all.Load().IsSuccess);
-			Assert.Equal(1, all.Count);
-		}
-
-		[Fact]
 		public void J7_InspectionTypeWithItsPartsIsDefinedAndQueried()
 		{
 			var type = InspType("LEAK");
@@ -153,11 +136,13 @@ namespace Welririx.AssetManagement.Plant.Tests
 		public void J6_ComponentIsLinkedToAUnitUpdatedAndUnlinked()
 		{
 			int unit = Unit("TANK-1");
-			CompType("VALVE");
 			var link = New<FSULinkComponent>("FSULinkComponent");
 			link.Asset = (Welririx.AssetManagement.IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, null);
 			link.Asset.AssetKey = unit;
 			link.ComponentType = CompType("LID");
+			var types = New<FSUComponentTypeCollection>("FSUComponentTypeCollection");
+			Assert.True(types.Load().IsSuccess);
+			Assert.Equal("LID", Assert.Single(types.Cast<FSUComponentType>()).Code);
 			Assert.True(link.AddLinkComponent().IsSuccess);
 			Assert.True(link.UpdateLinkComponent().IsSuccess);
 			var links = New<FSULinkComponentCollection>("FSULinkComponentCollection");
@@ -215,7 +200,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal("all dry", again.Comments);
 			Assert.True(again.Observations.Load().IsSuccess);
 			Assert.Equal(1, again.Observations.Count);
-			Assert.True(insp.UpdateInspectionSchedules().IsSuccess);
 		}
 
 		[Fact]

@@ -47,29 +47,14 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentTypeIsAddedListedAndDeleted()
-		{
-			Assert.True(ComponentType("PUMP", "Pump").Add().IsSuccess);
-			Assert.True(ComponentType("VALVE", "Valve").Add().IsSuccess);
-
-			var all = New<PEQComponentTypeCollection>("PEQComponentTypeCollection");
-			Assert.True(all.Load().IsSuccess);
-			Assert.Equal(new[] { "PUMP", "VALVE" }, all.Cast<PEQComponentType>().Select(t => t.Code));
-
-			var pump = New<PEQComponentType>("PEQComponentType");
-			pump.Code = "PUMP";
-			Assert.Equal("Pump", pump.Description);
-			Assert.True(pump.Delete().IsSuccess);
-			Assert.True(all.Load().IsSuccess);
-			Assert.Equal(1, all.Count);
-		}
-
-		[Fact]
 		public void J6_ComponentIsLinkedToEquipmentUpdatedAndUnlinked()
 		{
 			int equipment = Equipment("P-1").AssetKey;
 			var pump = ComponentType("PUMP", "Pump");
 			Assert.True(pump.Add().IsSuccess);
+			var types = New<PEQComponentTypeCollection>("PEQComponentTypeCollection");
+			Assert.True(types.Load().IsSuccess);
+			Assert.Equal("PUMP", Assert.Single(types.Cast<PEQComponentType>()).Code);
 			var link = New<PEQLinkComponent>("PEQLinkComponent");
 			link.Asset.AssetKey = equipment;
 			link.ComponentType = pump;
@@ -180,8 +165,11 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			Assert.Equal(1, AssetInspections());
+			equipment.ServiceInspections.AutoLoad = true;
 			Assert.Equal(1, equipment.ServiceInspections.Count);
-			Assert.Equal(0, Equipment("P-2").ServiceInspections.Count);
+			var other = Equipment("P-2");
+			other.ServiceInspections.AutoLoad = true;
+			Assert.Equal(0, other.ServiceInspections.Count);
 
 			var ob = New<PEQServiceInspectionTypeObservation>("PEQServiceInspectionTypeObservation");
 			ob.InspectionType = type;

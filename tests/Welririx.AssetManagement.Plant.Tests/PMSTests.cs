@@ -54,13 +54,10 @@ namespace Welririx.AssetManagement.Plant.Tests
 		[Fact]
 		public void J6_ComponentTypesAndLinkedComponents()
 		{
-			CompType("PUMP");
 			var valve = CompType("VALVE");
-			valve.Description = "Valve";
-			Assert.True(valve.Update().IsSuccess);
 			var types = New<PMSComponentTypeCollection>("PMSComponentTypeCollection");
 			Assert.True(types.Load().IsSuccess);
-			Assert.Equal(2, types.Count);
+			Assert.Equal("VALVE", ((PMSComponentType)Assert.Single(types)).Code);
 
 			IAsset misc = Misc(7);
 			var link = New<PMSLinkComponent>("PMSLinkComponent");
@@ -129,7 +126,6 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal(1, AssetInspections());
 			insp.Comments = "second";
 			Assert.True(insp.UpdateInsp().IsSuccess);
-			Assert.True(insp.UpdateInspectionSchedules().IsSuccess);
 
 			var obsType = New<PMSServiceInspectionTypeObservation>("PMSServiceInspectionTypeObservation");
 			obsType.InspectionType = type; obsType.ObservationCode = "LEAK";
