@@ -61,96 +61,6 @@ namespace Welririx.AssetManagement.Plant
 		#region Public Component properties
 
 		/// <summary>
-		/// FACServiceInspectionDetailBase.ClassDescription (ClassDescription) 
-		/// </summary>
-		virtual public string ClassDescription
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _fACServiceInspectionDetailBaseData.CLASSDESC;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_fACServiceInspectionDetailBaseData.CLASSDESC != value)
-				{
-					_fACServiceInspectionDetailBaseData.SetDirty("CLASSDESC");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_fACServiceInspectionDetailBaseData.SetNull("CLASSDESC");
-					_fACServiceInspectionDetailBaseData.CLASSDESC = NullDefault.StringDefault;
-				}
-				else
-				{
-					_fACServiceInspectionDetailBaseData.SetNotNull("CLASSDESC");
-					_fACServiceInspectionDetailBaseData.CLASSDESC = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSDESC", _fACServiceInspectionDetailBaseData.CLASSDESC);
-				}
-			}
-		}
-		/// <summary>
-		/// FACServiceInspectionDetailBase.ClassName (ClassName) 
-		/// </summary>
-		virtual public string ClassName
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _fACServiceInspectionDetailBaseData.CLASSNAME;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_fACServiceInspectionDetailBaseData.CLASSNAME != value)
-				{
-					_fACServiceInspectionDetailBaseData.SetDirty("CLASSNAME");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_fACServiceInspectionDetailBaseData.SetNull("CLASSNAME");
-					_fACServiceInspectionDetailBaseData.CLASSNAME = NullDefault.StringDefault;
-				}
-				else
-				{
-					_fACServiceInspectionDetailBaseData.SetNotNull("CLASSNAME");
-					_fACServiceInspectionDetailBaseData.CLASSNAME = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSNAME", _fACServiceInspectionDetailBaseData.CLASSNAME);
-				}
-			}
-		}
-		/// <summary>
 		/// FACServiceInspectionDetailBase.DisplayOrder (DisplayOrder) 
 		/// </summary>
 		virtual public int DisplayOrder
@@ -391,6 +301,16 @@ namespace Welririx.AssetManagement.Plant
 				}
 				
 				return false;
+			}
+		}
+		/// <summary>
+		/// FACServiceInspectionDetailBase System License: 
+		/// </summary>
+		public override string SystemLicense
+		{
+			get
+			{
+				return "Asset Facilities Management|Asset Plant";
 			}
 		}
 		/// <summary>

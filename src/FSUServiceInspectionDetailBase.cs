@@ -58,96 +58,6 @@ namespace Welririx.AssetManagement.Plant
 		#region Public Component properties
 
 		/// <summary>
-		/// FSUServiceInspectionDetailBase.ClassDescription (ClassDescription) 
-		/// </summary>
-		virtual public string ClassDescription
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _fSUServiceInspectionDetailBaseData.CLASSDESC;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_fSUServiceInspectionDetailBaseData.CLASSDESC != value)
-				{
-					_fSUServiceInspectionDetailBaseData.SetDirty("CLASSDESC");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_fSUServiceInspectionDetailBaseData.SetNull("CLASSDESC");
-					_fSUServiceInspectionDetailBaseData.CLASSDESC = NullDefault.StringDefault;
-				}
-				else
-				{
-					_fSUServiceInspectionDetailBaseData.SetNotNull("CLASSDESC");
-					_fSUServiceInspectionDetailBaseData.CLASSDESC = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSDESC", _fSUServiceInspectionDetailBaseData.CLASSDESC);
-				}
-			}
-		}
-		/// <summary>
-		/// FSUServiceInspectionDetailBase.ClassName (ClassName) 
-		/// </summary>
-		virtual public string ClassName
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _fSUServiceInspectionDetailBaseData.CLASSNAME;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_fSUServiceInspectionDetailBaseData.CLASSNAME != value)
-				{
-					_fSUServiceInspectionDetailBaseData.SetDirty("CLASSNAME");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_fSUServiceInspectionDetailBaseData.SetNull("CLASSNAME");
-					_fSUServiceInspectionDetailBaseData.CLASSNAME = NullDefault.StringDefault;
-				}
-				else
-				{
-					_fSUServiceInspectionDetailBaseData.SetNotNull("CLASSNAME");
-					_fSUServiceInspectionDetailBaseData.CLASSNAME = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSNAME", _fSUServiceInspectionDetailBaseData.CLASSNAME);
-				}
-			}
-		}
-		/// <summary>
 		/// FSUServiceInspectionDetailBase.DisplayOrder (DisplayOrder) 
 		/// </summary>
 		virtual public int DisplayOrder
@@ -388,6 +298,16 @@ namespace Welririx.AssetManagement.Plant
 				}
 				
 				return false;
+			}
+		}
+		/// <summary>
+		/// FSUServiceInspectionDetailBase System License: 
+		/// </summary>
+		public override string SystemLicense
+		{
+			get
+			{
+				return "Asset Park|Asset Plant";
 			}
 		}
 		/// <summary>

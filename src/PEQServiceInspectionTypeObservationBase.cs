@@ -162,54 +162,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		/// <summary>
-		/// 'ObsDetailPageName' exposes the DataStore column 'OBSDETAILPAGENAME'.
-		/// </summary>
-		virtual public string ObsDetailPageName 
-		{
-			get
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("OBSDETAILPAGENAME"))
-					LoadByKey();
-
-				return _pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME;
-			}
-			set 
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("OBSDETAILPAGENAME"))
-					LoadByKey();
-				bool valueChanged = false;
-
-				// Check if change will actually affect the current value
-				if (_pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME != value) 
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetDirty("OBSDETAILPAGENAME");
-					valueChanged = true;
-				}
-
-				if (IsEmptyValue(value)) 
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetNull("OBSDETAILPAGENAME");
-					// If it's null, set it also to null default
-					_pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = NullDefault.StringDefault;
-				}
-				else
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBSDETAILPAGENAME");
-					_pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = value;
-				}
-
-				// This class is flat, do not notify parent, as ComponentData does not do it for us	
-				// Check if we need to propagate change event
-				if (valueChanged) 
-				{
-					InternalOnPropertyChanged("OBSDETAILPAGENAME", _pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME);
-				}
-			}
-		}
-
-		/// <summary>
 		/// 'ObservationCode' exposes the DataStore column 'OBCODE'.
 		/// </summary>
 		virtual public string ObservationCode 
@@ -495,60 +447,20 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 
-		/// <summary>
-		/// 'WeightingFactor' exposes the DataStore column 'WEIGHTINGFACTOR'.
-		/// </summary>
-		virtual public double WeightingFactor 
-		{
-			get
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("WEIGHTINGFACTOR"))
-					LoadByKey();
-
-				return _pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR;
-			}
-			set 
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("WEIGHTINGFACTOR"))
-					LoadByKey();
-				bool valueChanged = false;
-
-				// Check if change will actually affect the current value
-				if (_pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR != value) 
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetDirty("WEIGHTINGFACTOR");
-					valueChanged = true;
-				}
-
-				if (IsEmptyValue(value)) 
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetNull("WEIGHTINGFACTOR");
-					// If it's null, set it also to null default
-					_pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = NullDefault.DoubleDefault;
-				}
-				else
-				{
-					_pEQServiceInspectionTypeObservationBaseData.SetNotNull("WEIGHTINGFACTOR");
-					_pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = value;
-				}
-
-				// This class is flat, do not notify parent, as ComponentData does not do it for us	
-				// Check if we need to propagate change event
-				if (valueChanged) 
-				{
-					InternalOnPropertyChanged("WEIGHTINGFACTOR", _pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR);
-				}
-			}
-		}
-
 		public override bool IsEffective
 		{		
 			get 
 			{
 				return (ExpireDate == NullDefault.DateTimeDefault) || (ExpireDate.Date >= System.DateTime.Now.Date);
 			}			
+		}
+
+		public override string SystemLicense
+		{
+			get
+			{
+				return "Asset Park|Asset Plant";
+			}
 		}
 
 		protected override Result CheckAllRequired()

@@ -106,96 +106,6 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 		/// <summary>
-		/// PMSServiceInspectionDetailBase.ClassDescription (ClassDescription) 
-		/// </summary>
-		virtual public string ClassDescription
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _pMSServiceInspectionDetailBaseData.CLASSDESC;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSDESC"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_pMSServiceInspectionDetailBaseData.CLASSDESC != value)
-				{
-					_pMSServiceInspectionDetailBaseData.SetDirty("CLASSDESC");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_pMSServiceInspectionDetailBaseData.SetNull("CLASSDESC");
-					_pMSServiceInspectionDetailBaseData.CLASSDESC = NullDefault.StringDefault;
-				}
-				else
-				{
-					_pMSServiceInspectionDetailBaseData.SetNotNull("CLASSDESC");
-					_pMSServiceInspectionDetailBaseData.CLASSDESC = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSDESC", _pMSServiceInspectionDetailBaseData.CLASSDESC);
-				}
-			}
-		}
-		/// <summary>
-		/// PMSServiceInspectionDetailBase.ClassName (ClassName) 
-		/// </summary>
-		virtual public string ClassName
-		{
-			get
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				return _pMSServiceInspectionDetailBaseData.CLASSNAME;
-			}
-			set
-			{
-				if (this.CanAutoLoad("CLASSNAME"))
-				{
-					this.LoadByKey();
-				}
-				
-				bool lbChanged = false;
-				if (_pMSServiceInspectionDetailBaseData.CLASSNAME != value)
-				{
-					_pMSServiceInspectionDetailBaseData.SetDirty("CLASSNAME");
-					lbChanged = true;
-				}
-				
-				if (IsEmptyValue(value))
-				{
-					_pMSServiceInspectionDetailBaseData.SetNull("CLASSNAME");
-					_pMSServiceInspectionDetailBaseData.CLASSNAME = NullDefault.StringDefault;
-				}
-				else
-				{
-					_pMSServiceInspectionDetailBaseData.SetNotNull("CLASSNAME");
-					_pMSServiceInspectionDetailBaseData.CLASSNAME = value;
-				}
-				
-				if (lbChanged)
-				{
-					InternalOnPropertyChanged("CLASSNAME", _pMSServiceInspectionDetailBaseData.CLASSNAME);
-				}
-			}
-		}
-		/// <summary>
 		/// PMSServiceInspectionDetailBase.DisplayOrder (DisplayOrder) 
 		/// </summary>
 		virtual public int DisplayOrder
@@ -436,6 +346,16 @@ namespace Welririx.AssetManagement.Plant
 				}
 				
 				return false;
+			}
+		}
+		/// <summary>
+		/// PMSServiceInspectionDetailBase System License: 
+		/// </summary>
+		public override string SystemLicense
+		{
+			get
+			{
+				return "Asset Facilities Management|Asset Plant";
 			}
 		}
 		/// <summary>

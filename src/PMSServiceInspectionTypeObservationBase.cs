@@ -160,54 +160,6 @@ namespace Welririx.AssetManagement.Plant
 		}
 
 		/// <summary>
-		/// 'ObsDetailPageName' exposes the DataStore column 'OBSDETAILPAGENAME'.
-		/// </summary>
-		virtual public string ObsDetailPageName 
-		{
-			get
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("OBSDETAILPAGENAME"))
-					LoadByKey();
-
-				return _pMSServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME;
-			}
-			set 
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("OBSDETAILPAGENAME"))
-					LoadByKey();
-				bool valueChanged = false;
-
-				// Check if change will actually affect the current value
-				if (_pMSServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME != value) 
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetDirty("OBSDETAILPAGENAME");
-					valueChanged = true;
-				}
-
-				if (IsEmptyValue(value)) 
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetNull("OBSDETAILPAGENAME");
-					// If it's null, set it also to null default
-					_pMSServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = NullDefault.StringDefault;
-				}
-				else
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetNotNull("OBSDETAILPAGENAME");
-					_pMSServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = value;
-				}
-
-				// This class is flat, do not notify parent, as ComponentData does not do it for us	
-				// Check if we need to propagate change event
-				if (valueChanged) 
-				{
-					InternalOnPropertyChanged("OBSDETAILPAGENAME", _pMSServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME);
-				}
-			}
-		}
-
-		/// <summary>
 		/// 'ObservationCode' exposes the DataStore column 'OBCODE'.
 		/// </summary>
 		virtual public string ObservationCode 
@@ -493,60 +445,20 @@ namespace Welririx.AssetManagement.Plant
 			}
 		}
 
-		/// <summary>
-		/// 'WeightingFactor' exposes the DataStore column 'WEIGHTINGFACTOR'.
-		/// </summary>
-		virtual public double WeightingFactor 
-		{
-			get
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("WEIGHTINGFACTOR"))
-					LoadByKey();
-
-				return _pMSServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR;
-			}
-			set 
-			{
-				// Do an autoload should it be marked
-				if (CanAutoLoad("WEIGHTINGFACTOR"))
-					LoadByKey();
-				bool valueChanged = false;
-
-				// Check if change will actually affect the current value
-				if (_pMSServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR != value) 
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetDirty("WEIGHTINGFACTOR");
-					valueChanged = true;
-				}
-
-				if (IsEmptyValue(value)) 
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetNull("WEIGHTINGFACTOR");
-					// If it's null, set it also to null default
-					_pMSServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = NullDefault.DoubleDefault;
-				}
-				else
-				{
-					_pMSServiceInspectionTypeObservationBaseData.SetNotNull("WEIGHTINGFACTOR");
-					_pMSServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = value;
-				}
-
-				// This class is flat, do not notify parent, as ComponentData does not do it for us	
-				// Check if we need to propagate change event
-				if (valueChanged) 
-				{
-					InternalOnPropertyChanged("WEIGHTINGFACTOR", _pMSServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR);
-				}
-			}
-		}
-
 		public override bool IsEffective
 		{		
 			get 
 			{
 				return (ExpireDate == NullDefault.DateTimeDefault) || (ExpireDate.Date >= System.DateTime.Now.Date);
 			}			
+		}
+
+		public override string SystemLicense
+		{
+			get
+			{
+				return "Asset Facilities Management|Asset Plant";
+			}
 		}
 
 		protected override Result CheckAllRequired()
