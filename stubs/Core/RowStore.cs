@@ -138,7 +138,7 @@ namespace Welririx.Core.Data
 			{
 				HostDatabase.Execute("ROLLBACK TO row_store");
 				HostDatabase.Execute("RELEASE row_store");
-				return new Result(2032, ResultSeverity.Error, e);
+				return new Result(2054, ResultSeverity.Error, e);
 			}
 			HostDatabase.Execute("RELEASE row_store");
 			return Result.Success;

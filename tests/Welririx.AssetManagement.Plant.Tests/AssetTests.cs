@@ -7,13 +7,14 @@ namespace Welririx.AssetManagement.Plant.Tests
 {
 	public class AssetTests : HostTest
 	{
-		private static void Code(string cls, string code, DateTime expires = default)
+		private static ComponentCode Code(string cls, string code, DateTime expires = default)
 		{
 			var c = New<ComponentCode>(cls);
 			c.Code = code;
 			c.Description = code;
 			if (expires != default) c.ExpireDate = expires;
 			Assert.True(c.Add().IsSuccess);
+			return c;
 		}
 
 		private static int Count(string sql, params object[] values) => Convert.ToInt32(HostDatabase.Scalar(sql, values));
@@ -27,14 +28,19 @@ namespace Welririx.AssetManagement.Plant.Tests
 			a.SetDataValue("UNITID", "U-1");
 			a.SetDataValue("AREA", "N");
 			a.SetDataValue("UNITTYPE", "T1");
+			a.SetDataValue("SPECINST", "0800");
 			Result r = add(a);
 			Assert.True(r.IsSuccess, r.ToString());
+			var twin = New<T>(cls);
+			twin.SetDataValue("UNITID", "U-1");
+			Assert.False(add(twin).IsSuccess);
 
 			var b = New<T>(cls);
 			b.AssetKey = a.AssetKey;
 			Assert.True(b.LoadByKey().IsSuccess);
 			Assert.Equal("U-1", b.GetDataValue("UNITID"));
 			Assert.Equal("T1", b.GetDataValue("UNITTYPE"));
+			Assert.Equal("0800", b.GetDataValue("SPECINST"));
 			b.SetDataValue("UNITDESC", "Renamed");
 			r = update(b);
 			Assert.True(r.IsSuccess, r.ToString());
@@ -42,6 +48,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var list = New<IComponentCollection>(cls + "Collection");
 			Assert.True(list.Load().IsSuccess);
 			Assert.Equal("Renamed", Assert.Single(list.Cast<IComponent>()).GetDataValue("UNITDESC"));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM ASSET"));
 
 			Assert.True(b.Delete().IsSuccess);
 			var gone = New<T>(cls);
@@ -96,6 +103,9 @@ namespace Welririx.AssetManagement.Plant.Tests
 			e.SetDataValue("UNITID", id);
 			Assert.True(e.Add().IsSuccess);
 			if (address == null) return e;
+			e.Area = (IPlantArea)Code("PlantArea", "X");
+			e.District = (IPlantDistrict)Code("PlantDistrict", "X");
+			e.Location = (IPlantLocation)Code("PlantLocation", "X");
 			e.Address = address;
 			e.InstalledDate = new DateTime(2024, 3, 1);
 			e.MapNumber = "M-7";
@@ -138,6 +148,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			PlantEquipment e = Equipment("E-1", address);
 			PlantEquipment stored = Reload(e.AssetKey);
 			Assert.Equal(address.AddressKey, stored.Address.AddressKey);
+			Assert.Equal("X", stored.GetDataValue("DISTRICT"));
 			Assert.Equal(new DateTime(2024, 3, 1), stored.InstalledDate);
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM ASSETADDR WHERE COMPKEY = @p0", e.AssetKey));
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM LOCHIST WHERE COMPKEY = @p0 AND REMDATE IS NULL", e.AssetKey));
@@ -149,6 +160,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal(NullDefault.DateTimeDefault, stored.InstalledDate);
 			Assert.Equal(NullDefault.StringDefault, stored.MapNumber);
 			Assert.Equal(NullDefault.DoubleDefault, stored.XCoordinate);
+			Assert.All(new[] { "AREA", "DISTRICT", "LOC" }, c => Assert.True(string.IsNullOrWhiteSpace((string)stored.GetDataValue(c))));
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM ASSETADDR WHERE COMPKEY = @p0", e.AssetKey));
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM LOCHIST WHERE COMPKEY = @p0 AND REMDATE IS NOT NULL", e.AssetKey));
 		}

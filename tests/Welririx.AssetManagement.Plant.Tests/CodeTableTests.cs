@@ -36,6 +36,13 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
+		public void J1_EmptyCodeFailsAndStoresNothing()
+		{
+			Assert.False(Area("", "Blank").Add().IsSuccess);
+			Assert.Equal(0L, HostDatabase.Scalar("SELECT COUNT(*) FROM PLANTAREA"));
+		}
+
+		[Fact]
 		public void J1_CollectionListsCodesAndFiltersByCode()
 		{
 			foreach (string c in new[] { "RED", "BLUE" })

@@ -176,11 +176,11 @@ namespace Welririx.AssetManagement.Plant.Tests
 			return rec;
 		}
 
-		private static FACServiceInspection Inspection()
+		private static FACServiceInspection Inspection(string type = "Annual")
 		{
 			var insp = New<FACServiceInspection>("FACServiceInspection");
 			insp.Asset = Facility();
-			insp.InspectionType = InspType("Annual");
+			insp.InspectionType = InspType(type);
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			return insp;
@@ -250,6 +250,23 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var due = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
 			due.InspectionScheduleKey = schedule.InspectionScheduleKey;
 			Assert.Equal(new DateTime(2026, 3, 31), due.NextInspectionDate);
+
+			// A cancelled inspection leaves its schedule as it is.
+			again.CancelInspection = true;
+			again.CompletedDateTime = new DateTime(2026, 4, 9);
+			Assert.True(again.UpdateInsp().IsSuccess);
+			Assert.True(again.UpdateInspectionSchedules().IsSuccess);
+			due = (InspectionSchedule)ServerApplication.NewComponent("Welririx.AssetManagement.InspectionSchedule", null, null);
+			due.InspectionScheduleKey = schedule.InspectionScheduleKey;
+			Assert.Equal(new DateTime(2026, 3, 31), due.NextInspectionDate);
+
+			// Deleted by its number alone, the inspection takes its parts and its asset record with it.
+			var byNumber = New<FACServiceInspection>("FACServiceInspection");
+			byNumber.InspectionNumber = insp.InspectionNumber;
+			r = byNumber.DeleteInsp();
+			Assert.True(r.IsSuccess, r.ToString());
+			foreach (string table in new[] { "FACSERVICEINSP", "FACSERVINSPOB", "FACATTCHMTINSPOBS", "FACATTCHMTSRVINSP", "FACSAMPLEUNIT", "ASSETINSP" })
+				Assert.Equal(0L, HostDatabase.Scalar($"SELECT COUNT(*) FROM {table}"));
 		}
 
 		private static AssetInspectionIndex Rating(string name, int handlerKey = 1)
@@ -299,16 +316,17 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_DeletedInspectionRemovesItsAssetRecord()
+		public void J8_IndexHistoryIsListedByInspection()
 		{
-			var insp = Inspection();
-			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
-			Result r = insp.DeleteInsp();
-			Assert.True(r.IsSuccess, r.ToString());
-			Assert.True(AssetRecord(insp).LoadByID().IsNoDataFound);
-			var gone = New<FACServiceInspection>("FACServiceInspection");
-			gone.InspectionNumber = insp.InspectionNumber;
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			var rating = Rating("Condition");
+			FACServiceInspection first = Inspection(), second = Inspection("Monthly");
+			foreach (var insp in new[] { first, second })
+				Assert.True(IndexHistory(insp, rating).AddIndexHistory().IsSuccess);
+			var histories = New<FACIndexHistoryCollection>("FACIndexHistoryCollection");
+			histories.Inspection = second.InspectionNumber;
+			Assert.Equal(second.InspectionNumber, histories.Inspection);
+			Assert.True(histories.Load().IsSuccess);
+			Assert.Equal(second.InspectionNumber, Assert.Single(histories.Cast<FACIndexHistory>()).Inspection);
 		}
 
 		[Fact]

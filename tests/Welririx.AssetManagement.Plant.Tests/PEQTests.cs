@@ -204,7 +204,14 @@ namespace Welririx.AssetManagement.Plant.Tests
 			insp.InspectionSchedule = schedule;
 			insp.Comments = "bearing worn";
 			insp.CompletedDateTime = DateTime.Today;
-			Assert.True(insp.UpdateInsp().IsSuccess);
+			foreach (double reading in new[] { 1200.0, 1300.0 })
+			{
+				insp.UsageReading = reading;
+				r = insp.UpdateInsp();
+				Assert.True(r.IsSuccess, r.ToString());
+			}
+			Assert.Equal(1300.0, HostDatabase.Scalar("SELECT READING FROM USGREADING WHERE COMPKEY = @p0 AND INSPKEY = @p1", equipment.AssetKey, insp.InspectionNumber));
+			Assert.Equal(1L, HostDatabase.Scalar("SELECT COUNT(*) FROM USGREADING"));
 			var again = New<PEQServiceInspection>("PEQServiceInspection");
 			again.InspectionNumber = insp.InspectionNumber;
 			Assert.Equal("bearing worn", again.Comments);
