@@ -2,7 +2,6 @@
 // (asset key, asset type, asset ID), asset types, and the asset, address and parcel interfaces.
 using System;
 using System.Linq;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -40,7 +39,6 @@ namespace Welririx.AssetManagement
 	public interface IAsset : IAssetBase
 	{
 		IAssetType AssetType { get; set; }
-		string AssetID { get; set; }
 		bool IsEffective { get; }
 	}
 
@@ -57,7 +55,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public Asset() : base() { }
-		public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -73,11 +70,10 @@ namespace Welririx.AssetManagement
 			get => new AssetTypeValue { AssetType = Get<int>("ASSETTYPE") };
 			set => Set("ASSETTYPE", value?.AssetType ?? NullDefault.IntDefault);
 		}
-		public virtual string AssetID { get => Get<string>("ASSETID"); set => Set("ASSETID", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IAddressBase : IComponent { int AddressKey { get; set; } }
-	public interface IAddress : IAddressBase { string FullAddress { get; set; } }
+	public interface IAddress : IAddressBase { }
 
 	/// <summary>A street address that assets are installed at.</summary>
 	[Serializable]
@@ -91,7 +87,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public Address() : base() { }
-		public Address(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -102,7 +97,6 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public virtual int AddressKey { get => Get<int>("ADDRKEY"); set => SetKey("ADDRKEY", value); }
-		public virtual string FullAddress { get => Get<string>("FULLADDR"); set => Set("FULLADDR", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IParcelBase : IComponent { int ParcelKey { get; set; } }
@@ -120,7 +114,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public Parcel() : base() { }
-		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -138,5 +131,5 @@ namespace Welririx.AssetManagement
 	public interface IAssetHasComplex { IAsset Complex { get; set; } }
 	public interface IAssetHasParcel { IParcel Parcel { get; set; } }
 	public interface IAssetHasSite { IAsset Site { get; set; } }
-	public interface IAssetHasMainLine { int StreetSegment { get; set; } }
+	public interface IAssetHasMainLine { }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the host framework (Welririx.AssetManagement): the asset-address link, asset group items and the
 // location history that equipment installs, removals and exchanges maintain.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -47,7 +46,6 @@ namespace Welririx.AssetManagement
 		private readonly Address _address = new Address();
 
 		public AssetAddress() : base() { }
-		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -85,7 +83,6 @@ namespace Welririx.AssetManagement
 	public interface IAssetGroupItem : IComponent
 	{
 		int AssetGroupKey { get; set; }
-		int AssetKey { get; set; }
 	}
 
 	/// <summary>Membership of an asset in an asset group.</summary>
@@ -102,7 +99,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public AssetGroupItem() : base() { }
-		public AssetGroupItem(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -118,8 +114,6 @@ namespace Welririx.AssetManagement
 
 	public interface IAssetGroupItemCollection : IComponentCollection
 	{
-		int AssetKey { get; set; }
-		int AssetGroupKey { get; set; }
 		Result DeleteAssetFromAssetGroup(int assetKey);
 	}
 
@@ -128,13 +122,11 @@ namespace Welririx.AssetManagement
 	public class AssetGroupItemCollection : RecordCollection<AssetGroupItem.AssetGroupItemData>, IAssetGroupItemCollection
 	{
 		public AssetGroupItemCollection() : base() { }
-		public AssetGroupItemCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		protected override string ChildMoniker => "Welririx.AssetManagement.AssetGroupItem";
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => AssetGroupItem.GetSchemaTable(out oTable);
 
 		public int AssetKey { get => Get<int>("COMPKEY"); set => Set("COMPKEY", value); }
-		public int AssetGroupKey { get => Get<int>("GROUPKEY"); set => Set("GROUPKEY", value); }
 
 		/// <summary>Takes the asset out of every group it belongs to.</summary>
 		public Result DeleteAssetFromAssetGroup(int assetKey)
@@ -163,10 +155,6 @@ namespace Welririx.AssetManagement
 
 	public interface ILocationHistory : IComponent
 	{
-		int LocationHistoryKey { get; set; }
-		int AssetKey { get; set; }
-		int AddressKey { get; set; }
-		DateTime InstalledDate { get; set; }
 		DateTime RemovedDate { get; set; }
 		Result GetInstalledAssetHistory(int assetKey);
 		Result UpdateLocationHistory();
@@ -191,7 +179,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public LocationHistory() : base() { }
-		public LocationHistory(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

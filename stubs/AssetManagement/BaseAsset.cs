@@ -13,7 +13,6 @@ namespace Welririx.AssetManagement
 	public interface IBaseAsset : IComponent, IAssetHasAddress, IAssetHasComplex, IAssetHasParcel, IAssetHasSite
 	{
 		int AssetKey { get; set; }
-		IAssetType AssetType { get; }
 		IAsset UsageArea { get; set; }
 		IAsset Intersection { get; set; }
 		int Position { get; set; }
@@ -162,27 +161,6 @@ namespace Welririx.AssetManagement
 	{
 		protected SimpleAsset() : base() { }
 		protected SimpleAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
-	}
-
-	/// <summary>The data store base that a simple asset's data class may derive from.</summary>
-	[Serializable]
-	public class SimpleAssetData : ComponentData<SimpleAssetData>
-	{
-		private readonly string[] _columns;
-
-		public SimpleAssetData() : this(null) { }
-
-		/// <summary>A store whose columns are the public fields of the class (of the derived class too).</summary>
-		protected SimpleAssetData(string[] columns) : base(256)
-		{
-			_columns = columns ?? Array.ConvertAll(GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), f => f.Name);
-		}
-
-		public override int GetColumnIndex(string name) => Array.FindIndex(_columns, c => string.Equals(c, name, StringComparison.OrdinalIgnoreCase));
-		protected override void Copy(SimpleAssetData from, SimpleAssetData to)
-		{
-			foreach (var f in from.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)) f.SetValue(to, f.GetValue(from));
-		}
 	}
 
 	/// <summary>An asset made of other assets.</summary>

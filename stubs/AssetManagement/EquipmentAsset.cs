@@ -4,7 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement
 {
@@ -57,7 +56,6 @@ namespace Welririx.AssetManagement
 	public interface IBaseAssetCollection : IComponentCollection { }
 	public interface ISimpleAssetCollection : IBaseAssetCollection { }
 	public interface ICompoundAssetCollection : IBaseAssetCollection { }
-	public interface IEquipmentAssetCollection : ISimpleAssetCollection { }
 
 	/// <summary>A list of assets of one table, filtered by the fields set on it.</summary>
 	[Serializable]
@@ -68,7 +66,7 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public abstract class EquipmentAssetCollection : SimpleAssetCollection, IEquipmentAssetCollection
+	public abstract class EquipmentAssetCollection : SimpleAssetCollection
 	{
 		protected EquipmentAssetCollection() : base() { }
 		protected EquipmentAssetCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }

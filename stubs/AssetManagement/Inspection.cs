@@ -1,7 +1,6 @@
 // Stand-in for the host framework (Welririx.AssetManagement): the asset inspection record that each service
 // inspection keeps, inspection indexes, inspection and group schedules, and the inspection helpers src/ calls.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -13,8 +12,6 @@ namespace Welririx.AssetManagement
 	public enum InspectionObservation
 	{
 		None = 0,
-		Condition = 'C',
-		TextInput = 'T',
 	}
 
 	/// <summary>Where an asset inspection record comes from.</summary>
@@ -24,7 +21,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IAssetInspectionIndexBase : IComponent { int InspectionIndexKey { get; set; } }
-	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { string Description { get; set; } string InspectionIndex { get; set; } IEventHandler EventHandler { get; set; } bool IsEffective { get; } }
+	public interface IAssetInspectionIndex : IAssetInspectionIndexBase { IEventHandler EventHandler { get; set; } bool IsEffective { get; } }
 
 	/// <summary>An index that inspections rate assets by.</summary>
 	[Serializable]
@@ -41,7 +38,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public AssetInspectionIndex() : base() { }
-		public AssetInspectionIndex(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = IndexData.BuildSchema("ASSETINSPINDEX", "AssetInspectionIndex", "AssetManagement", "INSPNDXKEY");
@@ -52,8 +48,6 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int InspectionIndexKey { get => Get<int>("INSPNDXKEY"); set => SetKey("INSPNDXKEY", value); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
-		public string InspectionIndex { get => Get<string>("INSPNDX"); set => Set("INSPNDX", value ?? NullDefault.StringDefault); }
 
 		/// <summary>The event handler that computes the index value (key 1: none).</summary>
 		public IEventHandler EventHandler
@@ -67,9 +61,6 @@ namespace Welririx.AssetManagement
 	public interface IInspectionSchedule : IInspectionScheduleBase
 	{
 		bool IsEffective { get; }
-		int FrequencyDays { get; set; }
-		DateTime LastInspectionDate { get; set; }
-		DateTime NextInspectionDate { get; set; }
 	}
 
 	/// <summary>A recurring inspection of an asset: how often, when last done and when next due.</summary>
@@ -90,7 +81,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public InspectionSchedule() : base() { }
-		public InspectionSchedule(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = ScheduleData.BuildSchema("INSPSCHEDULE", "InspectionSchedule", "AssetManagement", "INSPSCHEDKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
@@ -104,9 +94,6 @@ namespace Welririx.AssetManagement
 	public interface IGroupInspectionSchedule : IGroupInspectionScheduleBase
 	{
 		bool IsEffective { get; }
-		int FrequencyDays { get; set; }
-		DateTime LastInspectionDate { get; set; }
-		DateTime NextInspectionDate { get; set; }
 	}
 
 	/// <summary>A recurring inspection of a group of assets.</summary>
@@ -127,7 +114,6 @@ namespace Welririx.AssetManagement
 		}
 
 		public GroupInspectionSchedule() : base() { }
-		public GroupInspectionSchedule(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = ScheduleData.BuildSchema("GRPINSPSCHEDULE", "GroupInspectionSchedule", "AssetManagement", "GRPINSPSCHEDKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
@@ -138,7 +124,7 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IGroupInspectionBase : IComponent { int GroupInspectionKey { get; set; } }
-	public interface IGroupInspection : IGroupInspectionBase { bool IsEffective { get; } string Description { get; set; } }
+	public interface IGroupInspection : IGroupInspectionBase { bool IsEffective { get; } }
 
 	/// <summary>An inspection of a group of assets that single inspections belong to.</summary>
 	[Serializable]
@@ -153,17 +139,14 @@ namespace Welririx.AssetManagement
 		}
 
 		public GroupInspection() : base() { }
-		public GroupInspection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = GroupInspectionData.BuildSchema("GROUPINSP", "GroupInspection", "AssetManagement", "GROUPINSPKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int GroupInspectionKey { get => Get<int>("GROUPINSPKEY"); set => SetKey("GROUPINSPKEY", value); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IAssetInspectionBase : IComponent
 	{
-		int AssetInspectionKey { get; set; }
 		IAsset Asset { get; set; }
 		IAssetType AssetType { get; set; }
 		IEmployee AssignedTo { get; set; }
@@ -235,7 +218,6 @@ namespace Welririx.AssetManagement
 		private readonly BudgetNumber _budget = new BudgetNumber();
 
 		public AssetInspection() : base() { }
-		public AssetInspection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = AssetInspectionData.BuildSchema("ASSETINSP", "AssetInspection", "AssetManagement", "AINSPKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 

@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -46,7 +45,6 @@ namespace Welririx.AssetManagement
 		protected TData _data = new TData();
 
 		protected RecordComponent() : base() { }
-		protected RecordComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore => _data;
 
@@ -105,7 +103,6 @@ namespace Welririx.AssetManagement
 		protected TData _data = new TData();
 
 		protected RecordCollection() : base() { }
-		protected RecordCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore => _data;
 
@@ -159,7 +156,6 @@ namespace Welririx.AssetManagement
 		private readonly CodeData _data = new CodeData();
 
 		protected CodeRecord() : base() { _componentCodeData = _data; }
-		protected CodeRecord(SerializationInfo info, StreamingContext context) : base(info, context) { _componentCodeData = _data; }
 
 		public override IComponentData UnderlyingDataStore => _data;
 

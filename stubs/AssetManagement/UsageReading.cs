@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -12,7 +11,6 @@ namespace Welririx.AssetManagement
 {
 	public interface IUsageReadingBase : IComponent
 	{
-		int UsageReadingKey { get; set; }
 		IAsset Asset { get; set; }
 		int Inspection { get; set; }
 		double Reading { get; set; }
@@ -46,7 +44,6 @@ namespace Welririx.AssetManagement
 		private readonly Asset _asset = new Asset();
 
 		public UsageReading() : base() { }
-		public UsageReading(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -99,7 +96,6 @@ namespace Welririx.AssetManagement
 
 	public interface IUsageReadingCollection : IComponentCollection
 	{
-		int Asset { get; set; }
 		Result LoadByDates(int assetKey, DateTime startDate, DateTime endDate);
 	}
 
@@ -108,12 +104,10 @@ namespace Welririx.AssetManagement
 	public class UsageReadingCollection : RecordCollection<UsageReading.UsageReadingData>, IUsageReadingCollection
 	{
 		public UsageReadingCollection() : base() { }
-		public UsageReadingCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		protected override string ChildMoniker => "Welririx.AssetManagement.UsageReading";
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => UsageReading.GetSchemaTable(out oTable);
 
-		public int Asset { get => Get<int>("COMPKEY"); set => Set("COMPKEY", value); }
 
 		/// <summary>The asset's readings taken from the start to the end date (both included), oldest first.</summary>
 		public Result LoadByDates(int assetKey, DateTime startDate, DateTime endDate)

@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -12,8 +11,6 @@ namespace Welririx.Core.Attachments
 	public interface IAttachmentBase : IComponent { int AttachmentKey { get; set; } }
 	public interface IAttachment : IAttachmentBase
 	{
-		string FileName { get; set; }
-		string Description { get; set; }
 		bool IsEffective { get; }
 		bool IsLoaded { get; }
 	}
@@ -33,13 +30,10 @@ namespace Welririx.Core.Attachments
 		}
 
 		public Attachment() : base() { }
-		public Attachment(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = AttachmentData.BuildSchema("ATTACHMENT", "Attachment", "Core.Attachments", "ATTCHMTKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int AttachmentKey { get => Get<int>("ATTCHMTKEY"); set => SetKey("ATTCHMTKEY", value); }
-		public string FileName { get => Get<string>("FILENAME"); set => Set("FILENAME", value ?? NullDefault.StringDefault); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 	}
 
 	/// <summary>A record that links an attachment to something (an inspection, an observation).</summary>
@@ -52,10 +46,9 @@ namespace Welririx.Core.Attachments
 		protected AttachmentLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
-	public interface IAttachmentLinkCollection : IComponentCollection { }
 
 	[Serializable]
-	public abstract class AttachmentLinkCollection : LinkComponentCollection, IAttachmentLinkCollection
+	public abstract class AttachmentLinkCollection : LinkComponentCollection
 	{
 		protected AttachmentLinkCollection() : base() { }
 		protected AttachmentLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }

@@ -1,7 +1,6 @@
 // Stand-in for the host framework (Welririx.AssetManagement.Building): floors and rooms of buildings that
 // plant assets stand in.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -9,7 +8,7 @@ using Welririx.Core.Data;
 namespace Welririx.AssetManagement.Building
 {
 	public interface IBuildingFloorBase : IComponent { int FloorDetailKey { get; set; } }
-	public interface IBuildingFloor : IBuildingFloorBase { string Floor { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IBuildingFloor : IBuildingFloorBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>A floor of a building.</summary>
 	[Serializable]
@@ -24,16 +23,14 @@ namespace Welririx.AssetManagement.Building
 		}
 
 		public BuildingFloor() : base() { }
-		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = FloorData.BuildSchema("BLDGFLOOR", "BuildingFloor", "AssetManagement", "FLOORDETAILKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int FloorDetailKey { get => Get<int>("FLOORDETAILKEY"); set => SetKey("FLOORDETAILKEY", value); }
-		public string Floor { get => Get<string>("FLOOR"); set => Set("FLOOR", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IBuildingRoomBase : IComponent { int RoomDetailKey { get; set; } }
-	public interface IBuildingRoom : IBuildingRoomBase { string Room { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IBuildingRoom : IBuildingRoomBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>A room on a floor of a building.</summary>
 	[Serializable]
@@ -48,11 +45,9 @@ namespace Welririx.AssetManagement.Building
 		}
 
 		public BuildingRoom() : base() { }
-		public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = RoomData.BuildSchema("BLDGROOM", "BuildingRoom", "AssetManagement", "ROOMDETAILKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int RoomDetailKey { get => Get<int>("ROOMDETAILKEY"); set => SetKey("ROOMDETAILKEY", value); }
-		public string Room { get => Get<string>("ROOM"); set => Set("ROOM", value ?? NullDefault.StringDefault); }
 	}
 }

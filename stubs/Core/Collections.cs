@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
@@ -18,7 +17,6 @@ namespace Welririx.Core.Business
 		Result Load();
 		bool AutoLoad { get; set; }
 		int Count { get; }
-		IComponent this[int index] { get; }
 	}
 
 	/// <summary>A list of components of one table; <see cref="Load"/> selects the rows that match the fields set on the collection.</summary>

@@ -66,7 +66,6 @@ namespace Welririx.Core.Data
 		public bool ContainsKey(string name) => _byName.ContainsKey(name);
 		public SchemaColumn this[string name] => _byName.TryGetValue(name, out var c) ? c : null;
 		public IEnumerable<SchemaColumn> Values => _list;
-		public int Count => _list.Count;
 	}
 
 	/// <summary>A foreign key relation between two tables.</summary>

@@ -1,6 +1,5 @@
 // Stand-in for the host framework (Welririx.Core): event handlers, rows naming the class that the host runs for a key.
 using System;
-using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,7 +24,6 @@ namespace Welririx.Core
 		}
 
 		public EventHandler() : base() { }
-		public EventHandler(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = HandlerData.BuildSchema("EVENTHANDLER", "EventHandler", "Core", "HANDLERKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 

@@ -29,7 +29,6 @@ namespace Welririx.Core.Prefs
 	{
 		private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 		public object Get(params string[] path) => _values.TryGetValue(string.Join("/", path), out var v) ? v : null;
-		public void Set(object value, params string[] path) => _values[string.Join("/", path)] = value;
 	}
 }
 

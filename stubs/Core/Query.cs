@@ -86,11 +86,10 @@ namespace Welririx.Core.Data
 	{
 		public IDOperativeByCommonID(string productFamily, string commonId) { CommonID = commonId; }
 		public IDOperativeByCommonID(string productFamily, string commonId, object value) : this(productFamily, commonId, ComparisonOperator.Equals, value) { }
-		public IDOperativeByCommonID(string productFamily, string commonId, ComparisonOperator op, object value) { CommonID = commonId; Operator = op; Value = value; HasValue = true; }
+		public IDOperativeByCommonID(string productFamily, string commonId, ComparisonOperator op, object value) { CommonID = commonId; Operator = op; Value = value; }
 		public string CommonID;
 		public ComparisonOperator Operator;
 		public object Value;
-		public bool HasValue;
 	}
 
 	/// <summary>A group of comparisons joined by the inner concatinator, joined to what comes before by the outer one.</summary>

@@ -48,7 +48,6 @@ namespace Welririx.Core
 		public static Result NoDataFound => new Result(30, ResultSeverity.Error, "No data found.");
 
 		public ResultData this[int index] => _items[index];
-		public int Count => _items.Count;
 		public IEnumerable<ResultData> Items => _items;
 
 		public ResultSeverity SeverityLevel

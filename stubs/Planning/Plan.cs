@@ -1,6 +1,5 @@
 // Stand-in for the host framework (Welririx.Planning): plans that inspections are made under.
 using System;
-using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -9,7 +8,7 @@ using Welririx.Core.Data;
 namespace Welririx.Planning
 {
 	public interface IPlanBase : IComponent { int PlanKey { get; set; } }
-	public interface IPlan : IPlanBase { string Description { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IPlan : IPlanBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>A plan, keyed by its number.</summary>
 	[Serializable]
@@ -24,11 +23,9 @@ namespace Welririx.Planning
 		}
 
 		public Plan() : base() { }
-		public Plan(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = PlanData.BuildSchema("PLAN", "Plan", "Planning", "PLANKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int PlanKey { get => Get<int>("PLANKEY"); set => SetKey("PLANKEY", value); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 	}
 }

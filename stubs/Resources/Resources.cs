@@ -1,7 +1,6 @@
 // Stand-in for the host framework (Welririx.Resources): employees, budget numbers and manufacturers that
 // plant records refer to.
 using System;
-using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -10,7 +9,7 @@ using Welririx.Core.Data;
 namespace Welririx.Resources
 {
 	public interface IEmployeeBase : IComponent { string EmployeeID { get; set; } }
-	public interface IEmployee : IEmployeeBase { string Name { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IEmployee : IEmployeeBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>An employee, keyed by the employee ID.</summary>
 	[Serializable]
@@ -25,16 +24,14 @@ namespace Welririx.Resources
 		}
 
 		public Employee() : base() { }
-		public Employee(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = EmployeeData.BuildSchema("EMPLOYEE", "Employee", "Resources", "EMPLOYEEID"); oTable.HasNullRec = true; return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public string EmployeeID { get => Get<string>("EMPLOYEEID"); set => SetKey("EMPLOYEEID", value ?? NullDefault.StringDefault); }
-		public string Name { get => Get<string>("NAME"); set => Set("NAME", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IBudgetNumberBase : IComponent { int BudgetNumberKey { get; set; } }
-	public interface IBudgetNumber : IBudgetNumberBase { string BudgetNumber { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IBudgetNumber : IBudgetNumberBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>A budget number that work is charged to.</summary>
 	[Serializable]
@@ -49,16 +46,14 @@ namespace Welririx.Resources
 		}
 
 		public BudgetNumber() : base() { }
-		public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = BudgetNumberData.BuildSchema("BUDGETNUMBER", "BudgetNumber", "Resources", "BUDGETKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int BudgetNumberKey { get => Get<int>("BUDGETKEY"); set => SetKey("BUDGETKEY", value); }
-		string IBudgetNumber.BudgetNumber { get => Get<string>("BGTNO"); set => Set("BGTNO", value ?? NullDefault.StringDefault); }
 	}
 
 	public interface IManufacturerBase : IComponent { int ManufacturerKey { get; set; } }
-	public interface IManufacturer : IManufacturerBase { string Name { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IManufacturer : IManufacturerBase { bool IsEffective { get; } bool IsLoaded { get; } }
 
 	/// <summary>A maker of equipment.</summary>
 	[Serializable]
@@ -73,11 +68,9 @@ namespace Welririx.Resources
 		}
 
 		public Manufacturer() : base() { }
-		public Manufacturer(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = ManufacturerData.BuildSchema("MANUFACTURER", "Manufacturer", "Resources", "MFGKEY"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int ManufacturerKey { get => Get<int>("MFGKEY"); set => SetKey("MFGKEY", value); }
-		public string Name { get => Get<string>("NAME"); set => Set("NAME", value ?? NullDefault.StringDefault); }
 	}
 }

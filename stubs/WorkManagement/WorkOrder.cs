@@ -1,6 +1,5 @@
 // Stand-in for the host framework (Welririx.WorkManagement): work orders that observations refer to.
 using System;
-using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -9,7 +8,7 @@ using Welririx.Core.Data;
 namespace Welririx.WorkManagement
 {
 	public interface IWorkOrderBase : IComponent { int WorkOrderNumber { get; set; } }
-	public interface IWorkOrder : IWorkOrderBase { string Description { get; set; } bool IsEffective { get; } bool IsLoaded { get; } }
+	public interface IWorkOrder : IWorkOrderBase { }
 
 	/// <summary>A work order, keyed by its number.</summary>
 	[Serializable]
@@ -25,11 +24,9 @@ namespace Welririx.WorkManagement
 		}
 
 		public WorkOrder() : base() { }
-		public WorkOrder(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = WorkOrderData.BuildSchema("WORKORDER", "WorkOrder", "WorkManagement", "WORKORDERNO"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public int WorkOrderNumber { get => Get<int>("WORKORDERNO"); set => SetKey("WORKORDERNO", value); }
-		public string Description { get => Get<string>("DESCRIPT"); set => Set("DESCRIPT", value ?? NullDefault.StringDefault); }
 	}
 }
