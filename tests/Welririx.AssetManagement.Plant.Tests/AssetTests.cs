@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		private static IAddress NewAddress(string text)
 		{
 			var address = (IAddress)ServerApplication.NewComponent("Welririx.AssetManagement.Address", null, null);
-			address.FullAddress = text;
+			address.SetDataValue("FULLADDR", text);
 			Assert.True(address.Add().IsSuccess);
 			return address;
 		}

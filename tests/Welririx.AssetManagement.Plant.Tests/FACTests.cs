@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.Equal("HIGH", degrees[degree.ObservationSeverityKey]);
 
 			var rating = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			rating.InspectionIndex = "Condition";
+			rating.SetDataValue("INSPNDX", "Condition");
 			Assert.True(rating.Add().IsSuccess);
 			var index = New<FACServiceInspectionTypeIndex>("FACServiceInspectionTypeIndex");
 			index.InspectionType = type;
@@ -193,7 +193,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
 
 			var attachment = (Welririx.Core.Attachments.Attachment)ServerApplication.NewComponent("Welririx.Core.Attachments.Attachment", null, null);
-			attachment.FileName = "photo.jpg";
+			attachment.SetDataValue("FILENAME", "photo.jpg");
 			Assert.True(attachment.Add().IsSuccess);
 			var inspAttachment = New<FACServiceInspectionAttachment>("FACServiceInspectionAttachment");
 			inspAttachment.Inspection = insp;
@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		private static AssetInspectionIndex Rating(string name, int handlerKey = 1)
 		{
 			var rating = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			rating.InspectionIndex = name;
+			rating.SetDataValue("INSPNDX", name);
 			rating.EventHandler = new Welririx.Core.EventHandler { HandlerKey = handlerKey };
 			Assert.True(rating.Add().IsSuccess);
 			return rating;

@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(link.CreateServiceInspTypeDetailLink().IsSuccess);
 
 			var index = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			index.InspectionIndex = "Wear";
+			index.SetDataValue("INSPNDX", "Wear");
 			Assert.True(index.Add().IsSuccess);
 			var typeIndex = New<PEQServiceInspectionTypeIndex>("PEQServiceInspectionTypeIndex");
 			typeIndex.Index = index;
@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			handler.Moniker = typeof(InspectionCountHandler).FullName;
 			Assert.True(handler.Add().IsSuccess);
 			var index = (AssetInspectionIndex)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionIndex", null, null);
-			index.InspectionIndex = "Wear";
+			index.SetDataValue("INSPNDX", "Wear");
 			index.EventHandler = handler;
 			Assert.True(index.Add().IsSuccess);
 

@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			Assert.True(obs.Add().IsSuccess);
 
 			var file = Host<Attachment>("Welririx.Core.Attachments.Attachment");
-			file.AttachmentKey = 3; file.FileName = "leak.jpg";
+			file.AttachmentKey = 3; file.SetDataValue("FILENAME", "leak.jpg");
 			Assert.True(file.Add().IsSuccess);
 			var obsFile = New<PMSInspectionObsAttachment>("PMSInspectionObsAttachment");
 			obsFile.Observation = obs; obsFile.Attachment = file;
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			handler.HandlerKey = 2; handler.Moniker = typeof(Rating).FullName;
 			Assert.True(handler.Add().IsSuccess);
 			var index = Host<AssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex");
-			index.InspectionIndexKey = 4; index.InspectionIndex = "CONDITION"; index.EventHandler = handler;
+			index.InspectionIndexKey = 4; index.SetDataValue("INSPNDX", "CONDITION"); index.EventHandler = handler;
 			Assert.True(index.Add().IsSuccess);
 
 			var h = New<PMSIndexHistory>("PMSIndexHistory");
