@@ -147,12 +147,6 @@ namespace Welririx.AssetManagement
 	{
 		int AssetKey { get; }
 		AssetAvgMonthlyUsageAttributes AvgMonthlyUsageAttributes { get; set; }
-		IComponentCollection GetReadings(DateTime startDate, DateTime endDate);
-		IComponent GetNextRead(IComponent currentReading);
-		IComponent GetPreviousRead(IComponent currentReading);
-		double GetUsage(IComponent currentReading);
-		int GetUsageDays(IComponent currentReading);
-		AvgMonthlyUsageExceptions CheckForAvgMonthlyUsageException();
 	}
 
 	/// <summary>Reads an asset's readings and checks them for average monthly usage exceptions.</summary>
