@@ -37,6 +37,7 @@ namespace Welririx.Core.Business
 		void SetNull(string name);
 		void SetNotNull(string name);
 		void ClearDirty();
+		bool DiffersFromStored(string name);
 	}
 
 	public interface IComponent : IReadOnlyComponent
@@ -88,7 +89,11 @@ namespace Welririx.Core.Business
 		public void SetDirty(string name) { int i = GetColumnIndex(name); if (i >= 0 && i < _dirty.Length) _dirty[i] = true; }
 		public void SetNull(string name) { int i = GetColumnIndex(name); if (i >= 0 && i < _null.Length) _null[i] = true; }
 		public void SetNotNull(string name) { int i = GetColumnIndex(name); if (i >= 0 && i < _null.Length) _null[i] = false; }
-		public void ClearDirty() { Array.Clear(_dirty, 0, _dirty.Length); }
+		/// <summary>A copy of the values as the row was last loaded or stored (none before it was).</summary>
+		private T _stored;
+
+		public void ClearDirty() { Array.Clear(_dirty, 0, _dirty.Length); _stored = null; _stored = (T)MemberwiseClone(); }
+		public bool DiffersFromStored(string name) => _stored == null || !Equals(RowStore.Read(_stored, name), RowStore.Read(this, name));
 	}
 
 	/// <summary>
@@ -286,7 +291,8 @@ namespace Welririx.Core.Business
 		protected void RemoveChild(string moniker, string property) { _children.Remove(property); }
 
 		protected void NotifyParent() { }
-		protected void InternalOnPropertyChanged(string name, object value) => SetDirty(name);
+		/// <summary>Marks a column changed when it no longer holds the value of the row as last loaded or stored.</summary>
+		protected void InternalOnPropertyChanged(string name, object value) { if (UnderlyingDataStore.DiffersFromStored(name)) SetDirty(name); }
 
 		public string LoadLocalString(string key, params string[] args) => StringTable.Format(key, args);
 

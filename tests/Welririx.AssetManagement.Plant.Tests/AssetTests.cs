@@ -86,6 +86,17 @@ namespace Welririx.AssetManagement.Plant.Tests
 			r = a.Add();
 			Assert.Contains(r.Items, i => i.Code == 2029);
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM COMPPEQ"));
+
+			// A code that expires after it was set doesn't stop an update that leaves it as it is.
+			var district = Code("PlantDistrict", "D1");
+			a.District = (IPlantDistrict)district;
+			Assert.True(a.Add().IsSuccess);
+			district.ExpireDate = DateTime.Today.AddDays(-1);
+			Assert.True(district.Update().IsSuccess);
+			var stored = Reload(a.AssetKey);
+			stored.SetDataValue("UNITDESC", "Kept");
+			r = stored.Update();
+			Assert.True(r.IsSuccess, r.ToString());
 		}
 
 		private static IAddress NewAddress(string text)
