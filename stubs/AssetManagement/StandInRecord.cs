@@ -82,18 +82,6 @@ namespace Welririx.AssetManagement
 			RowStore.Write(_data, column, value);
 			if (IsEmptyValue(value)) _data.SetNull(column); else _data.SetNotNull(column);
 		}
-
-		public override object GetDataValue(string name) => _data.GetColumnIndex(name) < 0 ? base.GetDataValue(name) : Get<object>(name);
-
-		public override Result SetDataValue(string name, object value)
-		{
-			if (_data.GetColumnIndex(name) < 0) return base.SetDataValue(name, value);
-			Type t = RowStore.ValueType(_data, name);
-			if (value != null && !t.IsInstanceOfType(value))
-				return new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, t.FullName, Convert.ToString(value)));
-			Set(name, value ?? RowStore.DefaultOf(t));
-			return Result.Success;
-		}
 	}
 
 	/// <summary>A list of records of one table, filtered by the fields set on it.</summary>
@@ -158,13 +146,6 @@ namespace Welririx.AssetManagement
 		protected CodeRecord() : base() { _componentCodeData = _data; }
 
 		public override IComponentData UnderlyingDataStore => _data;
-
-		public override object GetDataValue(string name)
-		{
-			if (_data.GetColumnIndex(name) < 0) return base.GetDataValue(name);
-			if (CanAutoLoad(name)) LoadByKey();
-			return RowStore.Read(_data, name);
-		}
 
 		public override Result SetDataValue(string name, object value)
 		{

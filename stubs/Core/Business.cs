@@ -141,21 +141,22 @@ namespace Welririx.Core.Business
 		/// <summary>The full schema of the component: its own columns and those appended from a parent class.</summary>
 		public SchemaTable Schema { get { SchemaTable t; GetTheSchemaTable(out t); return t; } }
 
-		/// <summary>A column of the component's own table that the generated switch doesn't name, kept in the data store.</summary>
-		private Type OwnColumnType(string name)
-		{
-			SchemaTable t = Schema;
-			SchemaColumn c = t?.Columns[name];
-			return c != null && (c.ParentObject == null || c.ParentObject.Name == t.Name) ? RowStore.ValueType(UnderlyingDataStore, name) : null;
-		}
+		/// <summary>The type of a column of the component's own table kept in its data store (one the generated switch doesn't name); null when there is none.</summary>
+		private Type OwnColumnType(string name) => UnderlyingDataStore.GetColumnIndex(name) < 0 ? null : RowStore.ValueType(UnderlyingDataStore, name);
 
-		public virtual object GetDataValue(string name) => OwnColumnType(name) == null ? null : RowStore.Read(UnderlyingDataStore, name);
+		public virtual object GetDataValue(string name)
+		{
+			if (OwnColumnType(name) == null) return null;
+			if (CanAutoLoad(name)) LoadByKey();
+			return RowStore.Read(UnderlyingDataStore, name);
+		}
 
 		public virtual Result SetDataValue(string name, object value)
 		{
 			Type t = OwnColumnType(name);
 			if (t == null || value != null && !t.IsInstanceOfType(value))
 				return new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, t?.FullName ?? "", Convert.ToString(value)));
+			if (CanAutoLoad(name)) LoadByKey();
 			value = value ?? RowStore.DefaultOf(t);
 			if (!Equals(RowStore.Read(UnderlyingDataStore, name), value)) SetDirty(name);
 			RowStore.Write(UnderlyingDataStore, name, value);

@@ -51,7 +51,8 @@ namespace Welririx.Core.Data
 					MethodInfo fk = t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, new[] { typeof(RelationPool).MakeByRefType() }, null);
 					object[] pool = { new RelationPool() };
 					try { fk?.Invoke(null, pool); } catch { continue; }
-					relations.AddRange(((RelationPool)pool[0]).Values);
+					// A component's base and its collection's base publish the same relations: keep each once.
+					relations.AddRange(((RelationPool)pool[0]).Values.Where(r => !relations.Exists(x => x.FromProdFamAndTable == r.FromProdFamAndTable && x.FromKey == r.FromKey && x.ToProdFamAndTable == r.ToProdFamAndTable && x.CommonID == r.CommonID)));
 				}
 			}
 			_byCommonId = found;
