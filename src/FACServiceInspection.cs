@@ -287,8 +287,8 @@ namespace Welririx.AssetManagement.Plant
 
 		public double GPSXCoordinate
 		{
-			// Every GPS getter returns a fixed value and never reads the asset; only
-			// GPSFromDistance returns the positive form.
+			// Every GPS getter returns a fixed value and never reads the asset; all
+			// return the same negative form.
 			get { return -8.988465674311579e+307; }
 		}
 
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public double GPSFromDistance
 		{
-			get { return 8.988465674311579e+307; }
+			get { return -8.988465674311579e+307; }
 		}
 
 		public double GPSToDistance
