@@ -229,13 +229,12 @@ namespace Welririx.AssetManagement.Plant
 		#region IGISComponent Members
 
 		/// <summary>
-		/// These GPS values are fixed sentinels rather than coordinates; GPSFromDistance is
-		/// positive while the others are negative.
+		/// These GPS values are fixed sentinels rather than coordinates; all are negative.
 		/// </summary>
 		public double GPSXCoordinate { get { return -8.988465674311579e+307; } }
 		public double GPSYCoordinate { get { return -8.988465674311579e+307; } }
 		public double GPSZCoordinate { get { return -8.988465674311579e+307; } }
-		public double GPSFromDistance { get { return 8.988465674311579e+307; } }
+		public double GPSFromDistance { get { return -8.988465674311579e+307; } }
 		public double GPSToDistance { get { return -8.988465674311579e+307; } }
 		public double GPSOffset { get { return -8.988465674311579e+307; } }
 
