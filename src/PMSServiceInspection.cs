@@ -345,9 +345,8 @@ namespace Welririx.AssetManagement.Plant
         } 
         public double GPSFromDistance
         {
-            // This one is half of MaxValue while the other distance and offset values use half of
-            // MinValue.
-            get { return double.MaxValue / 2; }
+            // This one is half of MinValue like the other distance and offset values.
+            get { return double.MinValue / 2; }
         }
         public double GPSToDistance
         {
