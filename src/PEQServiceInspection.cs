@@ -376,7 +376,7 @@ namespace Welririx.AssetManagement.Plant
             get{return -8.988465674311579e+307;}
         }
         public double GPSFromDistance{
-            get{return 8.988465674311579e+307;}
+            get{return -8.988465674311579e+307;}
         }
         public double GPSToDistance{
             get{return -8.988465674311579e+307;}
