@@ -191,6 +191,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		{
 			var insp = Inspection();
 			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
+			Assert.Equal(insp.GPSOffset, insp.GPSFromDistance);
 
 			var attachment = (Welririx.Core.Attachments.Attachment)ServerApplication.NewComponent("Welririx.Core.Attachments.Attachment", null, null);
 			attachment.SetDataValue("FILENAME", "photo.jpg");

@@ -176,6 +176,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			int unit = Unit("TANK-1");
 			var type = InspType("LEAK");
 			var insp = Inspection(unit, type);
+			Assert.Equal(insp.GPSOffset, insp.GPSFromDistance);
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			Assert.Equal(1, AssetInspections());

@@ -162,6 +162,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			var type = InspType("VIB");
 			var equipment = Equipment("P-1");
 			var insp = Inspection(equipment.AssetKey, type);
+			Assert.Equal(insp.GPSOffset, insp.GPSFromDistance);
 			Result r = insp.CreateInsp();
 			Assert.True(r.IsSuccess, r.ToString());
 			Assert.Equal(1, AssetInspections());

@@ -123,6 +123,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		{
 			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
 			var insp = Inspection(type, Misc(7));
+			Assert.Equal(insp.GPSOffset, insp.GPSFromDistance);
 			Assert.Equal(1, AssetInspections());
 			insp.Comments = "second";
 			Assert.True(insp.UpdateInsp().IsSuccess);
