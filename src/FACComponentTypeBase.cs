@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "CODE":
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "DESCRIPT":
@@ -441,7 +441,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EFFDATE":
@@ -468,7 +468,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EXPDATE":
@@ -495,7 +495,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -522,7 +522,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
- 						oResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+ 						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",  new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -732,7 +732,7 @@ namespace Welririx.AssetManagement.Plant
         {
           //There is a delayed read Hold
           //This is because we don't know yet what the Key value is.  We can check again later.
-          oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+          oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
         }
         else
         {
@@ -751,7 +751,7 @@ namespace Welririx.AssetManagement.Plant
         {
           //There is a delayed read Hold
           //This is because we don't know yet what the Key value is.  We can check again later.
-          oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index")));
+          oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index")));
         }
         else
         {
@@ -770,7 +770,7 @@ namespace Welririx.AssetManagement.Plant
         {
           //There is a delayed read Hold
           //This is because we don't know yet what the Key value is.  We can check again later.
-          oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+          oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
         }
         else
         {
@@ -1203,7 +1203,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "ADDDTTM":
@@ -1230,7 +1230,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
         case "COMPKEY":
@@ -1257,7 +1257,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "HISTKEY":
@@ -1284,7 +1284,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "INDEXKEY":
@@ -1311,7 +1311,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "INDEXVAL":
@@ -1338,7 +1338,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;
         case "INDHISTKEY":
@@ -1364,7 +1364,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "INSPCATEGORY":
@@ -1391,7 +1391,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "INSPDATE":
@@ -1418,7 +1418,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
         case "INSPKEY":
@@ -1445,7 +1445,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "MODBY":
@@ -1472,7 +1472,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "MODDTTM":
@@ -1499,7 +1499,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(28011 , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue , ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
         default:

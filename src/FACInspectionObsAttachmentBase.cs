@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded) 
 				{ 	
-				    oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
+				    oResult = oResult.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				}
 				else
 				{
@@ -349,7 +349,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBSKEY") && !Observation.IsEffective && Observation.IsLoaded) 
 				{ 	
-				    oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation")));
+				    oResult = oResult.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation")));
 				}
 				else
 				{
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.String", 
                                                                      System.Convert.ToString(value)));
@@ -670,7 +670,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.DateTime", 
                                                                      System.Convert.ToString(value)));
@@ -701,7 +701,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.Int32", 
                                                                      System.Convert.ToString(value)));
@@ -734,7 +734,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.String", 
                                                                      System.Convert.ToString(value)));
@@ -767,7 +767,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.String", 
                                                                      System.Convert.ToString(value)));
@@ -800,7 +800,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.DateTime", 
                                                                      System.Convert.ToString(value)));
@@ -831,7 +831,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.ConfigurationError,
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.ConfigurationError,
                                                      LoadLocalString("Component_ErrorInvalidValue", 
                                                                      name, "System.Int32", 
                                                                      System.Convert.ToString(value)));

@@ -188,7 +188,7 @@ namespace Welririx.AssetManagement.Plant
 							_fACInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 						}
 					}
-					else retValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
+					else retValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
 					break;
 				case "OBSKEY":
 					if (value is int)
@@ -211,7 +211,7 @@ namespace Welririx.AssetManagement.Plant
 							_fACInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 						}
 					}
-					else retValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
+					else retValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
 					break;
 				default :
 					retValue = base.SetDataValue(name, value);

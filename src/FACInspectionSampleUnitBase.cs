@@ -387,7 +387,7 @@ namespace Welririx.AssetManagement.Plant {
                     rRes = rRes.Add(rTemp);
                 }
                 else if (this.IsDirty("INSPKEY") && !this.InspectionKey.IsEffective && ((IReadOnlyComponent)(this.InspectionKey)).IsLoaded) {
-                    rRes = rRes.Add(new Result(2029, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
+                    rRes = rRes.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
                 }
                 else {
                     this.InspectionKey = this.InspectionKey;
@@ -723,7 +723,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
                     }
                     break;
                 case "ADDDTTM":
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.DateTime", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.DateTime", Convert.ToString(oValue)));
                     }
                     break;
                 case "AREAFT":
@@ -765,7 +765,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 case "AREAMM":
@@ -786,7 +786,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 case "CONDSAMPLEUNITKEY":
@@ -807,7 +807,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Int32", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Int32", Convert.ToString(oValue)));
                     }
                     break;
                 case "INSPKEY":
@@ -832,7 +832,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Int32", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Int32", Convert.ToString(oValue)));
                     }
                     break;
                 case "LENGTHFT":
@@ -853,7 +853,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 case "LENGTHMM":
@@ -874,7 +874,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 case "MODBY":
@@ -895,7 +895,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
                     }
                     break;
                 case "MODDTTM":
@@ -916,7 +916,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.DateTime", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.DateTime", Convert.ToString(oValue)));
                     }
                     break;
                 case "SAMPLEDESC":
@@ -937,7 +937,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
                     }
                     break;
                 case "UNITNUMBER":
@@ -962,7 +962,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.String", Convert.ToString(oValue)));
                     }
                     break;
                 case "WIDTHFT":
@@ -983,7 +983,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 case "WIDTHMM":
@@ -1004,7 +1004,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        rRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
+                        rRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", sName, "System.Double", Convert.ToString(oValue)));
                     }
                     break;
                 default:

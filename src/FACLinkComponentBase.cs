@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement.Plant
 				else if (this.IsDirty("COMPKEY") && !this.Asset.IsEffective && this.Asset.IsLoaded)
 				{
 					// check if the component is Effective Dated
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}  
 				else
 				{
@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement.Plant
 				else if (this.IsDirty("CODE") && !this.ComponentType.IsEffective && this.ComponentType.IsLoaded)
 				{
 					// check if the component is Effective Dated
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				}  
 				else
 				{
@@ -556,7 +556,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "CODE":
@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "COMPKEY":
@@ -634,7 +634,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 				{
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loadResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loadResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMPKEY":
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loadResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						loadResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -245,12 +245,12 @@ namespace Welririx.AssetManagement.Plant
                 oChildCheckDBResult = Attachment.CheckInDatabase();
                 if (!oChildCheckDBResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Attachment" })));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Attachment" })));
                     oResult = oResult.Add(oChildCheckDBResult);
                 }
                 else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] { "Attachment" })));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] { "Attachment" })));
                 }
                 else
                 {
@@ -262,12 +262,12 @@ namespace Welririx.AssetManagement.Plant
                 oChildCheckDBResult = Inspection.CheckInDatabase();
                 if (!oChildCheckDBResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Inspection" })));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Inspection" })));
                     oResult = oResult.Add(oChildCheckDBResult);
                 }
                 else if (IsDirty("INSPKEY") && !Inspection.IsEffective && ((IReadOnlyComponent)Inspection).IsLoaded)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] { "Inspection" })));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] { "Inspection" })));
                 }
                 else
                 {
@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
                     }
                     break;
                 case "ADDDTTM":
@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.DateTime", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.DateTime", Convert.ToString(oValue) }));
                     }
                     break;
                 case "ATTCHMTKEY":
@@ -421,7 +421,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.Int32", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.Int32", Convert.ToString(oValue) }));
                     }
                     break;
                 case "DEFATTCHMT":
@@ -448,7 +448,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
                     }
                     break;
                 case "INSPKEY":
@@ -474,7 +474,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.Int32", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.Int32", Convert.ToString(oValue) }));
                     }
                     break;
                 case "MODBY":
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.String", Convert.ToString(oValue) }));
                     }
                     break;
                 case "MODDTTM":
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.DateTime", Convert.ToString(oValue) }));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { sName, "System.DateTime", Convert.ToString(oValue) }));
                     }
                     break;
                 default:

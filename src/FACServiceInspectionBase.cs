@@ -2203,7 +2203,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("COMPKEY") && !Asset.IsEffective && ((IReadOnlyComponent)Asset).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
 				}
 				else
 				{
@@ -2222,7 +2222,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("ASSIGNTO") && !AssignedTo.IsEffective && ((IReadOnlyComponent)AssignedTo).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssignedTo" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssignedTo" })));
 				}
 				else
 				{
@@ -2241,7 +2241,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("BUDGETNUMBER") && !BudgetNumber.IsEffective && ((IReadOnlyComponent)BudgetNumber).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "BudgetNumber" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "BudgetNumber" })));
 				}
 				else
 				{
@@ -2260,7 +2260,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("COMPBY") && !CompletedBy.IsEffective && ((IReadOnlyComponent)CompletedBy).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "CompletedBy" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "CompletedBy" })));
 				}
 				else
 				{
@@ -2279,7 +2279,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("GROUPINSPKEY") && !GroupInspection.IsEffective && ((IReadOnlyComponent)GroupInspection).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupInspection" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupInspection" })));
 				}
 				else
 				{
@@ -2298,7 +2298,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("GRPINSPSCHEDKEY") && !GroupInspectionSchedule.IsEffective && ((IReadOnlyComponent)GroupInspectionSchedule).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupInspectionSchedule" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupInspectionSchedule" })));
 				}
 				else
 				{
@@ -2317,7 +2317,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("INITBY") && !InitiatedBy.IsEffective && ((IReadOnlyComponent)InitiatedBy).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InitiatedBy" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InitiatedBy" })));
 				}
 				else
 				{
@@ -2336,7 +2336,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("INSPSCHEDKEY") && !InspectionSchedule.IsEffective && ((IReadOnlyComponent)InspectionSchedule).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSchedule" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSchedule" })));
 				}
 				else
 				{
@@ -2355,7 +2355,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("INSPSOURCE") && !InspectionSource.IsEffective && ((IReadOnlyComponent)InspectionSource).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSource" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSource" })));
 				}
 				else
 				{
@@ -2374,7 +2374,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("INSPTYPEKEY") && !InspectionType.IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType" })));
 				}
 				else
 				{
@@ -2393,7 +2393,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("PLANKEY") && !PlanKey.IsEffective && ((IReadOnlyComponent)PlanKey).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "PlanKey" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "PlanKey" })));
 				}
 				else
 				{
@@ -2412,7 +2412,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("PRIORITY") && !Priority.IsEffective && ((IReadOnlyComponent)Priority).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Priority" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Priority" })));
 				}
 				else
 				{
@@ -2431,7 +2431,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("PROBLEM") && !Problem.IsEffective && ((IReadOnlyComponent)Problem).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Problem" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Problem" })));
 				}
 				else
 				{
@@ -2450,7 +2450,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("PROJECT") && !Project.IsEffective && ((IReadOnlyComponent)Project).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Project" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Project" })));
 				}
 				else
 				{
@@ -2469,7 +2469,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ( IsDirty("RESPONSIBILITY") && !Responsibility.IsEffective && ((IReadOnlyComponent)Responsibility).IsLoaded) 
 				{
-					result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Responsibility" })));
+					result = result.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Responsibility" })));
 				}
 				else
 				{
@@ -3578,7 +3578,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3604,7 +3604,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -3630,7 +3630,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break ;
@@ -3656,7 +3656,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3682,7 +3682,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break ;
@@ -3708,7 +3708,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3734,7 +3734,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3760,7 +3760,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -3786,7 +3786,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3812,7 +3812,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3837,7 +3837,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3863,7 +3863,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3889,7 +3889,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -3915,7 +3915,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -3941,7 +3941,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -3967,7 +3967,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -3993,7 +3993,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4019,7 +4019,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4045,7 +4045,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4071,7 +4071,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -4099,7 +4099,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4125,7 +4125,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4151,7 +4151,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4177,7 +4177,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4203,7 +4203,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4229,7 +4229,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -4260,7 +4260,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4286,7 +4286,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break ;
@@ -4312,7 +4312,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4338,7 +4338,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4364,7 +4364,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4390,7 +4390,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4416,7 +4416,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break ;
@@ -4442,7 +4442,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;
@@ -4468,7 +4468,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, 
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break ;

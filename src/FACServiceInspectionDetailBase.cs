@@ -683,7 +683,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDCONDFRMLA":
@@ -711,7 +711,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CLASSDESC":
@@ -767,7 +767,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "CLASSNAME":
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "DISPLAYORDER":
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "EFFECTIVEDATE":
@@ -851,7 +851,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "EXPIREDATE":
@@ -879,7 +879,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -907,7 +907,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -935,7 +935,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "SERVICEINSPDETAILKEY":
@@ -963,7 +963,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "TITLE":
@@ -991,7 +991,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

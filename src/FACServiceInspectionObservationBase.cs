@@ -1025,7 +1025,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ComponentType"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ComponentType"})));
 				}
 				else
 				{
@@ -1042,7 +1042,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionKey"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionKey"})));
 				}
 				else
 				{
@@ -1059,7 +1059,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ObservationDefinition"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ObservationDefinition"})));
 				}
 				else
 				{
@@ -1076,7 +1076,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ObservationSeverity"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"ObservationSeverity"})));
 				}
 				else
 				{
@@ -1093,7 +1093,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"SampleUnit"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"SampleUnit"})));
 				}
 				else
 				{
@@ -1110,7 +1110,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"WorkOrder"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"WorkOrder"})));
 				}
 				else
 				{
@@ -1709,7 +1709,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -1733,7 +1733,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS":
@@ -1757,7 +1757,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -1780,7 +1780,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "COMPONENTTYPE":
@@ -1804,7 +1804,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "DISTFROM":
@@ -1828,7 +1828,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "DISTTO":
@@ -1852,7 +1852,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "HISTKEY":
@@ -1876,7 +1876,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "INSPKEY":
@@ -1900,7 +1900,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "MEAS":
@@ -1924,7 +1924,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "MEASFROM":
@@ -1948,7 +1948,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -1972,7 +1972,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -1996,7 +1996,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "OBKEY":
@@ -2020,7 +2020,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "OBOFFSET":
@@ -2044,7 +2044,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "OBOFFSETUOM":
@@ -2068,7 +2068,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "OBRATING":
@@ -2092,7 +2092,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "OBSEVKEY":
@@ -2116,7 +2116,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "OBSKEY":
@@ -2142,7 +2142,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "OBWID":
@@ -2166,7 +2166,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "OBWIDUOM":
@@ -2190,7 +2190,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "RELDISTFR":
@@ -2214,7 +2214,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "RELDISTTO":
@@ -2238,7 +2238,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "RESDATE":
@@ -2262,7 +2262,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "RESFLAG":
@@ -2286,7 +2286,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SAMPLEUNIT":
@@ -2310,7 +2310,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -415,7 +415,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -435,7 +435,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -455,7 +455,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement.Plant {
 						}
 					}
 					else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

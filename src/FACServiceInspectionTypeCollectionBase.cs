@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						myRes = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+						myRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "UOW" :
@@ -269,7 +269,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						myRes = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+						myRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
 					}
 					break;
                 default:

@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("COMPTYPE") && !((Welririx.Core.Business.IComponent)ComponentType).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)ComponentType).IsLoaded)
 				{
-					loResult = loResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+					loResult = loResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				} 
 				else
 				{
@@ -315,7 +315,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("INSPTYPEKEY") && !((Welririx.Core.Business.IComponent)InspectionType).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					loResult = loResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					loResult = loResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				} 
 				else
 				{
@@ -601,7 +601,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -630,7 +630,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loResult=new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						loResult=new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}

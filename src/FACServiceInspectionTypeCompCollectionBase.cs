@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                    myResult = new Result(28011, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    myResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                 }
                     break;
@@ -330,7 +330,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                    myResult = new Result(28011, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                    myResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                 }
                     break;

@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 			                name, 
 			                "System.Int32", 
 			                Convert.ToString(value)));
@@ -314,7 +314,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 			                name, 
 			                "System.Int32", 
 			                Convert.ToString(value)));

@@ -600,7 +600,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("ADDBY");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "ADDDTTM":
@@ -626,7 +626,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("ADDDTTM");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				}
 				case "INDEXKEY":
@@ -651,7 +651,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "INSPTYPEKEY":
@@ -676,7 +676,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "MODBY":
@@ -702,7 +702,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("MODBY");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "MODDTTM":
@@ -728,7 +728,7 @@ namespace Welririx.AssetManagement.Plant
 					    _fACServiceInspectionTypeIndexBaseData.SetNotNull("MODDTTM");
 					    break;
 					}
-					oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				}
 				default:

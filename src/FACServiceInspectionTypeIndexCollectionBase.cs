@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.Plant
 	                        _fACServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 	                    }
 	                } else {
-	                    returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
+	                    returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
 	                }
 	                break;
                 case "INSPTYPEKEY" :
@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.Plant
 	                        _fACServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 	                    }
 	                } else {
-	                    returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
+	                    returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
 	                }
 	                break;
 

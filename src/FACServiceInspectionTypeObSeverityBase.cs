@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if( IsDirty( "OBKEY" ) && !((IComponent) ObservationDefinitionKey).IsEffective  && ((IReadOnlyComponent) ObservationDefinitionKey).IsLoaded)
 				{
-					result = result.Add( new Result(2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ObservationDefinitionKey" } ) ) );
+					result = result.Add( new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ObservationDefinitionKey" } ) ) );
 				}
 				else
 				{
@@ -836,7 +836,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "ADDDTTM":
@@ -857,7 +857,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "MODBY":
@@ -878,7 +878,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "MODDTTM":
@@ -899,7 +899,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "OBKEY":
@@ -925,7 +925,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "OBSEVKEY":
@@ -947,7 +947,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "SEVDESC":
@@ -968,7 +968,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "SEVERITY":
@@ -994,7 +994,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ) );
 				}
 				break;
 			case "WEIGHTINGFACTOR":
@@ -1015,7 +1015,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString( value ) } ) );
+					result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString( value ) } ) );
 				}
 				break;
 			default :

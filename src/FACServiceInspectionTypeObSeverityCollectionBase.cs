@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error,
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{name, "System.Int32", Convert.ToString(value)}));
                 }
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error,
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{name, "System.Int32", Convert.ToString(value)}));
                 }

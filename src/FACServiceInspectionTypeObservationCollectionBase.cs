@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }) );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }) );
 					}
 					break;
 				case "OBKEY":
@@ -393,7 +393,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }) );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }) );
 					}
 					break;
 				case "OBSERVATIONGROUP":
@@ -418,7 +418,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }) );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }) );
 					}
 					break;
 				case "OBUM":
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }) );
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Risk, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }) );
 					}
 					break;
 				default:

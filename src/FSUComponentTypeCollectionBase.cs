@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString(@"Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString(@"Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

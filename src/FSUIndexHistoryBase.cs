@@ -523,7 +523,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("COMPKEY") && !((IComponent)Asset).IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
 				{
-					sr = sr.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					sr = sr.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INDEXKEY") && !((IComponent)Index).IsEffective && ((IReadOnlyComponent)Index).IsLoaded)
 				{
-					sr = sr.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index")));
+					sr = sr.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index")));
 				}
 				else
 				{
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 				{
-					sr = sr.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+					sr = sr.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				}
 				else
 				{
@@ -958,7 +958,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -984,7 +984,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "COMPKEY":
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "HISTKEY":
@@ -1036,7 +1036,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDEXKEY":
@@ -1062,7 +1062,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDEXVAL":
@@ -1088,7 +1088,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 case "INDHISTKEY":
@@ -1116,7 +1116,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPCATEGORY":
@@ -1142,7 +1142,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INSPDATE":
@@ -1168,7 +1168,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "INSPKEY":
@@ -1194,7 +1194,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -1220,7 +1220,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -1246,7 +1246,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        sr = new Result(28011, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        sr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Informational, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

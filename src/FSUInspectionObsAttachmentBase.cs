@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
                 {
-                    __result = __result.Add(new Result((2029), ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Attachment" })));
+                    __result = __result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Attachment" })));
                 }
                 else
                     Attachment = Attachment;
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
                 {
-                    __result = __result.Add(new Result((2029), ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Observation" })));
+                    __result = __result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "Observation" })));
                 }
                 else
                     Observation = Observation;
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -553,7 +553,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "ATTCHMTKEY":
@@ -580,7 +580,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "DEFATTCHMT":
@@ -605,7 +605,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -630,7 +630,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -655,7 +655,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 case "OBSKEY":
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        __result = new Result((28011), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+                        __result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
                     }
                     break;
                 default:

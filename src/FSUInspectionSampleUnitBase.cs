@@ -364,7 +364,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INSPKEY") && !InspectionKey.IsEffective && InspectionKey.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","InspectionKey")));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","InspectionKey")));
 				}
 				else
 				{ 
@@ -1052,7 +1052,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
@@ -1084,7 +1084,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
@@ -1116,7 +1116,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;
@@ -1178,7 +1178,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
@@ -1216,7 +1216,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
@@ -1248,7 +1248,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;
@@ -1280,7 +1280,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;
@@ -1312,7 +1312,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
@@ -1344,7 +1344,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
@@ -1376,7 +1376,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
@@ -1414,7 +1414,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
@@ -1446,7 +1446,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;
@@ -1478,7 +1478,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oReturnValue = new Result(28011,ResultSeverity.Error,LoadLocalString(
+						oReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString(
 							"Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 					}
 					break;

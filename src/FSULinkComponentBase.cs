@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement.Plant {
                 }
                 else if (((this.IsDirty("COMPKEY") && !((IComponent)(Asset)).IsEffective) 
                             && ((IReadOnlyComponent)(Asset)).IsLoaded)) {
-                    result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
                 }
                 else {
                     Asset = Asset;
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant {
                 }
                 else if (((this.IsDirty("CODE") && !((IComponent)(ComponentType)).IsEffective) 
                             && ((IReadOnlyComponent)(ComponentType)).IsLoaded)) {
-                    result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
                 }
                 else {
                     ComponentType = ComponentType;
@@ -455,7 +455,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "CODE":
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMPKEY":
@@ -518,7 +518,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

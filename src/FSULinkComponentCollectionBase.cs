@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                     else
                     {
-                        oResult = new Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        oResult = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
 				case "COMPKEY":
@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                     else
                     {
-                        oResult = new Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oResult = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
 			}

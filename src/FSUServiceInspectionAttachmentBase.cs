@@ -396,7 +396,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -457,7 +457,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -489,7 +489,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -518,7 +518,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011/* Component_ErrorInvalidValue */, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString( "Component_ErrorInvalidValue",  name , "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if(this.IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029/* Component_ErrorNotEffective */, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",  "Attachment" )));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",  "Attachment" )));
                 }
                 else
                 {
@@ -814,7 +814,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if(this.IsDirty("INSPKEY") && !Inspection.IsEffective && Inspection.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029/* Component_ErrorNotEffective */, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",  "Inspection" )));
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",  "Inspection" )));
                 }
                 else
                 {

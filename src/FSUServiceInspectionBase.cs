@@ -2322,7 +2322,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.Asset).IsEffective 
 					&& ((IReadOnlyComponent) this.Asset).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Asset"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Asset"})));			
 				}
 				else
 				{
@@ -2342,7 +2342,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.AssignedTo).IsEffective 
 					&& ((IReadOnlyComponent) this.AssignedTo).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssignedTo"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssignedTo"})));			
 				}
 				else
 				{
@@ -2362,7 +2362,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.BudgetNumber).IsEffective 
 					&& ((IReadOnlyComponent) this.BudgetNumber).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"BudgetNumber"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"BudgetNumber"})));			
 				}
 				else
 				{
@@ -2382,7 +2382,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.CompletedBy).IsEffective 
 					&& ((IReadOnlyComponent) this.CompletedBy).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"CompletedBy"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"CompletedBy"})));			
 				}
 				else
 				{
@@ -2402,7 +2402,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.GroupInspection).IsEffective 
 					&& ((IReadOnlyComponent) this.GroupInspection).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"GroupInspection"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"GroupInspection"})));			
 				}
 				else
 				{
@@ -2422,7 +2422,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.GroupInspectionSchedule).IsEffective 
 					&& ((IReadOnlyComponent) this.GroupInspectionSchedule).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"GroupInspectionSchedule"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"GroupInspectionSchedule"})));			
 				}
 				else
 				{
@@ -2442,7 +2442,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.InitiatedBy).IsEffective 
 					&& ((IReadOnlyComponent) this.InitiatedBy).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InitiatedBy"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InitiatedBy"})));			
 				}
 				else
 				{
@@ -2462,7 +2462,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.InspectionSchedule).IsEffective 
 					&& ((IReadOnlyComponent) this.InspectionSchedule).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionSchedule"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionSchedule"})));			
 				}
 				else
 				{
@@ -2482,7 +2482,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.InspectionSource).IsEffective 
 					&& ((IReadOnlyComponent) this.InspectionSource).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionSource"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionSource"})));			
 				}
 				else
 				{
@@ -2502,7 +2502,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.InspectionType).IsEffective 
 					&& ((IReadOnlyComponent) this.InspectionType).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));			
 				}
 				else
 				{
@@ -2522,7 +2522,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.PlanKey).IsEffective 
 					&& ((IReadOnlyComponent) this.PlanKey).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"PlanKey"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"PlanKey"})));			
 				}
 				else
 				{
@@ -2542,7 +2542,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.Priority).IsEffective 
 					&& ((IReadOnlyComponent) this.Priority).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Priority"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Priority"})));			
 				}
 				else
 				{
@@ -2562,7 +2562,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.Problem).IsEffective 
 					&& ((IReadOnlyComponent) this.Problem).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Problem"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Problem"})));			
 				}
 				else
 				{
@@ -2582,7 +2582,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.Project).IsEffective 
 					&& ((IReadOnlyComponent) this.Project).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Project"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Project"})));			
 				}
 				else
 				{
@@ -2601,7 +2601,7 @@ namespace Welririx.AssetManagement.Plant
 					!((IComponent)this.Responsibility).IsEffective 
 					&& ((IReadOnlyComponent) this.Responsibility).IsLoaded)
 				{
-					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Responsibility"})));			
+					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Responsibility"})));			
 				}
 				else
 				{
@@ -3890,7 +3890,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -3920,7 +3920,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -3950,7 +3950,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -3980,7 +3980,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4010,7 +4010,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4040,7 +4040,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4070,7 +4070,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4100,7 +4100,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4130,7 +4130,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4160,7 +4160,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4185,7 +4185,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4215,7 +4215,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4245,7 +4245,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4275,7 +4275,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4305,7 +4305,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4335,7 +4335,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4365,7 +4365,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4395,7 +4395,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4425,7 +4425,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4455,7 +4455,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4485,7 +4485,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4515,7 +4515,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4545,7 +4545,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4575,7 +4575,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4605,7 +4605,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4635,7 +4635,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4670,7 +4670,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4700,7 +4700,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4730,7 +4730,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4760,7 +4760,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4790,7 +4790,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4820,7 +4820,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4850,7 +4850,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4880,7 +4880,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -4910,7 +4910,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				

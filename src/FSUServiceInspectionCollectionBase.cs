@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "BUDGETNUMBER":
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "COMPBY":
@@ -848,7 +848,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "COMPKEY":
@@ -873,7 +873,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "GROUPINSPKEY":
@@ -898,7 +898,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "GRPINSPSCHEDKEY":
@@ -923,7 +923,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "INITBY":
@@ -948,7 +948,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "INSPKEY":
@@ -974,7 +974,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "INSPSCHEDKEY":
@@ -999,7 +999,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "INSPSOURCE":
@@ -1024,7 +1024,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "INSPTYPEKEY":
@@ -1049,7 +1049,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "PLANKEY":
@@ -1074,7 +1074,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
         }
         break;
       case "PRIORITY":
@@ -1099,7 +1099,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "PROBLEM":
@@ -1124,7 +1124,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "PROJECT":
@@ -1149,7 +1149,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       case "RESPONSIBILITY":
@@ -1174,7 +1174,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         else
         {
-             ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+             ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
         }
         break;
       default:

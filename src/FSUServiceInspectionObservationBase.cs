@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ComponentType"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ComponentType"})));
 				}
 				else
 				{
@@ -987,7 +987,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"InspectionKey"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"InspectionKey"})));
 				}
 				else
 				{
@@ -1002,7 +1002,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationDefinition"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationDefinition"})));
 				}
 				else
 				{
@@ -1017,7 +1017,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationSeverity"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationSeverity"})));
 				}
 				else
 				{
@@ -1032,7 +1032,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"SampleUnit"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"SampleUnit"})));
 				}
 				else
 				{
@@ -1047,7 +1047,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"WorkOrder"})));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Warning,LoadLocalString("Component_ErrorNotEffective", new string[]{"WorkOrder"})));
 				}
 				else
 				{
@@ -1664,7 +1664,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -1684,7 +1684,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS":
@@ -1704,7 +1704,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -1723,7 +1723,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "COMPONENTTYPE":
@@ -1743,7 +1743,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "DISTFROM":
@@ -1763,7 +1763,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "DISTTO":
@@ -1783,7 +1783,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "HISTKEY":
@@ -1803,7 +1803,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "INSPKEY":
@@ -1823,7 +1823,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "MEAS":
@@ -1843,7 +1843,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "MEASFROM":
@@ -1863,7 +1863,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -1883,7 +1883,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -1903,7 +1903,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
 					break;
 				case "OBKEY":
@@ -1923,7 +1923,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "OBOFFSET":
@@ -1943,7 +1943,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "OBOFFSETUOM":
@@ -1963,7 +1963,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "OBRATING":
@@ -1983,7 +1983,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "OBSEVKEY":
@@ -2003,7 +2003,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "OBSKEY":
@@ -2025,7 +2025,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "OBWID":
@@ -2045,7 +2045,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "OBWIDUOM":
@@ -2065,7 +2065,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "RELDISTFR":
@@ -2085,7 +2085,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "RELDISTTO":
@@ -2105,7 +2105,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double",Convert.ToString(value)}));
 					}
 					break;
 				case "RESDATE":
@@ -2125,7 +2125,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
 					break;
 				case "RESFLAG":
@@ -2145,7 +2145,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "SAMPLEUNIT":
@@ -2165,7 +2165,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				default:

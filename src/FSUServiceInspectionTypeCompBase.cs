@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Plant {
                                 && (this.ComponentType.IsEffective == false)) 
                                 && ((Welririx.Core.Business.IReadOnlyComponent)(this.ComponentType)).IsLoaded) 
                                 == true)) {
-                        oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        oResult = oResult.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                             "ComponentType"})));
                     }
                     else {
@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.Plant {
                                 && (this.InspectionType.IsEffective == false)) 
                                 && ((Welririx.Core.Business.IReadOnlyComponent)(this.InspectionType)).IsLoaded) 
                                 == true)) {
-                        oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        oResult = oResult.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                             "InspectionType"})));
                     }
                     else {

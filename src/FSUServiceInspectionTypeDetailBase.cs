@@ -191,7 +191,7 @@ oResult = oResult.Add(oRes);
         }
         else if (IsDirty(@"INSPTYPEKEY") && ! InspTypeKey.IsEffective && InspTypeKey.IsLoaded)
         {
-oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","InspTypeKey")));
+oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","InspTypeKey")));
         }
         else
         {
@@ -208,7 +208,7 @@ oResult = oResult.Add(oRes);
         }
         else if (IsDirty(@"INSPDETAILKEY") && ! ServiceInspDetailKey.IsEffective && ServiceInspDetailKey.IsLoaded)
         {
-oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","ServiceInspDetailKey")));
+oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString(@"Component_ErrorNotEffective","ServiceInspDetailKey")));
         }
         else
         {
@@ -451,7 +451,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.String", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.String", Convert.ToString(value)));
           }
           break;
         case "ADDDTTM":
@@ -478,7 +478,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.DateTime", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.DateTime", Convert.ToString(value)));
           }
           break;
         case "INSPDETAILKEY":
@@ -504,7 +504,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.Int32", Convert.ToString(value)));
           }
           break;
         case "INSPTYPEKEY":
@@ -530,7 +530,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.Int32", Convert.ToString(value)));
           }
           break;
         case "MODBY":
@@ -557,7 +557,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.String", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.String", Convert.ToString(value)));
           }
           break;
         case "MODDTTM":
@@ -584,7 +584,7 @@ oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString(@"C
           }
           else
           {
-            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.DateTime", Convert.ToString(value)));
+            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",name, @"System.DateTime", Convert.ToString(value)));
           }
           break;
         default:

@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				if (this.IsDirty("INDEXKEY") && !((IComponent)Index).IsEffective && ((IReadOnlyComponent)Index).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[]{"Index"})));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[]{"Index"})));
 				}
 				else
 				Index = Index;    //Trigger parent linkage assignment
@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				if (this.IsDirty("INSPTYPEKEY") && !((IComponent)InspectionType).IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[]{"InspectionType"})));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[]{"InspectionType"})));
 				}
 				else
 				InspectionType = InspectionType;    //Trigger parent linkage assignment
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "INDEXKEY":
@@ -408,7 +408,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "INSPTYPEKEY":
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -453,7 +453,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				default:

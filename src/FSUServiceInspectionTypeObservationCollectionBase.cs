@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -415,7 +415,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				

@@ -46,7 +46,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ADDBY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             // Error code 28011 with the column name, the expected type and the supplied value; the
             // field keeps its old value.
             break;
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ADDDTTM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
             break;
 
          case "ADDRKEY":
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ADDRKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "ADDRQUAL":
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ADDRQUAL");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "AREA":
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("AREA");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "ASBLT":
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ASBLT");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "BGTNO":
@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("BGTNO");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "BLDGFLOOR":
@@ -193,7 +193,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("BLDGFLOOR");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "BLDGROOM":
@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("BLDGROOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "BUDGETKEY":
@@ -233,7 +233,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("BUDGETKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "CAP":
@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("CAP");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "CAPUM":
@@ -277,7 +277,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("CAPUM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "COMPKEY":
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("COMPKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "COMPLEXKEY":
@@ -324,7 +324,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("COMPLEXKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "DIAM":
@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("DIAM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "DIAMUOM":
@@ -364,7 +364,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("DIAMUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "DISTRICT":
@@ -384,7 +384,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("DISTRICT");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "DPTH":
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("DPTH");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "DPTHUOM":
@@ -424,7 +424,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("DPTHUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "EXPBY":
@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("EXPBY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "EXPDATE":
@@ -464,7 +464,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("EXPDATE");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
             break;
 
          case "GISSTATIC":
@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("GISSTATIC");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "GROUNDELEV":
@@ -504,7 +504,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("GROUNDELEV");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "GROUNDELEVUOM":
@@ -524,7 +524,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("GROUNDELEVUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "HT":
@@ -544,7 +544,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("HT");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "HTUOM":
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("HTUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "INSTDATE":
@@ -584,7 +584,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("INSTDATE");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
             break;
 
          case "LOC":
@@ -604,7 +604,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("LOC");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "MAPNO":
@@ -624,7 +624,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("MAPNO");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "MFGKEY":
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("MFGKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "MODBY":
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("MODBY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "MODDTTM":
@@ -684,7 +684,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("MODDTTM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); 
             break;
 
          case "MODELNO":
@@ -704,7 +704,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("MODELNO");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "OVERELEV":
@@ -724,7 +724,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("OVERELEV");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "OVERELEVUOM":
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("OVERELEVUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "OWN":
@@ -764,7 +764,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("OWN");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "POSITION":
@@ -784,7 +784,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("POSITION");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "PRCLKEY":
@@ -804,7 +804,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("PRCLKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "SEGKEY":
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SEGKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "SERNO":
@@ -844,7 +844,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SERNO");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "SERVSTAT":
@@ -864,7 +864,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SERVSTAT");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "SITEKEY":
@@ -884,7 +884,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SITEKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "SPECINST":
@@ -904,7 +904,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SPECINST");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "SPECINST_SEARCH":
@@ -924,7 +924,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SPECINST_SEARCH");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "SUBAREA":
@@ -944,7 +944,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("SUBAREA");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "THICKNESS":
@@ -964,7 +964,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("THICKNESS");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "THICKNESSUOM":
@@ -984,7 +984,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("THICKNESSUOM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "UNITDESC":
@@ -1004,7 +1004,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("UNITDESC");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "UNITID":
@@ -1038,7 +1038,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("UNITID");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "UNITTYPE":
@@ -1058,7 +1058,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("UNITTYPE");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "USGAREAKEY":
@@ -1078,7 +1078,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("USGAREAKEY");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); 
             break;
 
          case "WATLEV":
@@ -1098,7 +1098,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("WATLEV");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "WLEVUM":
@@ -1118,7 +1118,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("WLEVUM");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); 
             break;
 
          case "XCOORD":
@@ -1138,7 +1138,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("XCOORD");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "YCOORD":
@@ -1158,7 +1158,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("YCOORD");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          case "ZCOORD":
@@ -1178,7 +1178,7 @@ namespace Welririx.AssetManagement.Plant
                   this._fluidStorageUnitBaseData.SetNotNull("ZCOORD");
                }
             }
-            else result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
+            else result = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)})); 
             break;
 
          default:

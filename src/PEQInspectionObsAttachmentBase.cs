@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Attachment.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Attachment"})));
                     oResult = oResult.Add(oQueryResult);
                 }
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement.Plant{
                 oQueryResult = Observation.CheckInDatabase();
                 if (!oQueryResult.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorInvalidRecord", new string[1] {"Observation"})));
                     oResult = oResult.Add(oQueryResult);
                 }
@@ -796,7 +796,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -826,7 +826,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -858,7 +858,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -888,7 +888,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -918,7 +918,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -948,7 +948,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)})); }
 				   
 				    break;
 			    
@@ -980,7 +980,7 @@ namespace Welririx.AssetManagement.Plant{
                         
 			        }
 				    else
-				    { oResult = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
+				    { oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)})); }
 				   
 				    break;
 			    

@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQInspectionObsAttachmentBaseData.SetNotNull( "ATTCHMTKEY" );
 					}
 					else
-						r += new Result( 28011 /* Source Exception: Tried to assign property with value that is not of the required type: {0}{1}{2} */, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
+						r += new Result( ResultNumber.Component_ErrorInvalidValue /* Source Exception: Tried to assign property with value that is not of the required type: {0}{1}{2} */, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "OBSKEY":
 					if ( value is int )
@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQInspectionObsAttachmentBaseData.SetNotNull( "OBSKEY" );
 					}
 					else
-						r += new Result( 28011 /* Source Exception: Tried to assign property with value that is not of the required type: {0}{1}{2} */, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
+						r += new Result( ResultNumber.Component_ErrorInvalidValue /* Source Exception: Tried to assign property with value that is not of the required type: {0}{1}{2} */, ResultSeverity.FatalError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				default:
 					r = base.SetDataValue( name, value );

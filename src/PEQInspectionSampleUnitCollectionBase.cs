@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        r = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPKEY":
@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        r = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

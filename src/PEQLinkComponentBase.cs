@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ((this.IsDirty("COMPKEY") && (((IComponent)Asset).IsEffective == false) && ((IReadOnlyComponent)Asset).IsLoaded))
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Debug, this.LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Debug, this.LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{
@@ -306,7 +306,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if ((this.IsDirty("CODE") && (((IComponent)ComponentType).IsEffective == false) && ((IReadOnlyComponent)ComponentType).IsLoaded))
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Debug, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Debug, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				}
 				else
 				{
@@ -597,7 +597,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 				break;
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				}
 				break;
@@ -659,7 +659,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 				break;
@@ -689,7 +689,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}
 				break;
@@ -721,7 +721,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 				break;
@@ -753,7 +753,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				}
 				break;

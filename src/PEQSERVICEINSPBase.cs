@@ -1673,7 +1673,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("COMPKEY") && !Asset.IsEffective && Asset.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{
@@ -1691,7 +1691,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("ASSIGNTO") && !AssignedTo.IsEffective && AssignedTo.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignedTo")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignedTo")));
 				}
 				else
 				{
@@ -1709,7 +1709,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("BUDGETNUMBER") && !BudgetNumber.IsEffective && BudgetNumber.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BudgetNumber")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BudgetNumber")));
 				}
 				else
 				{
@@ -1727,7 +1727,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("COMPBY") && !CompletedBy.IsEffective && CompletedBy.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CompletedBy")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CompletedBy")));
 				}
 				else
 				{
@@ -1745,7 +1745,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("GROUPINSPKEY") && !GroupInspection.IsEffective && GroupInspection.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
 				}
 				else
 				{
@@ -1763,7 +1763,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("GRPINSPSCHEDKEY") && !GroupInspectionSchedule.IsEffective && GroupInspectionSchedule.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspectionSchedule")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspectionSchedule")));
 				}
 				else
 				{
@@ -1781,7 +1781,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("INITBY") && !InitiatedBy.IsEffective && InitiatedBy.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InitiatedBy")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InitiatedBy")));
 				}
 				else
 				{
@@ -1799,7 +1799,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("INSPSCHEDKEY") && !InspectionSchedule.IsEffective && InspectionSchedule.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSchedule")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSchedule")));
 				}
 				else
 				{
@@ -1817,7 +1817,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("INSPSOURCE") && !InspectionSource.IsEffective && InspectionSource.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSource")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionSource")));
 				}
 				else
 				{
@@ -1835,7 +1835,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("INSPTYPEKEY") && !InspectionType.IsEffective && InspectionType.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else
 				{
@@ -1853,7 +1853,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("PLANKEY") && !PlanKey.IsEffective && PlanKey.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PlanKey")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PlanKey")));
 				}
 				else
 				{
@@ -1871,7 +1871,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("PRIORITY") && !Priority.IsEffective && Priority.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Priority")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Priority")));
 				}
 				else
 				{
@@ -1889,7 +1889,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("PROBLEM") && !Problem.IsEffective && Problem.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Problem")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Problem")));
 				}
 				else
 				{
@@ -1907,7 +1907,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("PROJECT") && !Project.IsEffective && Project.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Project")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Project")));
 				}
 				else
 				{
@@ -1925,7 +1925,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(IsDirty("RESPONSIBILITY") && !Responsibility.IsEffective && Responsibility.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Responsibility")));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Responsibility")));
 				}
 				else
 				{
@@ -3055,7 +3055,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "ADDDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3073,7 +3073,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "ASSETLEN":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3091,7 +3091,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ASSETLEN");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
 					break;
 				case "ASSETLENUOM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3109,7 +3109,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ASSETLENUOM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "ASSETWID":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3127,7 +3127,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ASSETWID");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
 					break;
 				case "ASSETWIDUOM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3145,7 +3145,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ASSETWIDUOM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "ASSIGNTO":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3163,7 +3163,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("ASSIGNTO");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "BUDGETNUMBER":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3181,7 +3181,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "CANCELINSP":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3199,7 +3199,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("CANCELINSP");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "COMMENTS":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3217,7 +3217,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "COMMENTS_SEARCH":
 					if(value is string)
@@ -3234,7 +3234,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMMENTS_SEARCH");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "COMPBY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3252,7 +3252,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMPBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "COMPDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3270,7 +3270,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMPDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "COMPKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3288,7 +3288,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "COMPONENTS":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3306,7 +3306,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("COMPONENTS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "EXPDATE":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3324,7 +3324,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "GROUPINSPKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3342,7 +3342,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "GRPINSPSCHEDKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3360,7 +3360,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "INITBY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3378,7 +3378,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INITBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "INITDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3396,7 +3396,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INITDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "INSPKEY":
 					if(value is int)
@@ -3416,7 +3416,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "INSPSCHEDKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3434,7 +3434,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "INSPSOURCE":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3452,7 +3452,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INSPSOURCE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "INSPTYPEKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3470,7 +3470,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "MODBY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3488,7 +3488,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "MODDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3506,7 +3506,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "OBSERVATIONSETTING":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3529,7 +3529,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("OBSERVATIONSETTING");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "PLANKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3547,7 +3547,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("PLANKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value )));
 					break;
 				case "PRIORITY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3565,7 +3565,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("PRIORITY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "PROBLEM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3583,7 +3583,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("PROBLEM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "PROJECT":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3601,7 +3601,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("PROJECT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "REFERENCENO":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3619,7 +3619,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("REFERENCENO");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "RESPONSIBILITY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3637,7 +3637,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value )));
 					break;
 				case "SCHEDDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3655,7 +3655,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("SCHEDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "STARTDTTM":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3673,7 +3673,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("STARTDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value )));
 					break;
 				case "USGREADING":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -3691,7 +3691,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionBaseData.SetNotNull("USGREADING");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString( value )));
 					break;
 				default:
 					result = base.SetDataValue(name, value); // look up the name in the ancestors

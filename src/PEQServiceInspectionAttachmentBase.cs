@@ -353,7 +353,7 @@ namespace Welririx.AssetManagement.Plant {
                 else if (((this.IsDirty("ATTCHMTKEY") 
                             && (this.Attachment.IsEffective == false)) 
                             && this.Attachment.IsLoaded)) {
-                    res = res.Add(new global::Welririx.Core.Result(2029, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {
+                    res = res.Add(new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorNotEffective, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {
                                         "Attachment"})));
                 }
                 else {
@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement.Plant {
                 else if (((this.IsDirty("INSPKEY") 
                             && (this.Inspection.IsEffective == false)) 
                             && this.Inspection.IsLoaded)) {
-                    res = res.Add(new global::Welririx.Core.Result(2029, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {
+                    res = res.Add(new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorNotEffective, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {
                                         "Inspection"})));
                 }
                 else {
@@ -639,7 +639,7 @@ namespace Welririx.AssetManagement.Plant {
                         // A value of the wrong type returns a Critical result with code 28011 and
                         // leaves the field and its flags untouched. A null value also fails the
                         // `is` test and takes this branch.
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -690,7 +690,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -714,7 +714,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -764,7 +764,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -788,7 +788,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        res = new global::Welririx.Core.Result(28011, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        res = new global::Welririx.Core.Result(global::Welririx.Core.ResultNumber.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));

@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "BUDGETNUMBER":
@@ -757,7 +757,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "COMPBY":
@@ -781,7 +781,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "COMPKEY":
@@ -805,7 +805,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "GROUPINSPKEY":
@@ -829,7 +829,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "GRPINSPSCHEDKEY":
@@ -853,7 +853,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "INITBY":
@@ -877,7 +877,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "INSPKEY":
@@ -903,7 +903,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "INSPSCHEDKEY":
@@ -927,7 +927,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "INSPSOURCE":
@@ -951,7 +951,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "INSPTYPEKEY":
@@ -975,7 +975,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "PLANKEY":
@@ -999,7 +999,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                }
                break;
             case "PRIORITY":
@@ -1023,7 +1023,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "PROBLEM":
@@ -1047,7 +1047,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "PROJECT":
@@ -1071,7 +1071,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             case "RESPONSIBILITY":
@@ -1095,7 +1095,7 @@ namespace Welririx.AssetManagement.Plant
                }
                else
                {
-                  retVal = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                  retVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                }
                break;
             default:

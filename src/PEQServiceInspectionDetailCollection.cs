@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011,ResultSeverity.FatalError,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.FatalError,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -1497,7 +1497,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1515,7 +1515,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS":
@@ -1533,7 +1533,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -1550,7 +1550,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("COMMENTS_SEARCH");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMPONENTTYPE":
@@ -1568,7 +1568,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "DISTFROM":
@@ -1586,7 +1586,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "DISTTO":
@@ -1604,7 +1604,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("DISTTO");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "HISTKEY":
@@ -1622,7 +1622,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "INSPKEY":
@@ -1640,7 +1640,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MEAS":
@@ -1658,7 +1658,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("MEAS");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "MEASFROM":
@@ -1676,7 +1676,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1694,7 +1694,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1712,7 +1712,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "OBKEY":
@@ -1730,7 +1730,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "OBOFFSET":
@@ -1748,7 +1748,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "OBOFFSETUOM":
@@ -1766,7 +1766,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "OBRATING":
@@ -1784,7 +1784,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBRATING");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "OBSEVKEY":
@@ -1802,7 +1802,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "OBSKEY":
@@ -1824,7 +1824,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "OBWID":
@@ -1842,7 +1842,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBWID");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "OBWIDUOM":
@@ -1860,7 +1860,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RELDISTFR":
@@ -1878,7 +1878,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "RELDISTTO":
@@ -1896,7 +1896,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "RESDATE":
@@ -1914,7 +1914,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("RESDATE");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "RESFLAG":
@@ -1932,7 +1932,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SAMPLEUNIT":
@@ -1950,7 +1950,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 						}
 					} else {
-						returnValue = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default: returnValue = base.SetDataValue(name, value); break;
@@ -2080,7 +2080,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
 					res = res.Add(res1);
 				} else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				} else {
 					ComponentType = ComponentType;
 				}
@@ -2093,7 +2093,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
 					res = res.Add(res1);
 				} else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
 				} else {
 					InspectionKey = InspectionKey;
 				}
@@ -2106,7 +2106,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition")));
 					res = res.Add(res1);
 				} else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
 				} else {
 					ObservationDefinition = ObservationDefinition;
 				}
@@ -2119,7 +2119,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity")));
 					res = res.Add(res1);
 				} else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
 				} else {
 					ObservationSeverity = ObservationSeverity;
 				}
@@ -2132,7 +2132,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit")));
 					res = res.Add(res1);
 				} else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
 				} else {
 					SampleUnit = SampleUnit;
 				}
@@ -2145,7 +2145,7 @@ namespace Welririx.AssetManagement.Plant
 					res = res.Add(new Result(8741001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
 					res = res.Add(res1);
 				} else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded) {
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				} else {
 					WorkOrder = WorkOrder;
 				}

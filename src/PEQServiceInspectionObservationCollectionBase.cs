@@ -425,7 +425,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 
 					break;
@@ -447,7 +447,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -469,7 +469,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -491,7 +491,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -513,7 +513,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -537,7 +537,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -559,7 +559,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						lr = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						lr = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;

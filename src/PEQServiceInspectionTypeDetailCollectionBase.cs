@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 						}
 					}
-					else result = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "INSPTYPEKEY":
                     // Same rules as the INSPDETAILKEY case, applied to INSPTYPEKEY.
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement.Plant
 							_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 						}
 					}
-					else result = new Result(28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -453,7 +453,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinitionKey).IsEffective && ((IReadOnlyComponent)ObservationDefinitionKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinitionKey")));
+					oResult = oResult.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinitionKey")));
 				}
 				else
 				{
@@ -758,7 +758,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -806,7 +806,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -830,7 +830,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "OBKEY":
@@ -860,7 +860,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "OBSEVKEY":
@@ -886,7 +886,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "SEVDESC":
@@ -910,7 +910,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "SEVERITY":
@@ -940,7 +940,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "WEIGHTINGFACTOR":
@@ -964,7 +964,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				default:

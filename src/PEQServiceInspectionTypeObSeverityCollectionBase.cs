@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 					break;
 				case "OBSEVKEY":
@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 					break;
                 default:

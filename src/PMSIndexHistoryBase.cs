@@ -605,7 +605,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			}
 			else if (IsDirty("COMPKEY") && !((IComponent)Asset).IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Asset")));
+				parentResult = parentResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Asset")));
 			}
 			else
 			{
@@ -624,7 +624,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			}
 			else if (IsDirty("INDEXKEY") && !((IComponent)Index).IsEffective && ((IReadOnlyComponent)Index).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Index")));
+				parentResult = parentResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "Index")));
 			}
 			else
 			{
@@ -642,7 +642,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			}
 			else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 			{
-				parentResult = parentResult.Add(new Result(2029,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+				parentResult = parentResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,(ResultSeverity.Error),LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 			}
 			else
 			{
@@ -1045,7 +1045,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 					// A value of the wrong type returns error 28011 and leaves the field
 					// untouched. No conversion is tried, so for example a long will not be
 					// accepted for an Int32 column.
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
 				}
@@ -1075,7 +1075,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}
@@ -1107,7 +1107,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
@@ -1137,7 +1137,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
@@ -1167,7 +1167,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
@@ -1197,7 +1197,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Double).ToString(), Convert.ToString(value)));
 				}
@@ -1230,7 +1230,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
@@ -1260,7 +1260,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).ToString(), Convert.ToString(value)));
 				}
@@ -1290,7 +1290,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}
@@ -1320,7 +1320,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
@@ -1350,7 +1350,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
 				}
@@ -1380,7 +1380,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				}
 				else
 				{
-					oResult = new Result(28011,
+					oResult = new Result(ResultNumber.Component_ErrorInvalidValue,
 							  ResultSeverity.Error,
 							  LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 				}

@@ -690,7 +690,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("ADDBY");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					break;
 				case "ADDDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("ADDDTTM");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					break;
 				case "AREAFT":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -730,7 +730,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("AREAFT");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				case "AREAMM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -750,7 +750,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("AREAMM");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				case "CONDSAMPLEUNITKEY":
 					if (value is int)
@@ -772,7 +772,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					break;
 				case "INSPKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					break;
 				case "LENGTHFT":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -817,7 +817,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				case "LENGTHMM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -837,7 +837,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				case "MODBY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -857,7 +857,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("MODBY");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					break;
 				case "MODDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -877,7 +877,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("MODDTTM");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					break;
 				case "SAMPLEDESC":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -897,7 +897,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					break;
 				case "UNITNUMBER":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -922,7 +922,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					break;
 				case "WIDTHFT":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -942,7 +942,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				case "WIDTHMM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -962,7 +962,7 @@ namespace Welririx.AssetManagement.Plant{
 						_pMSInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

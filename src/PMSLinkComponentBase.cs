@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("COMPKEY") && !((IComponent)this.Asset).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.Asset).IsLoaded)
                 {
-                    loResult = loResult.Add(new Result(2029, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
+                    loResult = loResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
                 }
                 else
                 {
@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("CODE") && !((IComponent)this.ComponentType).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.ComponentType).IsLoaded)
                 {
-                    loResult = loResult.Add(new Result(2029, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+                    loResult = loResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
                 }
                 else
                 {
@@ -603,7 +603,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -627,7 +627,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                  case "CODE":
@@ -654,7 +654,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                  case "COMPKEY":
@@ -681,7 +681,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -705,7 +705,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -729,7 +729,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        loResult = new Result(28011, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        loResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.ReturnUIError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

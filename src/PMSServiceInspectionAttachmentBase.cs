@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(this.IsDirty("ATTCHMTKEY") && !(this.Attachment as IComponent).IsEffective && (this.Attachment as IReadOnlyComponent).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Major, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Major, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
 				}
 				else
 				{
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if(this.IsDirty("INSPKEY") && !(this.Inspection as IComponent).IsEffective && (this.Inspection as IReadOnlyComponent).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Major, LoadLocalString("Component_ErrorNotEffective", new string[] {"Inspection"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Major, LoadLocalString("Component_ErrorNotEffective", new string[] {"Inspection"})));
 				}
 				else
 				{
@@ -681,7 +681,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 					case "ADDDTTM":
@@ -706,7 +706,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 					case "ATTCHMTKEY":
@@ -734,7 +734,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 					case "DEFATTCHMT":
@@ -759,7 +759,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 					case "INSPKEY":
@@ -787,7 +787,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 					case "MODBY":
@@ -812,7 +812,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 					case "MODDTTM":
@@ -837,7 +837,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Minor, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -1792,7 +1792,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("COMPONENTTYPE") && (((IComponent) ComponentType).IsEffective == false) && ((IReadOnlyComponent)ComponentType).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
         }
         else
@@ -1820,7 +1820,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("INSPKEY") && (((IComponent) InspectionKey).IsEffective == false) && ((IReadOnlyComponent)InspectionKey).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
         }
         else
@@ -1848,7 +1848,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("OBKEY") && (((IComponent) ObservationDefinition).IsEffective == false) && ((IReadOnlyComponent)ObservationDefinition).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
         }
         else
@@ -1876,7 +1876,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("OBSEVKEY") && (((IComponent) ObservationSeverity).IsEffective == false) && ((IReadOnlyComponent)ObservationSeverity).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
         }
         else
@@ -1904,7 +1904,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("SAMPLEUNIT") && (((IComponent) SampleUnit).IsEffective == false) && ((IReadOnlyComponent)SampleUnit).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
         }
         else
@@ -1932,7 +1932,7 @@ namespace Welririx.AssetManagement.Plant
           // the record is ok, so just check if the Status is in fact OK
           if(IsDirty("HISTKEY") && (((IComponent) WorkOrder).IsEffective == false) && ((IReadOnlyComponent)WorkOrder).IsLoaded == true)
           {
-            oResult = oResult.Add(new Result( (int) 2029, ResultSeverity.Error,
+            oResult = oResult.Add(new Result( ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                               LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
         }
         else
@@ -2313,7 +2313,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2347,7 +2347,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2381,7 +2381,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2410,7 +2410,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2444,7 +2444,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2478,7 +2478,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2512,7 +2512,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2546,7 +2546,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2580,7 +2580,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2614,7 +2614,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2648,7 +2648,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2682,7 +2682,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2716,7 +2716,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2750,7 +2750,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2784,7 +2784,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2818,7 +2818,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2852,7 +2852,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2886,7 +2886,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2919,7 +2919,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2953,7 +2953,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -2987,7 +2987,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -3021,7 +3021,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -3055,7 +3055,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value))); 
           }
           
           break;
@@ -3089,7 +3089,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); 
           }
           
           break;
@@ -3123,7 +3123,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); 
           }
           
           break;
@@ -3157,7 +3157,7 @@ namespace Welririx.AssetManagement.Plant
           }
           else
           {
-            oResult = new Result(  (int) 28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
+            oResult = new Result(  ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value))); 
           }
           
           break;

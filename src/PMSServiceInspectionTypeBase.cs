@@ -478,7 +478,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 				rResult = rResult.Add(new Result(5297002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"UnitOfWork"})));
 				rResult = rResult.Add(result);
 			} else if(IsDirty("UOW") && !((IComponent)UnitOfWork).IsEffective && ((IReadOnlyComponent)UnitOfWork).IsLoaded) {
-				rResult = rResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"UnitOfWork"})));
+				rResult = rResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"UnitOfWork"})));
 			} else UnitOfWork = UnitOfWork;
 		}
 		return rResult;

@@ -296,7 +296,7 @@ out_Result = out_Result.Add(tempRes);
 else
 {
 if (this.IsDirty("COMPTYPE") && ((IComponent)this.ComponentType).IsEffective==false && ((IReadOnlyComponent)this.ComponentType).IsLoaded)
-out_Result = out_Result.Add(new Result(2029, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+out_Result = out_Result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 this.ComponentType=this.ComponentType;
 }
 }
@@ -311,7 +311,7 @@ out_Result = out_Result.Add(tempRes);
 else
 {
 if (this.IsDirty("INSPTYPEKEY") && ((IComponent)this.InspectionType).IsEffective==false && ((IReadOnlyComponent)this.InspectionType).IsLoaded)
-out_Result = out_Result.Add(new Result(2029, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+out_Result = out_Result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 this.InspectionType=this.InspectionType;
 }
 }
@@ -542,7 +542,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("ADDBY");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -565,7 +565,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("ADDDTTM");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -590,7 +590,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -615,7 +615,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -638,7 +638,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("MODBY");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -661,7 +661,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("MODDTTM");
 }
 else
 {
-out_Result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 }
 break;
 }

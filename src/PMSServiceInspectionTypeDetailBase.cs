@@ -233,7 +233,7 @@ namespace Welririx.AssetManagement.Plant {
 					oResult = oResult.Add(new Result((long) 5299001,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPTYPEKEY")) && (!InspTypeKey.IsEffective && InspTypeKey.IsLoaded)) {
-					oResult = oResult.Add(new Result((long) 2029,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
 				} else {
 					InspTypeKey = InspTypeKey;
 				}
@@ -244,7 +244,7 @@ namespace Welririx.AssetManagement.Plant {
 					oResult = oResult.Add(new Result((long) 5299000,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPDETAILKEY")) && (!ServiceInspDetailKey.IsEffective && ServiceInspDetailKey.IsLoaded)) {
-					oResult = oResult.Add(new Result((long) 2029,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));
 				} else {
 					ServiceInspDetailKey = ServiceInspDetailKey;
 				}
@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			        }
 			        break;
 			    case ("ADDDTTM") :
@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			        }
 			        break;
 			    case ("INSPDETAILKEY") :
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 			        }
 			        break;
 			    case ("INSPTYPEKEY") :
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 			        }
 			        break;
 			    case ("MODBY") :
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			        }
 			        break;
 			    case ("MODDTTM") :
@@ -594,7 +594,7 @@ namespace Welririx.AssetManagement.Plant {
 			            }
 			        }
 			        else {
-			            oResult = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			            oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			        }
 			        break;
 

@@ -255,7 +255,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INDEXKEY") && !Index.IsEffective && Index.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Index"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Index"})));
 				}
 				else
 					Index = Index;
@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INSPTYPEKEY") && !InspectionType.IsEffective && InspectionType.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));
 				}
 				else
 					InspectionType = InspectionType;
@@ -510,7 +510,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "ADDDTTM":
@@ -535,7 +535,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "INDEXKEY":
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "INSPTYPEKEY":
@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "MODBY":
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "MODDTTM":
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
 						}
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				default:

@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-					oResult = new Core.Result((long)28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",  Convert.ToString(value)}));
+					oResult = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",  Convert.ToString(value)}));
 					}
 					break;
 				case "OBSEVKEY":
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-					oResult = new Core.Result((long)28011, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",  Convert.ToString(value)}));
+					oResult = new Core.Result(Core.ResultNumber.Component_ErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",  Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -201,7 +201,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						heyQuerty = new Result(28011, ResultSeverity.HighestUnspecified, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						heyQuerty = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.HighestUnspecified, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

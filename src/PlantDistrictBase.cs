@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -500,7 +500,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -527,7 +527,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -554,7 +554,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -581,7 +581,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
                             new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;

@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", "CODE", "System.String", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", "CODE", "System.String", Convert.ToString(value)));
                     }
                     break;
                 default:

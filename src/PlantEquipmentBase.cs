@@ -1290,7 +1290,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("AREA") && Area.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Area).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Area"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Area"})));
 				}
 				else
 				{
@@ -1309,7 +1309,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("AVGMONUSGUOM") && AverageMonthlyUsageUOM.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)AverageMonthlyUsageUOM).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"AverageMonthlyUsageUOM"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"AverageMonthlyUsageUOM"})));
 				}
 				else
 				{
@@ -1328,7 +1328,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("BUDGETKEY") && Budget.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Budget).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Budget"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Budget"})));
 				}
 				else
 				{
@@ -1347,7 +1347,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("BLDGFLOOR") && BuildingFloor.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)BuildingFloor).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"BuildingFloor"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"BuildingFloor"})));
 				}
 				else
 				{
@@ -1366,7 +1366,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("BLDGROOM") && BuildingRoom.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)BuildingRoom).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"BuildingRoom"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"BuildingRoom"})));
 				}
 				else
 				{
@@ -1385,7 +1385,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("DISTRICT") && District.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)District).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"District"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"District"})));
 				}
 				else
 				{
@@ -1404,7 +1404,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("LOC") && Location.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Location).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Location"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Location"})));
 				}
 				else
 				{
@@ -1423,7 +1423,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OWN") && Ownership.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Ownership).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Ownership"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"Ownership"})));
 				}
 				else
 				{
@@ -1442,7 +1442,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("SERVSTAT") && ServiceStatus.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)ServiceStatus).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceStatus"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceStatus"})));
 				}
 				else
 				{
@@ -1461,7 +1461,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("SUBAREA") && SubArea.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)SubArea).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"SubArea"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"SubArea"})));
 				}
 				else
 				{
@@ -1480,7 +1480,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("SUBOFKEY") && SubunitOf.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)SubunitOf).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"SubunitOf"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"SubunitOf"})));
 				}
 				else
 				{
@@ -1499,7 +1499,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("USGTOTUOM") && TotalUsageUOM.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)TotalUsageUOM).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"TotalUsageUOM"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"TotalUsageUOM"})));
 				}
 				else
 				{
@@ -1518,7 +1518,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("UNITTYPE") && UnitType.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)UnitType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"UnitType"})));
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"UnitType"})));
 				}
 				else
 				{
@@ -3108,7 +3108,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM": 
@@ -3129,7 +3129,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDRKEY": 
@@ -3150,7 +3150,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDRQUAL": 
@@ -3171,7 +3171,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "AREA": 
@@ -3192,7 +3192,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "AVGMONUSG": 
@@ -3213,7 +3213,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "AVGMONUSGUOM": 
@@ -3234,7 +3234,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "BGTNO": 
@@ -3255,7 +3255,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "BLDGFLOOR": 
@@ -3276,7 +3276,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "BLDGROOM": 
@@ -3297,7 +3297,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "BUDGETKEY": 
@@ -3318,7 +3318,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "COMPKEY": 
@@ -3340,7 +3340,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "COMPLEXKEY": 
@@ -3361,7 +3361,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "DISTRICT": 
@@ -3382,7 +3382,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPBY": 
@@ -3403,7 +3403,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPDATE": 
@@ -3424,7 +3424,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPECTLIFE": 
@@ -3445,7 +3445,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPECTLIFEUOM": 
@@ -3466,7 +3466,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "INSTDATE": 
@@ -3487,7 +3487,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "INTKEY": 
@@ -3508,7 +3508,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "LOC": 
@@ -3529,7 +3529,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MAPNO": 
@@ -3550,7 +3550,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MFGDATE": 
@@ -3571,7 +3571,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "MFGKEY": 
@@ -3592,7 +3592,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY": 
@@ -3613,7 +3613,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM": 
@@ -3634,7 +3634,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "MODELNO": 
@@ -3655,7 +3655,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MTBF": 
@@ -3676,7 +3676,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "MTBFUOM": 
@@ -3697,7 +3697,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "OPERLIC": 
@@ -3718,7 +3718,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "OWN": 
@@ -3739,7 +3739,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "POSITION": 
@@ -3760,7 +3760,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "PRCLKEY": 
@@ -3781,7 +3781,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "PURCCOST": 
@@ -3802,7 +3802,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
 					}
 					break;
 				case "PURCDATE": 
@@ -3823,7 +3823,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "SERNO": 
@@ -3844,7 +3844,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SERVSTAT": 
@@ -3865,7 +3865,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SITEKEY": 
@@ -3886,7 +3886,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SPECINST": 
@@ -3907,7 +3907,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SPECINST_SEARCH": 
@@ -3926,7 +3926,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SUBAREA": 
@@ -3947,7 +3947,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SUBOFKEY": 
@@ -3968,7 +3968,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "UNITDESC": 
@@ -3989,7 +3989,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "UNITID": 
@@ -4013,7 +4013,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "UNITTYPE": 
@@ -4034,7 +4034,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "USGAREAKEY": 
@@ -4055,7 +4055,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "USGDATE": 
@@ -4076,7 +4076,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "USGTOT": 
@@ -4097,7 +4097,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "USGTOTUOM": 
@@ -4118,7 +4118,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "WARREXP": 
@@ -4139,7 +4139,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "WARRUSG": 
@@ -4160,7 +4160,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "XCOORD": 
@@ -4181,7 +4181,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "YCOORD": 
@@ -4202,7 +4202,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "ZCOORD": 
@@ -4223,7 +4223,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+						theResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -314,10 +314,10 @@ namespace Welririx.AssetManagement.Plant {
 			if (this.UnitOfWork != null) {
 				childResult = ((IComponent)this.UnitOfWork).CheckInDatabase();
 				if(!childResult.IsSuccess) {
-					result = result.Add(new Result((long)ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UnitOfWork" })));
+					result = result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UnitOfWork" })));
 					result = result.Add(childResult);
 				} else if(this.IsDirty("UNITOFWORK") && !((IComponent)this.UnitOfWork).IsEffective && ((IReadOnlyComponent)this.UnitOfWork).IsLoaded) {
-					result = result.Add(new Result((long)ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitOfWork" })));
+					result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitOfWork" })));
 				} else {
 					this.UnitOfWork = this.UnitOfWork;
 				}
@@ -465,7 +465,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("ADDBY");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 						}
 						break;
@@ -491,7 +491,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("ADDDTTM");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 						}
 						break;
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("CODE");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 						}
 						break;
@@ -552,7 +552,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("DESCRIPT");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 						}
 						break;
@@ -578,7 +578,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("EFFDATE");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 						}
 						break;
@@ -604,7 +604,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("EXPDATE");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 						}
 						break;
@@ -630,7 +630,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("MODBY");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 						}
 						break;
@@ -656,7 +656,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("MODDTTM");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 						}
 						break;
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("RATE");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }));
 						}
 						break;
@@ -708,7 +708,7 @@ namespace Welririx.AssetManagement.Plant {
 								this._plantEquipmentTypeBaseData.SetNotNull("UNITOFWORK");
 							}
 						} else {
-							returnValue = new Result((long)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
+							returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 								"Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 						}
 						break;

@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.Plant {
                         this._plantEquipmentTypeBaseData.SetNotNull("CODE");
                     }
                 } else {
-                    result = new Result(28011, ResultSeverity.Severe,this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe,this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 }
                 break;
             case "UNITOFWORK":
@@ -183,7 +183,7 @@ namespace Welririx.AssetManagement.Plant {
                         this._plantEquipmentTypeBaseData.SetNotNull("UNITOFWORK");
                     }
                 } else {
-                    result = new Result(28011, ResultSeverity.Severe,this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe,this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 }
                 break;
             default:

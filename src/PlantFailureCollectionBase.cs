@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantFailureBaseData.SetNotNull("FAILKEY");
 					}
 					else
-						result = new Result(028011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
                 
 				default:

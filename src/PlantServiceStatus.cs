@@ -341,7 +341,7 @@ public class PlantServiceStatusCollectionBase : ComponentCodeCollection, IPlantS
 				}
 				else
 				{
-					result = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				
 				break;

@@ -517,7 +517,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.String).ToString(), Convert.ToString(value)}));
 
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
 
@@ -563,7 +563,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("CODE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.String).ToString(), Convert.ToString(value)}));
 
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.String).ToString(), Convert.ToString(value)}));
 
@@ -607,7 +607,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
 
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
 
@@ -651,7 +651,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.String).ToString(), Convert.ToString(value)}));
 
@@ -673,7 +673,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantSubAreaBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							new string[] {name, typeof(System.DateTime).ToString(), Convert.ToString(value)}));
 

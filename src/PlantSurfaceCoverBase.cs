@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -408,7 +408,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -435,7 +435,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -464,7 +464,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -522,7 +522,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -551,7 +551,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 					
@@ -580,7 +580,7 @@ namespace Welririx.AssetManagement.Plant
 					} 
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 					

@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("ADDBY");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("ADDDTTM");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 				break;
 			case "CODE":
                 if (value is string)
@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("CODE");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("DESCRIPT");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("EFFDATE");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("EXPDATE");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("MODBY");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -407,7 +407,7 @@ namespace Welririx.AssetManagement.Plant
 						_plantUnitOfMeasureBaseData.SetNotNull("MODDTTM");
                 }
                 else
-                    oResult = new Result((int)ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+                    oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 				break;
 			default:
 				oResult = base.SetDataValue(name, value);  

@@ -231,7 +231,7 @@ namespace Welririx.AssetManagement.Plant
 					{
 						// A value that is not a string leaves the field unchanged and returns
 						// error 28011.
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						result = new Result( ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 				}
 				break;

@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("ADDBY");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 
                 case "ADDDTTM":
@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("ADDDTTM");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 
                 case "CODE":
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("CODE");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 
                 case "DESCRIPT":
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("DESCRIPT");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 
                 case "EFFDATE":
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("EFFDATE");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 
                 case "EXPDATE":
@@ -451,7 +451,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("EXPDATE");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 
                 case "MODBY":
@@ -472,7 +472,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("MODBY");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 
                 case "MODDTTM":
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement.Plant
 							_plantUsageAreaTypeBaseData.SetNotNull("MODDTTM");
 						}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 
                 default:

@@ -171,7 +171,7 @@ public class PlantUsageAreaTypeCollectionBase : ComponentCodeCollection, IPlantU
 				}
 				else
 				{
-					result = new Result(28011 ,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)})); 
+					result = new Result(ResultNumber.Component_ErrorInvalidValue ,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)})); 
 				}
 				break;
 			default:
