@@ -57,19 +57,19 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J3_PlantFacility() => Register<PlantFacility>("PlantFacility", "FacilityType", a => a.AddAsset(), a => a.Update());
+		public void PlantFacilityIsRegistered() => Register<PlantFacility>("PlantFacility", "FacilityType", a => a.AddAsset(), a => a.Update());
 
 		[Fact]
-		public void J3_FluidStorageUnit() => Register<FluidStorageUnit>("FluidStorageUnit", "PlantStorageUnitType", a => a.Add(), a => a.UpdateAsset());
+		public void FluidStorageUnitIsRegistered() => Register<FluidStorageUnit>("FluidStorageUnit", "PlantStorageUnitType", a => a.Add(), a => a.UpdateAsset());
 
 		[Fact]
-		public void J3_PlantEquipment() => Register<PlantEquipment>("PlantEquipment", "PlantEquipmentType", a => a.Add(), a => a.Update());
+		public void PlantEquipmentIsRegistered() => Register<PlantEquipment>("PlantEquipment", "PlantEquipmentType", a => a.Add(), a => a.Update());
 
 		[Fact]
-		public void J3_PlantMiscellaneous() => Register<PlantMiscellaneous>("PlantMiscellaneous", "PlantMiscellaneousType", a => a.AddAsset(), a => a.UpdateAsset());
+		public void PlantMiscellaneousIsRegistered() => Register<PlantMiscellaneous>("PlantMiscellaneous", "PlantMiscellaneousType", a => a.AddAsset(), a => a.UpdateAsset());
 
 		[Fact]
-		public void J3_UnknownCodeIsAnInvalidRecordAndExpiredCodeNotEffective()
+		public void UnknownCodeIsAnInvalidRecordAndExpiredCodeNotEffective()
 		{
 			var a = New<PlantEquipment>("PlantEquipment");
 			a.SetDataValue("UNITID", "E-1");
@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J4_InstallRemoveAndExchange()
+		public void InstallRemoveAndExchange()
 		{
 			IAddress address = NewAddress("1 Main St");
 			PlantEquipment old = Equipment("E-1", address);
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J4_InstallAndRemoveChangeTheStoredLocationFields()
+		public void InstallAndRemoveChangeTheStoredLocationFields()
 		{
 			IAddress address = NewAddress("2 Mill Rd");
 			PlantEquipment e = Equipment("E-1", address);
@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J4_ExchangeRollsBackAsAWholeWhenAStepFails()
+		public void ExchangeRollsBackAsAWholeWhenAStepFails()
 		{
 			IAddress address = NewAddress("3 Dock Ln");
 			PlantEquipment old = Equipment("E-1", address);
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J5_ReadingsAndAverageMonthlyUsage()
+		public void ReadingsAndAverageMonthlyUsage()
 		{
 			PlantEquipment e = Equipment("E-1", null);
 			foreach (var (day, value) in new[] { (1, 1200.0), (31, 1500.0), (45, 1400.0) })

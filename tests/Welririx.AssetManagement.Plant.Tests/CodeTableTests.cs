@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J1_CodeIsAddedUpdatedListedAndDeleted()
+		public void CodeIsAddedUpdatedListedAndDeleted()
 		{
 			Assert.True(Area("N", "North").Add().IsSuccess);
 			Assert.True(Area("S", "South").Add().IsSuccess);
@@ -36,14 +36,14 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J1_EmptyCodeFailsAndStoresNothing()
+		public void EmptyCodeFailsAndStoresNothing()
 		{
 			Assert.False(Area("", "Blank").Add().IsSuccess);
 			Assert.Equal(0L, HostDatabase.Scalar("SELECT COUNT(*) FROM PLANTAREA"));
 		}
 
 		[Fact]
-		public void J1_CollectionListsCodesAndFiltersByCode()
+		public void CollectionListsCodesAndFiltersByCode()
 		{
 			foreach (string c in new[] { "RED", "BLUE" })
 			{
@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J1_ExpiredCodeIsNotEffective()
+		public void ExpiredCodeIsNotEffective()
 		{
 			var area = Area("OLD", "Old");
 			area.ExpireDate = DateTime.Today.AddDays(-1);
@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J2_FailureIsAddedUpdatedListedAndDeleted()
+		public void FailureIsAddedUpdatedListedAndDeleted()
 		{
 			var failure = New<PlantFailure>("PlantFailure");
 			failure.Failure = "LEAK";
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J2_RequiredFailureCodeMissingFailsAndStoresNothing()
+		public void RequiredFailureCodeMissingFailsAndStoresNothing()
 		{
 			var failure = New<PlantFailure>("PlantFailure");
 			failure.Description = "No code";

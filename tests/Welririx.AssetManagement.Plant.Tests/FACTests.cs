@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentIsLinkedToFacilityUpdatedAndUnlinked()
+		public void ComponentIsLinkedToFacilityUpdatedAndUnlinked()
 		{
 			IAsset facility = Facility();
 			var link = New<FACLinkComponent>("FACLinkComponent");
@@ -39,7 +39,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_UnknownComponentTypeFailsAndStoresNothing()
+		public void UnknownComponentTypeFailsAndStoresNothing()
 		{
 			var link = New<FACLinkComponent>("FACLinkComponent");
 			link.Asset = Facility();
@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithPartsIsDefinedAndQueried()
+		public void InspectionTypeWithPartsIsDefinedAndQueried()
 		{
 			var type = InspType("Annual");
 			int key = type.InspectionTypeKey;
@@ -126,7 +126,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_ExpiredInspectionTypeIsLeftOutWhenAsked()
+		public void ExpiredInspectionTypeIsLeftOutWhenAsked()
 		{
 			int current = InspType("Current").InspectionTypeKey;
 			int old = InspType("Old", DateTime.Today.AddDays(-1)).InspectionTypeKey;
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_ObservationWithoutCodeFailsAndStoresNothing()
+		public void ObservationWithoutCodeFailsAndStoresNothing()
 		{
 			var obs = New<FACServiceInspectionTypeObservation>("FACServiceInspectionTypeObservation");
 			obs.InspectionType = InspType("Annual");
@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_InspectionIsRecordedWithItsParts()
+		public void InspectionIsRecordedWithItsParts()
 		{
 			var insp = Inspection();
 			Assert.True(AssetRecord(insp).LoadByID().IsSuccess);
@@ -289,7 +289,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_IndexIsRecalculatedByItsEventHandler()
+		public void IndexIsRecalculatedByItsEventHandler()
 		{
 			var handler = new Welririx.Core.EventHandler { HandlerKey = 2, Moniker = typeof(FacilityRating).FullName };
 			Assert.True(handler.Add().IsSuccess);
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_IndexHistoryWithoutInspectionFailsAndStoresNothing()
+		public void IndexHistoryWithoutInspectionFailsAndStoresNothing()
 		{
 			var history = New<FACIndexHistory>("FACIndexHistory");
 			history.Asset = Facility();
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_IndexHistoryIsListedByInspection()
+		public void IndexHistoryIsListedByInspection()
 		{
 			var rating = Rating("Condition");
 			FACServiceInspection first = Inspection(), second = Inspection("Monthly");
@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_UnknownResponsibilityFailsAndStoresNothing()
+		public void UnknownResponsibilityFailsAndStoresNothing()
 		{
 			var insp = New<FACServiceInspection>("FACServiceInspection");
 			insp.Asset = Facility();
@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_NewDetailGoesLastInDisplayOrder()
+		public void NewDetailGoesLastInDisplayOrder()
 		{
 			foreach (string title in new[] { "Seals", "Valves", "Gauges" })
 			{

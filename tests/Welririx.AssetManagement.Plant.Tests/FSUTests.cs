@@ -48,7 +48,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithItsPartsIsDefinedAndQueried()
+		public void InspectionTypeWithItsPartsIsDefinedAndQueried()
 		{
 			var type = InspType("LEAK");
 			Assert.True(type.InspectionTypeKey > 0);
@@ -108,7 +108,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithoutCodeFailsAndStoresNothing()
+		public void InspectionTypeWithoutCodeFailsAndStoresNothing()
 		{
 			var t = New<FSUServiceInspectionType>("FSUServiceInspectionType");
 			t.Description = "no code";
@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_GetServiceInspTypesLeavesOutExpiredTypes()
+		public void GetServiceInspTypesLeavesOutExpiredTypes()
 		{
 			var open = InspType("OPEN");
 			var later = InspType("LATER", DateTime.Today.AddDays(5));
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentIsLinkedToAUnitUpdatedAndUnlinked()
+		public void ComponentIsLinkedToAUnitUpdatedAndUnlinked()
 		{
 			int unit = Unit("TANK-1");
 			var link = New<FSULinkComponent>("FSULinkComponent");
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_LinkToUnknownComponentTypeFailsAndStoresNothing()
+		public void LinkToUnknownComponentTypeFailsAndStoresNothing()
 		{
 			int unit = Unit("TANK-1");
 			var link = New<FSULinkComponent>("FSULinkComponent");
@@ -171,7 +171,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
+		public void InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
 		{
 			int unit = Unit("TANK-1");
 			var type = InspType("LEAK");
@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
+		public void DeletedInspectionAlsoRemovesItsAssetInspection()
 		{
 			var insp = Inspection(Unit("TANK-1"), InspType("LEAK"));
 			Assert.True(insp.CreateInsp().IsSuccess);
@@ -214,7 +214,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_NewDetailGoesLastInDisplayOrder()
+		public void NewDetailGoesLastInDisplayOrder()
 		{
 			foreach (string title in new[] { "First", "Second", "Third" })
 			{
@@ -228,7 +228,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_IndexHistoryIsAddedAndItsIndexUpdated()
+		public void IndexHistoryIsAddedAndItsIndexUpdated()
 		{
 			var insp = Inspection(Unit("T-9"), InspType("VIS"));
 			Assert.True(insp.CreateInsp().IsSuccess);

@@ -47,7 +47,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J6_ComponentIsLinkedToEquipmentUpdatedAndUnlinked()
+		public void ComponentIsLinkedToEquipmentUpdatedAndUnlinked()
 		{
 			int equipment = Equipment("P-1").AssetKey;
 			var pump = ComponentType("PUMP", "Pump");
@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithItsPartsIsDefinedAndQueried()
+		public void InspectionTypeWithItsPartsIsDefinedAndQueried()
 		{
 			var type = InspType("VIB");
 			var comp = New<PEQServiceInspectionTypeComp>("PEQServiceInspectionTypeComp");
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_ExpiredInspectionTypeIsLeftOutWhenAsked()
+		public void ExpiredInspectionTypeIsLeftOutWhenAsked()
 		{
 			var current = InspType("NOW");
 			var expired = InspType("OLD", DateTime.Today.AddDays(-1));
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithoutCodeFailsAndStoresNothing()
+		public void InspectionTypeWithoutCodeFailsAndStoresNothing()
 		{
 			var type = New<PEQServiceInspectionType>("PEQServiceInspectionType");
 			type.Description = "No code";
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 	
 
 		[Fact]
-		public void J8_InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
+		public void InspectionIsRecordedWithItsPartsAndKeptAsAssetInspection()
 		{
 			var type = InspType("VIB");
 			var equipment = Equipment("P-1");
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_IndexHistoryIsAddedUpdatedAndRatedByItsHandler()
+		public void IndexHistoryIsAddedUpdatedAndRatedByItsHandler()
 		{
 			var equipment = Equipment("P-1");
 			var insp = Inspection(equipment.AssetKey, InspType("VIB"));
@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_DeletedInspectionAlsoRemovesItsAssetInspection()
+		public void DeletedInspectionAlsoRemovesItsAssetInspection()
 		{
 			var insp = Inspection(Equipment("P-1").AssetKey, InspType("VIB"));
 			Assert.True(insp.CreateInsp().IsSuccess);
@@ -273,7 +273,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_InspectionOfUnknownEquipmentFailsAndStoresNothing()
+		public void InspectionOfUnknownEquipmentFailsAndStoresNothing()
 		{
 			var insp = Inspection(999, InspType("VIB"));
 			Result r = insp.CreateInsp();
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_NewDetailGoesLastInDisplayOrder()
+		public void NewDetailGoesLastInDisplayOrder()
 		{
 			foreach (string title in new[] { "First", "Second", "Third" })
 			{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Plant.Tests
 {
-	/// <summary>PMS family: component types, inspection types and service inspections (J6-PMS, J7-PMS, J8-PMS).</summary>
+	/// <summary>PMS family: component types, inspection types and service inspections.</summary>
 	public class PMSTests : HostTest
 	{
 		private static T Host<T>(string moniker) where T : class => (T)ServerApplication.NewComponent(moniker, null, null);
@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		private static int Count(IComponentCollection list) { Assert.True(list.Load().IsSuccess); return list.Count; }
 
 		[Fact]
-		public void J6_ComponentTypesAndLinkedComponents()
+		public void ComponentTypesAndLinkedComponents()
 		{
 			var valve = CompType("VALVE");
 			var types = New<PMSComponentTypeCollection>("PMSComponentTypeCollection");
@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_InspectionTypeWithParts()
+		public void InspectionTypeWithParts()
 		{
 			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
 			type.Description = "Annual check";
@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_InspectionWithParts()
+		public void InspectionWithParts()
 		{
 			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
 			var insp = Inspection(type, Misc(7));
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		public class Rating { public object Execute(object[] args) => 55.0; }
 
 		[Fact]
-		public void J8_IndexHistory()
+		public void IndexHistory()
 		{
 			IAsset misc = Misc(7);
 			var insp = Inspection(InspType("ANNUAL", NullDefault.DateTimeDefault), misc);
@@ -188,7 +188,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_ExpiredTypeIsLeftOutWhenAsked()
+		public void ExpiredTypeIsLeftOutWhenAsked()
 		{
 			InspType("CURRENT", DateTime.Today.AddDays(1));
 			InspType("OLD", DateTime.Today.AddDays(-1));
@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J7_TypeWithoutNameFailsAndStoresNothing()
+		public void TypeWithoutNameFailsAndStoresNothing()
 		{
 			var t = New<PMSServiceInspectionType>("PMSServiceInspectionType");
 			t.Description = "no name";
@@ -211,7 +211,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_UnknownAssetFailsAndStoresNothing()
+		public void UnknownAssetFailsAndStoresNothing()
 		{
 			var type = InspType("ANNUAL", NullDefault.DateTimeDefault);
 			var i = New<PMSServiceInspection>("PMSServiceInspection");
@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_DeletedInspectionRemovesAssetInspection()
+		public void DeletedInspectionRemovesAssetInspection()
 		{
 			var insp = Inspection(InspType("ANNUAL", NullDefault.DateTimeDefault), Misc(7));
 			Assert.Equal(1, AssetInspections());
@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 		}
 
 		[Fact]
-		public void J8_NewDetailGoesLast()
+		public void NewDetailGoesLast()
 		{
 			for (int i = 1; i <= 3; i++)
 			{
