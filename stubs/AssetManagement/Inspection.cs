@@ -306,18 +306,17 @@ namespace Welririx.AssetManagement
 		/// inspection and move the next one on by their frequency.</summary>
 		public static Result UpdateInspectionSchedules(IComponent inspection)
 		{
-			IComponent insp = inspection;
-			DateTime done = insp.GetDataValue("COMPDTTM") is DateTime d ? d : NullDefault.DateTimeDefault;
-			if (done == NullDefault.DateTimeDefault || insp.GetDataValue("CANCELINSP") is "Y") return Result.Success;
+			DateTime done = inspection.GetDataValue("COMPDTTM") is DateTime d ? d : NullDefault.DateTimeDefault;
+			if (done == NullDefault.DateTimeDefault || inspection.GetDataValue("CANCELINSP") is "Y") return Result.Success;
 			Result r = Result.Success;
-			if (insp.GetDataValue("INSPSCHEDKEY") is int s && !Component.IsEmptyValue(s) && s != 0)
+			if (inspection.GetDataValue("INSPSCHEDKEY") is int s && !Component.IsEmptyValue(s) && s != 0)
 			{
-				var schedule = new InspectionSchedule { UserInfo = insp.UserInfo, InspectionScheduleKey = s };
+				var schedule = new InspectionSchedule { UserInfo = inspection.UserInfo, InspectionScheduleKey = s };
 				r = r.Add(Advance(schedule, done));
 			}
-			if (r.IsSuccess && insp.GetDataValue("GRPINSPSCHEDKEY") is int g && !Component.IsEmptyValue(g) && g != 0)
+			if (r.IsSuccess && inspection.GetDataValue("GRPINSPSCHEDKEY") is int g && !Component.IsEmptyValue(g) && g != 0)
 			{
-				var schedule = new GroupInspectionSchedule { UserInfo = insp.UserInfo, GroupInspectionScheduleKey = g };
+				var schedule = new GroupInspectionSchedule { UserInfo = inspection.UserInfo, GroupInspectionScheduleKey = g };
 				r = r.Add(Advance(schedule, done));
 			}
 			return r;

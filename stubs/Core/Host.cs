@@ -62,7 +62,6 @@ namespace Welririx.Core
 			if (type == null || type.IsAbstract) return null;
 			object o = Activator.CreateInstance(type);
 			if (o is Component c) c.UserInfo = userInfo ?? CurrentUser;
-			if (o is ComponentCollection cc) cc.UserInfo = userInfo ?? CurrentUser;
 			return o;
 		}
 

@@ -24,7 +24,7 @@ namespace Welririx.Resources
 		}
 
 		public Employee() : base() { }
-		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = EmployeeData.BuildSchema("EMPLOYEE", "Employee", "Resources", "EMPLOYEEID"); oTable.HasNullRec = true; return Result.Success; }
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = EmployeeData.BuildSchema("EMPLOYEE", "Employee", "Resources", "EMPLOYEEID"); return Result.Success; }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) => GetSchemaTable(out oTable);
 
 		public string EmployeeID { get => Get<string>("EMPLOYEEID"); set => SetKey("EMPLOYEEID", value ?? NullDefault.StringDefault); }
