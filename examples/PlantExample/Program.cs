@@ -1,5 +1,5 @@
 // The start: does the host's part and no more. It starts the stand-in host on a database file,
-// creates components by moniker, runs a job and prints what came back.
+// creates components by moniker, adds two colour codes, loads one back, lists them and prints what came back.
 using Welririx.AssetManagement.Plant;
 using Welririx.Core;
 

@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Plant.Tests
 			a.SetDataValue("UNITID", "E-1");
 			a.SetDataValue("DISTRICT", "OLD");
 			r = a.Add();
-			Assert.Contains(r.Items, i => i.Code == 2029);
+			Assert.Contains(r.Items, i => i.Code == ResultNumber.Component_ErrorNotEffective);
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM COMPPEQ"));
 
 			// A code that expires after it was set doesn't stop an update that leaves it as it is.
