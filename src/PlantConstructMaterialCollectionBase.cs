@@ -60,15 +60,15 @@ namespace Welririx.AssetManagement.Plant{
 			get { return _plantConstructMaterialBaseData.CODE; } 
 			set 
 			{
-				bool inConstructor = false;
-				bool changed = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if(this._plantConstructMaterialBaseData.CODE != value)
 				{
 					_plantConstructMaterialBaseData.SetDirty("CODE");
-					changed = true;
+					raisePropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					inConstructor = true;
+					notifyParent = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -80,9 +80,9 @@ namespace Welririx.AssetManagement.Plant{
 					_plantConstructMaterialBaseData.SetNotNull("CODE");
 					_plantConstructMaterialBaseData.CODE = value;
 				}
-				if(inConstructor)
+				if(notifyParent)
 					NotifyParent();
-				if(changed)
+				if(raisePropertyChanged)
 					InternalOnPropertyChanged("CODE", this._plantConstructMaterialBaseData.CODE);
 			}
 		}

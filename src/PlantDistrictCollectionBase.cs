@@ -61,17 +61,17 @@ namespace Welririx.AssetManagement.Plant
             get { return _plantDistrictBaseData.CODE; }
             set
             {
-                bool bNotify = false;
-                bool bExecutedEvent = false;
+                bool notifyParent = false;
+                bool raisePropertyChanged = false;
 
                 if (_plantDistrictBaseData.CODE != value)
                 {
                     _plantDistrictBaseData.SetDirty("CODE");
-                    bExecutedEvent = true;
+                    raisePropertyChanged = true;
 
                     IsValid = false;
                     IsLoaded = false;
-                    bNotify = true;
+                    notifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -83,11 +83,11 @@ namespace Welririx.AssetManagement.Plant
                     _plantDistrictBaseData.SetNotNull("CODE");
                     _plantDistrictBaseData.CODE = value;
                 }
-                if (bNotify)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }
-                if (bExecutedEvent)
+                if (raisePropertyChanged)
                 {
                     InternalOnPropertyChanged("CODE", _plantDistrictBaseData.CODE);
                 }

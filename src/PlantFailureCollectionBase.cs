@@ -81,17 +81,17 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				
-				bool propChanged = false;
-				bool setNotify = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if (_plantFailureBaseData.FAILKEY != value)
 				{
 					_plantFailureBaseData.SetDirty("FAILKEY");
-					setNotify = true;
+					raisePropertyChanged = true;
 
 					IsValid = false;
 					IsLoaded = false;
                     
-					propChanged = true; 
+					notifyParent = true; 
 
 				}
 				
@@ -107,11 +107,11 @@ namespace Welririx.AssetManagement.Plant
 					_plantFailureBaseData.FAILKEY = value;
 				}
 
-				if (propChanged)
+				if (notifyParent)
                 {
 					NotifyParent();
             	}
-				if (setNotify)
+				if (raisePropertyChanged)
 				{
 					InternalOnPropertyChanged("FAILKEY", _plantFailureBaseData.FAILKEY);
 				}

@@ -81,15 +81,15 @@ namespace Welririx.AssetManagement.Plant
             {
 				
                
-				bool bModified = false;				
-				bool bPropagateModification = false;
+				bool notifyParent = false;				
+				bool raisePropertyChanged = false;
                 if ( _plantLocationBaseData.CODE != value )
                 {
 					_plantLocationBaseData.SetDirty("CODE");
-					bPropagateModification = true;
+					raisePropertyChanged = true;
                     IsValid = false;	
 					IsLoaded = false;
-               		bModified = true;                    
+               		notifyParent = true;                    
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
@@ -105,9 +105,9 @@ namespace Welririx.AssetManagement.Plant
 
 				// If this component contains a Child/Parent Relationship update the parent
 				// with notification of my change.
-				if(bModified) NotifyParent();
+				if(notifyParent) NotifyParent();
 				// Propagate change notification to dependent Components.
-				if(bPropagateModification==true) InternalOnPropertyChanged("CODE", _plantLocationBaseData.CODE);
+				if(raisePropertyChanged==true) InternalOnPropertyChanged("CODE", _plantLocationBaseData.CODE);
                
 
             }//end set

@@ -60,15 +60,15 @@ namespace Welririx.AssetManagement.Plant
 			get { return _plantOwnershipBaseData.CODE; }
 			set
 			{
-				bool notifyFlag = false;
-				bool propertyChanged = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if(_plantOwnershipBaseData.CODE != value)
 				{
 					_plantOwnershipBaseData.SetDirty("CODE");
-					propertyChanged = true;
+					raisePropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					notifyFlag = true;
+					notifyParent = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -80,8 +80,8 @@ namespace Welririx.AssetManagement.Plant
 					_plantOwnershipBaseData.SetNotNull("CODE");
 					_plantOwnershipBaseData.CODE = value;
 				}
-				if (notifyFlag) NotifyParent();
-				if (propertyChanged) InternalOnPropertyChanged("CODE", _plantOwnershipBaseData.CODE); 
+				if (notifyParent) NotifyParent();
+				if (raisePropertyChanged) InternalOnPropertyChanged("CODE", _plantOwnershipBaseData.CODE); 
 			}
 		}
 		#endregion

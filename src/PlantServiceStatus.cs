@@ -190,15 +190,15 @@ public class PlantServiceStatusCollectionBase : ComponentCodeCollection, IPlantS
 	{
 		set
 		{
-			bool dirty = false;
-			bool fired = false;
+			bool notifyParent = false;
+			bool raisePropertyChanged = false;
 			if (_plantServiceStatusBaseData.CODE != value)
 			{
 				_plantServiceStatusBaseData.SetDirty("CODE");
-				fired = true;
+				raisePropertyChanged = true;
 				IsValid = false;
 				IsLoaded = false;
-				dirty = true;
+				notifyParent = true;
 			}
 			if (Component.IsEmptyValue(value))
 			{
@@ -210,11 +210,11 @@ public class PlantServiceStatusCollectionBase : ComponentCodeCollection, IPlantS
 				_plantServiceStatusBaseData.SetNotNull("CODE");
 				_plantServiceStatusBaseData.CODE = value;
 			}
-			if (dirty)
+			if (notifyParent)
 			{
 				NotifyParent();
 			}
-			if (fired)
+			if (raisePropertyChanged)
 			{
 				InternalOnPropertyChanged("CODE", _plantServiceStatusBaseData.CODE);
 			}

@@ -65,15 +65,15 @@ namespace Welririx.AssetManagement.Plant
 			get { return this._plantSubAreaBaseData.CODE; }
 			set
 			{
-				bool bDelegate = false;
-				bool bChanged = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if( this._plantSubAreaBaseData.CODE != value )
 				{
 					this._plantSubAreaBaseData.SetDirty("CODE");
-					bChanged = true;
+					raisePropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bDelegate = true;
+					notifyParent = true;
 				}
 				if( Component.IsEmptyValue(value) )
 				{
@@ -85,11 +85,11 @@ namespace Welririx.AssetManagement.Plant
 					this._plantSubAreaBaseData.SetNotNull("CODE");
 					this._plantSubAreaBaseData.CODE = value;
 				}
-				if( bDelegate )
+				if( notifyParent )
 				{
 					this.NotifyParent();
 				}
-				if( bChanged )
+				if( raisePropertyChanged )
 				{
 					this.InternalOnPropertyChanged("CODE", (object)this._plantSubAreaBaseData.CODE);
 				}

@@ -31,17 +31,17 @@ public class PlantUsageAreaTypeCollectionBase : ComponentCodeCollection, IPlantU
 		
 		set
 		{
-			bool bChanged = false;
-			bool bRaiseEvent = false;
+			bool notifyParent = false;
+			bool raisePropertyChanged = false;
 			if(this._plantUsageAreaTypeBaseData.CODE != value)
 			{
 				_plantUsageAreaTypeBaseData.SetDirty( "CODE" );
-				bRaiseEvent = true;
+				raisePropertyChanged = true;
 
 				this.IsValid = false;
 				this.IsLoaded = false;
 
-				bChanged = true;
+				notifyParent = true;
 			}
 
 			if(IsEmptyValue(value))
@@ -55,12 +55,12 @@ public class PlantUsageAreaTypeCollectionBase : ComponentCodeCollection, IPlantU
 				this._plantUsageAreaTypeBaseData.CODE = value;
 			}
 
-			if(bChanged)
+			if(notifyParent)
 			{
 				this.NotifyParent( );
 			}
 
-			if (bRaiseEvent)
+			if (raisePropertyChanged)
 			{
 				InternalOnPropertyChanged("CODE", this._plantUsageAreaTypeBaseData.CODE );
 			}
