@@ -60,15 +60,15 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool heyQuerty = false;
-				bool frogFriend = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if (_plantColorBaseData.CODE != value)
 				{
 					_plantColorBaseData.SetDirty("CODE");
-					frogFriend = true;
+					raisePropertyChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					heyQuerty = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -80,11 +80,11 @@ namespace Welririx.AssetManagement.Plant
 					_plantColorBaseData.SetNotNull("CODE");
 					_plantColorBaseData.CODE = value;
 				}
-				if (heyQuerty)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
-				if (frogFriend)
+				if (raisePropertyChanged)
 				{
 					InternalOnPropertyChanged("CODE", _plantColorBaseData.CODE);
 				}
@@ -127,17 +127,17 @@ namespace Welririx.AssetManagement.Plant
 		/// <exception>AppDevException</exception>
 		public override object GetDataValue(string name)
 		{
-			object heyQuerty = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 				case "CODE":
-					heyQuerty = _plantColorBaseData.CODE;
+					value = _plantColorBaseData.CODE;
 					break;
 				default:
-					heyQuerty = base.GetDataValue(name);
+					value = base.GetDataValue(name);
 					break;
 			}
-			return heyQuerty;
+			return value;
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </returns>
 		public override Result SetDataValue(string name, object value)
 		{
-			Result heyQuerty = Result.Success;
+			Result result = Result.Success;
 			switch (name.ToUpper())
 			{
 				case "CODE":
@@ -201,14 +201,14 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						heyQuerty = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.HighestUnspecified, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.HighestUnspecified, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:
-					heyQuerty = base.SetDataValue(name, value);
+					result = base.SetDataValue(name, value);
 					break;
 			}
-			return heyQuerty;
+			return result;
 		}
 
 		/// <inheritdoc />

@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The value of DataStore</returns>
 		public override object GetDataValue(string name)
 		{
-			object obj = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 			case "ADDBY":
@@ -102,58 +102,58 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.ADDBY;
+				value = _plantConditionBaseData.ADDBY;
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.ADDDTTM;
+				value = _plantConditionBaseData.ADDDTTM;
 				break;
 			case "CODE":
-				obj = _plantConditionBaseData.CODE;
+				value = _plantConditionBaseData.CODE;
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.DESCRIPT;
+				value = _plantConditionBaseData.DESCRIPT;
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.EFFDATE;
+				value = _plantConditionBaseData.EFFDATE;
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.EXPDATE;
+				value = _plantConditionBaseData.EXPDATE;
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.MODBY;
+				value = _plantConditionBaseData.MODBY;
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.MODDTTM;
+				value = _plantConditionBaseData.MODDTTM;
 				break;
 			default:
-				obj = base.GetDataValue(name);
+				value = base.GetDataValue(name);
 				break;
 			}
-			return obj;
+			return value;
 		}
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result object detailing success or otherwise of call</returns>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result success = Result.Success;
+			Result result = Result.Success;
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			oTable = m_SchemaTable;
-			return success;
+			return result;
 		}
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)

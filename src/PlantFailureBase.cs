@@ -42,38 +42,38 @@ namespace Welririx.AssetManagement.Plant
             #region Public Implementation
             public override int GetColumnIndex(string name)
             {
-                int nRet = -1;
+                int index = -1;
                 switch (name.ToUpper())
                 {
                     case "ADDBY":
-                        nRet = 0;
+                        index = 0;
                         break;
                     case "ADDDTTM":
-                        nRet = 1;
+                        index = 1;
                         break;
                     case "COMPFLAG":
-                        nRet = 2;
+                        index = 2;
                         break;
                     case "EXPDATE":
-                        nRet = 3;
+                        index = 3;
                         break;
                     case "FAILCODE":
-                        nRet = 4;
+                        index = 4;
                         break;
                     case "FAILDESC":
-                        nRet = 5;
+                        index = 5;
                         break;
                     case "FAILKEY":
-                        nRet = 6;
+                        index = 6;
                         break;
                     case "MODBY":
-                        nRet = 7;
+                        index = 7;
                         break;
                     case "MODDTTM":
-                        nRet = 8;
+                        index = 8;
                         break;                    
                 }
-                return nRet;
+                return index;
             }
             #endregion
             #region protected Implementation
@@ -119,11 +119,11 @@ namespace Welririx.AssetManagement.Plant
                 {
                     LoadByKey();
                 }
-                bool nRet = false;
+                bool changed = false;
                 if (_plantFailureBaseData.FAILDESC != value)
                 {
                     _plantFailureBaseData.SetDirty("FAILDESC");
-                    nRet = true;
+                    changed = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement.Plant
                     _plantFailureBaseData.SetNotNull("FAILDESC");
                     _plantFailureBaseData.FAILDESC = value;
                 }
-                if (nRet)
+                if (changed)
                 {
                     InternalOnPropertyChanged("FAILDESC", _plantFailureBaseData.FAILDESC);
                 }
@@ -161,11 +161,11 @@ namespace Welririx.AssetManagement.Plant
                 {
                     LoadByKey();
                 }
-                bool nRet = false;
+                bool changed = false;
                 if (_plantFailureBaseData.EXPDATE != value)
                 {
                     _plantFailureBaseData.SetDirty("EXPDATE");
-                    nRet = true;
+                    changed = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement.Plant
                     _plantFailureBaseData.SetNotNull("EXPDATE");
                     _plantFailureBaseData.EXPDATE = value;
                 }
-                if (nRet)
+                if (changed)
                 {
                     InternalOnPropertyChanged("EXPDATE", _plantFailureBaseData.EXPDATE);
                 }
@@ -203,11 +203,11 @@ namespace Welririx.AssetManagement.Plant
                 {
                     LoadByKey();
                 }
-                bool nRet = false;
+                bool changed = false;
                 if (_plantFailureBaseData.FAILCODE != value)
                 {
                     _plantFailureBaseData.SetDirty("FAILCODE");
-                    nRet = true;
+                    changed = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Plant
                     _plantFailureBaseData.SetNotNull("FAILCODE");
                     _plantFailureBaseData.FAILCODE = value;
                 }
-                if (nRet)
+                if (changed)
                 {
                     InternalOnPropertyChanged("FAILCODE", _plantFailureBaseData.FAILCODE);
                 }
@@ -237,15 +237,15 @@ namespace Welririx.AssetManagement.Plant
             }
             set
             {
-                bool nRet = false;
-                bool changeDirty = false;
+                bool notifyParent = false;
+                bool raisePropertyChanged = false;
                 if (_plantFailureBaseData.FAILKEY != value)
                 {
                     _plantFailureBaseData.SetDirty("FAILKEY");
-                    changeDirty = true;
+                    raisePropertyChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    nRet = true;
+                    notifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -257,11 +257,11 @@ namespace Welririx.AssetManagement.Plant
                     _plantFailureBaseData.SetNotNull("FAILKEY");
                     _plantFailureBaseData.FAILKEY = value;
                 }
-                if (nRet)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }
-                if (changeDirty)
+                if (raisePropertyChanged)
                 {
                     InternalOnPropertyChanged("FAILKEY", _plantFailureBaseData.FAILKEY);
                 }
@@ -287,11 +287,11 @@ namespace Welririx.AssetManagement.Plant
                 {
                     LoadByKey();
                 }
-                bool nRet = false;
+                bool changed = false;
                 if (_plantFailureBaseData.COMPFLAG != value)
                 {
                     _plantFailureBaseData.SetDirty("COMPFLAG");
-                    nRet = true;
+                    changed = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement.Plant
                     _plantFailureBaseData.SetNotNull("COMPFLAG");
                     _plantFailureBaseData.COMPFLAG = value;
                 }
-                if (nRet)
+                if (changed)
                 {
                     InternalOnPropertyChanged("COMPFLAG", _plantFailureBaseData.COMPFLAG);
                 }
@@ -381,49 +381,49 @@ namespace Welririx.AssetManagement.Plant
         /// <param name="name">Property name.</param>
         /// <returns>Property value.</returns>		
         public override object GetDataValue(string name){
-            object RetVal = null;
+            object value = null;
             switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.ADDBY;
+                    value = _plantFailureBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.ADDDTTM;
+                    value = _plantFailureBaseData.ADDDTTM;
                     break;
                 case "COMPFLAG":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.COMPFLAG;
+                    value = _plantFailureBaseData.COMPFLAG;
                     break;
                 case "EXPDATE":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.EXPDATE;
+                    value = _plantFailureBaseData.EXPDATE;
                     break;
                 case "FAILCODE":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.FAILCODE;
+                    value = _plantFailureBaseData.FAILCODE;
                     break;
                 case "FAILDESC":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.FAILDESC;
+                    value = _plantFailureBaseData.FAILDESC;
                     break;
                 case "FAILKEY":
-                    RetVal = _plantFailureBaseData.FAILKEY;
+                    value = _plantFailureBaseData.FAILKEY;
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.MODBY;
+                    value = _plantFailureBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name)) { LoadByKey(); };
-                    RetVal = _plantFailureBaseData.MODDTTM;
+                    value = _plantFailureBaseData.MODDTTM;
                     break;                
                 default:
-                    RetVal = base.GetDataValue(name);
+                    value = base.GetDataValue(name);
                     break;
             }
-            return RetVal;
+            return value;
         }
         /// <summary>
         /// Empty method
@@ -439,7 +439,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>Table schema.</returns>
         public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
         {
-            Result RetVal = Result.Success;            
+            Result result = Result.Success;            
             if (m_SchemaTable == null)
             {
                 lock (m_SchemaTableSync)               
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement.Plant
                 }
             }
             oTable = m_SchemaTable;
-            return RetVal;
+            return result;
         }
 				
          /// <summary>
@@ -578,14 +578,14 @@ namespace Welririx.AssetManagement.Plant
         /// <returns> </returns>
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result RetVal = Result.Success;
+            Result result = Result.Success;
             oTable = null;
-                RetVal = GetSchemaTable(out oTable);
-                if (RetVal.IsSuccess)
+                result = GetSchemaTable(out oTable);
+                if (result.IsSuccess)
                 {
-                    RetVal = AppendParentClassColumnsToSchema(ref oTable);
+                    result = AppendParentClassColumnsToSchema(ref oTable);
                 }
-            return RetVal;
+            return result;
         }
         /// <summary>
         /// Sets a property on the underlying data store using a string as the key.
@@ -593,7 +593,7 @@ namespace Welririx.AssetManagement.Plant
         /// <param name="name">Property name.</param>
         /// <param name="value">Property value.</param>
         /// <returns>A <see cref="Welririx.Core.Result"/> object indicating the result of the operation.</returns>		
-        public override Result SetDataValue(string name, object value){Result RetVal = Result.Success;
+        public override Result SetDataValue(string name, object value){Result result = Result.Success;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "COMPFLAG":
@@ -665,7 +665,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "EXPDATE":
@@ -689,7 +689,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "FAILCODE":
@@ -713,7 +713,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "FAILDESC":
@@ -737,7 +737,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "FAILKEY":
@@ -763,7 +763,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -787,7 +787,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -811,14 +811,14 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        RetVal = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;               
                 default:
-                    RetVal = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return RetVal;
+            return result;
         }
         /// <summary>
         /// Explicitly sets the default values for each property in the component to either DBNull.Value or a known defined value. This is useful for an edit mask in a UI.

@@ -83,11 +83,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					this.LoadByKey();
 				}
-				string pVal = _plantServiceStatusBaseData.INOUTSRV;
-				if(pVal.Length == 0) 
+				string storedCode = _plantServiceStatusBaseData.INOUTSRV;
+				if(storedCode.Length == 0) 
 					return (Welririx.AssetManagement.Plant.InOutSrv) 32;
 				else
-					return (Welririx.AssetManagement.Plant.InOutSrv) pVal[0];
+					return (Welririx.AssetManagement.Plant.InOutSrv) storedCode[0];
 			}
 		
 			set
@@ -184,40 +184,40 @@ namespace Welririx.AssetManagement.Plant
 
 			public override int GetColumnIndex(string name)
 			{
-				int retInt = -1;
+				int index = -1;
 
 			    switch(name.ToUpper())
 			    {
 			    	case "ADDBY":
-			    		retInt = 0;
+			    		index = 0;
 			    		break;
 			    	case "ADDDTTM":
-			    		retInt = 1;
+			    		index = 1;
 			    		break;
 			    	case "CODE":
-			    		retInt = 2;
+			    		index = 2;
 			    		break;
 			    	case "DESCRIPT":
-			    		retInt = 3;
+			    		index = 3;
 			    		break;
 			    	case "EFFDATE":
-			    		retInt = 4;
+			    		index = 4;
 			    		break;
 			    	case "EXPDATE":
-			    		retInt = 5;
+			    		index = 5;
 			    		break;
 			    	case "INOUTSRV":
-			    		retInt = 6;
+			    		index = 6;
 			    		break;
 			    	case "MODBY":
-			    		retInt = 7;
+			    		index = 7;
 			    		break;
 			    	case "MODDTTM":
-			    		retInt = 8;
+			    		index = 8;
 			    		break;
 			    }
 			    
-			    return retInt;
+			    return index;
 			}
 			
 		    #endregion //Member Variables

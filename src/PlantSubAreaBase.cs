@@ -164,14 +164,14 @@ namespace Welririx.AssetManagement.Plant
 		/// </remarks>
 		public override object GetDataValue(string name)
 		{
-			object o = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.ADDBY; 
+					value = _plantSubAreaBaseData.ADDBY; 
 
 					break; 
 
@@ -179,41 +179,41 @@ namespace Welririx.AssetManagement.Plant
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.ADDDTTM; 
+					value = _plantSubAreaBaseData.ADDDTTM; 
 
 					break; 
 				case "CODE":
 
 	
-					o = _plantSubAreaBaseData.CODE; 
+					value = _plantSubAreaBaseData.CODE; 
 
 					break; 
 				case "DESCRIPT":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.DESCRIPT; 
+					value = _plantSubAreaBaseData.DESCRIPT; 
 
 					break; 
 				case "EFFDATE":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.EFFDATE; 
+					value = _plantSubAreaBaseData.EFFDATE; 
 
 					break; 
 				case "EXPDATE":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.EXPDATE; 
+					value = _plantSubAreaBaseData.EXPDATE; 
 
 					break; 
 				case "MODBY":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.MODBY; 
+					value = _plantSubAreaBaseData.MODBY; 
 
 					break; 
 
@@ -221,16 +221,16 @@ namespace Welririx.AssetManagement.Plant
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.MODDTTM; 
+					value = _plantSubAreaBaseData.MODDTTM; 
 
 					break; 
 
 				default :
-					o = base.GetDataValue(name);
+					value = base.GetDataValue(name);
 					break;
 			} 
 
-			return o;
+			return value;
 		}
 
 

@@ -78,18 +78,18 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bWasValid = false;
-				bool bNotifyChange = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 
 				if ( _plantUnitOfMeasureBaseData.CODE != value )
 				{
 					_plantUnitOfMeasureBaseData.SetDirty( "CODE" );
-					bNotifyChange = true;
+					raisePropertyChanged = true;
 					// Any change marks the collection as not valid and not loaded, so its state
 					// must be checked and loaded again.
 					IsValid = false;
 					IsLoaded = false;
-					bWasValid = true;
+					notifyParent = true;
 				}
 
 				// An empty value is stored as the string default and flagged null, so a later read
@@ -106,12 +106,12 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				/* Notify parent only after the value has been set. */
-				if ( bWasValid )
+				if ( notifyParent )
 				{
 					NotifyParent();
 				}
 
-				if ( bNotifyChange )
+				if ( raisePropertyChanged )
 				{
 					InternalOnPropertyChanged( "CODE", _plantUnitOfMeasureBaseData.CODE );
 				}
@@ -155,24 +155,24 @@ namespace Welririx.AssetManagement.Plant
 
 		public override object GetDataValue( string name )
 		{
-			object objResult = null;
+			object value = null;
 
 			// Names match without regard to case; names not handled here go to the base class.
 			switch( name.ToUpper() )
 			{
 				case "CODE":
 				{
-					objResult = _plantUnitOfMeasureBaseData.CODE;
+					value = _plantUnitOfMeasureBaseData.CODE;
 				} 
 				break;
 				default:
 				{
-					objResult = base.GetDataValue( name );
+					value = base.GetDataValue( name );
 				}
 				break;
 			}
 
-			return objResult;
+			return value;
 		}
 
 		#endregion
