@@ -29,7 +29,7 @@ namespace Welririx.AssetManagement.Plant
 			m_sTableName = "PLANTCOLOR";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 
-			((Component)this).SetDefaultValues();
+			SetDefaultValues();
 		}
 
 		public PlantColorCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -37,7 +37,7 @@ namespace Welririx.AssetManagement.Plant
 			m_sTableName = "PLANTCOLOR";
 			this.KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 
-			((Component)this).SetDefaultValues();
+			SetDefaultValues();
 		}
 
 		/// <inheritdoc/>

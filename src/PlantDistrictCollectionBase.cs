@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>A <see cref="System.Object" /> containing the requested data value.</returns>
         public override object GetDataValue(string name)
         {
-            object value = (object)null;
+            object value = null;
             switch (name.ToUpper())
             {
                 case "CODE":

@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				if( raisePropertyChanged )
 				{
-					this.InternalOnPropertyChanged("CODE", (object)this._plantSubAreaBaseData.CODE);
+					this.InternalOnPropertyChanged("CODE", this._plantSubAreaBaseData.CODE);
 				}
 			}
 		}
@@ -179,7 +179,7 @@ namespace Welririx.AssetManagement.Plant
 							this.IsLoaded = false;
 							this._plantSubAreaBaseData.CODE = (string)value;
 							this.NotifyParent();
-							this.InternalOnPropertyChanged("CODE", (object)this._plantSubAreaBaseData.CODE);
+							this.InternalOnPropertyChanged("CODE", this._plantSubAreaBaseData.CODE);
 						}
 						if( Component.IsEmptyValue(value) )
 						{
