@@ -99,7 +99,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result rslt = Result.Success;
 			result = base.CheckAllRequired();
 			return result;
 		}
@@ -110,7 +109,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result rslt = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			return result;
 		}

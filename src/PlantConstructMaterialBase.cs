@@ -84,7 +84,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result rslt = Result.Success;
 			result = base.CheckAllRequired();
 			return result;
 		}
@@ -95,7 +94,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result rslt = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			return result;
 		}

@@ -350,7 +350,6 @@ namespace Welririx.AssetManagement.Plant
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result RetVal = Result.Success;
             result = base.CheckAllRequired();
             if (IsNull("FAILCODE"))
             {
@@ -371,7 +370,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result RetVal = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			return result;
 		}

@@ -57,14 +57,12 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Welririx.Core.Result.Success;
-			Result tmpResult = Welririx.Core.Result.Success;
 			oResult = base.CheckAllRequired();
 			return oResult;
 		}        
 		protected override Result CheckChildrenInDatabase()
 	    {
 		    Result oResult = Result.Success;	
-		    Result tmpResult = Result.Success;	    
 		    oResult = base.CheckChildrenInDatabase();
 
 	        return oResult;
