@@ -69,9 +69,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success or sum of errors from the call, if fail</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result success = Result.Success;
-			success = base.CheckAllRequired();
-			return success;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -82,9 +80,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result success = Result.Success;
-			success = base.CheckChildrenInDatabase();
-			return success;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -158,8 +154,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result success = Result.Success;
-			return success;
+			return Result.Success;
 		}
 
 		/// <summary>

@@ -131,12 +131,7 @@ namespace Welririx.AssetManagement.Plant
         /// </remarks>
         protected override Result CheckAllRequired()
         {   
-            Result result = Result.Success;
-
-            result = base.CheckAllRequired();
-
-            return result;
-
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -150,11 +145,7 @@ namespace Welririx.AssetManagement.Plant
         /// </remarks>
         protected override Result CheckChildrenInDatabase()
         {
-            Result result = Result.Success;
-
-            result = base.CheckChildrenInDatabase();
-
-            return result;
+            return base.CheckChildrenInDatabase();
         }
 
         /// <summary>
@@ -238,9 +229,8 @@ namespace Welririx.AssetManagement.Plant
         /// <returns></returns>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result oResult = Result.Success;
             // there are no foreign keys
-            return oResult;
+            return Result.Success;
         }
 
 

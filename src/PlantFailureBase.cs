@@ -369,9 +369,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
         /// <summary>
         /// Gets a property from the underlying data store using a string as the key
@@ -428,8 +426,7 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-            Result RetVal = Result.Success;
-            return RetVal;
+            return Result.Success;
         }
         /// <summary>
         /// Returns the table schema.

@@ -100,14 +100,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success if required fields are validated</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-			if (oResult.IsSuccess)
-			{
-				oResult = base.CheckAllRequired();						
-			}
-			
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -116,14 +109,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success if referential integrity check passed.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-
-			if (oResult.IsSuccess)
-			{
-				oResult = base.CheckChildrenInDatabase();						
-			}
-
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>		                                              
@@ -200,9 +186,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
-
-			return oResult;
+			return Result.Success;
 		}
 
 		/// <summary>

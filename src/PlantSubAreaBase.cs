@@ -129,12 +129,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The result of the base class check.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result res = Result.Success;
-			
-			res = base.CheckAllRequired();
-
-
-			return res;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -144,11 +139,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The result of the base class check.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result res = Result.Success;
-			
-			res = base.CheckChildrenInDatabase();
-
-			return res;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -242,8 +233,7 @@ namespace Welririx.AssetManagement.Plant
 		public static Result GetFKRelationships(ref 
 			RelationPool oFKRelationships)
 		{
-			Result rslt = Result.Success;
-			return rslt;
+			return Result.Success;
 		}
 
 

@@ -88,22 +88,13 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oResult= Result.Success;
-			
-			oResult = base.CheckAllRequired();
-
-			return oResult;
-
+			return base.CheckAllRequired();
 		}
 
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-
-			oResult = base.CheckChildrenInDatabase() ;
-
-			return oResult ;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -196,10 +187,8 @@ namespace Welririx.AssetManagement.Plant
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
 			// No FK relationships found for this table
-			return oResult;
-
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)

@@ -56,16 +56,11 @@ namespace Welririx.AssetManagement.Plant
         }
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Welririx.Core.Result.Success;
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}        
 		protected override Result CheckChildrenInDatabase()
 	    {
-		    Result oResult = Result.Success;	
-		    oResult = base.CheckChildrenInDatabase();
-
-	        return oResult;
+	        return base.CheckChildrenInDatabase();
 	    }
 	    public override object GetDataValue(string name)
 		{
@@ -111,8 +106,7 @@ namespace Welririx.AssetManagement.Plant
 		}
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;	    
-			return oResult;
+			return Result.Success;
 		}
         protected static SchemaTable m_SchemaTable;
         private static object m_SchemaTableSync = new object();

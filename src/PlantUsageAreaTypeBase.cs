@@ -66,20 +66,12 @@ namespace Welririx.AssetManagement.Plant
 
         protected override Result CheckAllRequired()
         {
-            Result res = Result.Success;
-            
-            res = base.CheckAllRequired();
-            
-            return res;
+            return base.CheckAllRequired();
         }
         
         protected override Result CheckChildrenInDatabase()
         {
-            Result res = Result.Success;
-            
-            res = base.CheckChildrenInDatabase();
-
-            return res;
+            return base.CheckChildrenInDatabase();
         }        
   
         public override string SystemLicense
@@ -156,10 +148,7 @@ namespace Welririx.AssetManagement.Plant
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result res = Result.Success;
-            
-            return res;
-            
+            return Result.Success;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
