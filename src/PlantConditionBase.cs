@@ -308,8 +308,7 @@ namespace Welririx.AssetManagement.Plant
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDBY":
 			{

@@ -158,9 +158,8 @@ namespace Welririx.AssetManagement.Plant
 		public override object GetDataValue(string name)
 		{
 			object oValue = null;
-			string sName = name.ToUpper();
 
-			switch (sName)
+			switch (name.ToUpper())
 			{
 
 				case "FAILKEY":
@@ -205,9 +204,7 @@ namespace Welririx.AssetManagement.Plant
     
 			Result result = Result.Success;	
 			
-			string sName = name.ToUpper();
-
-			switch (sName)
+			switch (name.ToUpper())
 			{
 
 				case "FAILKEY":

@@ -311,9 +311,8 @@ namespace Welririx.AssetManagement.Plant
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string dataMember = name.ToUpper();
 			
-			switch (dataMember)
+			switch (name.ToUpper())
             {
                 
                 case "ADDBY":
