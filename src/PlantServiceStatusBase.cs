@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				string storedCode = _plantServiceStatusBaseData.INOUTSRV;
 				if(storedCode.Length == 0) 
-					return (Welririx.AssetManagement.Plant.InOutSrv) 32;
+					return (Welririx.AssetManagement.Plant.InOutSrv) NullDefault.CharDefault;
 				else
 					return (Welririx.AssetManagement.Plant.InOutSrv) storedCode[0];
 			}
@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement.Plant
 					bValueChanged = true;
 				}
 		
-				if (value == (Welririx.AssetManagement.Plant.InOutSrv) 32)
+				if (value == (Welririx.AssetManagement.Plant.InOutSrv) NullDefault.CharDefault)
 				{
 					_plantServiceStatusBaseData.SetNull("INOUTSRV");
 					_plantServiceStatusBaseData.INOUTSRV = NullDefault.StringDefault;
