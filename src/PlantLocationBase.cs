@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.ADDBY ) 
 					{
 						_plantLocationBaseData.SetDirty("ADDBY");
@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.ADDDTTM ) 
 					{
 						_plantLocationBaseData.SetDirty("ADDDTTM");
@@ -431,7 +431,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.CODE ) 
 					{
 						_plantLocationBaseData.SetDirty("CODE");
@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.DESCRIPT ) 
 					{
 						_plantLocationBaseData.SetDirty("DESCRIPT");
@@ -492,7 +492,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.EFFDATE ) 
 					{
 						_plantLocationBaseData.SetDirty("EFFDATE");
@@ -521,7 +521,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.EXPDATE ) 
 					{
 						_plantLocationBaseData.SetDirty("EXPDATE");
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.MODBY ) 
 					{
 						_plantLocationBaseData.SetDirty("MODBY");
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.MODDTTM ) 
 					{
 						_plantLocationBaseData.SetDirty("MODDTTM");
