@@ -69,9 +69,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success or sum of errors from the call, if fail</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result success = Result.Success;
-			success = base.CheckAllRequired();
-			return success;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -82,9 +80,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result success = Result.Success;
-			success = base.CheckChildrenInDatabase();
-			return success;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -94,7 +90,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The value of DataStore</returns>
 		public override object GetDataValue(string name)
 		{
-			object obj = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 			case "ADDBY":
@@ -102,64 +98,63 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.ADDBY;
+				value = _plantConditionBaseData.ADDBY;
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.ADDDTTM;
+				value = _plantConditionBaseData.ADDDTTM;
 				break;
 			case "CODE":
-				obj = _plantConditionBaseData.CODE;
+				value = _plantConditionBaseData.CODE;
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.DESCRIPT;
+				value = _plantConditionBaseData.DESCRIPT;
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.EFFDATE;
+				value = _plantConditionBaseData.EFFDATE;
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.EXPDATE;
+				value = _plantConditionBaseData.EXPDATE;
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.MODBY;
+				value = _plantConditionBaseData.MODBY;
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
-				obj = _plantConditionBaseData.MODDTTM;
+				value = _plantConditionBaseData.MODDTTM;
 				break;
 			default:
-				obj = base.GetDataValue(name);
+				value = base.GetDataValue(name);
 				break;
 			}
-			return obj;
+			return value;
 		}
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result success = Result.Success;
-			return success;
+			return Result.Success;
 		}
 
 		/// <summary>
@@ -169,7 +164,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result object detailing success or otherwise of call</returns>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result success = Result.Success;
+			Result result = Result.Success;
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
@@ -279,7 +274,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			oTable = m_SchemaTable;
-			return success;
+			return result;
 		}
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -313,8 +308,7 @@ namespace Welririx.AssetManagement.Plant
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDBY":
 			{

@@ -81,17 +81,17 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				
-				bool propChanged = false;
-				bool setNotify = false;
+				bool notifyParent = false;
+				bool raisePropertyChanged = false;
 				if (_plantFailureBaseData.FAILKEY != value)
 				{
 					_plantFailureBaseData.SetDirty("FAILKEY");
-					setNotify = true;
+					raisePropertyChanged = true;
 
 					IsValid = false;
 					IsLoaded = false;
                     
-					propChanged = true; 
+					notifyParent = true; 
 
 				}
 				
@@ -107,11 +107,11 @@ namespace Welririx.AssetManagement.Plant
 					_plantFailureBaseData.FAILKEY = value;
 				}
 
-				if (propChanged)
+				if (notifyParent)
                 {
 					NotifyParent();
             	}
-				if (setNotify)
+				if (raisePropertyChanged)
 				{
 					InternalOnPropertyChanged("FAILKEY", _plantFailureBaseData.FAILKEY);
 				}
@@ -158,9 +158,8 @@ namespace Welririx.AssetManagement.Plant
 		public override object GetDataValue(string name)
 		{
 			object oValue = null;
-			string sName = name.ToUpper();
 
-			switch (sName)
+			switch (name.ToUpper())
 			{
 
 				case "FAILKEY":
@@ -205,9 +204,7 @@ namespace Welririx.AssetManagement.Plant
     
 			Result result = Result.Success;	
 			
-			string sName = name.ToUpper();
-
-			switch (sName)
+			switch (name.ToUpper())
 			{
 
 				case "FAILKEY":

@@ -100,14 +100,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success if required fields are validated</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-			if (oResult.IsSuccess)
-			{
-				oResult = base.CheckAllRequired();						
-			}
-			
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -116,14 +109,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success if referential integrity check passed.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-
-			if (oResult.IsSuccess)
-			{
-				oResult = base.CheckChildrenInDatabase();						
-			}
-
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>		                                              
@@ -200,9 +186,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
-
-			return oResult;
+			return Result.Success;
 		}
 
 		/// <summary>
@@ -390,7 +374,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.ADDBY ) 
 					{
 						_plantLocationBaseData.SetDirty("ADDBY");
@@ -419,7 +403,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.ADDDTTM ) 
 					{
 						_plantLocationBaseData.SetDirty("ADDDTTM");
@@ -447,7 +431,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.CODE ) 
 					{
 						_plantLocationBaseData.SetDirty("CODE");
@@ -479,7 +463,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.DESCRIPT ) 
 					{
 						_plantLocationBaseData.SetDirty("DESCRIPT");
@@ -508,7 +492,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.EFFDATE ) 
 					{
 						_plantLocationBaseData.SetDirty("EFFDATE");
@@ -537,7 +521,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.EXPDATE ) 
 					{
 						_plantLocationBaseData.SetDirty("EXPDATE");
@@ -566,7 +550,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is string)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (string)value != _plantLocationBaseData.MODBY ) 
 					{
 						_plantLocationBaseData.SetDirty("MODBY");
@@ -595,7 +579,7 @@ namespace Welririx.AssetManagement.Plant
 					if(value is DateTime)
 					{
 
-					// [COR-64470] Ensure AutoChange of value only occurs when setting it, not in the getter.
+					// Ensure AutoChange of value only occurs when setting it, not in the getter.
 					if( (DateTime)value != _plantLocationBaseData.MODDTTM ) 
 					{
 						_plantLocationBaseData.SetDirty("MODDTTM");

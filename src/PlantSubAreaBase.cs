@@ -129,12 +129,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The result of the base class check.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result res = Result.Success;
-			
-			res = base.CheckAllRequired();
-
-
-			return res;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -144,11 +139,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>The result of the base class check.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result res = Result.Success;
-			
-			res = base.CheckChildrenInDatabase();
-
-			return res;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -164,14 +155,14 @@ namespace Welririx.AssetManagement.Plant
 		/// </remarks>
 		public override object GetDataValue(string name)
 		{
-			object o = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.ADDBY; 
+					value = _plantSubAreaBaseData.ADDBY; 
 
 					break; 
 
@@ -179,41 +170,41 @@ namespace Welririx.AssetManagement.Plant
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.ADDDTTM; 
+					value = _plantSubAreaBaseData.ADDDTTM; 
 
 					break; 
 				case "CODE":
 
 	
-					o = _plantSubAreaBaseData.CODE; 
+					value = _plantSubAreaBaseData.CODE; 
 
 					break; 
 				case "DESCRIPT":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.DESCRIPT; 
+					value = _plantSubAreaBaseData.DESCRIPT; 
 
 					break; 
 				case "EFFDATE":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.EFFDATE; 
+					value = _plantSubAreaBaseData.EFFDATE; 
 
 					break; 
 				case "EXPDATE":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.EXPDATE; 
+					value = _plantSubAreaBaseData.EXPDATE; 
 
 					break; 
 				case "MODBY":
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.MODBY; 
+					value = _plantSubAreaBaseData.MODBY; 
 
 					break; 
 
@@ -221,16 +212,16 @@ namespace Welririx.AssetManagement.Plant
 
 					if (CanAutoLoad(name))
 						this.LoadByKey();
-					o = _plantSubAreaBaseData.MODDTTM; 
+					value = _plantSubAreaBaseData.MODDTTM; 
 
 					break; 
 
 				default :
-					o = base.GetDataValue(name);
+					value = base.GetDataValue(name);
 					break;
 			} 
 
-			return o;
+			return value;
 		}
 
 
@@ -242,8 +233,7 @@ namespace Welririx.AssetManagement.Plant
 		public static Result GetFKRelationships(ref 
 			RelationPool oFKRelationships)
 		{
-			Result rslt = Result.Success;
-			return rslt;
+			return Result.Success;
 		}
 
 

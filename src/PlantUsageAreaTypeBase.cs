@@ -66,20 +66,12 @@ namespace Welririx.AssetManagement.Plant
 
         protected override Result CheckAllRequired()
         {
-            Result res = Result.Success;
-            
-            res = base.CheckAllRequired();
-            
-            return res;
+            return base.CheckAllRequired();
         }
         
         protected override Result CheckChildrenInDatabase()
         {
-            Result res = Result.Success;
-            
-            res = base.CheckChildrenInDatabase();
-
-            return res;
+            return base.CheckChildrenInDatabase();
         }        
   
         public override string SystemLicense
@@ -156,10 +148,7 @@ namespace Welririx.AssetManagement.Plant
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result res = Result.Success;
-            
-            return res;
-            
+            return Result.Success;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
@@ -322,9 +311,8 @@ namespace Welririx.AssetManagement.Plant
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string dataMember = name.ToUpper();
 			
-			switch (dataMember)
+			switch (name.ToUpper())
             {
                 
                 case "ADDBY":
