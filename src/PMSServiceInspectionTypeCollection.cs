@@ -39,12 +39,12 @@ namespace Welririx.AssetManagement.Plant
 			Result myResult = Result.Success;
 			DataSetPager myResultSet      = null;
 			CDBSchema mySchema       = null;
-			DBOperativeCollection mySelectOpcoll = new DBOperativeCollection();
-			DBOperativeCollection myOrByOpcoll   = new DBOperativeCollection();
+			DBOperativeCollection myWhereOpcoll = new DBOperativeCollection();
+			DBOperativeCollection mySelectOpcoll   = new DBOperativeCollection();
 
-			// Orders the rows by the inspection type's common ID. No filter is applied, so every
+			// Selects every column of the inspection type. No filter is applied, so every
 			// row is read.
-			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType"));
+			mySelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType"));
 
 			DataSource myDataSource = new DataSource();
 			SchemaLoader mySchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Plant
 		
 			if (myResult.IsSuccess)
 			{
-				myResult = myDataSource.Select_AsSingleTable(myOrByOpcoll, mySelectOpcoll, out myResultSet);
+				myResult = myDataSource.Select_AsSingleTable(mySelectOpcoll, myWhereOpcoll, out myResultSet);
 			}
 			if (myResult.IsSuccess)
 			{
@@ -82,27 +82,27 @@ namespace Welririx.AssetManagement.Plant
 			// Created before any query step, so the out table is never null: it is empty whenever
 			// a step fails or no rows match.
 			myCollects=new Hashtable();
-			DBOperativeCollection mySelectOpcoll = new DBOperativeCollection();
-			DBOperativeCollection myOrByOpcoll   = new DBOperativeCollection();
+			DBOperativeCollection myWhereOpcoll = new DBOperativeCollection();
+			DBOperativeCollection mySelectOpcoll   = new DBOperativeCollection();
 
-			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionTypeKey"));
-			myOrByOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionType"));
+			mySelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionTypeKey"));
+			mySelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.InspectionType"));
 
 			DataSource myDataSource = new DataSource();
 			SchemaLoader mySchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
 			// The expiry filter is built before the schema is loaded. It takes effect through
-			// mySelectOpcoll at the select.
+			// myWhereOpcoll at the select.
 			if (ExcludeExpired)
 			{
-				DBOperativeCollection mySubSelectOpcoll = new DBOperativeCollection();
+				DBOperativeCollection myExpiryOpcoll = new DBOperativeCollection();
 				// Keeps a type when its expire date is today or later, or when it has no expire
 				// date. Today comes from the server.
-				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.GreaterEqual,ServerApplication.GetDateToday()));
-				mySubSelectOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.IsNull,true));
+				myExpiryOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.GreaterEqual,ServerApplication.GetDateToday()));
+				myExpiryOpcoll.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PMSServiceInspectionType.ExpireDate",ComparisonOperator.IsNull,true));
 
 				// The two expiry tests are joined with Or inside this nest, and the nest is joined
 				// to the rest of the selection with And.
-				mySelectOpcoll.Add(new IDOpNestCollection(mySubSelectOpcoll, Concatinator.Or, Concatinator.And));
+				myWhereOpcoll.Add(new IDOpNestCollection(myExpiryOpcoll, Concatinator.Or, Concatinator.And));
 				
 			}
 			
@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement.Plant
 		
 			if (myResult.IsSuccess)
 			{
-				myResult = myDataSource.Select_AsSingleTable(myOrByOpcoll, mySelectOpcoll, out myResultSet);
+				myResult = myDataSource.Select_AsSingleTable(mySelectOpcoll, myWhereOpcoll, out myResultSet);
 			}
 			if (myResult.IsSuccess)
 			{
@@ -125,11 +125,11 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					foreach (DataRow pmService in myResultSet.Tables[0].Rows)
+					foreach (DataRow typeRow in myResultSet.Tables[0].Rows)
 					{
 						// Hashtable.Add throws ArgumentException if the same INSPTYPEKEY appears
 						// twice. That exception is not caught here.
-						myCollects.Add(pmService["INSPTYPEKEY"],pmService["INSPTYPE"]);
+						myCollects.Add(typeRow["INSPTYPEKEY"],typeRow["INSPTYPE"]);
 					}
 				}
 			}
