@@ -128,14 +128,14 @@ namespace Welririx.AssetManagement.Plant
 		{
             Welririx.Core.Result oResult = null;
 			IComponent comp = null;
-            bool bUseCache = true;
+            bool bCreate = true;
 
 			if( _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY == NullDefault.IntDefault)//The 1 stop check to see if a valid key has been set (value is not NullDefault)
 			{
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = 1;//Set it to an element that is invalid - as the setter below requires this to happen to establish a link between the two components
 				_pMSServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 			}
-			oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref comp, bUseCache);
+			oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
 				((IAttachmentBase)(IAttachment)comp).AttachmentKey = _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY;
@@ -203,14 +203,14 @@ namespace Welririx.AssetManagement.Plant
 		{
             Welririx.Core.Result oResult = null;
 			IComponent comp = null;
-            bool bUseCache = true;
+            bool bCreate = true;
 
 			if( _pMSServiceInspectionAttachmentBaseData. INSPKEY == NullDefault.IntDefault)//The 1 stop check to see if a valid key has been set (value is not NullDefault)
 			{
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY = 1;//Set it to an element that is invalid - as the setter below requires this to happen to establish a link between the two components
 				_pMSServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 			}
-			oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", ref comp, bUseCache);
+			oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
 				((IPMSServiceInspectionBase)(IPMSServiceInspection)comp).InspectionNumber = _pMSServiceInspectionAttachmentBaseData. INSPKEY;

@@ -79,20 +79,20 @@ namespace Welririx.AssetManagement.Plant
                 try
                 {
 					// Populate Display Order
-					IPMSServiceInspectionDetailCollection SERVICEINSPDETAILs = (IPMSServiceInspectionDetailCollection)ServerApplication.NewComponent(@"Welririx.AssetManagement.Plant.PMSServiceInspectionDetailCollection", null, this.UserInfo);
+					IPMSServiceInspectionDetailCollection serviceInspDetails = (IPMSServiceInspectionDetailCollection)ServerApplication.NewComponent(@"Welririx.AssetManagement.Plant.PMSServiceInspectionDetailCollection", null, this.UserInfo);
 					// If the collection cannot be created or fails to load, DisplayOrder keeps
 					// whatever value it had and the add still goes ahead, unless Load failed, in
 					// which case r carries that failure into the AddInternal check.
-					if (SERVICEINSPDETAILs != null)
+					if (serviceInspDetails != null)
 					{
-						r = SERVICEINSPDETAILs.Load();
+						r = serviceInspDetails.Load();
 						if (r.IsSuccess)
 						{
 							// Count is taken after Load succeeds, so a new record goes one past
 							// the current number of loaded records, e.g. 4 loaded gives
 							// DisplayOrder 5. Deletions that leave gaps can make this value repeat
 							// an existing order.
-							this.DisplayOrder = SERVICEINSPDETAILs.Count + 1;
+							this.DisplayOrder = serviceInspDetails.Count + 1;
 						}
 					}
 

@@ -512,14 +512,14 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 	{
 		Result rResult = Result.Success;
 		if (!oFKRelationships.ContainsKey("FK_PMSSERVICEINSPTYPE_UOM1")) {
-			CRelation oRelation1 = new CRelation();
-			oRelation1.Name = "FK_PMSSERVICEINSPTYPE_UOM";
-			oRelation1.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
-			oRelation1.FromKey = "UOW";
-			oRelation1.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
-			oRelation1.ToKey = "CODE";
-			oRelation1.CommonID = "UnitOfMeasure";
-			oFKRelationships.Add("FK_PMSSERVICEINSPTYPE_UOM1", oRelation1);
+			CRelation oRelation = new CRelation();
+			oRelation.Name = "FK_PMSSERVICEINSPTYPE_UOM";
+			oRelation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
+			oRelation.FromKey = "UOW";
+			oRelation.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
+			oRelation.ToKey = "CODE";
+			oRelation.CommonID = "UnitOfMeasure";
+			oFKRelationships.Add("FK_PMSSERVICEINSPTYPE_UOM1", oRelation);
 		}
 		return rResult;
 	}

@@ -272,31 +272,31 @@ get {  return _pMSServiceInspectionTypeCompBaseData; }
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.CheckAllRequired"]/*' />
 protected override Welririx.Core.Result CheckAllRequired() 
 {
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
+Welririx.Core.Result result = Welririx.Core.Result.Success;
 Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
 
 
-        out_Result=base.CheckAllRequired();return out_Result;
+        result=base.CheckAllRequired();return result;
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.CheckChildrenInDatabase"]/*' />
 protected override Welririx.Core.Result CheckChildrenInDatabase()
 {
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
+Welririx.Core.Result result = Welririx.Core.Result.Success;
 Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
-out_Result=base.CheckChildrenInDatabase();
+result=base.CheckChildrenInDatabase();
 if (this.ComponentType != null)
 {
 tempRes = ((IComponent)this.ComponentType).CheckInDatabase();
 if (tempRes.IsSuccess == false)
 {
-out_Result = out_Result.Add(new Result(8058001, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
-out_Result = out_Result.Add(tempRes);
+result = result.Add(new Result(8058001, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
+result = result.Add(tempRes);
 }
 else
 {
 if (this.IsDirty("COMPTYPE") && ((IComponent)this.ComponentType).IsEffective==false && ((IReadOnlyComponent)this.ComponentType).IsLoaded)
-out_Result = out_Result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
+result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 this.ComponentType=this.ComponentType;
 }
 }
@@ -305,17 +305,17 @@ if (this.InspectionType != null)
 tempRes = ((IComponent)this.InspectionType).CheckInDatabase();
 if (tempRes.IsSuccess == false)
 {
-out_Result = out_Result.Add(new Result(8058003, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
-out_Result = out_Result.Add(tempRes);
+result = result.Add(new Result(8058003, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
+result = result.Add(tempRes);
 }
 else
 {
 if (this.IsDirty("INSPTYPEKEY") && ((IComponent)this.InspectionType).IsEffective==false && ((IReadOnlyComponent)this.InspectionType).IsLoaded)
-out_Result = out_Result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 this.InspectionType=this.InspectionType;
 }
 }
-return out_Result;
+return result;
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.GetDataValue(System.String)"]/*' />
@@ -368,7 +368,7 @@ return returnValue;
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.GetFKRelationships(Welririx.Core.Data.RelationPool@)"]/*' />
 public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 {
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
+Welririx.Core.Result result = Welririx.Core.Result.Success;
   if(oFKRelationships.ContainsKey("FK_PMSSERVINSPTYPECOMP_TYPE") == false)
   {
     CRelation oRelation = new CRelation();
@@ -391,13 +391,13 @@ Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
     oRelation.CommonID = "ServiceInspectionTypeComp";
     oFKRelationships.Add("FK_PMSSERVINSPTYPECOMP_INSP", oRelation);
   }
-return out_Result;
+return result;
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.GetSchemaTable(Welririx.Core.Data.SchemaTable@)"]/*' />
 public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 {
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
+Welririx.Core.Result result = Welririx.Core.Result.Success;
 if (m_SchemaTable == null) 
 {
 lock(m_SchemaTableSync)
@@ -493,7 +493,7 @@ m_SchemaTable = oTable;
 }
 }
 oTable=m_SchemaTable;
-return out_Result;
+return result;
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.GetTableNameOfChildCollection(System.String)"]/*' />
@@ -506,13 +506,13 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
 protected override Welririx.Core.Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 {
 oTable = null;
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
-out_Result = GetSchemaTable(out oTable);
-if (out_Result.IsSuccess)
+Welririx.Core.Result result = Welririx.Core.Result.Success;
+result = GetSchemaTable(out oTable);
+if (result.IsSuccess)
 {
-out_Result = this.AppendParentClassColumnsToSchema(ref oTable);
+result = this.AppendParentClassColumnsToSchema(ref oTable);
 }
-return out_Result;
+return result;
 }
 /** nodoc
  * @exclude
@@ -520,7 +520,7 @@ return out_Result;
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.SetDataValue(System.String,System.Object)"]/*' />
 public override Welririx.Core.Result SetDataValue(string name, object value)
 {
-Welririx.Core.Result out_Result = Welririx.Core.Result.Success;
+Welririx.Core.Result result = Welririx.Core.Result.Success;
 switch (name.ToUpper())
 {
 case "ADDBY":
@@ -542,7 +542,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("ADDBY");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -565,7 +565,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("ADDDTTM");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -590,7 +590,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -615,7 +615,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -638,7 +638,7 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("MODBY");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).ToString(), Convert.ToString(value)));
 }
 break;
 }
@@ -661,17 +661,17 @@ _pMSServiceInspectionTypeCompBaseData.SetNotNull("MODDTTM");
 }
 else
 {
-out_Result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
+result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).ToString(), Convert.ToString(value)));
 }
 break;
 }
 default:
 {
-out_Result = base.SetDataValue(name, value);
+result = base.SetDataValue(name, value);
 break;
 }
 }
-return out_Result;
+return result;
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.SetDefaultValues"]/*' />

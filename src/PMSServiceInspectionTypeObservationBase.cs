@@ -105,19 +105,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)componentResult).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)child).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)componentResult).InspectionTypeKey;
+					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)child).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IPMSServiceInspectionType)(IPMSServiceInspectionType)componentResult);
+				return ((IPMSServiceInspectionType)(IPMSServiceInspectionType)child);
 			}
 			set 
 			{
@@ -327,19 +327,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IComponentCode)(IInspectionTypeObservationGroup)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)child).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)componentResult);
+				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)child);
 			}
 			set 
 			{
@@ -395,19 +395,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
+					((IComponentCode)(IPlantUnitOfMeasure)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)child).Code;
 					InternalOnPropertyChanged("OBUM", _pMSServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)componentResult);
+				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)child);
 			}
 			set 
 			{
@@ -649,36 +649,36 @@ namespace Welririx.AssetManagement.Plant
 
 			if (!oFKRelationships.ContainsKey("FK_PMSSERVINSPTYPEOBSEV_PVKEY1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel0 = new Welririx.Core.Data.CRelation();
-				tmpCRel0.Name = "FK_PMSSERVINSPTYPEOBSEV_PVKEY";
-				tmpCRel0.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel0.FromKey = "INSPTYPEKEY";
-				tmpCRel0.ToProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
-				tmpCRel0.ToKey = "INSPTYPEKEY";
-				tmpCRel0.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_PVKEY1", tmpCRel0);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "FK_PMSSERVINSPTYPEOBSEV_PVKEY";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "INSPTYPEKEY";
+				relation.ToProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
+				relation.ToKey = "INSPTYPEKEY";
+				relation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_PVKEY1", relation);
 			}
 			if (!oFKRelationships.ContainsKey("OBSERVATIONGROUP1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel1 = new Welririx.Core.Data.CRelation();
-				tmpCRel1.Name = "OBSERVATIONGROUP";
-				tmpCRel1.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel1.FromKey = "OBSERVATIONGROUP";
-				tmpCRel1.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
-				tmpCRel1.ToKey = "CODE";
-				tmpCRel1.CommonID = "ObservationGroup";
-				oFKRelationships.Add("OBSERVATIONGROUP1", tmpCRel1);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "OBSERVATIONGROUP";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "OBSERVATIONGROUP";
+				relation.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
+				relation.ToKey = "CODE";
+				relation.CommonID = "ObservationGroup";
+				oFKRelationships.Add("OBSERVATIONGROUP1", relation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PMSSERVINSPTYPEOBSEV_OBUM1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel2 = new Welririx.Core.Data.CRelation();
-				tmpCRel2.Name = "FK_PMSSERVINSPTYPEOBSEV_OBUM";
-				tmpCRel2.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel2.FromKey = "OBUM";
-				tmpCRel2.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
-				tmpCRel2.ToKey = "CODE";
-				tmpCRel2.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_OBUM1", tmpCRel2);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "FK_PMSSERVINSPTYPEOBSEV_OBUM";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "OBUM";
+				relation.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
+				relation.ToKey = "CODE";
+				relation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_OBUM1", relation);
 			}
 
 			return theResult;

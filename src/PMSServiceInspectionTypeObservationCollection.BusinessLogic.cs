@@ -21,7 +21,7 @@ namespace Welririx.AssetManagement.Plant
         {
             Result oResult = Result.Success;
             DataSetPager ds = null;
-            CDBSchema oTable = null;
+            CDBSchema oSchema = null;
             myCollects = new Hashtable();
 
             DBOperativeCollection oDBOpWhere = new DBOperativeCollection();
@@ -36,10 +36,10 @@ namespace Welririx.AssetManagement.Plant
 
             //assiging schema
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
-            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObservation.InspectionType", out oTable);
+            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "PMSServiceInspectionTypeObservation.InspectionType", out oSchema);
             if (oResult.IsSuccess)
             {
-                oResult = oDataSource.Init(oTable, GetProvider());
+                oResult = oDataSource.Init(oSchema, GetProvider());
             }
 
             if (oResult.IsSuccess)

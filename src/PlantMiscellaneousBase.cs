@@ -78,11 +78,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.AREA != NullDefault.StringDefault || value != null && _plantMiscellaneousBaseData.AREA != value.Code)
 				{
 					_plantMiscellaneousBaseData.SetDirty("AREA");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.AREA = value.Code;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("AREA");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("AREA", _plantMiscellaneousBaseData.AREA);
 				}
@@ -122,11 +122,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.AVGMONUSG != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("AVGMONUSG");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -138,7 +138,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("AVGMONUSG");
 					_plantMiscellaneousBaseData.AVGMONUSG = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("AVGMONUSG", _plantMiscellaneousBaseData.AVGMONUSG);
 				}
@@ -184,11 +184,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.AVGMONUSGUOM != NullDefault.StringDefault || value != null && _plantMiscellaneousBaseData.AVGMONUSGUOM != value.Code)
 				{
 					_plantMiscellaneousBaseData.SetDirty("AVGMONUSGUOM");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -201,7 +201,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.AVGMONUSGUOM = value.Code;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("AVGMONUSGUOM");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("AVGMONUSGUOM", _plantMiscellaneousBaseData.AVGMONUSGUOM);
 				}
@@ -246,11 +246,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.BUDGETKEY != NullDefault.IntDefault || value != null && _plantMiscellaneousBaseData.BUDGETKEY != value.BudgetNumberKey)
 				{
 					_plantMiscellaneousBaseData.SetDirty("BUDGETKEY");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.BudgetNumberKey == 0)
 				{
@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.BUDGETKEY = value.BudgetNumberKey;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("BUDGETKEY");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("BUDGETKEY", _plantMiscellaneousBaseData.BUDGETKEY);
 				}
@@ -290,11 +290,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.BGTNO != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("BGTNO");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -306,7 +306,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("BGTNO");
 					_plantMiscellaneousBaseData.BGTNO = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("BGTNO", _plantMiscellaneousBaseData.BGTNO);
 				}
@@ -352,11 +352,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.BLDGFLOOR != NullDefault.IntDefault || value != null && _plantMiscellaneousBaseData.BLDGFLOOR != value.FloorDetailKey)
 				{
 					_plantMiscellaneousBaseData.SetDirty("BLDGFLOOR");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.FloorDetailKey == 0)
 				{
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.BLDGFLOOR = value.FloorDetailKey;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("BLDGFLOOR");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("BLDGFLOOR", _plantMiscellaneousBaseData.BLDGFLOOR);
 				}
@@ -415,11 +415,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.BLDGROOM != NullDefault.IntDefault || value != null && _plantMiscellaneousBaseData.BLDGROOM != value.RoomDetailKey)
 				{
 					_plantMiscellaneousBaseData.SetDirty("BLDGROOM");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.RoomDetailKey == 0)
 				{
@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.BLDGROOM = value.RoomDetailKey;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("BLDGROOM");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("BLDGROOM", _plantMiscellaneousBaseData.BLDGROOM);
 				}
@@ -477,11 +477,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.COLOR != NullDefault.StringDefault || value != null && _plantMiscellaneousBaseData.COLOR != value.Code)
 				{
 					_plantMiscellaneousBaseData.SetDirty("COLOR");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -494,7 +494,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.COLOR = value.Code;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("COLOR");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("COLOR", _plantMiscellaneousBaseData.COLOR);
 				}
@@ -540,11 +540,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.COND != NullDefault.StringDefault || value != null && _plantMiscellaneousBaseData.COND != value.Code)
 				{
 					_plantMiscellaneousBaseData.SetDirty("COND");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -557,7 +557,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.COND = value.Code;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("COND");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("COND", _plantMiscellaneousBaseData.COND);
 				}
@@ -584,11 +584,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.DPTH != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("DPTH");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -600,7 +600,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("DPTH");
 					_plantMiscellaneousBaseData.DPTH = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("DPTH", _plantMiscellaneousBaseData.DPTH);
 				}
@@ -627,11 +627,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.DPTHUOM != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("DPTHUOM");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -643,7 +643,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("DPTHUOM");
 					_plantMiscellaneousBaseData.DPTHUOM = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("DPTHUOM", _plantMiscellaneousBaseData.DPTHUOM);
 				}
@@ -670,11 +670,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.DIAM != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("DIAM");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("DIAM");
 					_plantMiscellaneousBaseData.DIAM = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("DIAM", _plantMiscellaneousBaseData.DIAM);
 				}
@@ -713,11 +713,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.DIAMUOM != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("DIAMUOM");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -729,7 +729,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("DIAMUOM");
 					_plantMiscellaneousBaseData.DIAMUOM = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("DIAMUOM", _plantMiscellaneousBaseData.DIAMUOM);
 				}
@@ -775,11 +775,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (value == null && _plantMiscellaneousBaseData.DISTRICT != NullDefault.StringDefault || value != null && _plantMiscellaneousBaseData.DISTRICT != value.Code)
 				{
 					_plantMiscellaneousBaseData.SetDirty("DISTRICT");
-					flag = true;
+					bChange = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -792,7 +792,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.DISTRICT = value.Code;
 				}
 				_plantMiscellaneousBaseData.SetNotNull("DISTRICT");
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("DISTRICT", _plantMiscellaneousBaseData.DISTRICT);
 				}
@@ -819,11 +819,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.ELEV != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("ELEV");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -835,7 +835,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("ELEV");
 					_plantMiscellaneousBaseData.ELEV = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("ELEV", _plantMiscellaneousBaseData.ELEV);
 				}
@@ -862,11 +862,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool bChange = false;
 				if (_plantMiscellaneousBaseData.ELEVUOM != value)
 				{
 					_plantMiscellaneousBaseData.SetDirty("ELEVUOM");
-					flag = true;
+					bChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -878,7 +878,7 @@ namespace Welririx.AssetManagement.Plant
 					_plantMiscellaneousBaseData.SetNotNull("ELEVUOM");
 					_plantMiscellaneousBaseData.ELEVUOM = value;
 				}
-				if (flag)
+				if (bChange)
 				{
 					InternalOnPropertyChanged("ELEVUOM", _plantMiscellaneousBaseData.ELEVUOM);
 				}
