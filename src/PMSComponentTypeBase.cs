@@ -263,9 +263,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "AddedBy";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (Int16)30;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)0;
+						column.Length = 30;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", column);
@@ -278,9 +278,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "AddedDateTime";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (Int16)0;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "GETDATE()";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", column);
@@ -293,9 +293,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "Code";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (Int16)10;
-						column.UseSearchOrder = (Int16)1;
-						column.ShowSearchOrder = (Int16)1;
+						column.Length = 10;
+						column.UseSearchOrder = 1;
+						column.ShowSearchOrder = 1;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						column.Key = "PRIMARY";
@@ -310,9 +310,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "Description";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (Int16)300;
-						column.UseSearchOrder = (Int16)2;
-						column.ShowSearchOrder = (Int16)2;
+						column.Length = 300;
+						column.UseSearchOrder = 2;
+						column.ShowSearchOrder = 2;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("DESCRIPT", column);
@@ -325,9 +325,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "EffectiveDate";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (Int16)0;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)3;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 3;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("EFFDATE", column);
@@ -340,9 +340,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "ExpireDate";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (Int16)0;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)4;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 4;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("EXPDATE", column);
@@ -355,9 +355,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "LastModifiedBy";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (Int16)30;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)0;
+						column.Length = 30;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", column);
@@ -370,9 +370,9 @@ namespace Welririx.AssetManagement.Plant
 						column.CommonID = "LastModifiedDateTime";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (Int16)0;
-						column.UseSearchOrder = (Int16)0;
-						column.ShowSearchOrder = (Int16)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", column);
@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement.Plant
 					if((string)value != _pMSComponentTypeBaseData.ADDBY) {
 						this._pMSComponentTypeBaseData.SetDirty("ADDBY");
 						this._pMSComponentTypeBaseData.ADDBY = (string)value;
-						InternalOnPropertyChanged("ADDBY", (object)this._pMSComponentTypeBaseData.ADDBY);
+						InternalOnPropertyChanged("ADDBY", this._pMSComponentTypeBaseData.ADDBY);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -457,7 +457,7 @@ namespace Welririx.AssetManagement.Plant
 					if((System.DateTime)value != _pMSComponentTypeBaseData.ADDDTTM) {
 						this._pMSComponentTypeBaseData.SetDirty("ADDDTTM");
 						this._pMSComponentTypeBaseData.ADDDTTM = (System.DateTime)value;
-						InternalOnPropertyChanged("ADDDTTM", (object)this._pMSComponentTypeBaseData.ADDDTTM);
+						InternalOnPropertyChanged("ADDDTTM", this._pMSComponentTypeBaseData.ADDDTTM);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement.Plant
 						this.IsLoaded = false;
 						this._pMSComponentTypeBaseData.CODE = (string)value;
 						NotifyParent();
-						InternalOnPropertyChanged("CODE", (object)this._pMSComponentTypeBaseData.CODE);
+						InternalOnPropertyChanged("CODE", this._pMSComponentTypeBaseData.CODE);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement.Plant
 					if((string)value != _pMSComponentTypeBaseData.DESCRIPT) {
 						this._pMSComponentTypeBaseData.SetDirty("DESCRIPT");
 						this._pMSComponentTypeBaseData.DESCRIPT = (string)value;
-						InternalOnPropertyChanged("DESCRIPT", (object)this._pMSComponentTypeBaseData.DESCRIPT);
+						InternalOnPropertyChanged("DESCRIPT", this._pMSComponentTypeBaseData.DESCRIPT);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -517,7 +517,7 @@ namespace Welririx.AssetManagement.Plant
 					if((System.DateTime)value != _pMSComponentTypeBaseData.EFFDATE) {
 						this._pMSComponentTypeBaseData.SetDirty("EFFDATE");
 						this._pMSComponentTypeBaseData.EFFDATE = (System.DateTime)value;
-						InternalOnPropertyChanged("EFFDATE", (object)this._pMSComponentTypeBaseData.EFFDATE);
+						InternalOnPropertyChanged("EFFDATE", this._pMSComponentTypeBaseData.EFFDATE);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -537,7 +537,7 @@ namespace Welririx.AssetManagement.Plant
 					if((System.DateTime)value != _pMSComponentTypeBaseData.EXPDATE) {
 						this._pMSComponentTypeBaseData.SetDirty("EXPDATE");
 						this._pMSComponentTypeBaseData.EXPDATE = (System.DateTime)value;
-						InternalOnPropertyChanged("EXPDATE", (object)this._pMSComponentTypeBaseData.EXPDATE);
+						InternalOnPropertyChanged("EXPDATE", this._pMSComponentTypeBaseData.EXPDATE);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -557,7 +557,7 @@ namespace Welririx.AssetManagement.Plant
 					if((string)value != _pMSComponentTypeBaseData.MODBY) {
 						this._pMSComponentTypeBaseData.SetDirty("MODBY");
 						this._pMSComponentTypeBaseData.MODBY = (string)value;
-						InternalOnPropertyChanged("MODBY", (object)this._pMSComponentTypeBaseData.MODBY);
+						InternalOnPropertyChanged("MODBY", this._pMSComponentTypeBaseData.MODBY);
 					}
 
 					if( IsEmptyValue(value) ){
@@ -577,7 +577,7 @@ namespace Welririx.AssetManagement.Plant
 					if((System.DateTime)value != _pMSComponentTypeBaseData.MODDTTM) {
 						this._pMSComponentTypeBaseData.SetDirty("MODDTTM");
 						this._pMSComponentTypeBaseData.MODDTTM = (System.DateTime)value;
-						InternalOnPropertyChanged("MODDTTM", (object)this._pMSComponentTypeBaseData.MODDTTM);
+						InternalOnPropertyChanged("MODDTTM", this._pMSComponentTypeBaseData.MODDTTM);
 					}
 
 					if( IsEmptyValue(value) ){

@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Plant
 					if (oComponent != null)
                     {
 						_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
-						InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+						InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
                     }
 				}
 				return (Welririx.Core.Attachments.IAttachment)oComponent;
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.Plant
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 
 				if (bValueChanged) NotifyParent();
-				if (bNotify) InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+				if (bNotify) InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
 			}
 		}
 		/// <summary>
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Plant
 					if (oComponent != null)
                     {
 						_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservationBase)(IPMSServiceInspectionObservation)oComponent).ObservationKey;
-						InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+						InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
                     }
 				}
 				return (IPMSServiceInspectionObservation)oComponent;
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 
 				if (bValueChanged) NotifyParent();
-				if (bNotify) InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+				if (bNotify) InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
 			}
 		}
 		#endregion
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Plant
 					_pMSInspectionObsAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					_pMSInspectionObsAttachmentBaseData.DEFATTCHMT = value;
 				}
-				if (bNotify) InternalOnPropertyChanged("DEFATTCHMT", (object)_pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
+				if (bNotify) InternalOnPropertyChanged("DEFATTCHMT", _pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
 			}
 		}
 		#endregion
@@ -535,7 +535,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("ADDBY");
 							_pMSInspectionObsAttachmentBaseData.ADDBY = (System.String)value;
-							InternalOnPropertyChanged("ADDBY", (object)_pMSInspectionObsAttachmentBaseData.ADDBY);
+							InternalOnPropertyChanged("ADDBY", _pMSInspectionObsAttachmentBaseData.ADDBY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("ADDDTTM");
 							_pMSInspectionObsAttachmentBaseData.ADDDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("ADDDTTM", (object)_pMSInspectionObsAttachmentBaseData.ADDDTTM);
+							InternalOnPropertyChanged("ADDDTTM", _pMSInspectionObsAttachmentBaseData.ADDDTTM);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = (System.Int32)value;
 							NotifyParent();
-							InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+							InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("DEFATTCHMT");
 							_pMSInspectionObsAttachmentBaseData.DEFATTCHMT = (System.String)value;
-							InternalOnPropertyChanged("DEFATTCHMT", (object)_pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
+							InternalOnPropertyChanged("DEFATTCHMT", _pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("MODBY");
 							_pMSInspectionObsAttachmentBaseData.MODBY = (System.String)value;
-							InternalOnPropertyChanged("MODBY", (object)_pMSInspectionObsAttachmentBaseData.MODBY);
+							InternalOnPropertyChanged("MODBY", _pMSInspectionObsAttachmentBaseData.MODBY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -662,7 +662,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("MODDTTM");
 							_pMSInspectionObsAttachmentBaseData.MODDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("MODDTTM", (object)_pMSInspectionObsAttachmentBaseData.MODDTTM);
+							InternalOnPropertyChanged("MODDTTM", _pMSInspectionObsAttachmentBaseData.MODDTTM);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -689,7 +689,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_pMSInspectionObsAttachmentBaseData.OBSKEY = (System.Int32)value;
 							NotifyParent();
-							InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+							InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
 						}
 						if (Component.IsEmptyValue(value))
 						{

@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else
                 {
-                    this.Asset = (Welririx.AssetManagement.IAsset)this.Asset;
+                    this.Asset = this.Asset;
                 }
             }
             if (this.ComponentType != null)
@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else
                 {
-                    this.ComponentType = (Welririx.AssetManagement.Plant.IPMSComponentType)this.ComponentType;
+                    this.ComponentType = this.ComponentType;
                 }
             }
 

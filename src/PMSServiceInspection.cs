@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
                     // exception; it is never rethrown.
                     result += RollBackTransaction("A_1043_5291");
                     
-                    result += new Result((long) 2031, 
+                    result += new Result(2031, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("U_1043_5291");
-                    result += new Result((long) 2032, 
+                    result += new Result(2032, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement.Plant
                 catch (Exception e)
                 {
                     result += RollBackTransaction("D_1043_5291");
-                    result += new Result((long) 2033, 
+                    result += new Result(2033, 
                                                 ResultSeverity.Error, 
                                                 e);
                 }

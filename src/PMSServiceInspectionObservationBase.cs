@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.COMPONENTTYPE == NullDefault.StringDefault)
         {
-          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = (string)" ";
+          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
           _pMSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", ref theComponent, true);
@@ -662,21 +662,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != ((IPMSComponentType)value).Code))
+        if((value == null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSComponentType)value).Code == "")
+        if(value == null || value.Code == "")
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType");
-          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = (string)" ";
+          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", value);
-        _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = ((IPMSComponentType)value).Code;
+        _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
@@ -774,7 +774,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.INSPKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.INSPKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.INSPKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", ref theComponent, true);
@@ -810,7 +810,7 @@ namespace Welririx.AssetManagement.Plant
         if(value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey");
-          _pMSServiceInspectionObservationBaseData.INSPKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.INSPKEY = 1;
         }
         else
         {
@@ -990,7 +990,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.OBKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.OBKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition", ref theComponent, true);
@@ -1026,7 +1026,7 @@ namespace Welririx.AssetManagement.Plant
         if(value == null || ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition");
-          _pMSServiceInspectionObservationBaseData.OBKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBKEY = 1;
         }
         else
         {
@@ -1109,7 +1109,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.OBSEVKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.OBSEVKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity", ref theComponent, true);
@@ -1145,7 +1145,7 @@ namespace Welririx.AssetManagement.Plant
         if(value == null || ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity");
-          _pMSServiceInspectionObservationBaseData.OBSEVKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
         }
         else
         {
@@ -1456,7 +1456,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.SAMPLEUNIT == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = (int)1;
+          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit", ref theComponent, true);
@@ -1492,7 +1492,7 @@ namespace Welririx.AssetManagement.Plant
         if(value == null || ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit");
-          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = (int)1;
+          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
         }
         else
         {
@@ -1668,7 +1668,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.HISTKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.HISTKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.HISTKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
         }
         theResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref theComponent, true);
@@ -1704,7 +1704,7 @@ namespace Welririx.AssetManagement.Plant
         if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
         {
           this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
-          _pMSServiceInspectionObservationBaseData.HISTKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.HISTKEY = 1;
         }
         else
         {
@@ -1782,7 +1782,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747000, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747000, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ComponentType") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1810,7 +1810,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747003, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747003, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1838,7 +1838,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747005, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747005, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1866,7 +1866,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747006, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747006, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1894,7 +1894,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747008, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747008, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1922,7 +1922,7 @@ namespace Welririx.AssetManagement.Plant
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747001, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747001, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);

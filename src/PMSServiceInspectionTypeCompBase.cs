@@ -163,7 +163,7 @@ set
 bool parentDirty = false;
 bool eventDirty = false;
 if ((value==null && _pMSServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault) ||
-(value!=null && _pMSServiceInspectionTypeCompBaseData.COMPTYPE !=((IComponentCode)(IPMSComponentType)value).Code))
+(value!=null && _pMSServiceInspectionTypeCompBaseData.COMPTYPE !=value.Code))
 {
 _pMSServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
 eventDirty = true;
@@ -172,7 +172,7 @@ this.IsLoaded=false;
 // Set the parent dirty
 parentDirty = true;
 }
-if (value == null || ((IComponentCode)(IPMSComponentType)value).Code=="")
+if (value == null || value.Code=="")
 {
 this.RemoveChild("PMSComponentType", "ComponentType");
 _pMSServiceInspectionTypeCompBaseData.COMPTYPE=" ";

@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Plant {
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", ref oComponent, true);
 
-				if ((Int64) (oResult[0].Code) == 30) {
+				if (oResult[0].Code == 30) {
 					((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				} else if (oComponent != null) {
 					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey;
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Plant {
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", ref oComponent, true);
 
-				if ((Int64) (oResult[0].Code) == 30) {
+				if (oResult[0].Code == 30) {
 					((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				} else if (oComponent != null) {
 					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey;
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Plant {
 			if (InspTypeKey != null) {
 				oChildResult = InspTypeKey.CheckInDatabase();
 				if (!(oChildResult.IsSuccess)) {
-					oResult = oResult.Add(new Result((long) 5299001,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
+					oResult = oResult.Add(new Result(5299001,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPTYPEKEY")) && (!InspTypeKey.IsEffective && InspTypeKey.IsLoaded)) {
 					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.Plant {
 			if (ServiceInspDetailKey != null) {
 				oChildResult = ServiceInspDetailKey.CheckInDatabase();
 				if (!(oChildResult.IsSuccess)) {
-					oResult = oResult.Add(new Result((long) 5299000,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
+					oResult = oResult.Add(new Result(5299000,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPDETAILKEY")) && (!ServiceInspDetailKey.IsEffective && ServiceInspDetailKey.IsLoaded)) {
 					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));

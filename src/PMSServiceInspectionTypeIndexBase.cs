@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				Result oResult = null;
 				IComponent oComponent = null;
-				if (_pMSServiceInspectionTypeIndexBaseData.INDEXKEY == (int) NullDefault.IntDefault)
+				if (_pMSServiceInspectionTypeIndexBaseData.INDEXKEY == NullDefault.IntDefault)
 				{
 					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
 					_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != (int) NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != ((IAssetInspectionIndexBase) value).InspectionIndexKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != ((IAssetInspectionIndexBase) value).InspectionIndexKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IAssetInspectionIndexBase) value).InspectionIndexKey == (int) 0)
+				if (value == null || ((IAssetInspectionIndexBase) value).InspectionIndexKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				Result oResult = null;
 				IComponent oComponent = null;
-				if (_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY == (int) NullDefault.IntDefault)
+				if (_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY == NullDefault.IntDefault)
 				{
 					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
 					_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != (int) NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == (int) 0)
+				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType");
 					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -649,12 +649,12 @@ namespace Welririx.AssetManagement.Plant
 
 		public override void SetDefaultValues()
 		{
-			_pMSServiceInspectionTypeIndexBaseData.ADDBY = (string) NullDefault.StringDefault;
-			_pMSServiceInspectionTypeIndexBaseData.ADDDTTM = (System.DateTime) NullDefault.DateTimeDefault;
-			_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = (int) NullDefault.IntDefault;
-			_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = (int) NullDefault.IntDefault;
-			_pMSServiceInspectionTypeIndexBaseData.MODBY = (string) NullDefault.StringDefault;
-			_pMSServiceInspectionTypeIndexBaseData.MODDTTM = (System.DateTime) NullDefault.DateTimeDefault;
+			_pMSServiceInspectionTypeIndexBaseData.ADDBY = NullDefault.StringDefault;
+			_pMSServiceInspectionTypeIndexBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = NullDefault.IntDefault;
+			_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = NullDefault.IntDefault;
+			_pMSServiceInspectionTypeIndexBaseData.MODBY = NullDefault.StringDefault;
+			_pMSServiceInspectionTypeIndexBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
 		}
 		#endregion

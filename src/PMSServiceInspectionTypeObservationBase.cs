@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IPMSServiceInspectionType)(IPMSServiceInspectionType)child);
+				return ((IPMSServiceInspectionType)child);
 			}
 			set 
 			{
@@ -339,7 +339,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)child);
+				return ((IInspectionTypeObservationGroup)child);
 			}
 			set 
 			{
@@ -407,7 +407,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("OBUM", _pMSServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)child);
+				return ((IPlantUnitOfMeasure)child);
 			}
 			set 
 			{

@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Plant
                 // Dirty only when the key would really change: null counts as a change only if a
                 // key is currently set, and a non-null value only if its Code differs.
                 if (((value == null) && (_plantMiscellaneousBaseData.UNITTYPE != NullDefault.StringDefault))
-                    || ((value != null) && (_plantMiscellaneousBaseData.UNITTYPE != ((IPlantMiscellaneousType)value).Code)))
+                    || ((value != null) && (_plantMiscellaneousBaseData.UNITTYPE != value.Code)))
                 {
                     _plantMiscellaneousBaseData.SetDirty("UNITTYPE");
                     fireEvent = true;
@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Plant
                 // link. The key is stored as a single space, not as the null default, and is still
                 // marked not null, so a cleared UnitType differs from one that was never set.
                 if ((value == null) ||
-                    (((IPlantMiscellaneousType)value).Code == ""))
+                    (value.Code == ""))
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.PlantMiscellaneousType", "UnitType");
                     _plantMiscellaneousBaseData.UNITTYPE = " ";
@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Plant.PlantMiscellaneousType", "UnitType", value);
-                    _plantMiscellaneousBaseData.UNITTYPE = ((IPlantMiscellaneousType)value).Code;
+                    _plantMiscellaneousBaseData.UNITTYPE = value.Code;
                 }
                 // Runs on both branches, so the key column is never left flagged null after a set.
                 _plantMiscellaneousBaseData.SetNotNull("UNITTYPE");
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Plant
                 if (ExpireDate != NullDefault.DateTimeDefault)
                 {
                     //if today is before the expire date, its effective
-                    return ((DateTime)ExpireDate).Date >= DateTime.Now.Date;
+                    return ExpireDate.Date >= DateTime.Now.Date;
                 }
                 //should be open end ended, so effective
                 return true;
