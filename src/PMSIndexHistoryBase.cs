@@ -149,12 +149,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			// Case the child is either empty or have been deleted
 			if (res[0].Code == 30)
 			{
-				((IAssetBase)(Welririx.AssetManagement.IAsset)comp).AssetKey = _pMSIndexHistoryBaseData.COMPKEY;
+				((Welririx.AssetManagement.IAsset)comp).AssetKey = _pMSIndexHistoryBaseData.COMPKEY;
 			}
 			// Case the child is not empty and is just intialized
 			else if (comp != null)
 			{
-				_pMSIndexHistoryBaseData.COMPKEY = ((IAssetBase)(Welririx.AssetManagement.IAsset)comp).AssetKey;
+				_pMSIndexHistoryBaseData.COMPKEY = ((Welririx.AssetManagement.IAsset)comp).AssetKey;
 				InternalOnPropertyChanged("COMPKEY", _pMSIndexHistoryBaseData.COMPKEY);
 			}
 			return ((Welririx.AssetManagement.IAsset) comp);
@@ -221,7 +221,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			// Case the child is either empty or have been deleted
 			if (res[0].Code == 30)
 			{
-				((IAssetInspectionIndexBase)(Welririx.AssetManagement.IAssetInspectionIndex)comp).InspectionIndexKey = _pMSIndexHistoryBaseData.INDEXKEY;
+				((Welririx.AssetManagement.IAssetInspectionIndex)comp).InspectionIndexKey = _pMSIndexHistoryBaseData.INDEXKEY;
 			}
 			// Case the child is not empty and is just intialized
 			else if (comp != null)
@@ -229,7 +229,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 				// For a child that was just initialized, the key is copied back from the child and
 				// a change is raised. A plain read can therefore fire a property change for
 				// INDEXKEY.
-				_pMSIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)(Welririx.AssetManagement.IAssetInspectionIndex)comp).InspectionIndexKey;
+				_pMSIndexHistoryBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetInspectionIndex)comp).InspectionIndexKey;
 				InternalOnPropertyChanged("INDEXKEY", _pMSIndexHistoryBaseData.INDEXKEY);
 			}
 			return ((Welririx.AssetManagement.IAssetInspectionIndex) comp);
@@ -503,12 +503,12 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			// Case the child is either empty or have been deleted
 			if (res[0].Code == 30)
 			{
-				((IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)comp).WorkOrderNumber = _pMSIndexHistoryBaseData.HISTKEY;
+				((Welririx.WorkManagement.IWorkOrder)comp).WorkOrderNumber = _pMSIndexHistoryBaseData.HISTKEY;
 			}
 			// Case the child is not empty and is just intialized
 			else if (comp != null)
 			{
-				_pMSIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)comp).WorkOrderNumber;
+				_pMSIndexHistoryBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrder)comp).WorkOrderNumber;
 				InternalOnPropertyChanged("HISTKEY", _pMSIndexHistoryBaseData.HISTKEY);
 			}
 			return ((Welririx.WorkManagement.IWorkOrder) comp);

@@ -76,13 +76,13 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY;
+					((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				}
 				else
 				{
 					if (oComponent != null)
                     {
-						_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
+						_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
 						InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
                     }
 				}
@@ -139,13 +139,13 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IPMSServiceInspectionObservationBase)(IPMSServiceInspectionObservation)oComponent).ObservationKey = _pMSInspectionObsAttachmentBaseData.OBSKEY;
+					((IPMSServiceInspectionObservation)oComponent).ObservationKey = _pMSInspectionObsAttachmentBaseData.OBSKEY;
 				}
 				else
 				{
 					if (oComponent != null)
                     {
-						_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservationBase)(IPMSServiceInspectionObservation)oComponent).ObservationKey;
+						_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservation)oComponent).ObservationKey;
 						InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
                     }
 				}

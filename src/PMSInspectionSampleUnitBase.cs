@@ -196,11 +196,11 @@ namespace Welririx.AssetManagement.Plant{
                 aResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", ref aComponent, true);
                 if (aResult[0].Code == 30)
                 {
-                    ((IPMSServiceInspectionBase)(IPMSServiceInspection)aComponent).InspectionNumber = _pMSInspectionSampleUnitBaseData.INSPKEY;
+                    ((IPMSServiceInspection)aComponent).InspectionNumber = _pMSInspectionSampleUnitBaseData.INSPKEY;
                 }
                 else if (aComponent != null)
                 {
-                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspectionBase)(IPMSServiceInspection)aComponent).InspectionNumber;
+                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspection)aComponent).InspectionNumber;
                     InternalOnPropertyChanged("INSPKEY", _pMSInspectionSampleUnitBaseData.INSPKEY);
                 }
                 return (IPMSServiceInspection)aComponent; 

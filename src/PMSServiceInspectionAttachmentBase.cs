@@ -138,11 +138,11 @@ namespace Welririx.AssetManagement.Plant
 			oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
-				((IAttachmentBase)(IAttachment)comp).AttachmentKey = _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY;
+				((IAttachment)comp).AttachmentKey = _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY;
 			}
 			else if(comp!=null)//Only proceed if the getter succeeded
 			{
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachmentBase)(IAttachment)comp).AttachmentKey;
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachment)comp).AttachmentKey;
 				InternalOnPropertyChanged("ATTCHMTKEY", _pMSServiceInspectionAttachmentBaseData.ATTCHMTKEY);
 			}
 			return (IAttachment)comp;
@@ -213,11 +213,11 @@ namespace Welririx.AssetManagement.Plant
 			oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
-				((IPMSServiceInspectionBase)(IPMSServiceInspection)comp).InspectionNumber = _pMSServiceInspectionAttachmentBaseData. INSPKEY;
+				((IPMSServiceInspection)comp).InspectionNumber = _pMSServiceInspectionAttachmentBaseData. INSPKEY;
 			}
 			else if(comp!=null)//Only proceed if the getter succeeded
 			{
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspectionBase)(IPMSServiceInspection)comp).InspectionNumber;
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspection)comp).InspectionNumber;
 				InternalOnPropertyChanged("INSPKEY", _pMSServiceInspectionAttachmentBaseData.INSPKEY);
 			}
 			return (IPMSServiceInspection)comp;

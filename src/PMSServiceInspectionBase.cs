@@ -55,11 +55,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)(child))).AssetKey = _pMSServiceInspectionBaseData.COMPKEY;
+                    ((Welririx.AssetManagement.IAsset)(child)).AssetKey = _pMSServiceInspectionBaseData.COMPKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)(child))).AssetKey;
+                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAsset)(child)).AssetKey;
                     InternalOnPropertyChanged("COMPKEY", _pMSServiceInspectionBaseData.COMPKEY);
                 }
                 return (Welririx.AssetManagement.IAsset)child;
@@ -285,11 +285,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.ASSIGNTO;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.ASSIGNTO;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("ASSIGNTO", _pMSServiceInspectionBaseData.ASSIGNTO);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -347,11 +347,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)(child))).BudgetNumberKey = _pMSServiceInspectionBaseData.BUDGETNUMBER;
+                    ((Welririx.Resources.IBudgetNumber)(child)).BudgetNumberKey = _pMSServiceInspectionBaseData.BUDGETNUMBER;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)(child))).BudgetNumberKey;
+                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumber)(child)).BudgetNumberKey;
                     InternalOnPropertyChanged("BUDGETNUMBER", _pMSServiceInspectionBaseData.BUDGETNUMBER);
                 }
                 return (Welririx.Resources.IBudgetNumber)child;
@@ -493,11 +493,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "CompletedBy", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.COMPBY;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.COMPBY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("COMPBY", _pMSServiceInspectionBaseData.COMPBY);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -639,11 +639,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)(child))).GroupInspectionKey = _pMSServiceInspectionBaseData.GROUPINSPKEY;
+                    ((Welririx.AssetManagement.IGroupInspection)(child)).GroupInspectionKey = _pMSServiceInspectionBaseData.GROUPINSPKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)(child))).GroupInspectionKey;
+                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspection)(child)).GroupInspectionKey;
                     InternalOnPropertyChanged("GROUPINSPKEY", _pMSServiceInspectionBaseData.GROUPINSPKEY);
                 }
                 return (Welririx.AssetManagement.IGroupInspection)child;
@@ -701,11 +701,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)(child))).GroupInspectionScheduleKey = _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY;
+                    ((Welririx.AssetManagement.IGroupInspectionSchedule)(child)).GroupInspectionScheduleKey = _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)(child))).GroupInspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionSchedule)(child)).GroupInspectionScheduleKey;
                     InternalOnPropertyChanged("GRPINSPSCHEDKEY", _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY);
                 }
                 return (Welririx.AssetManagement.IGroupInspectionSchedule)child;
@@ -763,11 +763,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.INITBY;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.INITBY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("INITBY", _pMSServiceInspectionBaseData.INITBY);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child))).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child)).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)child ;
@@ -923,11 +923,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)(child))).InspectionScheduleKey = _pMSServiceInspectionBaseData.INSPSCHEDKEY;
+                    ((Welririx.AssetManagement.IInspectionSchedule)(child)).InspectionScheduleKey = _pMSServiceInspectionBaseData.INSPSCHEDKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)(child))).InspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionSchedule)(child)).InspectionScheduleKey;
                     InternalOnPropertyChanged("INSPSCHEDKEY", _pMSServiceInspectionBaseData.INSPSCHEDKEY);
                 }
                 return (Welririx.AssetManagement.IInspectionSchedule)child;
@@ -1047,11 +1047,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child))).InspectionTypeKey = _pMSServiceInspectionBaseData.INSPTYPEKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child)).InspectionTypeKey = _pMSServiceInspectionBaseData.INSPTYPEKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child))).InspectionTypeKey;
+                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child)).InspectionTypeKey;
                     InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionBaseData.INSPTYPEKEY);
                 }
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionType)child;
@@ -1098,7 +1098,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "Observations", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child)).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)child ;
@@ -1173,11 +1173,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Planning.Plan", "PlanKey", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)(child))).PlanKey = _pMSServiceInspectionBaseData.PLANKEY;
+                    ((Welririx.Planning.IPlan)(child)).PlanKey = _pMSServiceInspectionBaseData.PLANKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)(child))).PlanKey;
+                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlan)(child)).PlanKey;
                     InternalOnPropertyChanged("PLANKEY", _pMSServiceInspectionBaseData.PLANKEY);
                 }
                 return (Welririx.Planning.IPlan)child;
@@ -1514,7 +1514,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnitCollection", "SampleUnits", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child)).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)child ;

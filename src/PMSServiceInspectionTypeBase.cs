@@ -378,9 +378,9 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 			}
 			childResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref childObject, true);
 			if (childResult[0].Code == 30) {
-				((IComponentCode)(Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code = _pMSServiceInspectionTypeBaseData.UOW;
+				((Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code = _pMSServiceInspectionTypeBaseData.UOW;
 			}else if (childObject != null){
-				_pMSServiceInspectionTypeBaseData.UOW = ((IComponentCode)(Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code;
+				_pMSServiceInspectionTypeBaseData.UOW = ((Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code;
 				InternalOnPropertyChanged("UOW", _pMSServiceInspectionTypeBaseData.UOW);
 			}
 			return (Welririx.AssetManagement.IAssetUnitOfMeasure)childObject;

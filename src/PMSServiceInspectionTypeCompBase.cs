@@ -147,11 +147,11 @@ this._pMSServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 res = base.GetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", ref c, true);
 if (res[0].Code == 30)
 {
-((IComponentCode)(IPMSComponentType)c).Code = this._pMSServiceInspectionTypeCompBaseData.COMPTYPE;
+((IPMSComponentType)c).Code = this._pMSServiceInspectionTypeCompBaseData.COMPTYPE;
 }
 else if (c!=null)
 {
-this._pMSServiceInspectionTypeCompBaseData.COMPTYPE=((IComponentCode)(IPMSComponentType)c).Code;
+this._pMSServiceInspectionTypeCompBaseData.COMPTYPE=((IPMSComponentType)c).Code;
 this.InternalOnPropertyChanged ("COMPTYPE", this._pMSServiceInspectionTypeCompBaseData.COMPTYPE);
 }
 
@@ -209,11 +209,11 @@ this._pMSServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 res = base.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref c, true);
 if (res[0].Code == 30)
 {
-((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)c).InspectionTypeKey = this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+((IPMSServiceInspectionType)c).InspectionTypeKey = this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 }
 else if (c!=null)
 {
-this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)c).InspectionTypeKey;
+this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=((IPMSServiceInspectionType)c).InspectionTypeKey;
 this.InternalOnPropertyChanged ("INSPTYPEKEY", this._pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 }
 

@@ -111,9 +111,9 @@ namespace Welririx.AssetManagement.Plant {
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", ref oComponent, true);
 
 				if (oResult[0].Code == 30) {
-					((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				} else if (oComponent != null) {
-					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType) oComponent).InspectionTypeKey;
 					
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
@@ -163,9 +163,9 @@ namespace Welririx.AssetManagement.Plant {
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", ref oComponent, true);
 
 				if (oResult[0].Code == 30) {
-					((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					((IPMSServiceInspectionDetail) oComponent).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				} else if (oComponent != null) {
-					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetail) oComponent).ServiceInspDetailKey;
 					
 					InternalOnPropertyChanged("INSPDETAILKEY", _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}

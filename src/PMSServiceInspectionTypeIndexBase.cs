@@ -115,11 +115,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IAssetInspectionIndexBase) (IAssetInspectionIndex) oComponent).InspectionIndexKey = _pMSServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((IAssetInspectionIndex) oComponent).InspectionIndexKey = _pMSServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}
 				else if (oComponent != null)
 				{
-					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase) (IAssetInspectionIndex) oComponent).InspectionIndexKey;
+					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndex) oComponent).InspectionIndexKey;
 					InternalOnPropertyChanged("INDEXKEY", _pMSServiceInspectionTypeIndexBaseData.INDEXKEY);
 				}
 				return (IAssetInspectionIndex) oComponent;
@@ -172,11 +172,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IPMSServiceInspectionTypeBase) (IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}
 				else if (oComponent != null)
 				{
-					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) (IPMSServiceInspectionType) oComponent).InspectionTypeKey;
+					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType) oComponent).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 				}
 				return (IPMSServiceInspectionType) oComponent;

@@ -171,13 +171,13 @@ namespace Welririx.AssetManagement.Plant
                 Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", ref oChildComponent, true);
                 if (oResult[0].Code == 30L)
                 {
-                    ((IPMSServiceInspectionTypeObservationBase)(IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey = m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY;
+                    ((IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey = m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY;
                 }
                 else
                 {
                     if (oChildComponent != null)
                     {
-                        m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)(IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey;
+                        m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey;
                         InternalOnPropertyChanged("OBKEY", m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY);
                     }
                 }
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.Plant
                 //Check if we should auto-load the child collection
                 if ( oResult[0].Code == 30L)
                 { 
-                    ((IPMSServiceInspectionObservationCollectionBase)(IPMSServiceInspectionObservationCollection)oExisting).ObservationSeverity = m_PMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+                    ((IPMSServiceInspectionObservationCollection)oExisting).ObservationSeverity = m_PMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
                 }
                 return (IPMSServiceInspectionObservationCollection)oExisting;
             }

@@ -109,11 +109,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)child).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionType)child).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
 				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)child).InspectionTypeKey;
+					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType)child).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
@@ -331,11 +331,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IInspectionTypeObservationGroup)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
 				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)child).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)child).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
@@ -399,11 +399,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
+					((IPlantUnitOfMeasure)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
 				}
 				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)child).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)child).Code;
 					InternalOnPropertyChanged("OBUM", _pMSServiceInspectionTypeObservationBaseData.OBUM);
 				}
 

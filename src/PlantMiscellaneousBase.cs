@@ -231,11 +231,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref component, true);
 				if (result[0].Code == 30L)
 				{
-					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)component).BudgetNumberKey = _plantMiscellaneousBaseData.BUDGETKEY;
+					((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey = _plantMiscellaneousBaseData.BUDGETKEY;
 				}
 				else if (component != null)
 				{
-					_plantMiscellaneousBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)component).BudgetNumberKey;
+					_plantMiscellaneousBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey;
 					InternalOnPropertyChanged("BUDGETKEY", _plantMiscellaneousBaseData.BUDGETKEY);
 				}
 				return (Welririx.Resources.IBudgetNumber)component;
@@ -337,11 +337,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref component, true);
 				if (result[0].Code == 30L)
 				{
-					((IBuildingFloorBase)(IBuildingFloor)component).FloorDetailKey = _plantMiscellaneousBaseData.BLDGFLOOR;
+					((IBuildingFloor)component).FloorDetailKey = _plantMiscellaneousBaseData.BLDGFLOOR;
 				}
 				else if (component != null)
 				{
-					_plantMiscellaneousBaseData.BLDGFLOOR = ((IBuildingFloorBase)(IBuildingFloor)component).FloorDetailKey;
+					_plantMiscellaneousBaseData.BLDGFLOOR = ((IBuildingFloor)component).FloorDetailKey;
 					InternalOnPropertyChanged("BLDGFLOOR", _plantMiscellaneousBaseData.BLDGFLOOR);
 				}
 				return (IBuildingFloor)component;
@@ -400,11 +400,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref component, true);
 				if (result[0].Code == 30L)
 				{
-					((IBuildingRoomBase)(IBuildingRoom)component).RoomDetailKey = _plantMiscellaneousBaseData.BLDGROOM;
+					((IBuildingRoom)component).RoomDetailKey = _plantMiscellaneousBaseData.BLDGROOM;
 				}
 				else if (component != null)
 				{
-					_plantMiscellaneousBaseData.BLDGROOM = ((IBuildingRoomBase)(IBuildingRoom)component).RoomDetailKey;
+					_plantMiscellaneousBaseData.BLDGROOM = ((IBuildingRoom)component).RoomDetailKey;
 					InternalOnPropertyChanged("BLDGROOM", _plantMiscellaneousBaseData.BLDGROOM);
 				}
 				return (IBuildingRoom)component;
