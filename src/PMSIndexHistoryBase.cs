@@ -169,22 +169,22 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			bool bModified = false;
 			// Dirty is flagged before the key is rewritten, so the comparison runs against the old
 			// key. Clearing a link that is already at the null sentinel does not mark it dirty.
-			if((value == null && _pMSIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey))
+			if((value == null && _pMSIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.COMPKEY != value.AssetKey))
 			{
 					_pMSIndexHistoryBaseData.SetDirty("COMPKEY");
 					bModified = true;
 			}
 			// A null asset or one with key 0 unlinks the child and falls back to key 1. The column
 			// is never left null through this setter.
-			if (value == null || ((IAssetBase)value).AssetKey == 0)
+			if (value == null || value.AssetKey == 0)
 			{
 				this.RemoveChild("Welririx.AssetManagement.Asset", "Asset");
 				_pMSIndexHistoryBaseData.COMPKEY = 1;
 			}
 			else
 			{
-				this.SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-				_pMSIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+				this.SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+				_pMSIndexHistoryBaseData.COMPKEY = value.AssetKey;
 			}
 			// SetNotNull runs on both branches, so COMPKEY counts as set after any assignment
 			// through this property, including a clear.
@@ -242,21 +242,21 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			}
 			
 			bool bModified = false;
-			if((value == null && _pMSIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey))
+			if((value == null && _pMSIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey))
 			{
 					_pMSIndexHistoryBaseData.SetDirty("INDEXKEY");
 					bModified = true;
 			}
 			// A null index or one with key 0 unlinks the child and stores 1 rather than null.
-			if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+			if (value == null || value.InspectionIndexKey == 0)
 			{
 				this.RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 				_pMSIndexHistoryBaseData.INDEXKEY = 1;
 			}
 			else
 			{
-				this.SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-				_pMSIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+				this.SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+				_pMSIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
 			}
 			_pMSIndexHistoryBaseData.SetNotNull("INDEXKEY");
 			if (bModified)
@@ -521,22 +521,22 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 			}
 			
 			bool bModified = false;
-			if((value == null && _pMSIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber))
+			if((value == null && _pMSIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber))
 			{
 					_pMSIndexHistoryBaseData.SetDirty("HISTKEY");
 					bModified = true;
 			}
 			// A null work order or one with number 0 unlinks the child and stores 1, the same
 			// fallback used for the other links.
-			if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0)
+			if (value == null || value.WorkOrderNumber == 0)
 			{
 				this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 				_pMSIndexHistoryBaseData.HISTKEY = 1;
 			}
 			else
 			{
-				this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-				_pMSIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+				this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+				_pMSIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
 			}
 			_pMSIndexHistoryBaseData.SetNotNull("HISTKEY");
 			if (bModified)

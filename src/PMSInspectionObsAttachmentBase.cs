@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotify = false;
 
 				if ((value == null && _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault)
-					|| (value != null && (_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey)))
+					|| (value != null && (_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey)))
 				{
 					_pMSInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
 					bNotify = true;
@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement.Plant
 					bValueChanged = true;
 				}
 
-				if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+				if (value == null || value.AttachmentKey == 0)
 				{
 					RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                     _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-					_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+					_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotify = false;
 
 				if ((value == null && _pMSInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault)
-					|| (value != null && (_pMSInspectionObsAttachmentBaseData.OBSKEY != ((IPMSServiceInspectionObservationBase)value).ObservationKey)))
+					|| (value != null && (_pMSInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey)))
 				{
 					_pMSInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
 					bNotify = true;
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.Plant
 					bValueChanged = true;
 				}
 
-				if (value == null || ((IPMSServiceInspectionObservationBase)value).ObservationKey == 0)
+				if (value == null || value.ObservationKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation");
                     _pMSInspectionObsAttachmentBaseData.OBSKEY = 1;
@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation", value);
-					_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservationBase)value).ObservationKey;
+					_pMSInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
 				}
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 

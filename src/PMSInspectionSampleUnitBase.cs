@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement.Plant{
 			{
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
                 bool raiseEvent = false;
-				if ((value == null && _pMSInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSInspectionSampleUnitBaseData.INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber))
+				if ((value == null && _pMSInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pMSInspectionSampleUnitBaseData.SetDirty("INSPKEY");
                     raiseEvent = true;
@@ -219,15 +219,15 @@ namespace Welririx.AssetManagement.Plant{
 						InspectionSampleUnitKey = NullDefault.IntDefault;
 					}
 				}
-                if (value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+                if (value == null || value.InspectionNumber == 0)
                 {
                     this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey");
                     _pMSInspectionSampleUnitBaseData.INSPKEY = 1;  //use dummy value to indicate a new record for FK
                 }
                 else
                 {
-                    this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", (IComponent)value);
-                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+                    this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", value);
+                    _pMSInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _pMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
                 if (raiseEvent) InternalOnPropertyChanged("INSPKEY", _pMSInspectionSampleUnitBaseData.INSPKEY);

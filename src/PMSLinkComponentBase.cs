@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Plant
 				bool lbNotify = false;
                 bool lbIsDirty = false;
                 if ((value == null && _pMSLinkComponentBaseData.COMPKEY != NullDefault.IntDefault) ||
-                    (value != null && _pMSLinkComponentBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey)
+                    (value != null && _pMSLinkComponentBaseData.COMPKEY != value.AssetKey)
                    )
                 {
                     _pMSLinkComponentBaseData.SetDirty("COMPKEY");
@@ -113,15 +113,15 @@ namespace Welririx.AssetManagement.Plant
                     base.IsLoaded =  false;
                     lbNotify = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetBase)value).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     base.RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _pMSLinkComponentBaseData.COMPKEY =  1;
                 }
                 else
                 {
-                    base.SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-                    _pMSLinkComponentBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey;
+                    base.SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+                    _pMSLinkComponentBaseData.COMPKEY = value.AssetKey;
                 }
                 _pMSLinkComponentBaseData.SetNotNull("COMPKEY");
                 if (lbNotify)
@@ -165,7 +165,7 @@ namespace Welririx.AssetManagement.Plant
 				bool lbNotify = false;
                 bool lbIsDirty = false;
                 if ((value == null && _pMSLinkComponentBaseData.CODE != NullDefault.StringDefault) ||
-                    (value != null && _pMSLinkComponentBaseData.CODE !=  ((Welririx.Core.Business.IComponentCode)value).Code)
+                    (value != null && _pMSLinkComponentBaseData.CODE !=  value.Code)
                    )
                 {
                     _pMSLinkComponentBaseData.SetDirty("CODE");
@@ -175,15 +175,15 @@ namespace Welririx.AssetManagement.Plant
                     base.IsLoaded =  false;
                     lbNotify = true;
                 }
-                if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+                if (value == null || value.Code == "")
                 {
                     base.RemoveChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType");
                     _pMSLinkComponentBaseData.CODE =  " ";
                 }
                 else
                 {
-                    base.SetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", (IComponent)value);
-                    _pMSLinkComponentBaseData.CODE = ((Welririx.Core.Business.IComponentCode)value).Code;
+                    base.SetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", value);
+                    _pMSLinkComponentBaseData.CODE = value.Code;
                 }
                 _pMSLinkComponentBaseData.SetNotNull("CODE");
                 if (lbNotify)

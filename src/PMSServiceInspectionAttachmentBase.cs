@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChange = (value == null && 
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != NullDefault.IntDefault ||
 				value != null && 
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey);
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != value.AttachmentKey);
 			bool bPropertyChange = false;
 			if (bChange) 
 			{
@@ -166,15 +166,15 @@ namespace Welririx.AssetManagement.Plant
 				IsLoaded = false;
 				bChange = true;
 			}
-			if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+			if (value == null || value.AttachmentKey == 0)
 			{
 				RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = 1; //Set it to an element that is invalid
 			}
 			else
 			{
-				SetChild("Welririx.Core.Attachments.Attachment", "Attachment", (IComponent)value);
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+				SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = value.AttachmentKey;
 			}
 			_pMSServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 			if (bChange) //Only notify when local change conditions were met
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChange = (value == null && 
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY != NullDefault.IntDefault ||
 				value != null && 
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber);
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY != value.InspectionNumber);
 			bool bPropertyChange = false;
 			if (bChange) 
 			{
@@ -241,15 +241,15 @@ namespace Welririx.AssetManagement.Plant
 				IsLoaded = false;
 				bChange = true;
 			}
-			if (value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+			if (value == null || value.InspectionNumber == 0)
 			{
 				RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection");
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY = 1; //Set it to an element that is invalid
 			}
 			else
 			{
-				SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", (IComponent)value);
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+				SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", value);
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY = value.InspectionNumber;
 			}
 			_pMSServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 			if (bChange) //Only notify when local change conditions were met

@@ -74,12 +74,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.COMPKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey))
+                        (value != null && _pMSServiceInspectionBaseData.COMPKEY != value.AssetKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("COMPKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _pMSServiceInspectionBaseData.COMPKEY = 1;
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Asset", "Asset", value);
-                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey;
+                    _pMSServiceInspectionBaseData.COMPKEY = value.AssetKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("COMPKEY");
                 if (changed)
@@ -304,12 +304,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.ASSIGNTO != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.ASSIGNTO != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.ASSIGNTO != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("ASSIGNTO");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "AssignedTo");
                     _pMSServiceInspectionBaseData.ASSIGNTO = " ";
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "AssignedTo", value);
-                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.ASSIGNTO = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("ASSIGNTO");
                 if (changed)
@@ -366,12 +366,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.BUDGETNUMBER != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.BUDGETNUMBER != ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey))
+                        (value != null && _pMSServiceInspectionBaseData.BUDGETNUMBER != value.BudgetNumberKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey == 0)
+                if (value == null || value.BudgetNumberKey == 0)
                 {
                     RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
                     _pMSServiceInspectionBaseData.BUDGETNUMBER = 1;
@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", value);
-                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey;
+                    _pMSServiceInspectionBaseData.BUDGETNUMBER = value.BudgetNumberKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 if (changed)
@@ -512,12 +512,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.COMPBY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.COMPBY != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.COMPBY != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("COMPBY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "CompletedBy");
                     _pMSServiceInspectionBaseData.COMPBY = " ";
@@ -525,7 +525,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "CompletedBy", value);
-                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.COMPBY = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("COMPBY");
                 if (changed)
@@ -658,12 +658,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.GROUPINSPKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.GROUPINSPKEY != ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey))
+                        (value != null && _pMSServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey == 0)
+                if (value == null || value.GroupInspectionKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.GroupInspection", "GroupInspection");
                     _pMSServiceInspectionBaseData.GROUPINSPKEY = 1;
@@ -671,7 +671,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", value);
-                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey;
+                    _pMSServiceInspectionBaseData.GROUPINSPKEY = value.GroupInspectionKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 if (changed)
@@ -720,12 +720,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey))
+                        (value != null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != value.GroupInspectionScheduleKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey == 0)
+                if (value == null || value.GroupInspectionScheduleKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule");
                     _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = 1;
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", value);
-                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = value.GroupInspectionScheduleKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
                 if (changed)
@@ -782,12 +782,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INITBY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INITBY != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.INITBY != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INITBY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "InitiatedBy");
                     _pMSServiceInspectionBaseData.INITBY = " ";
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
-                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.INITBY = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INITBY");
                 if (changed)
@@ -942,12 +942,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey))
+                        (value != null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != value.InspectionScheduleKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey == 0)
+                if (value == null || value.InspectionScheduleKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule");
                     _pMSServiceInspectionBaseData.INSPSCHEDKEY = 1;
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", value);
-                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = value.InspectionScheduleKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
                 if (changed)
@@ -1004,12 +1004,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPSOURCE != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPSOURCE != ((Welririx.AssetManagement.IAssetSource)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.INSPSOURCE != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPSOURCE");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetSource)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetSource", "InspectionSource");
                     _pMSServiceInspectionBaseData.INSPSOURCE = " ";
@@ -1017,7 +1017,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value);
-                    _pMSServiceInspectionBaseData.INSPSOURCE = ((Welririx.AssetManagement.IAssetSource)(value)).Code;
+                    _pMSServiceInspectionBaseData.INSPSOURCE = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPSOURCE");
                 if (changed)
@@ -1066,12 +1066,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPTYPEKEY != ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey))
+                        (value != null && _pMSServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey == 0)
+                if (value == null || value.InspectionTypeKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType");
                     _pMSServiceInspectionBaseData.INSPTYPEKEY = 1;
@@ -1079,7 +1079,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
-                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey;
+                    _pMSServiceInspectionBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 if (changed)
@@ -1192,12 +1192,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PLANKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PLANKEY != ((Welririx.Planning.IPlanBase)(value)).PlanKey))
+                        (value != null && _pMSServiceInspectionBaseData.PLANKEY != value.PlanKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PLANKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Planning.IPlanBase)(value)).PlanKey == 0)
+                if (value == null || value.PlanKey == 0)
                 {
                     RemoveChild("Welririx.Planning.Plan", "PlanKey");
                     _pMSServiceInspectionBaseData.PLANKEY = 1;
@@ -1205,7 +1205,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Planning.Plan", "PlanKey", value);
-                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlanBase)(value)).PlanKey;
+                    _pMSServiceInspectionBaseData.PLANKEY = value.PlanKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PLANKEY");
                 if (changed)
@@ -1254,12 +1254,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PRIORITY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PRIORITY != ((Welririx.AssetManagement.IAssetPriority)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PRIORITY != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PRIORITY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetPriority)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetPriority", "Priority");
                     _pMSServiceInspectionBaseData.PRIORITY = " ";
@@ -1267,7 +1267,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value);
-                    _pMSServiceInspectionBaseData.PRIORITY = ((Welririx.AssetManagement.IAssetPriority)(value)).Code;
+                    _pMSServiceInspectionBaseData.PRIORITY = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PRIORITY");
                 if (changed)
@@ -1316,12 +1316,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PROBLEM != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PROBLEM != ((Welririx.AssetManagement.IAssetProblem)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PROBLEM != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PROBLEM");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetProblem)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetProblem", "Problem");
                     _pMSServiceInspectionBaseData.PROBLEM = " ";
@@ -1329,7 +1329,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value);
-                    _pMSServiceInspectionBaseData.PROBLEM = ((Welririx.AssetManagement.IAssetProblem)(value)).Code;
+                    _pMSServiceInspectionBaseData.PROBLEM = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PROBLEM");
                 if (changed)
@@ -1378,12 +1378,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PROJECT != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PROJECT != ((Welririx.AssetManagement.IAssetProject)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PROJECT != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PROJECT");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetProject)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetProject", "Project");
                     _pMSServiceInspectionBaseData.PROJECT = " ";
@@ -1391,7 +1391,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetProject", "Project", value);
-                    _pMSServiceInspectionBaseData.PROJECT = ((Welririx.AssetManagement.IAssetProject)(value)).Code;
+                    _pMSServiceInspectionBaseData.PROJECT = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PROJECT");
                 if (changed)
@@ -1482,12 +1482,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.RESPONSIBILITY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.RESPONSIBILITY != ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.RESPONSIBILITY != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility");
                     _pMSServiceInspectionBaseData.RESPONSIBILITY = " ";
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", value);
-                    _pMSServiceInspectionBaseData.RESPONSIBILITY = ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code;
+                    _pMSServiceInspectionBaseData.RESPONSIBILITY = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 if (changed)

@@ -801,13 +801,13 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber))
+        if((value == null && _pMSServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("INSPKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+        if(value == null || value.InspectionNumber == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey");
           _pMSServiceInspectionObservationBaseData.INSPKEY = 1;
@@ -815,7 +815,7 @@ namespace Welririx.AssetManagement.Plant
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", value);
-        _pMSServiceInspectionObservationBaseData.INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+        _pMSServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
@@ -1017,13 +1017,13 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBKEY != ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("OBKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+        if(value == null || value.ObservationDefinitionKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition");
           _pMSServiceInspectionObservationBaseData.OBKEY = 1;
@@ -1031,7 +1031,7 @@ namespace Welririx.AssetManagement.Plant
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition", value);
-        _pMSServiceInspectionObservationBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+        _pMSServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
@@ -1136,13 +1136,13 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+        if(value == null || value.ObservationSeverityKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity");
           _pMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
@@ -1150,7 +1150,7 @@ namespace Welririx.AssetManagement.Plant
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity", value);
-        _pMSServiceInspectionObservationBaseData.OBSEVKEY = ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+        _pMSServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
@@ -1483,13 +1483,13 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+        if(value == null || value.InspectionSampleUnitKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit");
           _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
@@ -1497,7 +1497,7 @@ namespace Welririx.AssetManagement.Plant
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit", value);
-        _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+        _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
@@ -1695,13 +1695,13 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber))
+        if((value == null && _pMSServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("HISTKEY");
           bNotify = true;
         }
 
-        if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+        if(value == null || value.WorkOrderNumber == 0)
         {
           this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
           _pMSServiceInspectionObservationBaseData.HISTKEY = 1;
@@ -1709,7 +1709,7 @@ namespace Welririx.AssetManagement.Plant
         else
         {
           this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-        _pMSServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+        _pMSServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");

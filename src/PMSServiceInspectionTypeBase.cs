@@ -388,16 +388,16 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 		set {
 			if (CanAutoLoad("UOW")) LoadByKey();
 			bool bChanged = false;
-			if( ((value == null) && (_pMSServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault)) || ((value != null) && (_pMSServiceInspectionTypeBaseData.UOW != ((IComponentCode)value).Code))) {
+			if( ((value == null) && (_pMSServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault)) || ((value != null) && (_pMSServiceInspectionTypeBaseData.UOW != value.Code))) {
 				_pMSServiceInspectionTypeBaseData.SetDirty("UOW");
 				bChanged = true;
 			}
-			if (value == null || ((IComponentCode)value).Code == "") {
+			if (value == null || value.Code == "") {
 				RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
                 _pMSServiceInspectionTypeBaseData.UOW = " ";
 			} else {
 				SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
-				_pMSServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+				_pMSServiceInspectionTypeBaseData.UOW = value.Code;
 			}
 			_pMSServiceInspectionTypeBaseData.SetNotNull("UOW");
 			if (bChanged) InternalOnPropertyChanged("UOW", _pMSServiceInspectionTypeBaseData.UOW);

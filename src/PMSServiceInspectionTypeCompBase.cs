@@ -180,7 +180,7 @@ _pMSServiceInspectionTypeCompBaseData.COMPTYPE=" ";
 else
 {
 this.SetChild("PMSComponentType", "ComponentType", value);
-_pMSServiceInspectionTypeCompBaseData.COMPTYPE=((IComponentCode)value).Code;
+_pMSServiceInspectionTypeCompBaseData.COMPTYPE=value.Code;
 }
 
 _pMSServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
@@ -225,7 +225,7 @@ set
 bool parentDirty = false;
 bool eventDirty = false;
 if ((value==null && _pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-(value!=null && _pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY !=((IPMSServiceInspectionTypeBase)value).InspectionTypeKey))
+(value!=null && _pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY !=value.InspectionTypeKey))
 {
 _pMSServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
 eventDirty = true;
@@ -234,7 +234,7 @@ this.IsLoaded=false;
 // Set the parent dirty
 parentDirty = true;
 }
-if (value == null || ((IPMSServiceInspectionTypeBase)value).InspectionTypeKey==0)
+if (value == null || value.InspectionTypeKey==0)
 {
 this.RemoveChild("PMSServiceInspectionType", "InspectionType");
 _pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=1;
@@ -242,7 +242,7 @@ _pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=1;
 else
 {
 this.SetChild("PMSServiceInspectionType", "InspectionType", value);
-_pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=((IPMSServiceInspectionTypeBase)value).InspectionTypeKey;
+_pMSServiceInspectionTypeCompBaseData.INSPTYPEKEY=value.InspectionTypeKey;
 }
 
 _pMSServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");

@@ -124,20 +124,20 @@ namespace Welririx.AssetManagement.Plant {
 				bool bParentChanged = false;
 				bool bPropertyChanged = false;
 
-				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))) {
+				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey))) {
 					_pMSServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					bParentChanged = true;
 				}
-				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == 0) {
+				if (value == null || value.InspectionTypeKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey");
 					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
 				}
 				else {
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", value);
-					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				if (bParentChanged) {
@@ -176,20 +176,20 @@ namespace Welririx.AssetManagement.Plant {
 				bool bParentChanged = false;
 				bool bPropertyChanged = false;
 
-				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey))) {
+				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey))) {
 					_pMSServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					bParentChanged = true;
 				}
-				if (value == null || ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey == 0) {
+				if (value == null || value.ServiceInspDetailKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey");
 					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
 				}
 				else {
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", value);
-					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = value.ServiceInspDetailKey;
 				}
 				_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				if (bParentChanged) {

@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != ((IAssetInspectionIndexBase) value).InspectionIndexKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != value.InspectionIndexKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IAssetInspectionIndexBase) value).InspectionIndexKey == 0)
+				if (value == null || value.InspectionIndexKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
-					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase) value).InspectionIndexKey;
+					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 
 				_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType");
 					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
-					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");

@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Plant
                 bool bValueHasChanged = false;
                 
                 if((value == null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != Welririx.Core.Business.NullDefault.IntDefault) ||
-				   (value != null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey))
+				   (value != null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != value.ObservationDefinitionKey))
                 {
                     m_PMSServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
                     bValueHasChanged = true;
@@ -206,15 +206,15 @@ namespace Welririx.AssetManagement.Plant
                     }
                 }
 
-                if (value == null || ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+                if (value == null || value.ObservationDefinitionKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey");
                     m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", (Welririx.Core.Business.IComponent)value);
-                    m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+                    SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", value);
+                    m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
                 }
 
                 m_PMSServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");

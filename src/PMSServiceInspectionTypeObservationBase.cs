@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase)value).InspectionTypeKey))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					valueChanged = true;
@@ -138,15 +138,15 @@ namespace Welririx.AssetManagement.Plant
 									}
 				}
 
-				if ((value == null) || (((IPMSServiceInspectionTypeBase)value).InspectionTypeKey == 0))
+				if ((value == null) || (value.InspectionTypeKey == 0))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType"); 
 					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
+					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
@@ -350,21 +350,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IComponentCode)value).Code))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup"); 
 					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
+					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
@@ -418,21 +418,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBUM != ((IComponentCode)value).Code))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure"); 
 					_pMSServiceInspectionTypeObservationBaseData.OBUM = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
+					_pMSServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
