@@ -597,7 +597,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 		// error and the child's own result.
 		if (Asset != null)
 		{
-			result = ((IComponent)Asset).CheckInDatabase();
+			result = Asset.CheckInDatabase();
 			if (!result.IsSuccess)
 			{
 			    parentResult = parentResult.Add(new Result(5289001,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -616,7 +616,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 		}
 		if (Index != null)
 		{
-			result = ((IComponent)Index).CheckInDatabase();
+			result = Index.CheckInDatabase();
 			if (!result.IsSuccess)
 			{
 			    parentResult = parentResult.Add(new Result(5289004,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "Index")));
@@ -634,7 +634,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 		}
 		if (WorkOrder != null)
 		{
-			result = ((IComponent)WorkOrder).CheckInDatabase();
+			result = WorkOrder.CheckInDatabase();
 			if (!result.IsSuccess)
 			{
 			    parentResult = parentResult.Add(new Result(5289002,(ResultSeverity.Error),LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));

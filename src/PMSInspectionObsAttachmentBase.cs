@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (Attachment != null)
 			{
-				oResult = ((IComponent)Attachment).CheckInDatabase();
+				oResult = Attachment.CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
 					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (Observation != null)
 			{
-				oResult = ((IComponent)Observation).CheckInDatabase();
+				oResult = Observation.CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
 					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation")));

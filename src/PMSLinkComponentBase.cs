@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement.Plant
             loResult = base.CheckChildrenInDatabase();
             if (this.Asset != null)
             {
-                loLocalResult = ((IComponent)this.Asset).CheckInDatabase();
+                loLocalResult = this.Asset.CheckInDatabase();
                 if (!loLocalResult.IsSuccess)
                 {
                     loResult = loResult.Add(new Result(7902001, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -255,7 +255,7 @@ namespace Welririx.AssetManagement.Plant
             }
             if (this.ComponentType != null)
             {
-                loLocalResult = ((IComponent)this.ComponentType).CheckInDatabase();
+                loLocalResult = this.ComponentType.CheckInDatabase();
                 if (!loLocalResult.IsSuccess)
                 {
                     loResult = loResult.Add(new Result(7902000, ResultSeverity.SuppressEvent, base.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));

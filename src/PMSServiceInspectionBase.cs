@@ -1677,7 +1677,7 @@ namespace Welririx.AssetManagement.Plant
             res = base.CheckChildrenInDatabase();
             if (this.Asset != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Asset)).CheckInDatabase();
+                tempRes = this.Asset.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1696,7 +1696,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.AssignedTo != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.AssignedTo)).CheckInDatabase();
+                tempRes = this.AssignedTo.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1715,7 +1715,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.BudgetNumber != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.BudgetNumber)).CheckInDatabase();
+                tempRes = this.BudgetNumber.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1734,7 +1734,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.CompletedBy != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.CompletedBy)).CheckInDatabase();
+                tempRes = this.CompletedBy.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1753,7 +1753,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.GroupInspection != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.GroupInspection)).CheckInDatabase();
+                tempRes = this.GroupInspection.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1772,7 +1772,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.GroupInspectionSchedule != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.GroupInspectionSchedule)).CheckInDatabase();
+                tempRes = this.GroupInspectionSchedule.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1791,7 +1791,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InitiatedBy != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InitiatedBy)).CheckInDatabase();
+                tempRes = this.InitiatedBy.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1810,7 +1810,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionSchedule != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionSchedule)).CheckInDatabase();
+                tempRes = this.InspectionSchedule.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1829,7 +1829,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionSource != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionSource)).CheckInDatabase();
+                tempRes = this.InspectionSource.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1848,7 +1848,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionType != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionType)).CheckInDatabase();
+                tempRes = this.InspectionType.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1867,7 +1867,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.PlanKey != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.PlanKey)).CheckInDatabase();
+                tempRes = this.PlanKey.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1886,7 +1886,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Priority != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Priority)).CheckInDatabase();
+                tempRes = this.Priority.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1905,7 +1905,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Problem != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Problem)).CheckInDatabase();
+                tempRes = this.Problem.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1924,7 +1924,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Project != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Project)).CheckInDatabase();
+                tempRes = this.Project.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1943,7 +1943,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Responsibility != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Responsibility)).CheckInDatabase();
+                tempRes = this.Responsibility.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {

@@ -1778,7 +1778,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(ComponentType != null)
       {
-        oChildResult = ((IComponent) ComponentType).CheckInDatabase();
+        oChildResult = ComponentType.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
@@ -1806,7 +1806,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(InspectionKey != null)
       {
-        oChildResult = ((IComponent) InspectionKey).CheckInDatabase();
+        oChildResult = InspectionKey.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
@@ -1834,7 +1834,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(ObservationDefinition != null)
       {
-        oChildResult = ((IComponent) ObservationDefinition).CheckInDatabase();
+        oChildResult = ObservationDefinition.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
@@ -1862,7 +1862,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(ObservationSeverity != null)
       {
-        oChildResult = ((IComponent) ObservationSeverity).CheckInDatabase();
+        oChildResult = ObservationSeverity.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
@@ -1890,7 +1890,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(SampleUnit != null)
       {
-        oChildResult = ((IComponent) SampleUnit).CheckInDatabase();
+        oChildResult = SampleUnit.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
@@ -1918,7 +1918,7 @@ namespace Welririx.AssetManagement.Plant
 
       if(WorkOrder != null)
       {
-        oChildResult = ((IComponent) WorkOrder).CheckInDatabase();
+        oChildResult = WorkOrder.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {

@@ -473,7 +473,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 		Result result = Result.Success;
 		rResult = base.CheckChildrenInDatabase();
 		if (UnitOfWork != null){
-			result = ((IComponent)UnitOfWork).CheckInDatabase();
+			result = UnitOfWork.CheckInDatabase();
 			if (!result.IsSuccess) {
 				rResult = rResult.Add(new Result(5297002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"UnitOfWork"})));
 				rResult = rResult.Add(result);

@@ -287,7 +287,7 @@ Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
 result=base.CheckChildrenInDatabase();
 if (this.ComponentType != null)
 {
-tempRes = ((IComponent)this.ComponentType).CheckInDatabase();
+tempRes = this.ComponentType.CheckInDatabase();
 if (tempRes.IsSuccess == false)
 {
 result = result.Add(new Result(8058001, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
@@ -302,7 +302,7 @@ this.ComponentType=this.ComponentType;
 }
 if (this.InspectionType != null)
 {
-tempRes = ((IComponent)this.InspectionType).CheckInDatabase();
+tempRes = this.InspectionType.CheckInDatabase();
 if (tempRes.IsSuccess == false)
 {
 result = result.Add(new Result(8058003, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));

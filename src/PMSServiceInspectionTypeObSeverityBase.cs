@@ -548,7 +548,7 @@ namespace Welririx.AssetManagement.Plant
             
 			if(ObservationDefinitionKey != null)
 			{
-				oChildResult = ((Welririx.Core.Business.IComponent)ObservationDefinitionKey).CheckInDatabase();
+				oChildResult = ObservationDefinitionKey.CheckInDatabase();
 				if(oChildResult.IsSuccess == false)
 				{
 					// Child component is not in DB, add message

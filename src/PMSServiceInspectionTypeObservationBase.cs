@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.Plant
 			theResult = base.CheckChildrenInDatabase();			
 			if(InspectionType != null)
 			{
-				methodResult = ((IComponent)InspectionType).CheckInDatabase();
+				methodResult = InspectionType.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(ObservationGroup != null)
 			{
-				methodResult = ((IComponent)ObservationGroup).CheckInDatabase();
+				methodResult = ObservationGroup.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202005L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
@@ -524,7 +524,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(UnitOfMeasure != null)
 			{
-				methodResult = ((IComponent)UnitOfMeasure).CheckInDatabase();
+				methodResult = UnitOfMeasure.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202004L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));
