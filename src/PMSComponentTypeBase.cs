@@ -108,15 +108,8 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns></returns>
 		protected override Result CheckAllRequired()
 		{
-            #region Var
-			
-			Result result = Welririx.Core.Result.Success;
-			#endregion Var
-
 			//call base
-			result = base.CheckAllRequired();
-
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -125,15 +118,8 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns></returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-            #region Var
-			
-			Result result = Welririx.Core.Result.Success;
-			#endregion Var
-
 			//call base class first
-			result = base.CheckChildrenInDatabase();
-
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		//get data from the business component
@@ -215,13 +201,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>A result object with information on the success or failure of the operation.</returns>
 		public static Welririx.Core.Result GetFKRelationships(ref RelationPool oFKRelationships) 
 		{
-            #region Var
-
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
-			#endregion Var
-
-            
-			return result;
+			return Welririx.Core.Result.Success;
 		}
 
 		/// <summary>

@@ -995,8 +995,7 @@ public abstract class PMSIndexHistoryBase : LinkComponent, IPMSIndexHistoryBase
 	}
 	public static string GetTableNameOfChildCollection(string sFKCommonID)
 	{
-		string sTableName = null;
-		return(sTableName);
+		return null;
 	}
 	protected override Result GetTheSchemaTable(out SchemaTable oTable)
 	{

@@ -244,12 +244,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result oRetResult = Result.Success;
-			Welririx.Core.Result oResult = Result.Success;
-
-			oRetResult = base.CheckAllRequired();
-
-			return oRetResult;
+			return base.CheckAllRequired();
 		}
 
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
@@ -491,9 +486,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sRet = null;
-
-			return sRet;
+			return null;
 		}
 
 		protected override Welririx.Core.Result GetTheSchemaTable(out SchemaTable oTable)

@@ -583,10 +583,7 @@ namespace Welririx.AssetManagement.Plant{
 		/// </summary>
 		protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-            Result aResult = Result.Success;
-            result = base.CheckAllRequired();
-            return result;
+            return base.CheckAllRequired();
         }
         #endregion
         #region Non Public Methods

@@ -218,11 +218,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns></returns>
         protected override Result CheckAllRequired()
         {
-            Result loResult = Result.Success;
-
-			loResult = base.CheckAllRequired();
-
-            return loResult;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -541,9 +537,7 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string sChildTable = null;
-
-            return sChildTable;
+            return null;
         }
 
         /// <summary>

@@ -363,7 +363,6 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         public string GISToString(string FormatID)
         {
-            string retVal = "";
             StringBuilder sb = new StringBuilder();
             switch(FormatID)
             {
@@ -388,8 +387,7 @@ namespace Welririx.AssetManagement.Plant
                     throw new NotSupportedException();                    
             }
 
-            retVal = sb.ToString();
-            return retVal;
+            return sb.ToString();
         }
 
         public string LocateProperty

@@ -344,10 +344,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns><see cref="Result"/> class instance. Listing of messages generated describing success or failure conditions</returns>
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result oLocalResult = Result.Success;
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
         /// <summary>

@@ -458,7 +458,6 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 	protected override Result CheckAllRequired()
 	{
 		Result rResult = Result.Success;
-		_ = Result.Success;
 		rResult = base.CheckAllRequired();
 		if (IsNull("INSPTYPE"))
 			rResult = rResult.Add(new Result(5297000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType", "PMSServiceInspectionType"})));

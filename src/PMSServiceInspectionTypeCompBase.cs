@@ -272,11 +272,7 @@ get {  return _pMSServiceInspectionTypeCompBaseData; }
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.CheckAllRequired"]/*' />
 protected override Welririx.Core.Result CheckAllRequired() 
 {
-Welririx.Core.Result result = Welririx.Core.Result.Success;
-Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
-
-
-        result=base.CheckAllRequired();return result;
+        return base.CheckAllRequired();
 }
 
 /// <include file='Package_Welririx.AssetManagement.Plant_Docs.xml' path='s/doc/member[@name="M:PMSServiceInspectionTypeCompBase.CheckChildrenInDatabase"]/*' />

@@ -215,11 +215,7 @@ namespace Welririx.AssetManagement.Plant {
 		}
 
 		protected override Result CheckAllRequired() {
-			Result oResults = Result.Success;
-
-			oResults = base.CheckAllRequired();
-
-			return oResults;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase() {

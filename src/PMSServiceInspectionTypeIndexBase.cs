@@ -235,9 +235,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oErrorsToCollect = Result.Success;
-			oErrorsToCollect = base.CheckAllRequired();
-			return oErrorsToCollect;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
@@ -468,9 +466,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTableName = null;
-
-			return sTableName;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

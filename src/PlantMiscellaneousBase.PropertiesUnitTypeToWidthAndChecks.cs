@@ -354,17 +354,11 @@ namespace Welririx.AssetManagement.Plant
         #endregion
 
         /// <summary>
-        /// Adds no checks of its own: the result is whatever the base class returns, and
-        /// overwriteResult is never read.
+        /// Adds no checks of its own: the result is whatever the base class returns.
         /// </summary>
         protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-            Result overwriteResult = Result.Success;
-            
-            result = base.CheckAllRequired();
-            
-            return result;
+            return base.CheckAllRequired();
         }
 
         /// <summary>

@@ -282,12 +282,8 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>A positive <see cref="Result">result</see> indicates success.</returns>
         protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-
             //Not Required
-            result = base.CheckAllRequired();
-
-            return result;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -296,12 +292,8 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>A positive <see cref="Result">result</see> indicates success.</returns>
         protected override Result CheckChildrenInDatabase()
         {
-            Result result = Result.Success;
-
             //No Child Components
-            result = base.CheckChildrenInDatabase();
-
-            return result;
+            return base.CheckChildrenInDatabase();
         }
 
         #endregion
@@ -316,9 +308,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>The <see cref="Result">success or failure of the operation, useful for debugging transient resource state on failure</see></returns>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result result = Result.Success;
-
-            return result;
+            return Result.Success;
         }
 
         /// <summary>
