@@ -76,14 +76,14 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY;
+					((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				}
 				else
 				{
 					if (oComponent != null)
                     {
-						_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
-						InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+						_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
+						InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
                     }
 				}
 				return (Welririx.Core.Attachments.IAttachment)oComponent;
@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotify = false;
 
 				if ((value == null && _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault)
-					|| (value != null && (_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey)))
+					|| (value != null && (_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey)))
 				{
 					_pMSInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
 					bNotify = true;
@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement.Plant
 					bValueChanged = true;
 				}
 
-				if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+				if (value == null || value.AttachmentKey == 0)
 				{
 					RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                     _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;
@@ -112,12 +112,12 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-					_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+					_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 
 				if (bValueChanged) NotifyParent();
-				if (bNotify) InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+				if (bNotify) InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
 			}
 		}
 		/// <summary>
@@ -139,14 +139,14 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IPMSServiceInspectionObservationBase)(IPMSServiceInspectionObservation)oComponent).ObservationKey = _pMSInspectionObsAttachmentBaseData.OBSKEY;
+					((IPMSServiceInspectionObservation)oComponent).ObservationKey = _pMSInspectionObsAttachmentBaseData.OBSKEY;
 				}
 				else
 				{
 					if (oComponent != null)
                     {
-						_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservationBase)(IPMSServiceInspectionObservation)oComponent).ObservationKey;
-						InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+						_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservation)oComponent).ObservationKey;
+						InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
                     }
 				}
 				return (IPMSServiceInspectionObservation)oComponent;
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotify = false;
 
 				if ((value == null && _pMSInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault)
-					|| (value != null && (_pMSInspectionObsAttachmentBaseData.OBSKEY != ((IPMSServiceInspectionObservationBase)value).ObservationKey)))
+					|| (value != null && (_pMSInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey)))
 				{
 					_pMSInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
 					bNotify = true;
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.Plant
 					bValueChanged = true;
 				}
 
-				if (value == null || ((IPMSServiceInspectionObservationBase)value).ObservationKey == 0)
+				if (value == null || value.ObservationKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation");
                     _pMSInspectionObsAttachmentBaseData.OBSKEY = 1;
@@ -175,12 +175,12 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservation", "Observation", value);
-					_pMSInspectionObsAttachmentBaseData.OBSKEY = ((IPMSServiceInspectionObservationBase)value).ObservationKey;
+					_pMSInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
 				}
 				_pMSInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 
 				if (bValueChanged) NotifyParent();
-				if (bNotify) InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+				if (bNotify) InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
 			}
 		}
 		#endregion
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Plant
 					_pMSInspectionObsAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					_pMSInspectionObsAttachmentBaseData.DEFATTCHMT = value;
 				}
-				if (bNotify) InternalOnPropertyChanged("DEFATTCHMT", (object)_pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
+				if (bNotify) InternalOnPropertyChanged("DEFATTCHMT", _pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
 			}
 		}
 		#endregion
@@ -244,12 +244,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result oRetResult = Result.Success;
-			Welririx.Core.Result oResult = Result.Success;
-
-			oRetResult = base.CheckAllRequired();
-
-			return oRetResult;
+			return base.CheckAllRequired();
 		}
 
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
@@ -261,7 +256,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (Attachment != null)
 			{
-				oResult = ((IComponent)Attachment).CheckInDatabase();
+				oResult = Attachment.CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
 					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
@@ -280,7 +275,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (Observation != null)
 			{
-				oResult = ((IComponent)Observation).CheckInDatabase();
+				oResult = Observation.CheckInDatabase();
 				if (!oResult.IsSuccess)
 				{
 					oRetResult = oRetResult.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation")));
@@ -491,9 +486,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sRet = null;
-
-			return sRet;
+			return null;
 		}
 
 		protected override Welririx.Core.Result GetTheSchemaTable(out SchemaTable oTable)
@@ -535,7 +528,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("ADDBY");
 							_pMSInspectionObsAttachmentBaseData.ADDBY = (System.String)value;
-							InternalOnPropertyChanged("ADDBY", (object)_pMSInspectionObsAttachmentBaseData.ADDBY);
+							InternalOnPropertyChanged("ADDBY", _pMSInspectionObsAttachmentBaseData.ADDBY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -560,7 +553,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("ADDDTTM");
 							_pMSInspectionObsAttachmentBaseData.ADDDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("ADDDTTM", (object)_pMSInspectionObsAttachmentBaseData.ADDDTTM);
+							InternalOnPropertyChanged("ADDDTTM", _pMSInspectionObsAttachmentBaseData.ADDDTTM);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -587,7 +580,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY = (System.Int32)value;
 							NotifyParent();
-							InternalOnPropertyChanged("ATTCHMTKEY", (object)_pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
+							InternalOnPropertyChanged("ATTCHMTKEY", _pMSInspectionObsAttachmentBaseData.ATTCHMTKEY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -612,7 +605,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("DEFATTCHMT");
 							_pMSInspectionObsAttachmentBaseData.DEFATTCHMT = (System.String)value;
-							InternalOnPropertyChanged("DEFATTCHMT", (object)_pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
+							InternalOnPropertyChanged("DEFATTCHMT", _pMSInspectionObsAttachmentBaseData.DEFATTCHMT);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -637,7 +630,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("MODBY");
 							_pMSInspectionObsAttachmentBaseData.MODBY = (System.String)value;
-							InternalOnPropertyChanged("MODBY", (object)_pMSInspectionObsAttachmentBaseData.MODBY);
+							InternalOnPropertyChanged("MODBY", _pMSInspectionObsAttachmentBaseData.MODBY);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -662,7 +655,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_pMSInspectionObsAttachmentBaseData.SetDirty("MODDTTM");
 							_pMSInspectionObsAttachmentBaseData.MODDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("MODDTTM", (object)_pMSInspectionObsAttachmentBaseData.MODDTTM);
+							InternalOnPropertyChanged("MODDTTM", _pMSInspectionObsAttachmentBaseData.MODDTTM);
 						}
 						if (Component.IsEmptyValue(value))
 						{
@@ -689,7 +682,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_pMSInspectionObsAttachmentBaseData.OBSKEY = (System.Int32)value;
 							NotifyParent();
-							InternalOnPropertyChanged("OBSKEY", (object)_pMSInspectionObsAttachmentBaseData.OBSKEY);
+							InternalOnPropertyChanged("OBSKEY", _pMSInspectionObsAttachmentBaseData.OBSKEY);
 						}
 						if (Component.IsEmptyValue(value))
 						{

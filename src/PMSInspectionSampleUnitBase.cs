@@ -196,11 +196,11 @@ namespace Welririx.AssetManagement.Plant{
                 aResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", ref aComponent, true);
                 if (aResult[0].Code == 30)
                 {
-                    ((IPMSServiceInspectionBase)(IPMSServiceInspection)aComponent).InspectionNumber = _pMSInspectionSampleUnitBaseData.INSPKEY;
+                    ((IPMSServiceInspection)aComponent).InspectionNumber = _pMSInspectionSampleUnitBaseData.INSPKEY;
                 }
                 else if (aComponent != null)
                 {
-                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspectionBase)(IPMSServiceInspection)aComponent).InspectionNumber;
+                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspection)aComponent).InspectionNumber;
                     InternalOnPropertyChanged("INSPKEY", _pMSInspectionSampleUnitBaseData.INSPKEY);
                 }
                 return (IPMSServiceInspection)aComponent; 
@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement.Plant{
 			{
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
                 bool raiseEvent = false;
-				if ((value == null && _pMSInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSInspectionSampleUnitBaseData.INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber))
+				if ((value == null && _pMSInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pMSInspectionSampleUnitBaseData.SetDirty("INSPKEY");
                     raiseEvent = true;
@@ -219,15 +219,15 @@ namespace Welririx.AssetManagement.Plant{
 						InspectionSampleUnitKey = NullDefault.IntDefault;
 					}
 				}
-                if (value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+                if (value == null || value.InspectionNumber == 0)
                 {
                     this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey");
                     _pMSInspectionSampleUnitBaseData.INSPKEY = 1;  //use dummy value to indicate a new record for FK
                 }
                 else
                 {
-                    this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", (IComponent)value);
-                    _pMSInspectionSampleUnitBaseData.INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+                    this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", value);
+                    _pMSInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _pMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
                 if (raiseEvent) InternalOnPropertyChanged("INSPKEY", _pMSInspectionSampleUnitBaseData.INSPKEY);
@@ -583,10 +583,7 @@ namespace Welririx.AssetManagement.Plant{
 		/// </summary>
 		protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-            Result aResult = Result.Success;
-            result = base.CheckAllRequired();
-            return result;
+            return base.CheckAllRequired();
         }
         #endregion
         #region Non Public Methods

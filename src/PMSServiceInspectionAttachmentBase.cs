@@ -128,21 +128,21 @@ namespace Welririx.AssetManagement.Plant
 		{
             Welririx.Core.Result oResult = null;
 			IComponent comp = null;
-            bool bUseCache = true;
+            bool bCreate = true;
 
 			if( _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY == NullDefault.IntDefault)//The 1 stop check to see if a valid key has been set (value is not NullDefault)
 			{
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = 1;//Set it to an element that is invalid - as the setter below requires this to happen to establish a link between the two components
 				_pMSServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 			}
-			oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref comp, bUseCache);
+			oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
-				((IAttachmentBase)(IAttachment)comp).AttachmentKey = _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY;
+				((IAttachment)comp).AttachmentKey = _pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY;
 			}
 			else if(comp!=null)//Only proceed if the getter succeeded
 			{
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachmentBase)(IAttachment)comp).AttachmentKey;
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachment)comp).AttachmentKey;
 				InternalOnPropertyChanged("ATTCHMTKEY", _pMSServiceInspectionAttachmentBaseData.ATTCHMTKEY);
 			}
 			return (IAttachment)comp;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChange = (value == null && 
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != NullDefault.IntDefault ||
 				value != null && 
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey);
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY != value.AttachmentKey);
 			bool bPropertyChange = false;
 			if (bChange) 
 			{
@@ -166,15 +166,15 @@ namespace Welririx.AssetManagement.Plant
 				IsLoaded = false;
 				bChange = true;
 			}
-			if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+			if (value == null || value.AttachmentKey == 0)
 			{
 				RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
 				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = 1; //Set it to an element that is invalid
 			}
 			else
 			{
-				SetChild("Welririx.Core.Attachments.Attachment", "Attachment", (IComponent)value);
-				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+				SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
+				_pMSServiceInspectionAttachmentBaseData. ATTCHMTKEY = value.AttachmentKey;
 			}
 			_pMSServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 			if (bChange) //Only notify when local change conditions were met
@@ -203,21 +203,21 @@ namespace Welririx.AssetManagement.Plant
 		{
             Welririx.Core.Result oResult = null;
 			IComponent comp = null;
-            bool bUseCache = true;
+            bool bCreate = true;
 
 			if( _pMSServiceInspectionAttachmentBaseData. INSPKEY == NullDefault.IntDefault)//The 1 stop check to see if a valid key has been set (value is not NullDefault)
 			{
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY = 1;//Set it to an element that is invalid - as the setter below requires this to happen to establish a link between the two components
 				_pMSServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 			}
-			oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", ref comp, bUseCache);
+			oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", ref comp, bCreate);
 			if(oResult[0].Code == 30)
 			{
-				((IPMSServiceInspectionBase)(IPMSServiceInspection)comp).InspectionNumber = _pMSServiceInspectionAttachmentBaseData. INSPKEY;
+				((IPMSServiceInspection)comp).InspectionNumber = _pMSServiceInspectionAttachmentBaseData. INSPKEY;
 			}
 			else if(comp!=null)//Only proceed if the getter succeeded
 			{
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspectionBase)(IPMSServiceInspection)comp).InspectionNumber;
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspection)comp).InspectionNumber;
 				InternalOnPropertyChanged("INSPKEY", _pMSServiceInspectionAttachmentBaseData.INSPKEY);
 			}
 			return (IPMSServiceInspection)comp;
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChange = (value == null && 
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY != NullDefault.IntDefault ||
 				value != null && 
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber);
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY != value.InspectionNumber);
 			bool bPropertyChange = false;
 			if (bChange) 
 			{
@@ -241,15 +241,15 @@ namespace Welririx.AssetManagement.Plant
 				IsLoaded = false;
 				bChange = true;
 			}
-			if (value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+			if (value == null || value.InspectionNumber == 0)
 			{
 				RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection");
 				_pMSServiceInspectionAttachmentBaseData. INSPKEY = 1; //Set it to an element that is invalid
 			}
 			else
 			{
-				SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", (IComponent)value);
-				_pMSServiceInspectionAttachmentBaseData. INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+				SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "Inspection", value);
+				_pMSServiceInspectionAttachmentBaseData. INSPKEY = value.InspectionNumber;
 			}
 			_pMSServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 			if (bChange) //Only notify when local change conditions were met
@@ -344,10 +344,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns><see cref="Result"/> class instance. Listing of messages generated describing success or failure conditions</returns>
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result oLocalResult = Result.Success;
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
         /// <summary>

@@ -55,11 +55,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)(child))).AssetKey = _pMSServiceInspectionBaseData.COMPKEY;
+                    ((Welririx.AssetManagement.IAsset)(child)).AssetKey = _pMSServiceInspectionBaseData.COMPKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)(child))).AssetKey;
+                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAsset)(child)).AssetKey;
                     InternalOnPropertyChanged("COMPKEY", _pMSServiceInspectionBaseData.COMPKEY);
                 }
                 return (Welririx.AssetManagement.IAsset)child;
@@ -74,12 +74,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.COMPKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey))
+                        (value != null && _pMSServiceInspectionBaseData.COMPKEY != value.AssetKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("COMPKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _pMSServiceInspectionBaseData.COMPKEY = 1;
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Asset", "Asset", value);
-                    _pMSServiceInspectionBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)(value)).AssetKey;
+                    _pMSServiceInspectionBaseData.COMPKEY = value.AssetKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("COMPKEY");
                 if (changed)
@@ -285,11 +285,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.ASSIGNTO;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.ASSIGNTO;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("ASSIGNTO", _pMSServiceInspectionBaseData.ASSIGNTO);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -304,12 +304,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.ASSIGNTO != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.ASSIGNTO != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.ASSIGNTO != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("ASSIGNTO");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "AssignedTo");
                     _pMSServiceInspectionBaseData.ASSIGNTO = " ";
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "AssignedTo", value);
-                    _pMSServiceInspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.ASSIGNTO = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("ASSIGNTO");
                 if (changed)
@@ -347,11 +347,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)(child))).BudgetNumberKey = _pMSServiceInspectionBaseData.BUDGETNUMBER;
+                    ((Welririx.Resources.IBudgetNumber)(child)).BudgetNumberKey = _pMSServiceInspectionBaseData.BUDGETNUMBER;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)(child))).BudgetNumberKey;
+                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumber)(child)).BudgetNumberKey;
                     InternalOnPropertyChanged("BUDGETNUMBER", _pMSServiceInspectionBaseData.BUDGETNUMBER);
                 }
                 return (Welririx.Resources.IBudgetNumber)child;
@@ -366,12 +366,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.BUDGETNUMBER != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.BUDGETNUMBER != ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey))
+                        (value != null && _pMSServiceInspectionBaseData.BUDGETNUMBER != value.BudgetNumberKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey == 0)
+                if (value == null || value.BudgetNumberKey == 0)
                 {
                     RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
                     _pMSServiceInspectionBaseData.BUDGETNUMBER = 1;
@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", value);
-                    _pMSServiceInspectionBaseData.BUDGETNUMBER = ((Welririx.Resources.IBudgetNumberBase)(value)).BudgetNumberKey;
+                    _pMSServiceInspectionBaseData.BUDGETNUMBER = value.BudgetNumberKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 if (changed)
@@ -493,11 +493,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "CompletedBy", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.COMPBY;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.COMPBY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("COMPBY", _pMSServiceInspectionBaseData.COMPBY);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -512,12 +512,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.COMPBY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.COMPBY != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.COMPBY != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("COMPBY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "CompletedBy");
                     _pMSServiceInspectionBaseData.COMPBY = " ";
@@ -525,7 +525,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "CompletedBy", value);
-                    _pMSServiceInspectionBaseData.COMPBY = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.COMPBY = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("COMPBY");
                 if (changed)
@@ -639,11 +639,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)(child))).GroupInspectionKey = _pMSServiceInspectionBaseData.GROUPINSPKEY;
+                    ((Welririx.AssetManagement.IGroupInspection)(child)).GroupInspectionKey = _pMSServiceInspectionBaseData.GROUPINSPKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)(child))).GroupInspectionKey;
+                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspection)(child)).GroupInspectionKey;
                     InternalOnPropertyChanged("GROUPINSPKEY", _pMSServiceInspectionBaseData.GROUPINSPKEY);
                 }
                 return (Welririx.AssetManagement.IGroupInspection)child;
@@ -658,12 +658,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.GROUPINSPKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.GROUPINSPKEY != ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey))
+                        (value != null && _pMSServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey == 0)
+                if (value == null || value.GroupInspectionKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.GroupInspection", "GroupInspection");
                     _pMSServiceInspectionBaseData.GROUPINSPKEY = 1;
@@ -671,7 +671,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", value);
-                    _pMSServiceInspectionBaseData.GROUPINSPKEY = ((Welririx.AssetManagement.IGroupInspectionBase)(value)).GroupInspectionKey;
+                    _pMSServiceInspectionBaseData.GROUPINSPKEY = value.GroupInspectionKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 if (changed)
@@ -701,11 +701,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)(child))).GroupInspectionScheduleKey = _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY;
+                    ((Welririx.AssetManagement.IGroupInspectionSchedule)(child)).GroupInspectionScheduleKey = _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)(child))).GroupInspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionSchedule)(child)).GroupInspectionScheduleKey;
                     InternalOnPropertyChanged("GRPINSPSCHEDKEY", _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY);
                 }
                 return (Welririx.AssetManagement.IGroupInspectionSchedule)child;
@@ -720,12 +720,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey))
+                        (value != null && _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY != value.GroupInspectionScheduleKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey == 0)
+                if (value == null || value.GroupInspectionScheduleKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule");
                     _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = 1;
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", value);
-                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = ((Welririx.AssetManagement.IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.GRPINSPSCHEDKEY = value.GroupInspectionScheduleKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
                 if (changed)
@@ -763,11 +763,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID = _pMSServiceInspectionBaseData.INITBY;
+                    ((Welririx.Resources.IEmployee)(child)).EmployeeID = _pMSServiceInspectionBaseData.INITBY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)(child))).EmployeeID;
+                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployee)(child)).EmployeeID;
                     InternalOnPropertyChanged("INITBY", _pMSServiceInspectionBaseData.INITBY);
                 }
                 return (Welririx.Resources.IEmployee)child;
@@ -782,12 +782,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INITBY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INITBY != ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID))
+                        (value != null && _pMSServiceInspectionBaseData.INITBY != value.EmployeeID))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INITBY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "InitiatedBy");
                     _pMSServiceInspectionBaseData.INITBY = " ";
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
-                    _pMSServiceInspectionBaseData.INITBY = ((Welririx.Resources.IEmployeeBase)(value)).EmployeeID;
+                    _pMSServiceInspectionBaseData.INITBY = value.EmployeeID;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INITBY");
                 if (changed)
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child))).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)(child)).Inspection = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionAttachmentCollection)child ;
@@ -923,11 +923,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)(child))).InspectionScheduleKey = _pMSServiceInspectionBaseData.INSPSCHEDKEY;
+                    ((Welririx.AssetManagement.IInspectionSchedule)(child)).InspectionScheduleKey = _pMSServiceInspectionBaseData.INSPSCHEDKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)(child))).InspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionSchedule)(child)).InspectionScheduleKey;
                     InternalOnPropertyChanged("INSPSCHEDKEY", _pMSServiceInspectionBaseData.INSPSCHEDKEY);
                 }
                 return (Welririx.AssetManagement.IInspectionSchedule)child;
@@ -942,12 +942,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey))
+                        (value != null && _pMSServiceInspectionBaseData.INSPSCHEDKEY != value.InspectionScheduleKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey == 0)
+                if (value == null || value.InspectionScheduleKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule");
                     _pMSServiceInspectionBaseData.INSPSCHEDKEY = 1;
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", value);
-                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = ((Welririx.AssetManagement.IInspectionScheduleBase)(value)).InspectionScheduleKey;
+                    _pMSServiceInspectionBaseData.INSPSCHEDKEY = value.InspectionScheduleKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
                 if (changed)
@@ -1004,12 +1004,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPSOURCE != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPSOURCE != ((Welririx.AssetManagement.IAssetSource)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.INSPSOURCE != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPSOURCE");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetSource)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetSource", "InspectionSource");
                     _pMSServiceInspectionBaseData.INSPSOURCE = " ";
@@ -1017,7 +1017,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value);
-                    _pMSServiceInspectionBaseData.INSPSOURCE = ((Welririx.AssetManagement.IAssetSource)(value)).Code;
+                    _pMSServiceInspectionBaseData.INSPSOURCE = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPSOURCE");
                 if (changed)
@@ -1047,11 +1047,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child))).InspectionTypeKey = _pMSServiceInspectionBaseData.INSPTYPEKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child)).InspectionTypeKey = _pMSServiceInspectionBaseData.INSPTYPEKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child))).InspectionTypeKey;
+                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionType)(child)).InspectionTypeKey;
                     InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionBaseData.INSPTYPEKEY);
                 }
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionType)child;
@@ -1066,12 +1066,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.INSPTYPEKEY != ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey))
+                        (value != null && _pMSServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey == 0)
+                if (value == null || value.InspectionTypeKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType");
                     _pMSServiceInspectionBaseData.INSPTYPEKEY = 1;
@@ -1079,7 +1079,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
-                    _pMSServiceInspectionBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IPMSServiceInspectionTypeBase)(value)).InspectionTypeKey;
+                    _pMSServiceInspectionBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 if (changed)
@@ -1098,7 +1098,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionObservationCollection", "Observations", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)(child)).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSServiceInspectionObservationCollection)child ;
@@ -1173,11 +1173,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.Planning.Plan", "PlanKey", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)(child))).PlanKey = _pMSServiceInspectionBaseData.PLANKEY;
+                    ((Welririx.Planning.IPlan)(child)).PlanKey = _pMSServiceInspectionBaseData.PLANKEY;
                 }
                 else if (child != null)
                 {
-                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)(child))).PlanKey;
+                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlan)(child)).PlanKey;
                     InternalOnPropertyChanged("PLANKEY", _pMSServiceInspectionBaseData.PLANKEY);
                 }
                 return (Welririx.Planning.IPlan)child;
@@ -1192,12 +1192,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PLANKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PLANKEY != ((Welririx.Planning.IPlanBase)(value)).PlanKey))
+                        (value != null && _pMSServiceInspectionBaseData.PLANKEY != value.PlanKey))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PLANKEY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.Planning.IPlanBase)(value)).PlanKey == 0)
+                if (value == null || value.PlanKey == 0)
                 {
                     RemoveChild("Welririx.Planning.Plan", "PlanKey");
                     _pMSServiceInspectionBaseData.PLANKEY = 1;
@@ -1205,7 +1205,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Planning.Plan", "PlanKey", value);
-                    _pMSServiceInspectionBaseData.PLANKEY = ((Welririx.Planning.IPlanBase)(value)).PlanKey;
+                    _pMSServiceInspectionBaseData.PLANKEY = value.PlanKey;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PLANKEY");
                 if (changed)
@@ -1254,12 +1254,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PRIORITY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PRIORITY != ((Welririx.AssetManagement.IAssetPriority)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PRIORITY != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PRIORITY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetPriority)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetPriority", "Priority");
                     _pMSServiceInspectionBaseData.PRIORITY = " ";
@@ -1267,7 +1267,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value);
-                    _pMSServiceInspectionBaseData.PRIORITY = ((Welririx.AssetManagement.IAssetPriority)(value)).Code;
+                    _pMSServiceInspectionBaseData.PRIORITY = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PRIORITY");
                 if (changed)
@@ -1316,12 +1316,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PROBLEM != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PROBLEM != ((Welririx.AssetManagement.IAssetProblem)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PROBLEM != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PROBLEM");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetProblem)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetProblem", "Problem");
                     _pMSServiceInspectionBaseData.PROBLEM = " ";
@@ -1329,7 +1329,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value);
-                    _pMSServiceInspectionBaseData.PROBLEM = ((Welririx.AssetManagement.IAssetProblem)(value)).Code;
+                    _pMSServiceInspectionBaseData.PROBLEM = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PROBLEM");
                 if (changed)
@@ -1378,12 +1378,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.PROJECT != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.PROJECT != ((Welririx.AssetManagement.IAssetProject)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.PROJECT != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("PROJECT");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetProject)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetProject", "Project");
                     _pMSServiceInspectionBaseData.PROJECT = " ";
@@ -1391,7 +1391,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetProject", "Project", value);
-                    _pMSServiceInspectionBaseData.PROJECT = ((Welririx.AssetManagement.IAssetProject)(value)).Code;
+                    _pMSServiceInspectionBaseData.PROJECT = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("PROJECT");
                 if (changed)
@@ -1482,12 +1482,12 @@ namespace Welririx.AssetManagement.Plant
                 bool changed = false;
                 
                 if ((value == null && _pMSServiceInspectionBaseData.RESPONSIBILITY != Welririx.Core.Business.NullDefault.StringDefault) || 
-                        (value != null && _pMSServiceInspectionBaseData.RESPONSIBILITY != ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code))
+                        (value != null && _pMSServiceInspectionBaseData.RESPONSIBILITY != value.Code))
                 {
                     _pMSServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
                     changed = true;
                 }
-                if (value == null || ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility");
                     _pMSServiceInspectionBaseData.RESPONSIBILITY = " ";
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", value);
-                    _pMSServiceInspectionBaseData.RESPONSIBILITY = ((Welririx.AssetManagement.IAssetResponsibility)(value)).Code;
+                    _pMSServiceInspectionBaseData.RESPONSIBILITY = value.Code;
                 }
                 _pMSServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 if (changed)
@@ -1514,7 +1514,7 @@ namespace Welririx.AssetManagement.Plant
                 Result res = GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnitCollection", "SampleUnits", ref child, true);
                 if (res[0].Code == 30)
                 {
-                    ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child))).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)(child)).InspectionKey = _pMSServiceInspectionBaseData.INSPKEY;
                 }
                 
                 return (Welririx.AssetManagement.Plant.IPMSInspectionSampleUnitCollection)child ;
@@ -1677,7 +1677,7 @@ namespace Welririx.AssetManagement.Plant
             res = base.CheckChildrenInDatabase();
             if (this.Asset != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Asset)).CheckInDatabase();
+                tempRes = this.Asset.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1696,7 +1696,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.AssignedTo != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.AssignedTo)).CheckInDatabase();
+                tempRes = this.AssignedTo.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1715,7 +1715,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.BudgetNumber != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.BudgetNumber)).CheckInDatabase();
+                tempRes = this.BudgetNumber.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1734,7 +1734,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.CompletedBy != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.CompletedBy)).CheckInDatabase();
+                tempRes = this.CompletedBy.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1753,7 +1753,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.GroupInspection != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.GroupInspection)).CheckInDatabase();
+                tempRes = this.GroupInspection.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1772,7 +1772,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.GroupInspectionSchedule != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.GroupInspectionSchedule)).CheckInDatabase();
+                tempRes = this.GroupInspectionSchedule.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1791,7 +1791,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InitiatedBy != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InitiatedBy)).CheckInDatabase();
+                tempRes = this.InitiatedBy.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1810,7 +1810,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionSchedule != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionSchedule)).CheckInDatabase();
+                tempRes = this.InspectionSchedule.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1829,7 +1829,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionSource != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionSource)).CheckInDatabase();
+                tempRes = this.InspectionSource.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1848,7 +1848,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.InspectionType != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.InspectionType)).CheckInDatabase();
+                tempRes = this.InspectionType.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1867,7 +1867,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.PlanKey != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.PlanKey)).CheckInDatabase();
+                tempRes = this.PlanKey.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1886,7 +1886,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Priority != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Priority)).CheckInDatabase();
+                tempRes = this.Priority.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1905,7 +1905,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Problem != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Problem)).CheckInDatabase();
+                tempRes = this.Problem.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1924,7 +1924,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Project != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Project)).CheckInDatabase();
+                tempRes = this.Project.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {
@@ -1943,7 +1943,7 @@ namespace Welririx.AssetManagement.Plant
 
             if (this.Responsibility != null)
             {
-                tempRes = ((Welririx.Core.Business.IComponent)(this.Responsibility)).CheckInDatabase();
+                tempRes = this.Responsibility.CheckInDatabase();
 
                 if (!tempRes.IsSuccess)
                 {

@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.COMPONENTTYPE == NullDefault.StringDefault)
         {
-          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = (string)" ";
+          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
           _pMSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", ref theComponent, true);
@@ -662,21 +662,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != ((IPMSComponentType)value).Code))
+        if((value == null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pMSServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSComponentType)value).Code == "")
+        if(value == null || value.Code == "")
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType");
-          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = (string)" ";
+          _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSComponentType", "ComponentType", value);
-        _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = ((IPMSComponentType)value).Code;
+        _pMSServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
@@ -774,7 +774,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.INSPKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.INSPKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.INSPKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", ref theComponent, true);
@@ -801,21 +801,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.INSPKEY != ((IPMSServiceInspectionBase)value).InspectionNumber))
+        if((value == null && _pMSServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("INSPKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionBase)value).InspectionNumber == 0)
+        if(value == null || value.InspectionNumber == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey");
-          _pMSServiceInspectionObservationBaseData.INSPKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.INSPKEY = 1;
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspection", "InspectionKey", value);
-        _pMSServiceInspectionObservationBaseData.INSPKEY = ((IPMSServiceInspectionBase)value).InspectionNumber;
+        _pMSServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
@@ -990,7 +990,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.OBKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.OBKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition", ref theComponent, true);
@@ -1017,21 +1017,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBKEY != ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("OBKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+        if(value == null || value.ObservationDefinitionKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition");
-          _pMSServiceInspectionObservationBaseData.OBKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBKEY = 1;
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinition", value);
-        _pMSServiceInspectionObservationBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+        _pMSServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
@@ -1109,7 +1109,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.OBSEVKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.OBSEVKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity", ref theComponent, true);
@@ -1136,21 +1136,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+        if(value == null || value.ObservationSeverityKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity");
-          _pMSServiceInspectionObservationBaseData.OBSEVKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObSeverity", "ObservationSeverity", value);
-        _pMSServiceInspectionObservationBaseData.OBSEVKEY = ((IPMSServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+        _pMSServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
@@ -1456,7 +1456,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.SAMPLEUNIT == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = (int)1;
+          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
         }
         theResult = this.GetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit", ref theComponent, true);
@@ -1483,21 +1483,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey))
+        if((value == null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
           bNotify = true;
         }
 
-        if(value == null || ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+        if(value == null || value.InspectionSampleUnitKey == 0)
         {
           this.RemoveChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit");
-          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = (int)1;
+          _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
         }
         else
         {
           this.SetChild("Welririx.AssetManagement.Plant.PMSInspectionSampleUnit", "SampleUnit", value);
-        _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPMSInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+        _pMSServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
@@ -1668,7 +1668,7 @@ namespace Welririx.AssetManagement.Plant
         IComponent theComponent = null;
         if (_pMSServiceInspectionObservationBaseData.HISTKEY == NullDefault.IntDefault)
         {
-          _pMSServiceInspectionObservationBaseData.HISTKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.HISTKEY = 1;
           _pMSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
         }
         theResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref theComponent, true);
@@ -1695,21 +1695,21 @@ namespace Welririx.AssetManagement.Plant
         
         bool bNotify = false;
 
-        if((value == null && _pMSServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber))
+        if((value == null && _pMSServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber))
         {
           _pMSServiceInspectionObservationBaseData.SetDirty("HISTKEY");
           bNotify = true;
         }
 
-        if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+        if(value == null || value.WorkOrderNumber == 0)
         {
           this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
-          _pMSServiceInspectionObservationBaseData.HISTKEY = (int)1;
+          _pMSServiceInspectionObservationBaseData.HISTKEY = 1;
         }
         else
         {
           this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-        _pMSServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+        _pMSServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
         }
 
         _pMSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
@@ -1778,11 +1778,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(ComponentType != null)
       {
-        oChildResult = ((IComponent) ComponentType).CheckInDatabase();
+        oChildResult = ComponentType.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747000, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747000, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ComponentType") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1806,11 +1806,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(InspectionKey != null)
       {
-        oChildResult = ((IComponent) InspectionKey).CheckInDatabase();
+        oChildResult = InspectionKey.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747003, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747003, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1834,11 +1834,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(ObservationDefinition != null)
       {
-        oChildResult = ((IComponent) ObservationDefinition).CheckInDatabase();
+        oChildResult = ObservationDefinition.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747005, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747005, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1862,11 +1862,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(ObservationSeverity != null)
       {
-        oChildResult = ((IComponent) ObservationSeverity).CheckInDatabase();
+        oChildResult = ObservationSeverity.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747006, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747006, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1890,11 +1890,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(SampleUnit != null)
       {
-        oChildResult = ((IComponent) SampleUnit).CheckInDatabase();
+        oChildResult = SampleUnit.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747008, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747008, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);
@@ -1918,11 +1918,11 @@ namespace Welririx.AssetManagement.Plant
 
       if(WorkOrder != null)
       {
-        oChildResult = ((IComponent) WorkOrder).CheckInDatabase();
+        oChildResult = WorkOrder.CheckInDatabase();
         
         if(!oChildResult.IsSuccess)
         {
-          oResult = oResult.Add(new Result((int) 8747001, ResultSeverity.Error, 
+          oResult = oResult.Add(new Result(8747001, ResultSeverity.Error, 
                                             LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder") ));
           // add the exceptions into the result
           oResult = oResult.Add(oChildResult);

@@ -378,9 +378,9 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 			}
 			childResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref childObject, true);
 			if (childResult[0].Code == 30) {
-				((IComponentCode)(Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code = _pMSServiceInspectionTypeBaseData.UOW;
+				((Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code = _pMSServiceInspectionTypeBaseData.UOW;
 			}else if (childObject != null){
-				_pMSServiceInspectionTypeBaseData.UOW = ((IComponentCode)(Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code;
+				_pMSServiceInspectionTypeBaseData.UOW = ((Welririx.AssetManagement.IAssetUnitOfMeasure)childObject).Code;
 				InternalOnPropertyChanged("UOW", _pMSServiceInspectionTypeBaseData.UOW);
 			}
 			return (Welririx.AssetManagement.IAssetUnitOfMeasure)childObject;
@@ -388,16 +388,16 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 		set {
 			if (CanAutoLoad("UOW")) LoadByKey();
 			bool bChanged = false;
-			if( ((value == null) && (_pMSServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault)) || ((value != null) && (_pMSServiceInspectionTypeBaseData.UOW != ((IComponentCode)value).Code))) {
+			if( ((value == null) && (_pMSServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault)) || ((value != null) && (_pMSServiceInspectionTypeBaseData.UOW != value.Code))) {
 				_pMSServiceInspectionTypeBaseData.SetDirty("UOW");
 				bChanged = true;
 			}
-			if (value == null || ((IComponentCode)value).Code == "") {
+			if (value == null || value.Code == "") {
 				RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
                 _pMSServiceInspectionTypeBaseData.UOW = " ";
 			} else {
 				SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
-				_pMSServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+				_pMSServiceInspectionTypeBaseData.UOW = value.Code;
 			}
 			_pMSServiceInspectionTypeBaseData.SetNotNull("UOW");
 			if (bChanged) InternalOnPropertyChanged("UOW", _pMSServiceInspectionTypeBaseData.UOW);
@@ -458,7 +458,6 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 	protected override Result CheckAllRequired()
 	{
 		Result rResult = Result.Success;
-		_ = Result.Success;
 		rResult = base.CheckAllRequired();
 		if (IsNull("INSPTYPE"))
 			rResult = rResult.Add(new Result(5297000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType", "PMSServiceInspectionType"})));
@@ -473,7 +472,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 		Result result = Result.Success;
 		rResult = base.CheckChildrenInDatabase();
 		if (UnitOfWork != null){
-			result = ((IComponent)UnitOfWork).CheckInDatabase();
+			result = UnitOfWork.CheckInDatabase();
 			if (!result.IsSuccess) {
 				rResult = rResult.Add(new Result(5297002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"UnitOfWork"})));
 				rResult = rResult.Add(result);
@@ -512,14 +511,14 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 	{
 		Result rResult = Result.Success;
 		if (!oFKRelationships.ContainsKey("FK_PMSSERVICEINSPTYPE_UOM1")) {
-			CRelation oRelation1 = new CRelation();
-			oRelation1.Name = "FK_PMSSERVICEINSPTYPE_UOM";
-			oRelation1.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
-			oRelation1.FromKey = "UOW";
-			oRelation1.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
-			oRelation1.ToKey = "CODE";
-			oRelation1.CommonID = "UnitOfMeasure";
-			oFKRelationships.Add("FK_PMSSERVICEINSPTYPE_UOM1", oRelation1);
+			CRelation oRelation = new CRelation();
+			oRelation.Name = "FK_PMSSERVICEINSPTYPE_UOM";
+			oRelation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
+			oRelation.FromKey = "UOW";
+			oRelation.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
+			oRelation.ToKey = "CODE";
+			oRelation.CommonID = "UnitOfMeasure";
+			oFKRelationships.Add("FK_PMSSERVICEINSPTYPE_UOM1", oRelation);
 		}
 		return rResult;
 	}

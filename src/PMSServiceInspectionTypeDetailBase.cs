@@ -110,10 +110,10 @@ namespace Welririx.AssetManagement.Plant {
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", ref oComponent, true);
 
-				if ((Int64) (oResult[0].Code) == 30) {
-					((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+				if (oResult[0].Code == 30) {
+					((IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				} else if (oComponent != null) {
-					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) ((IPMSServiceInspectionType) oComponent)).InspectionTypeKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType) oComponent).InspectionTypeKey;
 					
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
@@ -124,20 +124,20 @@ namespace Welririx.AssetManagement.Plant {
 				bool bParentChanged = false;
 				bool bPropertyChanged = false;
 
-				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))) {
+				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey))) {
 					_pMSServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					bParentChanged = true;
 				}
-				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == 0) {
+				if (value == null || value.InspectionTypeKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey");
 					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
 				}
 				else {
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspTypeKey", value);
-					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				if (bParentChanged) {
@@ -162,10 +162,10 @@ namespace Welririx.AssetManagement.Plant {
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", ref oComponent, true);
 
-				if ((Int64) (oResult[0].Code) == 30) {
-					((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+				if (oResult[0].Code == 30) {
+					((IPMSServiceInspectionDetail) oComponent).ServiceInspDetailKey = _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				} else if (oComponent != null) {
-					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetailBase) ((IPMSServiceInspectionDetail) oComponent)).ServiceInspDetailKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetail) oComponent).ServiceInspDetailKey;
 					
 					InternalOnPropertyChanged("INSPDETAILKEY", _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
@@ -176,20 +176,20 @@ namespace Welririx.AssetManagement.Plant {
 				bool bParentChanged = false;
 				bool bPropertyChanged = false;
 
-				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey))) {
+				if (((value == null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault) || (value != null && _pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey))) {
 					_pMSServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					bParentChanged = true;
 				}
-				if (value == null || ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey == 0) {
+				if (value == null || value.ServiceInspDetailKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey");
 					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
 				}
 				else {
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionDetail", "ServiceInspDetailKey", value);
-					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IPMSServiceInspectionDetailBase) value).ServiceInspDetailKey;
+					_pMSServiceInspectionTypeDetailBaseData.INSPDETAILKEY = value.ServiceInspDetailKey;
 				}
 				_pMSServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				if (bParentChanged) {
@@ -215,11 +215,7 @@ namespace Welririx.AssetManagement.Plant {
 		}
 
 		protected override Result CheckAllRequired() {
-			Result oResults = Result.Success;
-
-			oResults = base.CheckAllRequired();
-
-			return oResults;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase() {
@@ -230,7 +226,7 @@ namespace Welririx.AssetManagement.Plant {
 			if (InspTypeKey != null) {
 				oChildResult = InspTypeKey.CheckInDatabase();
 				if (!(oChildResult.IsSuccess)) {
-					oResult = oResult.Add(new Result((long) 5299001,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
+					oResult = oResult.Add(new Result(5299001,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPTYPEKEY")) && (!InspTypeKey.IsEffective && InspTypeKey.IsLoaded)) {
 					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
@@ -241,7 +237,7 @@ namespace Welririx.AssetManagement.Plant {
 			if (ServiceInspDetailKey != null) {
 				oChildResult = ServiceInspDetailKey.CheckInDatabase();
 				if (!(oChildResult.IsSuccess)) {
-					oResult = oResult.Add(new Result((long) 5299000,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
+					oResult = oResult.Add(new Result(5299000,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
 					oResult = oResult.Add(oChildResult);
 				} else if ((IsDirty("INSPDETAILKEY")) && (!ServiceInspDetailKey.IsEffective && ServiceInspDetailKey.IsLoaded)) {
 					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective,ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));

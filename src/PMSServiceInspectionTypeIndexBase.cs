@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				Result oResult = null;
 				IComponent oComponent = null;
-				if (_pMSServiceInspectionTypeIndexBaseData.INDEXKEY == (int) NullDefault.IntDefault)
+				if (_pMSServiceInspectionTypeIndexBaseData.INDEXKEY == NullDefault.IntDefault)
 				{
 					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
 					_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -115,11 +115,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IAssetInspectionIndexBase) (IAssetInspectionIndex) oComponent).InspectionIndexKey = _pMSServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((IAssetInspectionIndex) oComponent).InspectionIndexKey = _pMSServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}
 				else if (oComponent != null)
 				{
-					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase) (IAssetInspectionIndex) oComponent).InspectionIndexKey;
+					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndex) oComponent).InspectionIndexKey;
 					InternalOnPropertyChanged("INDEXKEY", _pMSServiceInspectionTypeIndexBaseData.INDEXKEY);
 				}
 				return (IAssetInspectionIndex) oComponent;
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != (int) NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != ((IAssetInspectionIndexBase) value).InspectionIndexKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INDEXKEY != value.InspectionIndexKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IAssetInspectionIndexBase) value).InspectionIndexKey == (int) 0)
+				if (value == null || value.InspectionIndexKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
-					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase) value).InspectionIndexKey;
+					_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 
 				_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				Result oResult = null;
 				IComponent oComponent = null;
-				if (_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY == (int) NullDefault.IntDefault)
+				if (_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY == NullDefault.IntDefault)
 				{
 					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
 					_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -172,11 +172,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IPMSServiceInspectionTypeBase) (IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionType) oComponent).InspectionTypeKey = _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}
 				else if (oComponent != null)
 				{
-					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) (IPMSServiceInspectionType) oComponent).InspectionTypeKey;
+					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType) oComponent).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 				}
 				return (IPMSServiceInspectionType) oComponent;
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bTriggerParentNotification = false;
 				bool bTriggerPropertyChangedNotification = false;
-				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != (int) NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey))
+				if ( (value == null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || ( value != null && _pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pMSServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					bTriggerPropertyChangedNotification = true;
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.Plant
 					bTriggerParentNotification = true;
 				}
 
-				if (value == null || ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey == (int) 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType");
 					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
-					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pMSServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -235,9 +235,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oErrorsToCollect = Result.Success;
-			oErrorsToCollect = base.CheckAllRequired();
-			return oErrorsToCollect;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
@@ -468,9 +466,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTableName = null;
-
-			return sTableName;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
@@ -649,12 +645,12 @@ namespace Welririx.AssetManagement.Plant
 
 		public override void SetDefaultValues()
 		{
-			_pMSServiceInspectionTypeIndexBaseData.ADDBY = (string) NullDefault.StringDefault;
-			_pMSServiceInspectionTypeIndexBaseData.ADDDTTM = (System.DateTime) NullDefault.DateTimeDefault;
-			_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = (int) NullDefault.IntDefault;
-			_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = (int) NullDefault.IntDefault;
-			_pMSServiceInspectionTypeIndexBaseData.MODBY = (string) NullDefault.StringDefault;
-			_pMSServiceInspectionTypeIndexBaseData.MODDTTM = (System.DateTime) NullDefault.DateTimeDefault;
+			_pMSServiceInspectionTypeIndexBaseData.ADDBY = NullDefault.StringDefault;
+			_pMSServiceInspectionTypeIndexBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_pMSServiceInspectionTypeIndexBaseData.INDEXKEY = NullDefault.IntDefault;
+			_pMSServiceInspectionTypeIndexBaseData.INSPTYPEKEY = NullDefault.IntDefault;
+			_pMSServiceInspectionTypeIndexBaseData.MODBY = NullDefault.StringDefault;
+			_pMSServiceInspectionTypeIndexBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
 		}
 		#endregion

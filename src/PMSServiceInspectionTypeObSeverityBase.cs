@@ -171,13 +171,13 @@ namespace Welririx.AssetManagement.Plant
                 Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", ref oChildComponent, true);
                 if (oResult[0].Code == 30L)
                 {
-                    ((IPMSServiceInspectionTypeObservationBase)(IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey = m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY;
+                    ((IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey = m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY;
                 }
                 else
                 {
                     if (oChildComponent != null)
                     {
-                        m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)(IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey;
+                        m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservation)oChildComponent).ObservationDefinitionKey;
                         InternalOnPropertyChanged("OBKEY", m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY);
                     }
                 }
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Plant
                 bool bValueHasChanged = false;
                 
                 if((value == null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != Welririx.Core.Business.NullDefault.IntDefault) ||
-				   (value != null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey))
+				   (value != null && m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY != value.ObservationDefinitionKey))
                 {
                     m_PMSServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
                     bValueHasChanged = true;
@@ -206,15 +206,15 @@ namespace Welririx.AssetManagement.Plant
                     }
                 }
 
-                if (value == null || ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+                if (value == null || value.ObservationDefinitionKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey");
                     m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", (Welririx.Core.Business.IComponent)value);
-                    m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPMSServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+                    SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionTypeObservation", "ObservationDefinitionKey", value);
+                    m_PMSServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
                 }
 
                 m_PMSServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.Plant
                 //Check if we should auto-load the child collection
                 if ( oResult[0].Code == 30L)
                 { 
-                    ((IPMSServiceInspectionObservationCollectionBase)(IPMSServiceInspectionObservationCollection)oExisting).ObservationSeverity = m_PMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+                    ((IPMSServiceInspectionObservationCollection)oExisting).ObservationSeverity = m_PMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
                 }
                 return (IPMSServiceInspectionObservationCollection)oExisting;
             }
@@ -548,7 +548,7 @@ namespace Welririx.AssetManagement.Plant
             
 			if(ObservationDefinitionKey != null)
 			{
-				oChildResult = ((Welririx.Core.Business.IComponent)ObservationDefinitionKey).CheckInDatabase();
+				oChildResult = ObservationDefinitionKey.CheckInDatabase();
 				if(oChildResult.IsSuccess == false)
 				{
 					// Child component is not in DB, add message

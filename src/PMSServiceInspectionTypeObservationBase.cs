@@ -105,19 +105,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)componentResult).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IPMSServiceInspectionType)child).InspectionTypeKey = _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)(IPMSServiceInspectionType)componentResult).InspectionTypeKey;
+					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionType)child).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IPMSServiceInspectionType)(IPMSServiceInspectionType)componentResult);
+				return ((IPMSServiceInspectionType)child);
 			}
 			set 
 			{
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IPMSServiceInspectionTypeBase)value).InspectionTypeKey))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					valueChanged = true;
@@ -138,15 +138,15 @@ namespace Welririx.AssetManagement.Plant
 									}
 				}
 
-				if ((value == null) || (((IPMSServiceInspectionTypeBase)value).InspectionTypeKey == 0))
+				if ((value == null) || (value.InspectionTypeKey == 0))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType"); 
 					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPMSServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.PMSServiceInspectionType", "InspectionType", value);
+					_pMSServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
@@ -327,19 +327,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IInspectionTypeObservationGroup)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)child).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)componentResult);
+				return ((IInspectionTypeObservationGroup)child);
 			}
 			set 
 			{
@@ -350,21 +350,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IComponentCode)value).Code))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup"); 
 					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
+					_pMSServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
@@ -395,19 +395,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref componentResult, true);
+				IComponent child = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref child, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
+					((IPlantUnitOfMeasure)child).Code = _pMSServiceInspectionTypeObservationBaseData.OBUM;
 				}
-				else if (componentResult != null) 
+				else if (child != null) 
 				{
-					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code;
+					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)child).Code;
 					InternalOnPropertyChanged("OBUM", _pMSServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)componentResult);
+				return ((IPlantUnitOfMeasure)child);
 			}
 			set 
 			{
@@ -418,21 +418,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pMSServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) ||
-					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBUM != ((IComponentCode)value).Code))
+					(value != null && _pMSServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_pMSServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure"); 
 					_pMSServiceInspectionTypeObservationBaseData.OBUM = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", (IComponent)value);
-					_pMSServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
+					_pMSServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 
 				_pMSServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.Plant
 			theResult = base.CheckChildrenInDatabase();			
 			if(InspectionType != null)
 			{
-				methodResult = ((IComponent)InspectionType).CheckInDatabase();
+				methodResult = InspectionType.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(ObservationGroup != null)
 			{
-				methodResult = ((IComponent)ObservationGroup).CheckInDatabase();
+				methodResult = ObservationGroup.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202005L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
@@ -524,7 +524,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(UnitOfMeasure != null)
 			{
-				methodResult = ((IComponent)UnitOfMeasure).CheckInDatabase();
+				methodResult = UnitOfMeasure.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8202004L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));
@@ -649,36 +649,36 @@ namespace Welririx.AssetManagement.Plant
 
 			if (!oFKRelationships.ContainsKey("FK_PMSSERVINSPTYPEOBSEV_PVKEY1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel0 = new Welririx.Core.Data.CRelation();
-				tmpCRel0.Name = "FK_PMSSERVINSPTYPEOBSEV_PVKEY";
-				tmpCRel0.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel0.FromKey = "INSPTYPEKEY";
-				tmpCRel0.ToProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
-				tmpCRel0.ToKey = "INSPTYPEKEY";
-				tmpCRel0.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_PVKEY1", tmpCRel0);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "FK_PMSSERVINSPTYPEOBSEV_PVKEY";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "INSPTYPEKEY";
+				relation.ToProdFamAndTable = "AssetManagement.Plant.PMSSERVICEINSPTYPE";
+				relation.ToKey = "INSPTYPEKEY";
+				relation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_PVKEY1", relation);
 			}
 			if (!oFKRelationships.ContainsKey("OBSERVATIONGROUP1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel1 = new Welririx.Core.Data.CRelation();
-				tmpCRel1.Name = "OBSERVATIONGROUP";
-				tmpCRel1.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel1.FromKey = "OBSERVATIONGROUP";
-				tmpCRel1.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
-				tmpCRel1.ToKey = "CODE";
-				tmpCRel1.CommonID = "ObservationGroup";
-				oFKRelationships.Add("OBSERVATIONGROUP1", tmpCRel1);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "OBSERVATIONGROUP";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "OBSERVATIONGROUP";
+				relation.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
+				relation.ToKey = "CODE";
+				relation.CommonID = "ObservationGroup";
+				oFKRelationships.Add("OBSERVATIONGROUP1", relation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PMSSERVINSPTYPEOBSEV_OBUM1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel2 = new Welririx.Core.Data.CRelation();
-				tmpCRel2.Name = "FK_PMSSERVINSPTYPEOBSEV_OBUM";
-				tmpCRel2.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
-				tmpCRel2.FromKey = "OBUM";
-				tmpCRel2.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
-				tmpCRel2.ToKey = "CODE";
-				tmpCRel2.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_OBUM1", tmpCRel2);
+				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
+				relation.Name = "FK_PMSSERVINSPTYPEOBSEV_OBUM";
+				relation.FromProdFamAndTable = "AssetManagement.Plant.PMSSERVINSPTYPEOB";
+				relation.FromKey = "OBUM";
+				relation.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
+				relation.ToKey = "CODE";
+				relation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PMSSERVINSPTYPEOBSEV_OBUM1", relation);
 			}
 
 			return theResult;
