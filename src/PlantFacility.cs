@@ -106,13 +106,13 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		public override Result Add()
 		{
-      Result r = Result.Success;
+      Result result = Result.Success;
 
       // The same transaction name must be used for begin, commit and rollback. If the begin fails,
       // nothing is attempted and its failure result is returned.
-      r = BeginTransaction( "A_1043_1028" );
+      result = BeginTransaction( "A_1043_1028" );
 
-      if ( r.IsSuccess )
+      if ( result.IsSuccess )
       {
         try
         {
@@ -121,27 +121,27 @@ namespace Welririx.AssetManagement.Plant
 
           // add the asset
 
-          r = base.Add();
+          result = base.Add();
 
-          if ( r.IsSuccess )
+          if ( result.IsSuccess )
           {
             // Only a successful base add is committed; a failed add keeps its own result and has
             // the rollback result combined with it.
-            r = CommitTransaction( "A_1043_1028" );
+            result = CommitTransaction( "A_1043_1028" );
           }
           else
-            r = r + RollBackTransaction( "A_1043_1028" );
+            result = result + RollBackTransaction( "A_1043_1028" );
         }
         catch ( Exception e )
         {
           // An exception still rolls back the transaction, and severe result 2031 carries the
           // exception so the caller gets a result instead of the throw.
-          r = r + RollBackTransaction( "A_1043_1028" );
-          r = r + new Result( 2031L, ResultSeverity.Severe, e );
+          result = result + RollBackTransaction( "A_1043_1028" );
+          result = result + new Result( 2031L, ResultSeverity.Severe, e );
         }
       }
 
-			return r;
+			return result;
 		}
 
 
@@ -150,32 +150,32 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		public override Result Update()
 		{
-      Result r = Result.Success;
+      Result result = Result.Success;
 
-      r = BeginTransaction( "U_1043_1028" );
+      result = BeginTransaction( "U_1043_1028" );
 
-      if ( r.IsSuccess )
+      if ( result.IsSuccess )
       {
         try
         {
-          r = base.Update();
+          result = base.Update();
 
-          if ( r.IsSuccess )
+          if ( result.IsSuccess )
           {
-            r = CommitTransaction( "U_1043_1028" );
+            result = CommitTransaction( "U_1043_1028" );
           }
           else
-            r = r + RollBackTransaction( "U_1043_1028" );
+            result = result + RollBackTransaction( "U_1043_1028" );
         }
         catch ( Exception e )
         {
           // This mirrors Add, with severe result 2032 for an exception during update.
-          r = r + RollBackTransaction( "U_1043_1028" );
-          r = r + new Result( 2032L, ResultSeverity.Severe, e );
+          result = result + RollBackTransaction( "U_1043_1028" );
+          result = result + new Result( 2032L, ResultSeverity.Severe, e );
         }
       }
 
-			return r;
+			return result;
 		}
 
 		#endregion

@@ -289,23 +289,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.AREA == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.AREA = " ";
 				_plantFacilityBaseData.SetNotNull("AREA");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantArea", "Area", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantArea", "Area", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantArea)ppRefComponent).Code = _plantFacilityBaseData.AREA;
+				((IPlantArea)oComponent).Code = _plantFacilityBaseData.AREA;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.AREA = ((IPlantArea)ppRefComponent).Code;
+				_plantFacilityBaseData.AREA = ((IPlantArea)oComponent).Code;
 				InternalOnPropertyChanged("AREA", _plantFacilityBaseData.AREA);
 			}
-			return (IPlantArea)ppRefComponent;
+			return (IPlantArea)oComponent;
 		}
 		set
 		{
@@ -313,11 +313,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.AREA != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.AREA != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("AREA");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -330,7 +330,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.AREA = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("AREA");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("AREA", _plantFacilityBaseData.AREA);
 			}
@@ -353,11 +353,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if (_plantFacilityBaseData.AREASZ != value)
 			{
 				_plantFacilityBaseData.SetDirty("AREASZ");
-				flag = true;
+				changed = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -369,7 +369,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SetNotNull("AREASZ");
 				_plantFacilityBaseData.AREASZ = value;
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("AREASZ", _plantFacilityBaseData.AREASZ);
 			}
@@ -392,11 +392,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if (_plantFacilityBaseData.AREAUM != value)
 			{
 				_plantFacilityBaseData.SetDirty("AREAUM");
-				flag = true;
+				changed = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -408,7 +408,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SetNotNull("AREAUM");
 				_plantFacilityBaseData.AREAUM = value;
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("AREAUM", _plantFacilityBaseData.AREAUM);
 			}
@@ -424,23 +424,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.BUDGETKEY == NullDefault.IntDefault)
 			{
 				_plantFacilityBaseData.BUDGETKEY = 1;
 				_plantFacilityBaseData.SetNotNull("BUDGETKEY");
 			}
-			result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref ppRefComponent, true);
+			result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((Welririx.Resources.IBudgetNumberBase)ppRefComponent).BudgetNumberKey = _plantFacilityBaseData.BUDGETKEY;
+				((Welririx.Resources.IBudgetNumberBase)oComponent).BudgetNumberKey = _plantFacilityBaseData.BUDGETKEY;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)ppRefComponent).BudgetNumberKey;
+				_plantFacilityBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)oComponent).BudgetNumberKey;
 				InternalOnPropertyChanged("BUDGETKEY", _plantFacilityBaseData.BUDGETKEY);
 			}
-			return (Welririx.Resources.IBudgetNumber)ppRefComponent;
+			return (Welririx.Resources.IBudgetNumber)oComponent;
 		}
 		set
 		{
@@ -448,11 +448,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.BUDGETKEY != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BUDGETKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
 			{
 				_plantFacilityBaseData.SetDirty("BUDGETKEY");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
 			{
@@ -465,7 +465,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BUDGETKEY");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("BUDGETKEY", _plantFacilityBaseData.BUDGETKEY);
 			}
@@ -488,11 +488,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if (_plantFacilityBaseData.BGTNO != value)
 			{
 				_plantFacilityBaseData.SetDirty("BGTNO");
-				flag = true;
+				changed = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -504,7 +504,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SetNotNull("BGTNO");
 				_plantFacilityBaseData.BGTNO = value;
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("BGTNO", _plantFacilityBaseData.BGTNO);
 			}
@@ -520,23 +520,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.BLDGFLOOR == NullDefault.IntDefault)
 			{
 				_plantFacilityBaseData.BLDGFLOOR = 1;
 				_plantFacilityBaseData.SetNotNull("BLDGFLOOR");
 			}
-			result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((Welririx.AssetManagement.Building.IBuildingFloorBase)ppRefComponent).FloorDetailKey = _plantFacilityBaseData.BLDGFLOOR;
+				((Welririx.AssetManagement.Building.IBuildingFloorBase)oComponent).FloorDetailKey = _plantFacilityBaseData.BLDGFLOOR;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)ppRefComponent).FloorDetailKey;
+				_plantFacilityBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)oComponent).FloorDetailKey;
 				InternalOnPropertyChanged("BLDGFLOOR", _plantFacilityBaseData.BLDGFLOOR);
 			}
-			return (Welririx.AssetManagement.Building.IBuildingFloor)ppRefComponent;
+			return (Welririx.AssetManagement.Building.IBuildingFloor)oComponent;
 		}
 		set
 		{
@@ -544,11 +544,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.BLDGFLOOR != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey))
 			{
 				_plantFacilityBaseData.SetDirty("BLDGFLOOR");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey == 0)
 			{
@@ -561,7 +561,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BLDGFLOOR");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("BLDGFLOOR", _plantFacilityBaseData.BLDGFLOOR);
 			}
@@ -577,23 +577,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.BLDGROOM == NullDefault.IntDefault)
 			{
 				_plantFacilityBaseData.BLDGROOM = 1;
 				_plantFacilityBaseData.SetNotNull("BLDGROOM");
 			}
-			result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((Welririx.AssetManagement.Building.IBuildingRoomBase)ppRefComponent).RoomDetailKey = _plantFacilityBaseData.BLDGROOM;
+				((Welririx.AssetManagement.Building.IBuildingRoomBase)oComponent).RoomDetailKey = _plantFacilityBaseData.BLDGROOM;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)ppRefComponent).RoomDetailKey;
+				_plantFacilityBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)oComponent).RoomDetailKey;
 				InternalOnPropertyChanged("BLDGROOM", _plantFacilityBaseData.BLDGROOM);
 			}
-			return (Welririx.AssetManagement.Building.IBuildingRoom)ppRefComponent;
+			return (Welririx.AssetManagement.Building.IBuildingRoom)oComponent;
 		}
 		set
 		{
@@ -601,11 +601,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.BLDGROOM != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey))
 			{
 				_plantFacilityBaseData.SetDirty("BLDGROOM");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey == 0)
 			{
@@ -618,7 +618,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BLDGROOM");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("BLDGROOM", _plantFacilityBaseData.BLDGROOM);
 			}
@@ -634,23 +634,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.DISTRICT == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.DISTRICT = " ";
 				_plantFacilityBaseData.SetNotNull("DISTRICT");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantDistrict", "District", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantDistrict", "District", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantDistrict)ppRefComponent).Code = _plantFacilityBaseData.DISTRICT;
+				((IPlantDistrict)oComponent).Code = _plantFacilityBaseData.DISTRICT;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.DISTRICT = ((IPlantDistrict)ppRefComponent).Code;
+				_plantFacilityBaseData.DISTRICT = ((IPlantDistrict)oComponent).Code;
 				InternalOnPropertyChanged("DISTRICT", _plantFacilityBaseData.DISTRICT);
 			}
-			return (IPlantDistrict)ppRefComponent;
+			return (IPlantDistrict)oComponent;
 		}
 		set
 		{
@@ -658,11 +658,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.DISTRICT != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.DISTRICT != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("DISTRICT");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -675,7 +675,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.DISTRICT = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("DISTRICT");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("DISTRICT", _plantFacilityBaseData.DISTRICT);
 			}
@@ -691,23 +691,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.LOC == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.LOC = " ";
 				_plantFacilityBaseData.SetNotNull("LOC");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantLocation", "Location", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantLocation", "Location", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantLocation)ppRefComponent).Code = _plantFacilityBaseData.LOC;
+				((IPlantLocation)oComponent).Code = _plantFacilityBaseData.LOC;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.LOC = ((IPlantLocation)ppRefComponent).Code;
+				_plantFacilityBaseData.LOC = ((IPlantLocation)oComponent).Code;
 				InternalOnPropertyChanged("LOC", _plantFacilityBaseData.LOC);
 			}
-			return (IPlantLocation)ppRefComponent;
+			return (IPlantLocation)oComponent;
 		}
 		set
 		{
@@ -715,11 +715,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.LOC != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.LOC != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("LOC");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -732,7 +732,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.LOC = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("LOC");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("LOC", _plantFacilityBaseData.LOC);
 			}
@@ -748,23 +748,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.OWN == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.OWN = " ";
 				_plantFacilityBaseData.SetNotNull("OWN");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantOwnership)ppRefComponent).Code = _plantFacilityBaseData.OWN;
+				((IPlantOwnership)oComponent).Code = _plantFacilityBaseData.OWN;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.OWN = ((IPlantOwnership)ppRefComponent).Code;
+				_plantFacilityBaseData.OWN = ((IPlantOwnership)oComponent).Code;
 				InternalOnPropertyChanged("OWN", _plantFacilityBaseData.OWN);
 			}
-			return (IPlantOwnership)ppRefComponent;
+			return (IPlantOwnership)oComponent;
 		}
 		set
 		{
@@ -772,11 +772,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.OWN != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.OWN != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("OWN");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -789,7 +789,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.OWN = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("OWN");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("OWN", _plantFacilityBaseData.OWN);
 			}
@@ -812,11 +812,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if (_plantFacilityBaseData.POSITION != value)
 			{
 				_plantFacilityBaseData.SetDirty("POSITION");
-				flag = true;
+				changed = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -828,7 +828,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SetNotNull("POSITION");
 				_plantFacilityBaseData.POSITION = value;
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("POSITION", _plantFacilityBaseData.POSITION);
 			}
@@ -844,23 +844,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.SERVSTAT == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.SERVSTAT = " ";
 				_plantFacilityBaseData.SetNotNull("SERVSTAT");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantServiceStatus)ppRefComponent).Code = _plantFacilityBaseData.SERVSTAT;
+				((IPlantServiceStatus)oComponent).Code = _plantFacilityBaseData.SERVSTAT;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.SERVSTAT = ((IPlantServiceStatus)ppRefComponent).Code;
+				_plantFacilityBaseData.SERVSTAT = ((IPlantServiceStatus)oComponent).Code;
 				InternalOnPropertyChanged("SERVSTAT", _plantFacilityBaseData.SERVSTAT);
 			}
-			return (IPlantServiceStatus)ppRefComponent;
+			return (IPlantServiceStatus)oComponent;
 		}
 		set
 		{
@@ -868,11 +868,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.SERVSTAT != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.SERVSTAT != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("SERVSTAT");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -885,7 +885,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SERVSTAT = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("SERVSTAT");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SERVSTAT", _plantFacilityBaseData.SERVSTAT);
 			}
@@ -908,11 +908,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if (_plantFacilityBaseData.SPECINST != value)
 			{
 				_plantFacilityBaseData.SetDirty("SPECINST");
-				flag = true;
+				changed = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -924,7 +924,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SetNotNull("SPECINST");
 				_plantFacilityBaseData.SPECINST = value;
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SPECINST", _plantFacilityBaseData.SPECINST);
 			}
@@ -940,23 +940,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.SUBAREA == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.SUBAREA = " ";
 				_plantFacilityBaseData.SetNotNull("SUBAREA");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantSubArea)ppRefComponent).Code = _plantFacilityBaseData.SUBAREA;
+				((IPlantSubArea)oComponent).Code = _plantFacilityBaseData.SUBAREA;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.SUBAREA = ((IPlantSubArea)ppRefComponent).Code;
+				_plantFacilityBaseData.SUBAREA = ((IPlantSubArea)oComponent).Code;
 				InternalOnPropertyChanged("SUBAREA", _plantFacilityBaseData.SUBAREA);
 			}
-			return (IPlantSubArea)ppRefComponent;
+			return (IPlantSubArea)oComponent;
 		}
 		set
 		{
@@ -964,11 +964,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.SUBAREA != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.SUBAREA != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("SUBAREA");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -981,7 +981,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SUBAREA = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("SUBAREA");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SUBAREA", _plantFacilityBaseData.SUBAREA);
 			}
@@ -997,23 +997,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.SURF == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.SURF = " ";
 				_plantFacilityBaseData.SetNotNull("SURF");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.PlantSurfaceCover", "SurfaceCover", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.PlantSurfaceCover", "SurfaceCover", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IPlantSurfaceCover)ppRefComponent).Code = _plantFacilityBaseData.SURF;
+				((IPlantSurfaceCover)oComponent).Code = _plantFacilityBaseData.SURF;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.SURF = ((IPlantSurfaceCover)ppRefComponent).Code;
+				_plantFacilityBaseData.SURF = ((IPlantSurfaceCover)oComponent).Code;
 				InternalOnPropertyChanged("SURF", _plantFacilityBaseData.SURF);
 			}
-			return (IPlantSurfaceCover)ppRefComponent;
+			return (IPlantSurfaceCover)oComponent;
 		}
 		set
 		{
@@ -1021,11 +1021,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.SURF != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.SURF != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("SURF");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -1038,7 +1038,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.SURF = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("SURF");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SURF", _plantFacilityBaseData.SURF);
 			}
@@ -1054,23 +1054,23 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			Result result = null;
-			IComponent ppRefComponent = null;
+			IComponent oComponent = null;
 			if (_plantFacilityBaseData.UNITTYPE == NullDefault.StringDefault)
 			{
 				_plantFacilityBaseData.UNITTYPE = " ";
 				_plantFacilityBaseData.SetNotNull("UNITTYPE");
 			}
-			result = GetChild("Welririx.AssetManagement.Plant.FacilityType", "UnitType", ref ppRefComponent, true);
+			result = GetChild("Welririx.AssetManagement.Plant.FacilityType", "UnitType", ref oComponent, true);
 			if (result[0].Code == 30)
 			{
-				((IFacilityType)ppRefComponent).Code = _plantFacilityBaseData.UNITTYPE;
+				((IFacilityType)oComponent).Code = _plantFacilityBaseData.UNITTYPE;
 			}
-			else if (ppRefComponent != null)
+			else if (oComponent != null)
 			{
-				_plantFacilityBaseData.UNITTYPE = ((IFacilityType)ppRefComponent).Code;
+				_plantFacilityBaseData.UNITTYPE = ((IFacilityType)oComponent).Code;
 				InternalOnPropertyChanged("UNITTYPE", _plantFacilityBaseData.UNITTYPE);
 			}
-			return (IFacilityType)ppRefComponent;
+			return (IFacilityType)oComponent;
 		}
 		set
 		{
@@ -1078,11 +1078,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			{
 				LoadByKey();
 			}
-			bool flag = false;
+			bool changed = false;
 			if ((value == null && _plantFacilityBaseData.UNITTYPE != NullDefault.StringDefault) || (value != null && _plantFacilityBaseData.UNITTYPE != value.Code))
 			{
 				_plantFacilityBaseData.SetDirty("UNITTYPE");
-				flag = true;
+				changed = true;
 			}
 			if (value == null || value.Code == "")
 			{
@@ -1095,7 +1095,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				_plantFacilityBaseData.UNITTYPE = value.Code;
 			}
 			_plantFacilityBaseData.SetNotNull("UNITTYPE");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("UNITTYPE", _plantFacilityBaseData.UNITTYPE);
 			}
@@ -1150,15 +1150,15 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 	protected override Result CheckChildrenInDatabase()
 	{
 		Result result = Result.Success;
-		Result result2 = Result.Success;
+		Result childResult = Result.Success;
 		result = base.CheckChildrenInDatabase();
 		if (Area != null)
 		{
-			result2 = Area.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = Area.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028000L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Area")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("AREA") && !Area.IsEffective && Area.IsLoaded)
 			{
@@ -1171,11 +1171,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (Budget != null)
 		{
-			result2 = Budget.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = Budget.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028004L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Budget")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("BUDGETKEY") && !Budget.IsEffective && Budget.IsLoaded)
 			{
@@ -1188,11 +1188,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (BuildingFloor != null)
 		{
-			result2 = BuildingFloor.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = BuildingFloor.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "BuildingFloor")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("BLDGFLOOR") && !BuildingFloor.IsEffective && BuildingFloor.IsLoaded)
 			{
@@ -1205,11 +1205,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (BuildingRoom != null)
 		{
-			result2 = BuildingRoom.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = BuildingRoom.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028003L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "BuildingRoom")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("BLDGROOM") && !BuildingRoom.IsEffective && BuildingRoom.IsLoaded)
 			{
@@ -1222,11 +1222,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (District != null)
 		{
-			result2 = District.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = District.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028005L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "District")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("DISTRICT") && !District.IsEffective && District.IsLoaded)
 			{
@@ -1239,11 +1239,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (Location != null)
 		{
-			result2 = Location.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = Location.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028006L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Location")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("LOC") && !Location.IsEffective && Location.IsLoaded)
 			{
@@ -1256,11 +1256,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (Ownership != null)
 		{
-			result2 = Ownership.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = Ownership.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028007L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Ownership")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("OWN") && !Ownership.IsEffective && Ownership.IsLoaded)
 			{
@@ -1273,11 +1273,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (ServiceStatus != null)
 		{
-			result2 = ServiceStatus.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = ServiceStatus.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028008L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ServiceStatus")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("SERVSTAT") && !ServiceStatus.IsEffective && ServiceStatus.IsLoaded)
 			{
@@ -1290,11 +1290,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (SubArea != null)
 		{
-			result2 = SubArea.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = SubArea.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028009L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SubArea")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("SUBAREA") && !SubArea.IsEffective && SubArea.IsLoaded)
 			{
@@ -1307,11 +1307,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (SurfaceCover != null)
 		{
-			result2 = SurfaceCover.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = SurfaceCover.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028010L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SurfaceCover")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("SURF") && !SurfaceCover.IsEffective && SurfaceCover.IsLoaded)
 			{
@@ -1324,11 +1324,11 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (UnitType != null)
 		{
-			result2 = UnitType.CheckInDatabase();
-			if (!result2.IsSuccess)
+			childResult = UnitType.CheckInDatabase();
+			if (!childResult.IsSuccess)
 			{
 				result = result.Add(new Result(1028011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitType")));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if (IsDirty("UNITTYPE") && !UnitType.IsEffective && UnitType.IsLoaded)
 			{
@@ -1647,201 +1647,201 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_AREA1"))
 		{
-			CRelation cRelation2 = new CRelation();
-			cRelation2.Name = "FK_COMPFAC_AREA";
-			cRelation2.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation2.FromKey = "AREA";
-			cRelation2.ToProdFamAndTable = "AssetManagement.Plant.PLANTAREA";
-			cRelation2.ToKey = "CODE";
-			cRelation2.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_AREA1", cRelation2);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_AREA";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "AREA";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTAREA";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_AREA1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_COMPKEY1"))
 		{
-			CRelation cRelation3 = new CRelation();
-			cRelation3.Name = "FK_COMPFAC_COMPKEY";
-			cRelation3.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation3.FromKey = "COMPKEY";
-			cRelation3.ToProdFamAndTable = "AssetManagement.COMP";
-			cRelation3.ToKey = "COMPKEY";
-			cRelation3.CommonID = "Asset";
-			oFKRelationships.Add("FK_COMPFAC_COMPKEY1", cRelation3);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_COMPKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "COMPKEY";
+			cRelation.ToProdFamAndTable = "AssetManagement.COMP";
+			cRelation.ToKey = "COMPKEY";
+			cRelation.CommonID = "Asset";
+			oFKRelationships.Add("FK_COMPFAC_COMPKEY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_BUDGET1"))
 		{
-			CRelation cRelation4 = new CRelation();
-			cRelation4.Name = "FK_COMPFAC_BUDGET";
-			cRelation4.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation4.FromKey = "BUDGETKEY";
-			cRelation4.ToProdFamAndTable = "Resources.BUDGETNUMBER";
-			cRelation4.ToKey = "BUDGETNUMBERKEY";
-			cRelation4.CommonID = "PlantFacilitys";
-			oFKRelationships.Add("FK_COMPFAC_BUDGET1", cRelation4);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_BUDGET";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "BUDGETKEY";
+			cRelation.ToProdFamAndTable = "Resources.BUDGETNUMBER";
+			cRelation.ToKey = "BUDGETNUMBERKEY";
+			cRelation.CommonID = "PlantFacilitys";
+			oFKRelationships.Add("FK_COMPFAC_BUDGET1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_BLDGFLOOR1"))
 		{
-			CRelation cRelation5 = new CRelation();
-			cRelation5.Name = "FK_COMPFAC_BLDGFLOOR";
-			cRelation5.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation5.FromKey = "BLDGFLOOR";
-			cRelation5.ToProdFamAndTable = "AssetManagement.Building.BLDGFLOR";
-			cRelation5.ToKey = "BLDGDTLKEY";
-			cRelation5.CommonID = "PlantFacilitys";
-			oFKRelationships.Add("FK_COMPFAC_BLDGFLOOR1", cRelation5);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_BLDGFLOOR";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "BLDGFLOOR";
+			cRelation.ToProdFamAndTable = "AssetManagement.Building.BLDGFLOR";
+			cRelation.ToKey = "BLDGDTLKEY";
+			cRelation.CommonID = "PlantFacilitys";
+			oFKRelationships.Add("FK_COMPFAC_BLDGFLOOR1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_BLDGROOM1"))
 		{
-			CRelation cRelation6 = new CRelation();
-			cRelation6.Name = "FK_COMPFAC_BLDGROOM";
-			cRelation6.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation6.FromKey = "BLDGROOM";
-			cRelation6.ToProdFamAndTable = "AssetManagement.Building.BLDGROOM";
-			cRelation6.ToKey = "BLDGDTLKEY";
-			cRelation6.CommonID = "PlantFacilitys";
-			oFKRelationships.Add("FK_COMPFAC_BLDGROOM1", cRelation6);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_BLDGROOM";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "BLDGROOM";
+			cRelation.ToProdFamAndTable = "AssetManagement.Building.BLDGROOM";
+			cRelation.ToKey = "BLDGDTLKEY";
+			cRelation.CommonID = "PlantFacilitys";
+			oFKRelationships.Add("FK_COMPFAC_BLDGROOM1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_COMPLEXKEY1"))
 		{
-			CRelation cRelation7 = new CRelation();
-			cRelation7.Name = "FK_COMPFAC_COMPLEXKEY";
-			cRelation7.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation7.FromKey = "COMPLEXKEY";
-			cRelation7.ToProdFamAndTable = "AssetManagement.COMP";
-			cRelation7.ToKey = "COMPKEY";
-			cRelation7.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_COMPLEXKEY1", cRelation7);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_COMPLEXKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "COMPLEXKEY";
+			cRelation.ToProdFamAndTable = "AssetManagement.COMP";
+			cRelation.ToKey = "COMPKEY";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_COMPLEXKEY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_DISTRICT1"))
 		{
-			CRelation cRelation8 = new CRelation();
-			cRelation8.Name = "FK_COMPFAC_DISTRICT";
-			cRelation8.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation8.FromKey = "DISTRICT";
-			cRelation8.ToProdFamAndTable = "AssetManagement.Plant.PLANTDISTRICT";
-			cRelation8.ToKey = "CODE";
-			cRelation8.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_DISTRICT1", cRelation8);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_DISTRICT";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "DISTRICT";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTDISTRICT";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_DISTRICT1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_EXPBY1"))
 		{
-			CRelation cRelation9 = new CRelation();
-			cRelation9.Name = "FK_COMPFAC_EXPBY";
-			cRelation9.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation9.FromKey = "EXPBY";
-			cRelation9.ToProdFamAndTable = "Resources.EMPLOYEE";
-			cRelation9.ToKey = "EMPID";
-			cRelation9.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_EXPBY1", cRelation9);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_EXPBY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "EXPBY";
+			cRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+			cRelation.ToKey = "EMPID";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_EXPBY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_LOC1"))
 		{
-			CRelation cRelation10 = new CRelation();
-			cRelation10.Name = "FK_COMPFAC_LOC";
-			cRelation10.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation10.FromKey = "LOC";
-			cRelation10.ToProdFamAndTable = "AssetManagement.Plant.PLANTLOCATION";
-			cRelation10.ToKey = "CODE";
-			cRelation10.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_LOC1", cRelation10);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_LOC";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "LOC";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTLOCATION";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_LOC1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_OWN1"))
 		{
-			CRelation cRelation11 = new CRelation();
-			cRelation11.Name = "FK_COMPFAC_OWN";
-			cRelation11.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation11.FromKey = "OWN";
-			cRelation11.ToProdFamAndTable = "AssetManagement.Plant.PLANTOWNERSHIP";
-			cRelation11.ToKey = "CODE";
-			cRelation11.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_OWN1", cRelation11);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_OWN";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "OWN";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTOWNERSHIP";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_OWN1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_PRCLKEY1"))
 		{
-			CRelation cRelation12 = new CRelation();
-			cRelation12.Name = "FK_COMPFAC_PRCLKEY";
-			cRelation12.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation12.FromKey = "PRCLKEY";
-			cRelation12.ToProdFamAndTable = "Property.PARCEL";
-			cRelation12.ToKey = "PRCLKEY";
-			cRelation12.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_PRCLKEY1", cRelation12);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_PRCLKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "PRCLKEY";
+			cRelation.ToProdFamAndTable = "Property.PARCEL";
+			cRelation.ToKey = "PRCLKEY";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_PRCLKEY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_SERVSTAT1"))
 		{
-			CRelation cRelation13 = new CRelation();
-			cRelation13.Name = "FK_COMPFAC_SERVSTAT";
-			cRelation13.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation13.FromKey = "SERVSTAT";
-			cRelation13.ToProdFamAndTable = "AssetManagement.Plant.PLANTSERVICESTATUS";
-			cRelation13.ToKey = "CODE";
-			cRelation13.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_SERVSTAT1", cRelation13);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_SERVSTAT";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "SERVSTAT";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTSERVICESTATUS";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_SERVSTAT1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_SITEKEY1"))
 		{
-			CRelation cRelation14 = new CRelation();
-			cRelation14.Name = "FK_COMPFAC_SITEKEY";
-			cRelation14.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation14.FromKey = "SITEKEY";
-			cRelation14.ToProdFamAndTable = "AssetManagement.COMP";
-			cRelation14.ToKey = "COMPKEY";
-			cRelation14.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_SITEKEY1", cRelation14);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_SITEKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "SITEKEY";
+			cRelation.ToProdFamAndTable = "AssetManagement.COMP";
+			cRelation.ToKey = "COMPKEY";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_SITEKEY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_SEGKEY1"))
 		{
-			CRelation cRelation15 = new CRelation();
-			cRelation15.Name = "FK_COMPFAC_SEGKEY";
-			cRelation15.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation15.FromKey = "SEGKEY";
-			cRelation15.ToProdFamAndTable = "AssetManagement.COMP";
-			cRelation15.ToKey = "COMPKEY";
-			cRelation15.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_SEGKEY1", cRelation15);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_SEGKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "SEGKEY";
+			cRelation.ToProdFamAndTable = "AssetManagement.COMP";
+			cRelation.ToKey = "COMPKEY";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_SEGKEY1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_SUBAREA1"))
 		{
-			CRelation cRelation16 = new CRelation();
-			cRelation16.Name = "FK_COMPFAC_SUBAREA";
-			cRelation16.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation16.FromKey = "SUBAREA";
-			cRelation16.ToProdFamAndTable = "AssetManagement.Plant.PLANTSUBAREA";
-			cRelation16.ToKey = "CODE";
-			cRelation16.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_SUBAREA1", cRelation16);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_SUBAREA";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "SUBAREA";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTSUBAREA";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_SUBAREA1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_SURF1"))
 		{
-			CRelation cRelation17 = new CRelation();
-			cRelation17.Name = "FK_COMPFAC_SURF";
-			cRelation17.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation17.FromKey = "SURF";
-			cRelation17.ToProdFamAndTable = "AssetManagement.Plant.PLANTSURFACECOVER";
-			cRelation17.ToKey = "CODE";
-			cRelation17.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_SURF1", cRelation17);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_SURF";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "SURF";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTSURFACECOVER";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_SURF1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_UNITTYPE1"))
 		{
-			CRelation cRelation18 = new CRelation();
-			cRelation18.Name = "FK_COMPFAC_UNITTYPE";
-			cRelation18.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation18.FromKey = "UNITTYPE";
-			cRelation18.ToProdFamAndTable = "AssetManagement.Plant.PLANTFACILITYTYPE";
-			cRelation18.ToKey = "CODE";
-			cRelation18.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_UNITTYPE1", cRelation18);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_UNITTYPE";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "UNITTYPE";
+			cRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTFACILITYTYPE";
+			cRelation.ToKey = "CODE";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_UNITTYPE1", cRelation);
 		}
 		if (!oFKRelationships.ContainsKey("FK_COMPFAC_USGAREAKEY1"))
 		{
-			CRelation cRelation19 = new CRelation();
-			cRelation19.Name = "FK_COMPFAC_USGAREAKEY";
-			cRelation19.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
-			cRelation19.FromKey = "USGAREAKEY";
-			cRelation19.ToProdFamAndTable = "AssetManagement.COMP";
-			cRelation19.ToKey = "COMPKEY";
-			cRelation19.CommonID = "Facilities";
-			oFKRelationships.Add("FK_COMPFAC_USGAREAKEY1", cRelation19);
+			CRelation cRelation = new CRelation();
+			cRelation.Name = "FK_COMPFAC_USGAREAKEY";
+			cRelation.FromProdFamAndTable = "AssetManagement.Plant.COMPFAC";
+			cRelation.FromKey = "USGAREAKEY";
+			cRelation.ToProdFamAndTable = "AssetManagement.COMP";
+			cRelation.ToKey = "COMPKEY";
+			cRelation.CommonID = "Facilities";
+			oFKRelationships.Add("FK_COMPFAC_USGAREAKEY1", cRelation);
 		}
 		return result;
 	}

@@ -39,11 +39,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.ADDRKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("ADDRKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("ADDRKEY");
 					this._plantFacilityBaseData.ADDRKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("ADDRKEY", this._plantFacilityBaseData.ADDRKEY);
 				}
@@ -77,11 +77,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.AREA != value)
 				{
 					this._plantFacilityBaseData.SetDirty("AREA");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("AREA");
 					this._plantFacilityBaseData.AREA = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("AREA", this._plantFacilityBaseData.AREA);
 				}
@@ -107,15 +107,15 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.COMPKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("COMPKEY");
-					flag2 = true;
+					changed = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -127,11 +127,11 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("COMPKEY");
 					this._plantFacilityBaseData.COMPKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("COMPKEY", this._plantFacilityBaseData.COMPKEY);
 				}
@@ -153,11 +153,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.BUDGETKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("BUDGETKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("BUDGETKEY");
 					this._plantFacilityBaseData.BUDGETKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("BUDGETKEY", this._plantFacilityBaseData.BUDGETKEY);
 				}
@@ -191,11 +191,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.BLDGFLOOR != value)
 				{
 					this._plantFacilityBaseData.SetDirty("BLDGFLOOR");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -207,7 +207,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("BLDGFLOOR");
 					this._plantFacilityBaseData.BLDGFLOOR = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("BLDGFLOOR", this._plantFacilityBaseData.BLDGFLOOR);
 				}
@@ -229,11 +229,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.BLDGROOM != value)
 				{
 					this._plantFacilityBaseData.SetDirty("BLDGROOM");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -245,7 +245,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("BLDGROOM");
 					this._plantFacilityBaseData.BLDGROOM = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("BLDGROOM", this._plantFacilityBaseData.BLDGROOM);
 				}
@@ -267,11 +267,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.COMPLEXKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("COMPLEXKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("COMPLEXKEY");
 					this._plantFacilityBaseData.COMPLEXKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("COMPLEXKEY", this._plantFacilityBaseData.COMPLEXKEY);
 				}
@@ -305,11 +305,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.DISTRICT != value)
 				{
 					this._plantFacilityBaseData.SetDirty("DISTRICT");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("DISTRICT");
 					this._plantFacilityBaseData.DISTRICT = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("DISTRICT", this._plantFacilityBaseData.DISTRICT);
 				}
@@ -343,11 +343,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.EXPBY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("EXPBY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("EXPBY");
 					this._plantFacilityBaseData.EXPBY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("EXPBY", this._plantFacilityBaseData.EXPBY);
 				}
@@ -381,11 +381,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.LOC != value)
 				{
 					this._plantFacilityBaseData.SetDirty("LOC");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -397,7 +397,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("LOC");
 					this._plantFacilityBaseData.LOC = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("LOC", this._plantFacilityBaseData.LOC);
 				}
@@ -419,11 +419,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.OWN != value)
 				{
 					this._plantFacilityBaseData.SetDirty("OWN");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -435,7 +435,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("OWN");
 					this._plantFacilityBaseData.OWN = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("OWN", this._plantFacilityBaseData.OWN);
 				}
@@ -457,11 +457,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.PRCLKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("PRCLKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("PRCLKEY");
 					this._plantFacilityBaseData.PRCLKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("PRCLKEY", this._plantFacilityBaseData.PRCLKEY);
 				}
@@ -495,11 +495,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.SERVSTAT != value)
 				{
 					this._plantFacilityBaseData.SetDirty("SERVSTAT");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -511,7 +511,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("SERVSTAT");
 					this._plantFacilityBaseData.SERVSTAT = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("SERVSTAT", this._plantFacilityBaseData.SERVSTAT);
 				}
@@ -533,11 +533,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.SITEKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("SITEKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("SITEKEY");
 					this._plantFacilityBaseData.SITEKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("SITEKEY", this._plantFacilityBaseData.SITEKEY);
 				}
@@ -571,11 +571,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.SEGKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("SEGKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("SEGKEY");
 					this._plantFacilityBaseData.SEGKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("SEGKEY", this._plantFacilityBaseData.SEGKEY);
 				}
@@ -609,11 +609,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.SUBAREA != value)
 				{
 					this._plantFacilityBaseData.SetDirty("SUBAREA");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("SUBAREA");
 					this._plantFacilityBaseData.SUBAREA = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("SUBAREA", this._plantFacilityBaseData.SUBAREA);
 				}
@@ -647,11 +647,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.SURF != value)
 				{
 					this._plantFacilityBaseData.SetDirty("SURF");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("SURF");
 					this._plantFacilityBaseData.SURF = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("SURF", this._plantFacilityBaseData.SURF);
 				}
@@ -685,11 +685,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.UNITTYPE != value)
 				{
 					this._plantFacilityBaseData.SetDirty("UNITTYPE");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -701,7 +701,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("UNITTYPE");
 					this._plantFacilityBaseData.UNITTYPE = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("UNITTYPE", this._plantFacilityBaseData.UNITTYPE);
 				}
@@ -723,11 +723,11 @@ namespace Welririx.AssetManagement.Plant
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (this._plantFacilityBaseData.USGAREAKEY != value)
 				{
 					this._plantFacilityBaseData.SetDirty("USGAREAKEY");
-					flag = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement.Plant
 					this._plantFacilityBaseData.SetNotNull("USGAREAKEY");
 					this._plantFacilityBaseData.USGAREAKEY = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					base.InternalOnPropertyChanged("USGAREAKEY", this._plantFacilityBaseData.USGAREAKEY);
 				}
