@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Value of the Data Item</returns>
 		public override object GetDataValue(string name)
 		{
-			object o = null;
+			object oValue = null;
 
 			switch (name.ToUpper())
 			{
@@ -111,60 +111,60 @@ namespace Welririx.AssetManagement.Plant
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.ADDBY; 
+					oValue = _fACComponentTypeBaseData.ADDBY; 
 					break;
 				case "ADDDTTM":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.ADDDTTM; 
+					oValue = _fACComponentTypeBaseData.ADDDTTM; 
 					break;
 				case "CODE":
 					
-					o = _fACComponentTypeBaseData.CODE; 
+					oValue = _fACComponentTypeBaseData.CODE; 
 					break;
 				case "DESCRIPT":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.DESCRIPT; 
+					oValue = _fACComponentTypeBaseData.DESCRIPT; 
 					break;
 				case "EFFDATE":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.EFFDATE; 
+					oValue = _fACComponentTypeBaseData.EFFDATE; 
 					break;
 				case "EXPDATE":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.EXPDATE; 
+					oValue = _fACComponentTypeBaseData.EXPDATE; 
 					break;
 				case "MODBY":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.MODBY; 
+					oValue = _fACComponentTypeBaseData.MODBY; 
 					break;
 				case "MODDTTM":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.MODDTTM; 
+					oValue = _fACComponentTypeBaseData.MODDTTM; 
 					break;
 				default:
-					o = base.GetDataValue( name );
+					oValue = base.GetDataValue( name );
 					break;
 			}
 
-			return o;
+			return oValue;
 		}
 		
 		public static Result GetFKRelationships( ref RelationPool oFKRelationships )
@@ -757,31 +757,31 @@ namespace Welririx.AssetManagement.Plant
 	    /// <returns>Result</returns>
 		public override Result Delete()
 		{
-			Result Result = Result.Success;
+			Result oResult = Result.Success;
 			
-			Result = BeginTransaction( "D_1043_6127" );
-			if (Result.IsSuccess)
+			oResult = BeginTransaction( "D_1043_6127" );
+			if (oResult.IsSuccess)
 			{
 				try
 				{
-					Result = DeleteInternal();
+					oResult = DeleteInternal();
 					
-					if (Result.IsSuccess)
+					if (oResult.IsSuccess)
 					{
-						Result = CommitTransaction( "D_1043_6127" );
+						oResult = CommitTransaction( "D_1043_6127" );
 					}
 					else
 					{
-						Result += RollBackTransaction( "D_1043_6127" );
+						oResult += RollBackTransaction( "D_1043_6127" );
 					}
 				}
 				catch (Exception ex)
 				{
-					Result += RollBackTransaction( "D_1043_6127" );
-					Result += new Result( 2033, ResultSeverity.Error, ex );
+					oResult += RollBackTransaction( "D_1043_6127" );
+					oResult += new Result( 2033, ResultSeverity.Error, ex );
 				}
 			}
-			return Result;
+			return oResult;
 		}
 		#endregion
 		

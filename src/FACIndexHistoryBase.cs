@@ -792,7 +792,7 @@ namespace Welririx.AssetManagement.Plant
     /// <param name="name">The name of the column to get the data value object for.</param>
     public override object GetDataValue(string name)
     {
-      object oUnknown = null;
+      object oValue = null;
       switch (name.ToUpper())
       {
         case "ADDBY":
@@ -800,7 +800,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.ADDBY;
+          oValue = _fACIndexHistoryBaseData.ADDBY;
           break;
 
         case "ADDDTTM":
@@ -808,7 +808,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.ADDDTTM;
+          oValue = _fACIndexHistoryBaseData.ADDDTTM;
           break;
 
         case "COMPKEY":
@@ -816,7 +816,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.COMPKEY;
+          oValue = _fACIndexHistoryBaseData.COMPKEY;
           break;
 
         case "HISTKEY":
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.HISTKEY;
+          oValue = _fACIndexHistoryBaseData.HISTKEY;
           break;
 
         case "INDEXKEY":
@@ -832,7 +832,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INDEXKEY;
+          oValue = _fACIndexHistoryBaseData.INDEXKEY;
           break;
 
         case "INDEXVAL":
@@ -840,11 +840,11 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INDEXVAL;
+          oValue = _fACIndexHistoryBaseData.INDEXVAL;
           break;
 
         case "INDHISTKEY":
-          oUnknown = _fACIndexHistoryBaseData.INDHISTKEY;
+          oValue = _fACIndexHistoryBaseData.INDHISTKEY;
           break;
 
         case "INSPCATEGORY":
@@ -852,7 +852,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPCATEGORY;
+          oValue = _fACIndexHistoryBaseData.INSPCATEGORY;
           break;
 
         case "INSPDATE":
@@ -860,7 +860,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPDATE;
+          oValue = _fACIndexHistoryBaseData.INSPDATE;
           break;
 
         case "INSPKEY":
@@ -868,7 +868,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPKEY;
+          oValue = _fACIndexHistoryBaseData.INSPKEY;
           break;
 
         case "MODBY":
@@ -876,7 +876,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.MODBY;
+          oValue = _fACIndexHistoryBaseData.MODBY;
           break;
 
         case "MODDTTM":
@@ -884,14 +884,14 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.MODDTTM;
+          oValue = _fACIndexHistoryBaseData.MODDTTM;
           break;
 
         default:
-          oUnknown = base.GetDataValue(name);
+          oValue = base.GetDataValue(name);
           break;
       }
-      return oUnknown;
+      return oValue;
     }
     /// <summary>
     /// <para>

@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement.Plant
             get
             {
                 Welririx.Core.Result oResult = null;                
-                Welririx.Core.Business.IComponent oAttach = null; 
+                Welririx.Core.Business.IComponent oObservation = null; 
                 
                 if (_fACInspectionObsAttachmentBaseData.OBSKEY == Welririx.Core.Business.NullDefault.IntDefault)
                 {
@@ -230,18 +230,18 @@ namespace Welririx.AssetManagement.Plant
                     _fACInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
                 }
                
-                oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservation", "Observation", ref oAttach, true);
+                oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservation", "Observation", ref oObservation, true);
 				if (oResult[0].Code == 30)
 				{
-				    ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oAttach)).ObservationKey = _fACInspectionObsAttachmentBaseData.OBSKEY;
+				    ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation)).ObservationKey = _fACInspectionObsAttachmentBaseData.OBSKEY;
 				}
-				else if (oAttach != null)
+				else if (oObservation != null)
                 {
-					_fACInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oAttach)).ObservationKey;
+					_fACInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation)).ObservationKey;
 					InternalOnPropertyChanged("OBSKEY", _fACInspectionObsAttachmentBaseData.OBSKEY);
                 }
            	    
-                return (Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oAttach;
+                return (Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation;
             }
             set
             {

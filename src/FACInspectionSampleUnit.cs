@@ -30,15 +30,15 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 				// Falls back to "Feet" when no ShortUnitPreferences value is stored for the user.
-				string s = "Feet";
+				string units = "Feet";
 				#region Populate the current Measurement Units preference
 				// The preference is read on every get, so a changed preference shows up without
 				// reloading the unit.
-				object o = ((Welririx.Core.Prefs.ObjectPreferences)UserInfo.Preferences).Get(new string[] { "Welririx8", "ShortUnitPreferences" });
-				if (o != null)
-					s = o.ToString();
+				object preference = ((Welririx.Core.Prefs.ObjectPreferences)UserInfo.Preferences).Get(new string[] { "Welririx8", "ShortUnitPreferences" });
+				if (preference != null)
+					units = preference.ToString();
 				#endregion
-				return s;
+				return units;
 			}
 		}
 

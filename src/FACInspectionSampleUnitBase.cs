@@ -96,22 +96,22 @@ namespace Welririx.AssetManagement.Plant {
                     this.LoadByKey();
                 }
                 Result rRes = null;
-                IComponent oResult = null;
+                IComponent oInspection = null;
                 if (this.m_ourData.INSPKEY == NullDefault.IntDefault) {
                     this.m_ourData.INSPKEY = 1;
                     this.m_ourData.SetNotNull("INSPKEY");
                 }
-                rRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", ref oResult, true);
+                rRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", ref oInspection, true);
                 if (rRes[0].Code == 30) {
-                    ((IFACServiceInspectionBase)((IFACServiceInspection)(oResult))).InspectionNumber = this.m_ourData.INSPKEY;
+                    ((IFACServiceInspectionBase)((IFACServiceInspection)(oInspection))).InspectionNumber = this.m_ourData.INSPKEY;
                 }
                 else {
-                    if (oResult!=null) {
-                        this.m_ourData.INSPKEY = ((IFACServiceInspectionBase)((IFACServiceInspection)(oResult))).InspectionNumber;
+                    if (oInspection!=null) {
+                        this.m_ourData.INSPKEY = ((IFACServiceInspectionBase)((IFACServiceInspection)(oInspection))).InspectionNumber;
                         this.InternalOnPropertyChanged("INSPKEY", this.m_ourData.INSPKEY);
                     }
                 }
-                return ((IFACServiceInspection)(oResult));
+                return ((IFACServiceInspection)(oInspection));
             }
             set {
                 if (this.CanAutoLoad("INSPKEY")) {
@@ -378,13 +378,13 @@ namespace Welririx.AssetManagement.Plant {
         
         protected override Result CheckChildrenInDatabase () {
             Result rRes = Result.Success;
-            Result rTemp = Result.Success;
+            Result rChild = Result.Success;
             rRes = base.CheckChildrenInDatabase();
             if (this.InspectionKey != null) {
-                rTemp = this.InspectionKey.CheckInDatabase();
-                if (!rTemp.IsSuccess) {
+                rChild = this.InspectionKey.CheckInDatabase();
+                if (!rChild.IsSuccess) {
                     rRes = rRes.Add(new Result(7586001, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
-                    rRes = rRes.Add(rTemp);
+                    rRes = rRes.Add(rChild);
                 }
                 else if (this.IsDirty("INSPKEY") && !this.InspectionKey.IsEffective && ((IReadOnlyComponent)(this.InspectionKey)).IsLoaded) {
                     rRes = rRes.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));

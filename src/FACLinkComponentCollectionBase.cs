@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <param name="value">New value for the named field.</param>
 		public override Welririx.Core.Result SetDataValue(string name, object value)
 		{
-			Welririx.Core.Result loadResult = Welririx.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			switch (name.ToUpper())
 			{
 				case "CODE":
@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loadResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMPKEY":
@@ -304,14 +304,14 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						loadResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:
-					loadResult = base.SetDataValue(name,value);
+					oResult = base.SetDataValue(name,value);
 					break;
 			}
-			return loadResult;
+			return oResult;
 		}
 		
 		/// <summary>

@@ -85,39 +85,39 @@ namespace Welririx.AssetManagement.Plant
 
 					// If the component cannot be created, no asset inspection record is written,
 					// yet the service inspection is still committed when AddInternal succeeded.
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
-					if (lId!= null)
+					if (assetInspection!= null)
 					{
 						// The asset inspection record is only written after the service inspection
 						// row was added, so a failed AddInternal leaves no record for it.
 						if (lrsltResult.IsSuccess)
 						{
-							lId.Asset.AssetKey	= Asset.AssetKey;                     
-							lId.AssetType = Asset.AssetType;                     
-							lId.AssignedTo.EmployeeID = AssignedTo.EmployeeID;               
-							lId.CompletedBy = CompletedBy.EmployeeID;                 
-							lId.CompletedDateTime = CompletedDateTime;             
-							lId.GroupInspection = GroupInspection.GroupInspectionKey;               
-							lId.InspectionNumber = InspectionNumber;              
-							lId.InspectionType = InspectionType.InspectionType;               
-							lId.Responsibility = Responsibility.Code;              
-							lId.ScheduledDateTime = ScheduledDateTime;             
-							lId.Source = AssetInspectionSource.ServiceInspection;
-							lId.StartDateTime = StartDateTime;                  
-							lId.CancelInspection = CancelInspection;           
-							lId.Problem = Problem;                         
-							lId.Priority = Priority;                        
-							lId.Project = Project;
-							lId.InspectionSource = InspectionSource;                       
-							lId.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;              
-							lId.InitiatedDateTime = InitiatedDateTime;
-							lId.ReferenceNumber = ReferenceNumber;
-							lId.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
+							assetInspection.Asset.AssetKey	= Asset.AssetKey;                     
+							assetInspection.AssetType = Asset.AssetType;                     
+							assetInspection.AssignedTo.EmployeeID = AssignedTo.EmployeeID;               
+							assetInspection.CompletedBy = CompletedBy.EmployeeID;                 
+							assetInspection.CompletedDateTime = CompletedDateTime;             
+							assetInspection.GroupInspection = GroupInspection.GroupInspectionKey;               
+							assetInspection.InspectionNumber = InspectionNumber;              
+							assetInspection.InspectionType = InspectionType.InspectionType;               
+							assetInspection.Responsibility = Responsibility.Code;              
+							assetInspection.ScheduledDateTime = ScheduledDateTime;             
+							assetInspection.Source = AssetInspectionSource.ServiceInspection;
+							assetInspection.StartDateTime = StartDateTime;                  
+							assetInspection.CancelInspection = CancelInspection;           
+							assetInspection.Problem = Problem;                         
+							assetInspection.Priority = Priority;                        
+							assetInspection.Project = Project;
+							assetInspection.InspectionSource = InspectionSource;                       
+							assetInspection.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;              
+							assetInspection.InitiatedDateTime = InitiatedDateTime;
+							assetInspection.ReferenceNumber = ReferenceNumber;
+							assetInspection.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
 							// Results are appended with += so a failure in either call is kept and
 							// leads to a rollback below.
-							lrsltResult += lId.Add();
-							lrsltResult += lId.CalculateInspectionIndexes(this);
+							lrsltResult += assetInspection.Add();
+							lrsltResult += assetInspection.CalculateInspectionIndexes(this);
 						}
 					}
 						
@@ -162,44 +162,44 @@ namespace Welririx.AssetManagement.Plant
 				{
 					lrsltResult = UpdateInternal();					
                     
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
-					if (lId!= null)
+					if (assetInspection!= null)
 					{
 						if (lrsltResult.IsSuccess)
 						{
 							// These four values are the keys LoadByID uses to find the asset
 							// inspection record that matches this service inspection.
-							lId.InspectionNumber	= InspectionNumber;                        
-							lId.AssetType = Asset.AssetType;                      
-							lId.Source = AssetInspectionSource.ServiceInspection;                              
-							lId.Asset.AssetKey = Asset.AssetKey;                              
-							lrsltResult += lId.LoadByID();
+							assetInspection.InspectionNumber	= InspectionNumber;                        
+							assetInspection.AssetType = Asset.AssetType;                      
+							assetInspection.Source = AssetInspectionSource.ServiceInspection;                              
+							assetInspection.Asset.AssetKey = Asset.AssetKey;                              
+							lrsltResult += assetInspection.LoadByID();
 							// When no matching record exists, the asset inspection is left
 							// unchanged rather than created.
 							if (!lrsltResult.IsNoDataFound)
 							{
-								lId.AssignedTo.EmployeeID = AssignedTo.EmployeeID;               
-								lId.CompletedBy = CompletedBy.EmployeeID;                 
-								lId.CompletedDateTime = CompletedDateTime;             
-								lId.GroupInspection = GroupInspection.GroupInspectionKey;               
-								lId.InspectionType = InspectionType.InspectionType;               
-								lId.Responsibility = Responsibility.Code;              
-								lId.ScheduledDateTime = ScheduledDateTime;                                     
-								lId.StartDateTime = StartDateTime;                  
-								lId.CancelInspection = CancelInspection;           
-								lId.Problem = Problem;                         
-								lId.Priority = Priority;                        
-								lId.Project = Project;
-								lId.InspectionSource = InspectionSource;                       
-								lId.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;              
-								lId.InitiatedDateTime = InitiatedDateTime;
-								lId.ReferenceNumber = ReferenceNumber;
-								lId.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
-								lrsltResult += lId.Update();
+								assetInspection.AssignedTo.EmployeeID = AssignedTo.EmployeeID;               
+								assetInspection.CompletedBy = CompletedBy.EmployeeID;                 
+								assetInspection.CompletedDateTime = CompletedDateTime;             
+								assetInspection.GroupInspection = GroupInspection.GroupInspectionKey;               
+								assetInspection.InspectionType = InspectionType.InspectionType;               
+								assetInspection.Responsibility = Responsibility.Code;              
+								assetInspection.ScheduledDateTime = ScheduledDateTime;                                     
+								assetInspection.StartDateTime = StartDateTime;                  
+								assetInspection.CancelInspection = CancelInspection;           
+								assetInspection.Problem = Problem;                         
+								assetInspection.Priority = Priority;                        
+								assetInspection.Project = Project;
+								assetInspection.InspectionSource = InspectionSource;                       
+								assetInspection.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;              
+								assetInspection.InitiatedDateTime = InitiatedDateTime;
+								assetInspection.ReferenceNumber = ReferenceNumber;
+								assetInspection.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
+								lrsltResult += assetInspection.Update();
 								// Indexes are recalculated from this service inspection after
 								// every update, not only when the record changes.
-								lrsltResult += lId.CalculateInspectionIndexes(this);
+								lrsltResult += assetInspection.CalculateInspectionIndexes(this);
 							}
 						}
 					}
@@ -239,24 +239,24 @@ namespace Welririx.AssetManagement.Plant
 				{
 					lrsltResult = DeleteInternal();					
                     
-					IAssetInspection lId = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
+					IAssetInspection assetInspection = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, UserInfo);
 			
-					if (lId!= null)
+					if (assetInspection!= null)
 					{
 						if (lrsltResult.IsSuccess)
 						{
 							// These keys locate the matching asset inspection record so that it is
 							// deleted with the service inspection.
-							lId.InspectionNumber	= InspectionNumber;                        
-							lId.AssetType = Asset.AssetType;                      
-							lId.Source = AssetInspectionSource.ServiceInspection;                              
-							lId.Asset.AssetKey = Asset.AssetKey;                              
-							lrsltResult += lId.LoadByID();
+							assetInspection.InspectionNumber	= InspectionNumber;                        
+							assetInspection.AssetType = Asset.AssetType;                      
+							assetInspection.Source = AssetInspectionSource.ServiceInspection;                              
+							assetInspection.Asset.AssetKey = Asset.AssetKey;                              
+							lrsltResult += assetInspection.LoadByID();
 							// A missing asset inspection record is skipped, so the delete does not
 							// try to remove a row that is not there.
 							if (!lrsltResult.IsNoDataFound)
 							{
-								lrsltResult += lId.Delete();
+								lrsltResult += assetInspection.Delete();
 							}
 						}
 					}

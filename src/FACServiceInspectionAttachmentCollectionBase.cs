@@ -217,23 +217,23 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
         public override object GetDataValue(string name)
 		{
-			object o = null;
+			object oValue = null;
 
             // Field names match regardless of case; unknown names go to the base class.
             switch(name.ToUpper())
 			{
 				case "ATTCHMTKEY":
-					o = this._fACServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+					oValue = this._fACServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 					break;
 				case "INSPKEY":
-					o = this._fACServiceInspectionAttachmentBaseData.INSPKEY;
+					oValue = this._fACServiceInspectionAttachmentBaseData.INSPKEY;
 					break;
                 default:
-                    o = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
 			}
 
-			return o;
+			return oValue;
 		}
 
         public static Result GetSchemaTable(out SchemaTable oTable)

@@ -64,11 +64,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("COMMENTS")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.COMMENTS != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("COMMENTS");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
 					_fACServiceInspectionObservationBaseData.COMMENTS = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("COMMENTS", _fACServiceInspectionObservationBaseData.COMMENTS);
 				}
@@ -115,12 +115,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("COMPONENTTYPE")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode)value).Code)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((IComponentCode)value).Code == String.Empty)
 				{
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)value).Code;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("COMPONENTTYPE", _fACServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
@@ -155,11 +155,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("DISTTO")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.DISTTO != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("DISTTO");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -171,7 +171,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("DISTTO");
 					_fACServiceInspectionObservationBaseData.DISTTO = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("DISTTO", _fACServiceInspectionObservationBaseData.DISTTO);
 				}
@@ -225,12 +225,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("INSPKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.INSPKEY != ((IFACServiceInspectionBase)value).InspectionNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("INSPKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((IFACServiceInspectionBase)value).InspectionNumber == 0)
 				{
@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspectionBase)value).InspectionNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("INSPKEY", _fACServiceInspectionObservationBaseData.INSPKEY);
 				}
@@ -265,11 +265,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RESFLAG")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RESFLAG != (value ? "Y" : "N"))
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RESFLAG");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
 					_fACServiceInspectionObservationBaseData.RESFLAG = value ? "Y" : "N";
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RESFLAG", _fACServiceInspectionObservationBaseData.RESFLAG);
 				}
@@ -303,11 +303,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("MEASFROM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.MEASFROM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("MEASFROM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
 					_fACServiceInspectionObservationBaseData.MEASFROM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("MEASFROM", _fACServiceInspectionObservationBaseData.MEASFROM);
 				}
@@ -341,11 +341,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("MEAS")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.MEAS != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("MEAS");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("MEAS");
 					_fACServiceInspectionObservationBaseData.MEAS = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("MEAS", _fACServiceInspectionObservationBaseData.MEAS);
 				}
@@ -392,12 +392,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.OBKEY != ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
 				{
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBKEY", _fACServiceInspectionObservationBaseData.OBKEY);
 				}
@@ -430,15 +430,15 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bIsKey = false;
-				bool bIsNew = false;
+				bool bNotifyParent = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBSKEY != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSKEY");
-					bIsNew = true;
+					bChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bIsKey = true;
+					bNotifyParent = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -450,11 +450,11 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					_fACServiceInspectionObservationBaseData.OBSKEY = value;
 				}
-				if(bIsKey)
+				if(bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBSKEY", _fACServiceInspectionObservationBaseData.OBSKEY);
 				}
@@ -489,12 +489,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBSEVKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.OBSEVKEY != ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
 				{
@@ -507,7 +507,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBSEVKEY", _fACServiceInspectionObservationBaseData.OBSEVKEY);
 				}
@@ -529,11 +529,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBOFFSET")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBOFFSET != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBOFFSET");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
 					_fACServiceInspectionObservationBaseData.OBOFFSET = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBOFFSET", _fACServiceInspectionObservationBaseData.OBOFFSET);
 				}
@@ -567,11 +567,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBOFFSETUOM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBOFFSETUOM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBOFFSETUOM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -583,7 +583,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
 					_fACServiceInspectionObservationBaseData.OBOFFSETUOM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBOFFSETUOM", _fACServiceInspectionObservationBaseData.OBOFFSETUOM);
 				}
@@ -605,11 +605,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBRATING")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBRATING != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBRATING");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBRATING");
 					_fACServiceInspectionObservationBaseData.OBRATING = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBRATING", _fACServiceInspectionObservationBaseData.OBRATING);
 				}
@@ -643,11 +643,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RELDISTFR")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RELDISTFR != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RELDISTFR");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -659,7 +659,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
 					_fACServiceInspectionObservationBaseData.RELDISTFR = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RELDISTFR", _fACServiceInspectionObservationBaseData.RELDISTFR);
 				}
@@ -681,11 +681,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RELDISTTO")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RELDISTTO != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RELDISTTO");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -697,7 +697,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
 					_fACServiceInspectionObservationBaseData.RELDISTTO = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RELDISTTO", _fACServiceInspectionObservationBaseData.RELDISTTO);
 				}
@@ -719,11 +719,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RESDATE")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RESDATE != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RESDATE");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -735,7 +735,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RESDATE");
 					_fACServiceInspectionObservationBaseData.RESDATE = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RESDATE", _fACServiceInspectionObservationBaseData.RESDATE);
 				}
@@ -770,12 +770,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("SAMPLEUNIT")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
 				{
@@ -788,7 +788,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("SAMPLEUNIT", _fACServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
@@ -810,11 +810,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("DISTFROM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.DISTFROM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("DISTFROM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -826,7 +826,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
 					_fACServiceInspectionObservationBaseData.DISTFROM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("DISTFROM", _fACServiceInspectionObservationBaseData.DISTFROM);
 				}
@@ -848,11 +848,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBWID")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBWID != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBWID");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -864,7 +864,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBWID");
 					_fACServiceInspectionObservationBaseData.OBWID = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBWID", _fACServiceInspectionObservationBaseData.OBWID);
 				}
@@ -886,11 +886,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBWIDUOM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBWIDUOM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBWIDUOM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -902,7 +902,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
 					_fACServiceInspectionObservationBaseData.OBWIDUOM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBWIDUOM", _fACServiceInspectionObservationBaseData.OBWIDUOM);
 				}
@@ -937,12 +937,12 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("HISTKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault ||
 							 value != null && _fACServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("HISTKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
 				{
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("HISTKEY", _fACServiceInspectionObservationBaseData.HISTKEY);
 				}
@@ -1013,15 +1013,15 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
+			Result oChildResult = Result.Success;
 			oResult = base.CheckChildrenInDatabase();
 			if (ComponentType != null)
 			{
-				oSuccess = ((IComponent)ComponentType).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)ComponentType).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ComponentType"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded)
 				{
@@ -1034,11 +1034,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (InspectionKey != null)
 			{
-				oSuccess = ((IComponent)InspectionKey).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)InspectionKey).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionKey"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded)
 				{
@@ -1051,11 +1051,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationDefinition != null)
 			{
-				oSuccess = ((IComponent)ObservationDefinition).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)ObservationDefinition).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743005, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationDefinition"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded)
 				{
@@ -1068,11 +1068,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationSeverity != null)
 			{
-				oSuccess = ((IComponent)ObservationSeverity).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)ObservationSeverity).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743006, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationSeverity"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded)
 				{
@@ -1085,11 +1085,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (SampleUnit != null)
 			{
-				oSuccess = ((IComponent)SampleUnit).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)SampleUnit).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743008, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"SampleUnit"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded)
 				{
@@ -1102,11 +1102,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (WorkOrder != null)
 			{
-				oSuccess = ((IComponent)WorkOrder).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ((IComponent)WorkOrder).CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"WorkOrder"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 				{

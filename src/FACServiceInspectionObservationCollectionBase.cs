@@ -152,14 +152,14 @@ namespace Welririx.AssetManagement.Plant {
 				return _fACServiceInspectionObservationBaseData.OBSKEY;
 			}
 			set {
-				bool isDirty = false;
-				bool oldValue = false;
+				bool notifyParent = false;
+				bool changed = false;
 				if (_fACServiceInspectionObservationBaseData.OBSKEY != value) {
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSKEY");
-					oldValue = true;
+					changed = true;
 					IsValid = false;
 					IsLoaded = false;
-					isDirty = true;
+					notifyParent = true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
 					_fACServiceInspectionObservationBaseData.SetNull("OBSKEY");
@@ -169,10 +169,10 @@ namespace Welririx.AssetManagement.Plant {
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					_fACServiceInspectionObservationBaseData.OBSKEY = value;
 				}
-				if (isDirty) {
+				if (notifyParent) {
 					NotifyParent();
 				}
-				if (oldValue) {
+				if (changed) {
 					InternalOnPropertyChanged("OBSKEY", _fACServiceInspectionObservationBaseData.OBSKEY);
 				}
 			}

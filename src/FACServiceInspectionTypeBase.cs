@@ -847,75 +847,75 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>DataValue object</returns>
 		public override Object GetDataValue(System.String name)
 		{
-			object col;
+			object oValue;
 			switch(name.ToUpper())
 			{
 				case "ADDBY":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.ADDBY;
+					oValue = _fACServiceInspectionTypeBaseData.ADDBY;
 					break;
 				case "ADDDTTM":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.ADDDTTM;
+					oValue = _fACServiceInspectionTypeBaseData.ADDDTTM;
 					break;
 				case "COMPONENTS":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.COMPONENTS;
+					oValue = _fACServiceInspectionTypeBaseData.COMPONENTS;
 					break;
 				case "EXPDATE":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.EXPDATE;
+					oValue = _fACServiceInspectionTypeBaseData.EXPDATE;
 					break;
 				case "INSPTYPE":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.INSPTYPE;
+					oValue = _fACServiceInspectionTypeBaseData.INSPTYPE;
 					break;
 				case "INSPTYPEKEY":
-					col = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
+					oValue = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
 					break;
 				case "MODBY":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.MODBY;
+					oValue = _fACServiceInspectionTypeBaseData.MODBY;
 					break;
 				case "MODDTTM":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.MODDTTM;
+					oValue = _fACServiceInspectionTypeBaseData.MODDTTM;
 					break;
 				case "OBSERVATIONSETTING":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.OBSERVATIONSETTING;
+					oValue = _fACServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 					break;
 				case "STDOPPROC":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.STDOPPROC;
+					oValue = _fACServiceInspectionTypeBaseData.STDOPPROC;
 					break;
 				case "STDOPPROC_SEARCH":
-					col = _fACServiceInspectionTypeBaseData.STDOPPROC_SEARCH;
+					oValue = _fACServiceInspectionTypeBaseData.STDOPPROC_SEARCH;
 					break;
 				case "TYPEDESC":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.TYPEDESC;
+					oValue = _fACServiceInspectionTypeBaseData.TYPEDESC;
 					break;
 				case "UOW":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.UOW;
+					oValue = _fACServiceInspectionTypeBaseData.UOW;
 					break;
 				default:
-					col = base.GetDataValue(name);
+					oValue = base.GetDataValue(name);
 					break;
 			}
-			return col;
+			return oValue;
 		}
 
 		
@@ -929,14 +929,14 @@ namespace Welririx.AssetManagement.Plant
 			Result oResult = Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_FACSERVICEINSPTYPE_UOM1"))
 			{
-				CRelation oRelation1 = new CRelation();
-				oRelation1.Name = "FK_FACSERVICEINSPTYPE_UOM";
-				oRelation1.FromProdFamAndTable = "AssetManagement.Plant.FACSERVICEINSPTYPE";
-				oRelation1.FromKey = "UOW";
-				oRelation1.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
-				oRelation1.ToKey = "CODE";
-				oRelation1.CommonID = "UnitOfMeasure";
-				oFKRelationships.Add("FK_FACSERVICEINSPTYPE_UOM1", oRelation1);
+				CRelation oRelation = new CRelation();
+				oRelation.Name = "FK_FACSERVICEINSPTYPE_UOM";
+				oRelation.FromProdFamAndTable = "AssetManagement.Plant.FACSERVICEINSPTYPE";
+				oRelation.FromKey = "UOW";
+				oRelation.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
+				oRelation.ToKey = "CODE";
+				oRelation.CommonID = "UnitOfMeasure";
+				oFKRelationships.Add("FK_FACSERVICEINSPTYPE_UOM1", oRelation);
 			}
 			return oResult;
 		}

@@ -35,37 +35,37 @@ namespace Welririx.AssetManagement.Plant
         public Result GetServiceInspTypes()
         {
             Result myr = Result.Success;
-            DataSetPager myps = null;
-            CDBSchema mydbs = null;
-            DataSource myds;
-            SchemaLoader mysl;
+            DataSetPager myPager = null;
+            CDBSchema mySchema = null;
+            DataSource myDataSource;
+            SchemaLoader mySchemaLoader;
 
-            DBOperativeCollection myopsAttrs = new DBOperativeCollection();
-            DBOperativeCollection myops = new DBOperativeCollection();
+            DBOperativeCollection myWhereOps = new DBOperativeCollection();
+            DBOperativeCollection mySelectOps = new DBOperativeCollection();
             // A single operative naming the whole type selects every column of FACSERVICEINSPTYPE,
             // unlike the two-column overload below.
-            myops.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType"));
+            mySelectOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType"));
 
-            myds = new DataSource();
+            myDataSource = new DataSource();
 
-            mysl = ServerApplication.GetSchemaLoader(GetProvider());
+            mySchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
             // Each step runs only if the previous one succeeded, so the first failing Result is
             // the one returned.
-            myr = mysl.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionType", out mydbs);
+            myr = mySchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionType", out mySchema);
             if (myr.IsSuccess)
-                myr = myds.Init(mydbs, GetProvider());
+                myr = myDataSource.Init(mySchema, GetProvider());
 
             if (myr.IsSuccess)
-                myr = myds.Select_AsSingleTable(myops, myopsAttrs, out myps);
+                myr = myDataSource.Select_AsSingleTable(mySelectOps, myWhereOps, out myPager);
 
             if (myr.IsSuccess)
             {
                 // An empty table is reported as NoDataFound rather than success, so callers must
                 // treat that result as "no kinds" and not as an error.
-                if (myps.Tables[0].Rows.Count == 0)
+                if (myPager.Tables[0].Rows.Count == 0)
                     myr = Result.NoDataFound;
                 else                                         
-                    myr = MakeItemList(myps.Tables[0]);
+                    myr = MakeItemList(myPager.Tables[0]);
             }
             return myr;
         }
@@ -75,47 +75,47 @@ namespace Welririx.AssetManagement.Plant
         public Result GetServiceInspTypes(bool ExcludeExpired,out Hashtable myCollects)
         {
             Result myr = Result.Success;
-            DataSetPager myps = null;
-            CDBSchema mydbs = null;
+            DataSetPager myPager = null;
+            CDBSchema mySchema = null;
             // The table is created before any query, so the out parameter is never null, even when
             // the load fails or finds nothing.
             myCollects = new Hashtable();
-            DataSource myds;
-            SchemaLoader mysl;
+            DataSource myDataSource;
+            SchemaLoader mySchemaLoader;
 
-            DBOperativeCollection myopsAttrs = new DBOperativeCollection();
-            DBOperativeCollection myops = new DBOperativeCollection();
-            myops.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.InspectionTypeKey"));
-            myops.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.InspectionType"));
-            myds = new DataSource();
+            DBOperativeCollection myWhereOps = new DBOperativeCollection();
+            DBOperativeCollection mySelectOps = new DBOperativeCollection();
+            mySelectOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.InspectionTypeKey"));
+            mySelectOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.InspectionType"));
+            myDataSource = new DataSource();
 
-            mysl = ServerApplication.GetSchemaLoader(GetProvider());
+            mySchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
             if (ExcludeExpired)
             {
-                DBOperativeCollection op = new DBOperativeCollection();
+                DBOperativeCollection expiryOps = new DBOperativeCollection();
                 // With ExcludeExpired, a kind is kept when its ExpireDate is today or later, or
                 // when it has no ExpireDate at all; the two tests are joined by Or and the group
                 // is added to the filter with And.
-                op.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.GreaterEqual, ServerApplication.GetDateToday()));
-                op.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
-                myopsAttrs.Add(new IDOpNestCollection(op, Concatinator.Or, Concatinator.And));
+                expiryOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.GreaterEqual, ServerApplication.GetDateToday()));
+                expiryOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
+                myWhereOps.Add(new IDOpNestCollection(expiryOps, Concatinator.Or, Concatinator.And));
             }
-            myr = mysl.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionType", out mydbs);
+            myr = mySchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionType", out mySchema);
             if (myr.IsSuccess)
-                myr = myds.Init(mydbs, GetProvider());
+                myr = myDataSource.Init(mySchema, GetProvider());
 
             if (myr.IsSuccess)
-                myr = myds.Select_AsSingleTable(myops, myopsAttrs, out myps);
+                myr = myDataSource.Select_AsSingleTable(mySelectOps, myWhereOps, out myPager);
 
             if (myr.IsSuccess)
             {
-                if (myps.Tables[0].Rows.Count == 0)
+                if (myPager.Tables[0].Rows.Count == 0)
                     myr = Result.NoDataFound;
                 else
                 {
                     // Keys come from INSPTYPEKEY and values from INSPTYPE, the two columns
                     // selected above.
-                    foreach (DataRow dataRow in myps.Tables[0].Rows)
+                    foreach (DataRow dataRow in myPager.Tables[0].Rows)
                     {
                         // Hashtable.Add throws on a duplicate key, so a repeated INSPTYPEKEY in
                         // the result would throw out of this method instead of returning a Result.

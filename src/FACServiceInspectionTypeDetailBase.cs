@@ -57,8 +57,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result oRC = null;
-				IComponent oLC = null;
+				Result oResult = null;
+				IComponent oChild = null;
 
 				if (_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -66,19 +66,19 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				}
 
-				oRC = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", ref oLC, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", ref oChild, true);
 				
-				if ( oRC[0].Code == 30) 
+				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionTypeBase) ((IFACServiceInspectionType) oLC)).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IFACServiceInspectionTypeBase) ((IFACServiceInspectionType) oChild)).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
-				else if (oLC != null)
+				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)((IFACServiceInspectionType) oLC)).InspectionTypeKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)((IFACServiceInspectionType) oChild)).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY",  _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
 				
-				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionType) oLC;
+				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionType) oChild;
 			}
 			set
 			{
@@ -116,8 +116,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result oRC = null;
-				IComponent oLC = null;
+				Result oResult = null;
+				IComponent oChild = null;
 
 				if (_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -125,19 +125,19 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				}
 
-				oRC = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", ref oLC, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", ref oChild, true);
 				
-				if ( oRC[0].Code == 30) 
+				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionDetailBase) ((IFACServiceInspectionDetail) oLC)).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					((IFACServiceInspectionDetailBase) ((IFACServiceInspectionDetail) oChild)).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				}
-				else if (oLC != null)
+				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetailBase)((IFACServiceInspectionDetail) oLC)).ServiceInspDetailKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetailBase)((IFACServiceInspectionDetail) oChild)).ServiceInspDetailKey;
 					InternalOnPropertyChanged("INSPDETAILKEY",  _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
 				
-				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionDetail) oLC;
+				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionDetail) oChild;
 			}
 			set
 			{
@@ -192,37 +192,37 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 
 
 
-			oRC = base.CheckAllRequired(); //Calls CheckAllRequired of parent
-			return oRC;
+			oResult = base.CheckAllRequired(); //Calls CheckAllRequired of parent
+			return oResult;
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oRC = Result.Success;
-			Result oThisRC = Result.Success;
+			Result oResult = Result.Success;
+			Result oChildResult = Result.Success;
 	
 			// First, check if parent exists
-			oRC = base.CheckChildrenInDatabase();
+			oResult = base.CheckChildrenInDatabase();
 	
 			if (InspTypeKey != null)
 			{
-				oThisRC = InspTypeKey.CheckInDatabase();
+				oChildResult = InspTypeKey.CheckInDatabase();
 		
-				if (!oThisRC.IsSuccess)
+				if (!oChildResult.IsSuccess)
 				{
-					oRC = oRC.Add(new Result( 5271001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
+					oResult = oResult.Add(new Result( 5271001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
 
-					oRC = oRC.Add(oThisRC);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPTYPEKEY") && (!InspTypeKey.IsEffective) && InspTypeKey.IsLoaded)
 				{
 					// also check effective from/to
-					oRC = oRC.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
 				}
 				else
@@ -230,24 +230,24 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ServiceInspDetailKey != null)
 			{
-				oThisRC = ServiceInspDetailKey.CheckInDatabase();
+				oChildResult = ServiceInspDetailKey.CheckInDatabase();
 		
-				if (!oThisRC.IsSuccess)
+				if (!oChildResult.IsSuccess)
 				{
-					oRC = oRC.Add(new Result( 5271000L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
+					oResult = oResult.Add(new Result( 5271000L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
 
-					oRC = oRC.Add(oThisRC);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPDETAILKEY") && (!ServiceInspDetailKey.IsEffective) && ServiceInspDetailKey.IsLoaded)
 				{
 					// also check effective from/to
-					oRC = oRC.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));
 				}
 				else
 					ServiceInspDetailKey = ServiceInspDetailKey;
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public override object GetDataValue(string name)
@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			if (!oFKRelationships.ContainsKey("FK_FACSERVICEINSPTYPEDETAIL_T1"))
 			{
@@ -321,12 +321,12 @@ namespace Welririx.AssetManagement.Plant
 
 				oFKRelationships.Add("FK_FACSERVICEINSPTYPEDETAIL_D1", oCRelation);
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			if (m_SchemaTable == null)
 				lock (m_SchemaTableSync)
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 						m_SchemaTable = oTable;
 				}
 			oTable = m_SchemaTable;
-			return oRC;
+			return oResult;
 		}
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -441,20 +441,20 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 			oTable = null;
 
-			oRC = GetSchemaTable(out oTable);
+			oResult = GetSchemaTable(out oTable);
 			
-			if (oRC.IsSuccess)
-                oRC = AppendParentClassColumnsToSchema(ref oTable);
+			if (oResult.IsSuccess)
+                oResult = AppendParentClassColumnsToSchema(ref oTable);
 
-			return oRC;
+			return oResult;
 		}
 
 		public override Result SetDataValue(string name, object value)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			switch (name.ToUpper())
 			{
@@ -481,7 +481,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -536,7 +536,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -591,7 +591,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -618,15 +618,15 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
 				default:
-					oRC = base.SetDataValue (name, value);
+					oResult = base.SetDataValue (name, value);
 					break;
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public override void SetDefaultValues()

@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result sqlResult = null;
+				Result childResult = null;
 
 				//Default the field(key) as this is a one to one relation
 				if (_fACServiceInspectionTypeIndexBaseData.INDEXKEY == NullDefault.IntDefault)
@@ -88,8 +88,8 @@ namespace Welririx.AssetManagement.Plant
 
 				IComponent oIndex = null;
 
-				sqlResult = base.GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oIndex, true);
-				if( sqlResult[0].Code == 30 )
+				childResult = base.GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oIndex, true);
+				if( childResult[0].Code == 30 )
 				{
 					((IAssetInspectionIndexBase)(IAssetInspectionIndex)(oIndex)).InspectionIndexKey = _fACServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result sqlResult = null;
+				Result childResult = null;
 
 				//Default the field(key) as this is a one to one relation
 				if (_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY == NullDefault.IntDefault)
@@ -162,8 +162,8 @@ namespace Welririx.AssetManagement.Plant
 
 				IComponent oInspectionType = null;
 
-				sqlResult = base.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oInspectionType, true);
-				if( sqlResult[0].Code == 30 )
+				childResult = base.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oInspectionType, true);
+				if( childResult[0].Code == 30 )
 				{
 					((IFACServiceInspectionTypeBase)(IFACServiceInspectionType)(oInspectionType)).InspectionTypeKey = _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}
@@ -263,16 +263,16 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result theResult = Result.Success;
-			Result tempResult = Result.Success;
+			Result childResult = Result.Success;
 			theResult = base.CheckChildrenInDatabase();
 	
 			if (Index != null)
 			{
-				tempResult = ((IComponent)Index).CheckInDatabase();
-				if(!((Result)tempResult).IsSuccess)
+				childResult = ((IComponent)Index).CheckInDatabase();
+				if(!((Result)childResult).IsSuccess)
 				{
 					theResult = theResult.Add(new Result(5273001L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Index")));
-						theResult = theResult.Add(tempResult);
+						theResult = theResult.Add(childResult);
 						
 				}
 				else if(IsDirty("INDEXKEY") &&
@@ -291,11 +291,11 @@ namespace Welririx.AssetManagement.Plant
 	
 			if (InspectionType != null)
 			{
-				tempResult = ((IComponent)InspectionType).CheckInDatabase();
-				if(!((Result)tempResult).IsSuccess)
+				childResult = ((IComponent)InspectionType).CheckInDatabase();
+				if(!((Result)childResult).IsSuccess)
 				{
 					theResult = theResult.Add(new Result(5273003L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspectionType")));
-						theResult = theResult.Add(tempResult);
+						theResult = theResult.Add(childResult);
 						
 				}
 				else if(IsDirty("INSPTYPEKEY") &&

@@ -70,8 +70,8 @@ namespace Welririx.AssetManagement.Plant
         public Result GetIndexByInspKey(int nodeKey, out Hashtable myCollects)
         {
             Result myResult = Result.Success;
-            DataSetPager ds = null;
-            CDBSchema myComp = null;
+            DataSetPager pager = null;
+            CDBSchema mySchema = null;
             // The table is created before any query, so the out parameter is never null, even when
             // a step fails or no rows match.
             myCollects = new Hashtable();
@@ -90,24 +90,24 @@ namespace Welririx.AssetManagement.Plant
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
             // Each schema step runs only if the one before it succeeded, and the first failure is
             // what this method returns.
-            myResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.Index", out myComp);
+            myResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.Index", out mySchema);
             if (myResult.IsSuccess)
-                myResult = oSchemaLoader.AddToSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.InspectionType", ref myComp);
+                myResult = oSchemaLoader.AddToSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeIndex.InspectionType", ref mySchema);
             if (myResult.IsSuccess)
-                myResult = oSource.Init(myComp, base.GetProvider());
+                myResult = oSource.Init(mySchema, base.GetProvider());
             if (myResult.IsSuccess)
-                myResult = oSource.Select_AsSingleTable(sel, whr, out ds);
+                myResult = oSource.Select_AsSingleTable(sel, whr, out pager);
             if (myResult.IsSuccess)
             {
                 // When no rows match, the result is NoDataFound instead of Success, and the table
                 // stays empty; callers must not treat this as an error that needs a rollback.
-                if (ds.Tables[0].Rows.Count == 0)
+                if (pager.Tables[0].Rows.Count == 0)
                 {
                     myResult = Result.NoDataFound;
                 }
                 else
                 {
-                    foreach (DataRow dr in ds.Tables[0].Rows)
+                    foreach (DataRow dr in pager.Tables[0].Rows)
                     {
                         // Hashtable.Add throws on a duplicate key, so this relies on each INDEXKEY
                         // appearing only once for one inspection type, which the INDEXKEY and

@@ -80,12 +80,12 @@ namespace Welririx.AssetManagement.Plant
             set
             {
                 bool bSetOwner = false;
-                bool bResult = false;
+                bool bChanged = false;
 
                 if (_fACServiceInspectionTypeIndexBaseData.INDEXKEY != value)
                 {
                     _fACServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
-                    bResult = true;
+                    bChanged = true;
 
                     IsValid = false;
                     IsLoaded = false;
@@ -108,7 +108,7 @@ namespace Welririx.AssetManagement.Plant
                     this.NotifyParent();
                 }
 
-                if (bResult)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("INDEXKEY", _fACServiceInspectionTypeIndexBaseData.INDEXKEY);
                 }
@@ -136,12 +136,12 @@ namespace Welririx.AssetManagement.Plant
             set
             {
                 bool bSetOwner = false;
-                bool bResult = false;
+                bool bChanged = false;
 
                 if (_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY != value)
                 {
                     _fACServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
-                    bResult = true;
+                    bChanged = true;
 
                     IsValid = false;
                     IsLoaded = false;
@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.Plant
                     this.NotifyParent();
                 }
 
-                if (bResult)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
                 }

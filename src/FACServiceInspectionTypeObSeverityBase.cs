@@ -507,16 +507,16 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result r = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckChildrenInDatabase();
 
 			if( ObservationDefinitionKey != null )
 			{
-				r = ( (IComponent) ObservationDefinitionKey ).CheckInDatabase();
-				if ( ! r.IsSuccess )
+				childResult = ( (IComponent) ObservationDefinitionKey ).CheckInDatabase();
+				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 8188001, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[]{ "ObservationDefinitionKey" } ) ) );
-					result = result.Add( r );
+					result = result.Add( childResult );
 				}
 				else if( IsDirty( "OBKEY" ) && !((IComponent) ObservationDefinitionKey).IsEffective  && ((IReadOnlyComponent) ObservationDefinitionKey).IsLoaded)
 				{

@@ -114,17 +114,17 @@ namespace Welririx.AssetManagement.Plant
             }
             set
             {
-                bool bOnPropertyChangedRequired = false;
                 bool bParentNotificationRequired = false;
+                bool bOnPropertyChangedRequired = false;
 
                 // Update the local store if the value has changed
                 if (this._fACServiceInspectionTypeObSeverityBaseData.OBSEVKEY != value)
                 {
                     this._fACServiceInspectionTypeObSeverityBaseData.SetDirty("OBSEVKEY");
-                    bParentNotificationRequired = true;
+                    bOnPropertyChangedRequired = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    bOnPropertyChangedRequired = true;
+                    bParentNotificationRequired = true;
                 }
                 
                 if (IsEmptyValue(value))
@@ -139,11 +139,11 @@ namespace Welririx.AssetManagement.Plant
                     // Set the value
                     this._fACServiceInspectionTypeObSeverityBaseData.OBSEVKEY = value;
                 }
-                if (bOnPropertyChangedRequired)
+                if (bParentNotificationRequired)
                 {
                     this.NotifyParent();
                 }
-                if (bParentNotificationRequired)
+                if (bOnPropertyChangedRequired)
                 {
                     this.InternalOnPropertyChanged("OBSEVKEY", this._fACServiceInspectionTypeObSeverityBaseData.OBSEVKEY);
                 }

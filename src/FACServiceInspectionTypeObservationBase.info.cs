@@ -189,15 +189,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IFACServiceInspectionType.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oFACServiceInspectionTypeBase_InspectionType = null;
 				if (_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY == NullDefault.IntDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oFACServiceInspectionTypeBase_InspectionType, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oFACServiceInspectionTypeBase_InspectionType, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeBase)oFACServiceInspectionTypeBase_InspectionType).InspectionTypeKey = _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
@@ -439,8 +439,8 @@ namespace Welririx.AssetManagement.Plant
 			{
 				/// Get the child component IFACServiceInspectionTypeObSeverityCollection.
 				IComponent child = null;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				Result childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeObSeverityCollectionBase)child).ObservationDefinitionKey = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -522,15 +522,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IInspectionTypeObservationGroup.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oInspectionTypeObservationGroupBase_ObservationGroup = null;
 				if (_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP == NullDefault.StringDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref oInspectionTypeObservationGroupBase_ObservationGroup, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref oInspectionTypeObservationGroupBase_ObservationGroup, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IInspectionTypeObservationGroup)oInspectionTypeObservationGroupBase_ObservationGroup).Code = _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
@@ -599,8 +599,8 @@ namespace Welririx.AssetManagement.Plant
 			{
 				/// Get the child component IFACServiceInspectionObservationCollection.
 				IComponent child = null;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				Result childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionObservationCollectionBase)child).ObservationDefinition = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -627,15 +627,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IPlantUnitOfMeasure.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oPlantUnitOfMeasureBase_UnitOfMeasure = null;
 				if (_fACServiceInspectionTypeObservationBaseData.OBUM == NullDefault.StringDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.OBUM = " ";
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref oPlantUnitOfMeasureBase_UnitOfMeasure, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref oPlantUnitOfMeasureBase_UnitOfMeasure, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IPlantUnitOfMeasure)oPlantUnitOfMeasureBase_UnitOfMeasure).Code = _fACServiceInspectionTypeObservationBaseData.OBUM;

@@ -41,28 +41,28 @@ namespace Welririx.AssetManagement.Plant
             myCollects = new System.Collections.Hashtable();
 
             #region Prepare the Complex Id for query
-            DBOperativeCollection col = new DBOperativeCollection();
+            DBOperativeCollection whereOps = new DBOperativeCollection();
             // The filter limits rows to the inspection type key passed in.
-            col.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
+            whereOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
 
-            DBOperativeCollection obCol = new DBOperativeCollection();
+            DBOperativeCollection selectOps = new DBOperativeCollection();
             // Only the key and code columns are selected, because those are all the table needs.
-            obCol.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.ObservationDefinitionKey"));
-            obCol.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.ObservationCode"));
+            selectOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.ObservationDefinitionKey"));
+            selectOps.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.ObservationCode"));
             #endregion
 
             #region Execution of the Complex Query
-            Welririx.Core.Data.DataSource ds = new Welririx.Core.Data.DataSource();
+            Welririx.Core.Data.DataSource dataSource = new Welririx.Core.Data.DataSource();
             SchemaLoader oLoader = ServerApplication.GetSchemaLoader(GetProvider());
             // Each step runs only if the one before it succeeded, so the first failure is the
             // result returned.
             myResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Plant", "FACServiceInspectionTypeObservation.InspectionType", out schema);
             if (myResult.IsSuccess)
-                myResult = ds.Init(schema, GetProvider());
+                myResult = dataSource.Init(schema, GetProvider());
 
 
             if (myResult.IsSuccess)
-                myResult = ds.Select_AsSingleTable(obCol, col, out pager);
+                myResult = dataSource.Select_AsSingleTable(selectOps, whereOps, out pager);
 
             if (myResult.IsSuccess)
             {

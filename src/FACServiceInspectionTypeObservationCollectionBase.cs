@@ -130,15 +130,15 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bValueChange = false;
-				bool bEventFired = false;
+				bool bNotifyParent = false;
+				bool bRaisePropertyChanged = false;
 				if (_fACServiceInspectionTypeObservationBaseData.OBKEY != value)
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("OBKEY");
-					bEventFired = true;
+					bRaisePropertyChanged = true;
 				   	IsValid = false;
 				   	IsLoaded = false;
-					bValueChange = true;
+					bNotifyParent = true;
 				}
 
                 if (Component.IsEmptyValue(value))
@@ -152,11 +152,11 @@ namespace Welririx.AssetManagement.Plant
                     _fACServiceInspectionTypeObservationBaseData.OBKEY = value;
                 }
 
-				if ( bValueChange )
+				if ( bNotifyParent )
 				{
 						NotifyParent();
 				}
-				if ( bEventFired )
+				if ( bRaisePropertyChanged )
 				{
 						InternalOnPropertyChanged("OBKEY", _fACServiceInspectionTypeObservationBaseData.OBKEY);
 				}

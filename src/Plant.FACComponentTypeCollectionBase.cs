@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Plant
 			
             set 
             {               
-                bool hasParentChanged = false;
+                bool notifyParent = false;
                 bool hasValueChanged  = false;
 
                 if (_fACComponentTypeBaseData.CODE != value)
@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Plant
                     hasValueChanged = true;
                     IsValid         = false;
                     IsLoaded        = false;
-                    hasParentChanged = true;					
+                    notifyParent = true;					
                 }
                 			
 				if (IsEmptyValue(value))
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Plant
                     _fACComponentTypeBaseData.CODE = value;	 
                 }
                 
-                if (hasParentChanged)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }
