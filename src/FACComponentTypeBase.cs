@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_ADDBY.CommonID = @"AddedBy";
 						oSCHEMA_ADDBY.DataType = @"V";
 						oSCHEMA_ADDBY.ParentObject = oTable;
-						oSCHEMA_ADDBY.Length = Convert.ToInt16("30");
+						oSCHEMA_ADDBY.Length = 30;
 						oSCHEMA_ADDBY.UseSearchOrder = 0;
 						oSCHEMA_ADDBY.ShowSearchOrder = 0;
 						oSCHEMA_ADDBY.DefaultValue = @"";
@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_ADDDTTM.CommonID = @"AddedDateTime";
 						oSCHEMA_ADDDTTM.DataType = @"T";
 						oSCHEMA_ADDDTTM.ParentObject = oTable;
-						oSCHEMA_ADDDTTM.Length = Convert.ToInt16("0");
+						oSCHEMA_ADDDTTM.Length = 0;
 						oSCHEMA_ADDDTTM.UseSearchOrder = 0;
 						oSCHEMA_ADDDTTM.ShowSearchOrder = 0;
 						oSCHEMA_ADDDTTM.DefaultValue = @"GETDATE()";
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_CODE.CommonID = @"Code";
 						oSCHEMA_CODE.DataType = @"V";
 						oSCHEMA_CODE.ParentObject = oTable;
-						oSCHEMA_CODE.Length = Convert.ToInt16("10");
+						oSCHEMA_CODE.Length = 10;
 						oSCHEMA_CODE.UseSearchOrder = 1;
 						oSCHEMA_CODE.ShowSearchOrder = 1;
 						oSCHEMA_CODE.DefaultValue = @"";
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_DESCRIPT.CommonID = @"Description";
 						oSCHEMA_DESCRIPT.DataType = @"V";
 						oSCHEMA_DESCRIPT.ParentObject = oTable;
-						oSCHEMA_DESCRIPT.Length = Convert.ToInt16("300");
+						oSCHEMA_DESCRIPT.Length = 300;
 						oSCHEMA_DESCRIPT.UseSearchOrder = 2;
 						oSCHEMA_DESCRIPT.ShowSearchOrder = 2;
 						oSCHEMA_DESCRIPT.DefaultValue = @"";
@@ -252,7 +252,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_EFFDATE.CommonID = @"EffectiveDate";
 						oSCHEMA_EFFDATE.DataType = @"T";
 						oSCHEMA_EFFDATE.ParentObject = oTable;
-						oSCHEMA_EFFDATE.Length = Convert.ToInt16("0");
+						oSCHEMA_EFFDATE.Length = 0;
 						oSCHEMA_EFFDATE.UseSearchOrder = 0;
 						oSCHEMA_EFFDATE.ShowSearchOrder = 3;
 						oSCHEMA_EFFDATE.DefaultValue = @"";
@@ -265,7 +265,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_EXPDATE.CommonID = @"ExpireDate";
 						oSCHEMA_EXPDATE.DataType = @"T";
 						oSCHEMA_EXPDATE.ParentObject = oTable;
-						oSCHEMA_EXPDATE.Length = Convert.ToInt16("0");
+						oSCHEMA_EXPDATE.Length = 0;
 						oSCHEMA_EXPDATE.UseSearchOrder = 0;
 						oSCHEMA_EXPDATE.ShowSearchOrder = 4;
 						oSCHEMA_EXPDATE.DefaultValue = @"";
@@ -278,7 +278,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_MODBY.CommonID = @"LastModifiedBy";
 						oSCHEMA_MODBY.DataType = @"V";
 						oSCHEMA_MODBY.ParentObject = oTable;
-						oSCHEMA_MODBY.Length = Convert.ToInt16("30");
+						oSCHEMA_MODBY.Length = 30;
 						oSCHEMA_MODBY.UseSearchOrder = 0;
 						oSCHEMA_MODBY.ShowSearchOrder = 0;
 						oSCHEMA_MODBY.DefaultValue = @"";
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_MODDTTM.CommonID = @"LastModifiedDateTime";
 						oSCHEMA_MODDTTM.DataType = @"T";
 						oSCHEMA_MODDTTM.ParentObject = oTable;
-						oSCHEMA_MODDTTM.Length = Convert.ToInt16("0");
+						oSCHEMA_MODDTTM.Length = 0;
 						oSCHEMA_MODDTTM.UseSearchOrder = 0;
 						oSCHEMA_MODDTTM.ShowSearchOrder = 0;
 						oSCHEMA_MODDTTM.DefaultValue = @"";

@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
 
             // Recalculation runs only when an index with a key above 1 is set and its event
             // handler key is also above 1. Otherwise the stored IndexValue is saved unchanged.
-            if (this.Index != null && Convert.ToInt32(this.Index.InspectionIndexKey) > 1 && this.Index.EventHandler != null && Convert.ToInt32(this.Index.EventHandler.HandlerKey) > 1)
+            if (this.Index != null && this.Index.InspectionIndexKey > 1 && this.Index.EventHandler != null && this.Index.EventHandler.HandlerKey > 1)
             {
                 IPlantFacility oParent = (IPlantFacility)ServerApplication.NewComponent(typeof(PlantFacility).ToString(), null, base.UserInfo);
 

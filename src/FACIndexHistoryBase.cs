@@ -277,20 +277,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey)))
+        if (((value == null) && (_fACIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.COMPKEY != value.AssetKey)))
         {
           _fACIndexHistoryBaseData.SetDirty("COMPKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IAssetBase)value).AssetKey == 0))
+        if ((value == null) || (value.AssetKey == 0))
         {
           RemoveChild("Welririx.AssetManagement.Asset", "Asset");
           _fACIndexHistoryBaseData.COMPKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-          _fACIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+          _fACIndexHistoryBaseData.COMPKEY = value.AssetKey;
         }
         _fACIndexHistoryBaseData.SetNotNull("COMPKEY");
         if ( oApplyProperty )
@@ -352,20 +352,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey)))
+        if (((value == null) && (_fACIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey)))
         {
           _fACIndexHistoryBaseData.SetDirty("INDEXKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IAssetInspectionIndexBase)value).InspectionIndexKey == 0))
+        if ((value == null) || (value.InspectionIndexKey == 0))
         {
           RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
           _fACIndexHistoryBaseData.INDEXKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-          _fACIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+          _fACIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
         }
         _fACIndexHistoryBaseData.SetNotNull("INDEXKEY");
         if ( oApplyProperty )
@@ -617,20 +617,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber)))
+        if (((value == null) && (_fACIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber)))
         {
           _fACIndexHistoryBaseData.SetDirty("HISTKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IWorkOrderBase)value).WorkOrderNumber == 0))
+        if ((value == null) || (value.WorkOrderNumber == 0))
         {
           RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
           _fACIndexHistoryBaseData.HISTKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-          _fACIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+          _fACIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
         }
         _fACIndexHistoryBaseData.SetNotNull("HISTKEY");
         if ( oApplyProperty )
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement.Plant
       oResult = base.CheckChildrenInDatabase();
       if (Asset != null)
       {
-        oPartialResult = ((IComponent)Asset).CheckInDatabase();
+        oPartialResult = Asset.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -741,7 +741,7 @@ namespace Welririx.AssetManagement.Plant
       }
       if (Index != null)
       {
-        oPartialResult = ((IComponent)Index).CheckInDatabase();
+        oPartialResult = Index.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Index")));
@@ -760,7 +760,7 @@ namespace Welririx.AssetManagement.Plant
       }
       if (WorkOrder != null)
       {
-        oPartialResult = ((IComponent)WorkOrder).CheckInDatabase();
+        oPartialResult = WorkOrder.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));

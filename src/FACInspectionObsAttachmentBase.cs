@@ -127,11 +127,11 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oAttach, true);
 				if (oResult[0].Code == 30)
 				{
-				    ((Welririx.Core.Attachments.IAttachmentBase) ((Welririx.Core.Attachments.IAttachment)oAttach)).AttachmentKey = _fACInspectionObsAttachmentBaseData.ATTCHMTKEY;
+				    ((Welririx.Core.Attachments.IAttachment)oAttach).AttachmentKey = _fACInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				}
 				else if (oAttach != null)
                 {
-					_fACInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachmentBase) ((Welririx.Core.Attachments.IAttachment)oAttach)).AttachmentKey;
+					_fACInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)oAttach).AttachmentKey;
 					InternalOnPropertyChanged("ATTCHMTKEY", _fACInspectionObsAttachmentBaseData.ATTCHMTKEY);
                 }
            	    
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bOldPropertyValueIsDirty = false;
 				bool bSetOperationPerformed = false;
                 if (((value == null) && (_fACInspectionObsAttachmentBaseData.ATTCHMTKEY != Welririx.Core.Business.NullDefault.IntDefault)) ||
-                    ((value != null) && (_fACInspectionObsAttachmentBaseData.ATTCHMTKEY != ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey)))
+                    ((value != null) && (_fACInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey)))
                 {
                     _fACInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     bSetOperationPerformed = true;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Plant
                     bOldPropertyValueIsDirty = true;				
                 }
                 
-                if ((value == null) || (((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey == 0))
+                if ((value == null) || (value.AttachmentKey == 0))
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                     _fACInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;
@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement.Plant
                 else 
                 {
                     SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-                    _fACInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey;
+                    _fACInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
                 }
                 
                 _fACInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
@@ -233,11 +233,11 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservation", "Observation", ref oObservation, true);
 				if (oResult[0].Code == 30)
 				{
-				    ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation)).ObservationKey = _fACInspectionObsAttachmentBaseData.OBSKEY;
+				    ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation).ObservationKey = _fACInspectionObsAttachmentBaseData.OBSKEY;
 				}
 				else if (oObservation != null)
                 {
-					_fACInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase) ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation)).ObservationKey;
+					_fACInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservation)oObservation).ObservationKey;
 					InternalOnPropertyChanged("OBSKEY", _fACInspectionObsAttachmentBaseData.OBSKEY);
                 }
            	    
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bOldPropertyValueIsDirty = false;
 				bool bSetOperationPerformed = false;
                 if (((value == null) && (_fACInspectionObsAttachmentBaseData.OBSKEY != Welririx.Core.Business.NullDefault.IntDefault)) ||
-                    ((value != null) && (_fACInspectionObsAttachmentBaseData.OBSKEY != ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase)value).ObservationKey)))
+                    ((value != null) && (_fACInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey)))
                 {
                     _fACInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
                     bSetOperationPerformed = true;
@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement.Plant
                     bOldPropertyValueIsDirty = true;				
                 }
                 
-                if ((value == null) || (((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase)value).ObservationKey == 0))
+                if ((value == null) || (value.ObservationKey == 0))
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservation", "Observation");
                     _fACInspectionObsAttachmentBaseData.OBSKEY = 1;
@@ -265,7 +265,7 @@ namespace Welririx.AssetManagement.Plant
                 else 
                 {
                     SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservation", "Observation", value);
-                    _fACInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionObservationBase)value).ObservationKey;
+                    _fACInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
                 }
                 
                 _fACInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");

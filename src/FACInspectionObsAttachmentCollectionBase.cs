@@ -223,11 +223,11 @@ namespace Welririx.AssetManagement.Plant
 		{
 			_fACInspectionObsAttachmentBaseData.ADDBY = NullDefault.StringDefault;
 			_fACInspectionObsAttachmentBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_fACInspectionObsAttachmentBaseData.ATTCHMTKEY = (int)NullDefault.IntDefault;
+			_fACInspectionObsAttachmentBaseData.ATTCHMTKEY = NullDefault.IntDefault;
 			_fACInspectionObsAttachmentBaseData.DEFATTCHMT = NullDefault.StringDefault;
 			_fACInspectionObsAttachmentBaseData.MODBY = NullDefault.StringDefault;
 			_fACInspectionObsAttachmentBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			_fACInspectionObsAttachmentBaseData.OBSKEY = (int)NullDefault.IntDefault;
+			_fACInspectionObsAttachmentBaseData.OBSKEY = NullDefault.IntDefault;
 
 
 			base.SetDefaultValues();

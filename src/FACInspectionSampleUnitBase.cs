@@ -103,11 +103,11 @@ namespace Welririx.AssetManagement.Plant {
                 }
                 rRes = this.GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", ref oInspection, true);
                 if (rRes[0].Code == 30) {
-                    ((IFACServiceInspectionBase)((IFACServiceInspection)(oInspection))).InspectionNumber = this.m_ourData.INSPKEY;
+                    ((IFACServiceInspection)(oInspection)).InspectionNumber = this.m_ourData.INSPKEY;
                 }
                 else {
                     if (oInspection!=null) {
-                        this.m_ourData.INSPKEY = ((IFACServiceInspectionBase)((IFACServiceInspection)(oInspection))).InspectionNumber;
+                        this.m_ourData.INSPKEY = ((IFACServiceInspection)(oInspection)).InspectionNumber;
                         this.InternalOnPropertyChanged("INSPKEY", this.m_ourData.INSPKEY);
                     }
                 }
@@ -118,7 +118,7 @@ namespace Welririx.AssetManagement.Plant {
                     this.LoadByKey();
                 }
                 bool bChanged = false;
-                if (((value == null) && (this.m_ourData.INSPKEY != NullDefault.IntDefault)) || ((value != null) && (this.m_ourData.INSPKEY != ((IFACServiceInspectionBase)(value)).InspectionNumber))) {
+                if (((value == null) && (this.m_ourData.INSPKEY != NullDefault.IntDefault)) || ((value != null) && (this.m_ourData.INSPKEY != value.InspectionNumber))) {
                     this.m_ourData.SetDirty("INSPKEY");
                     bChanged = true;
                     this.IsValid = false;
@@ -126,13 +126,13 @@ namespace Welririx.AssetManagement.Plant {
                         this.InspectionSampleUnitKey = NullDefault.IntDefault;
                     }
                 }
-                if (value == null || ((IFACServiceInspectionBase)(value)).InspectionNumber==0) {
+                if (value == null || value.InspectionNumber==0) {
                     this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey");
                     this.m_ourData.INSPKEY = 1;
                 }
                 else {
                     this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", value);
-                    this.m_ourData.INSPKEY = ((IFACServiceInspectionBase)(value)).InspectionNumber;
+                    this.m_ourData.INSPKEY = value.InspectionNumber;
                 }
                 this.m_ourData.SetNotNull("INSPKEY");
                 if (bChanged) {

@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool notifyParent = false,propChangedNotify = false;
 				if((value == null && _fACLinkComponentBaseData.COMPKEY != Welririx.Core.Business.NullDefault.IntDefault) || 
-					(value != null && _fACLinkComponentBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey))
+					(value != null && _fACLinkComponentBaseData.COMPKEY != value.AssetKey))
 				{
 					_fACLinkComponentBaseData.SetDirty("COMPKEY");
 					propChangedNotify = true;
@@ -96,15 +96,15 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				if(value == null ||
-					((Welririx.AssetManagement.IAssetBase)value).AssetKey == 0)
+					value.AssetKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Asset", "Asset");
 					_fACLinkComponentBaseData.COMPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Asset", "Asset",(Welririx.Core.Business.IComponent)value);
-					_fACLinkComponentBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey; 
+					SetChild("Welririx.AssetManagement.Asset", "Asset",value);
+					_fACLinkComponentBaseData.COMPKEY = value.AssetKey; 
 				}
 					_fACLinkComponentBaseData.SetNotNull("COMPKEY");
 				if (notifyParent)
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool notifyParent = false,propChangedNotify = false;
 				if((value == null && _fACLinkComponentBaseData.CODE != Welririx.Core.Business.NullDefault.StringDefault) || 
-					(value != null && _fACLinkComponentBaseData.CODE != ((Welririx.Core.Business.IComponentCode)value).Code))
+					(value != null && _fACLinkComponentBaseData.CODE != value.Code))
 				{
 					_fACLinkComponentBaseData.SetDirty("CODE");
 					propChangedNotify = true;
@@ -150,15 +150,15 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				if(value == null ||
-					((Welririx.Core.Business.IComponentCode)value).Code == "")
+					value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType");
 					_fACLinkComponentBaseData.CODE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType",(Welririx.Core.Business.IComponent)value);
-					_fACLinkComponentBaseData.CODE = ((Welririx.Core.Business.IComponentCode)value).Code; 
+					SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType",value);
+					_fACLinkComponentBaseData.CODE = value.Code; 
 				}
 					_fACLinkComponentBaseData.SetNotNull("CODE");
 				if (notifyParent)

@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Plant
 					// Any exception rolls back both tables and adds a critical result that carries
 					// the exception.
 					lrsltResult += RollBackTransaction("A_1043_5263");
-					lrsltResult += new Result(Convert.ToInt64(2031), ResultSeverity.Critical, e);
+					lrsltResult += new Result(2031, ResultSeverity.Critical, e);
 				}
 			}
 			
@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception e)
 				{
 					lrsltResult += RollBackTransaction("U_1043_5263");
-					lrsltResult += new Result(Convert.ToInt64(2032), ResultSeverity.Critical, e);
+					lrsltResult += new Result(2032, ResultSeverity.Critical, e);
 				}
 			}
 			
@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Plant
 				catch (Exception e)
 				{
 					lrsltResult += RollBackTransaction("D_1043_5263");
-					lrsltResult += new Result(Convert.ToInt64(2033), ResultSeverity.Critical, e);
+					lrsltResult += new Result(2033, ResultSeverity.Critical, e);
 				}
 			}
 			

@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.COMPKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.COMPKEY = (int)1; 
+					_fACServiceInspectionBaseData.COMPKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("COMPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref theChild, true);
@@ -352,13 +352,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// An asset record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the asset may be associated with this component at a later point.
-					((IAssetBase)(IAsset)theChild).AssetKey = _fACServiceInspectionBaseData.COMPKEY;
+					((IAsset)theChild).AssetKey = _fACServiceInspectionBaseData.COMPKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.COMPKEY = ((IAssetBase)(IAsset)theChild).AssetKey;
+						_fACServiceInspectionBaseData.COMPKEY = ((IAsset)theChild).AssetKey;
 						InternalOnPropertyChanged("COMPKEY", _fACServiceInspectionBaseData.COMPKEY);
 					}
 
@@ -374,21 +374,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.COMPKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.COMPKEY != ((IAssetBase)value).AssetKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.COMPKEY != value.AssetKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("COMPKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IAssetBase)(value)).AssetKey == 0)
+				if (value == null || value.AssetKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Asset", "Asset");
-					_fACServiceInspectionBaseData.COMPKEY = (int)1;
+					_fACServiceInspectionBaseData.COMPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Asset", "Asset", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+					SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+					_fACServiceInspectionBaseData.COMPKEY = value.AssetKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("COMPKEY");
 
@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.ASSIGNTO == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.ASSIGNTO = (string)" "; 
+					_fACServiceInspectionBaseData.ASSIGNTO = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("ASSIGNTO");
 				}
 				result = GetChild("Welririx.Resources.Employee", "AssignedTo", ref theChild, true);
@@ -595,13 +595,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// An employee record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the employee may be associated with this component at a later point.
-					((IEmployeeBase)(IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.ASSIGNTO;
+					((IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.ASSIGNTO;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.ASSIGNTO = ((IEmployeeBase)(IEmployee)theChild).EmployeeID;
+						_fACServiceInspectionBaseData.ASSIGNTO = ((IEmployee)theChild).EmployeeID;
 						InternalOnPropertyChanged("ASSIGNTO", _fACServiceInspectionBaseData.ASSIGNTO);
 					}
 
@@ -617,21 +617,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.ASSIGNTO != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.ASSIGNTO != ((IEmployeeBase)value).EmployeeID)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.ASSIGNTO != value.EmployeeID)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("ASSIGNTO");
 					tempModified = true;
 				}
 
-				if (value == null || ((IEmployeeBase)(value)).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee", "AssignedTo");
-					_fACServiceInspectionBaseData.ASSIGNTO = (string)" ";
+					_fACServiceInspectionBaseData.ASSIGNTO = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Employee", "AssignedTo", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.ASSIGNTO = ((IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "AssignedTo", value);
+					_fACServiceInspectionBaseData.ASSIGNTO = value.EmployeeID;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("ASSIGNTO");
 
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.BUDGETNUMBER == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.BUDGETNUMBER = (int)1; 
+					_fACServiceInspectionBaseData.BUDGETNUMBER = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref theChild, true);
@@ -666,13 +666,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A budgetnumber record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the budgetnumber may be associated with this component at a later point.
-					((IBudgetNumberBase)(IBudgetNumber)theChild).BudgetNumberKey = _fACServiceInspectionBaseData.BUDGETNUMBER;
+					((IBudgetNumber)theChild).BudgetNumberKey = _fACServiceInspectionBaseData.BUDGETNUMBER;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumberBase)(IBudgetNumber)theChild).BudgetNumberKey;
+						_fACServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumber)theChild).BudgetNumberKey;
 						InternalOnPropertyChanged("BUDGETNUMBER", _fACServiceInspectionBaseData.BUDGETNUMBER);
 					}
 
@@ -688,21 +688,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.BUDGETNUMBER != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.BUDGETNUMBER != ((IBudgetNumberBase)value).BudgetNumberKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.BUDGETNUMBER != value.BudgetNumberKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
 					tempModified = true;
 				}
 
-				if (value == null || ((IBudgetNumberBase)(value)).BudgetNumberKey == 0)
+				if (value == null || value.BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
-					_fACServiceInspectionBaseData.BUDGETNUMBER = (int)1;
+					_fACServiceInspectionBaseData.BUDGETNUMBER = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumberBase)value).BudgetNumberKey;
+					SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", value);
+					_fACServiceInspectionBaseData.BUDGETNUMBER = value.BudgetNumberKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
 
@@ -815,7 +815,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.COMPBY == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.COMPBY = (string)" "; 
+					_fACServiceInspectionBaseData.COMPBY = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("COMPBY");
 				}
 				result = GetChild("Welririx.Resources.Employee", "CompletedBy", ref theChild, true);
@@ -823,13 +823,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// An employee record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the employee may be associated with this component at a later point.
-					((IEmployeeBase)(IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.COMPBY;
+					((IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.COMPBY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.COMPBY = ((IEmployeeBase)(IEmployee)theChild).EmployeeID;
+						_fACServiceInspectionBaseData.COMPBY = ((IEmployee)theChild).EmployeeID;
 						InternalOnPropertyChanged("COMPBY", _fACServiceInspectionBaseData.COMPBY);
 					}
 
@@ -845,21 +845,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.COMPBY != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.COMPBY != ((IEmployeeBase)value).EmployeeID)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.COMPBY != value.EmployeeID)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("COMPBY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IEmployeeBase)(value)).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee", "CompletedBy");
-					_fACServiceInspectionBaseData.COMPBY = (string)" ";
+					_fACServiceInspectionBaseData.COMPBY = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Employee", "CompletedBy", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.COMPBY = ((IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "CompletedBy", value);
+					_fACServiceInspectionBaseData.COMPBY = value.EmployeeID;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("COMPBY");
 
@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.GROUPINSPKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.GROUPINSPKEY = (int)1; 
+					_fACServiceInspectionBaseData.GROUPINSPKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref theChild, true);
@@ -980,13 +980,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A groupinspection record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the groupinspection may be associated with this component at a later point.
-					((IGroupInspectionBase)(IGroupInspection)theChild).GroupInspectionKey = _fACServiceInspectionBaseData.GROUPINSPKEY;
+					((IGroupInspection)theChild).GroupInspectionKey = _fACServiceInspectionBaseData.GROUPINSPKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspectionBase)(IGroupInspection)theChild).GroupInspectionKey;
+						_fACServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspection)theChild).GroupInspectionKey;
 						InternalOnPropertyChanged("GROUPINSPKEY", _fACServiceInspectionBaseData.GROUPINSPKEY);
 					}
 
@@ -1002,21 +1002,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.GROUPINSPKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.GROUPINSPKEY != ((IGroupInspectionBase)value).GroupInspectionKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IGroupInspectionBase)(value)).GroupInspectionKey == 0)
+				if (value == null || value.GroupInspectionKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.GroupInspection", "GroupInspection");
-					_fACServiceInspectionBaseData.GROUPINSPKEY = (int)1;
+					_fACServiceInspectionBaseData.GROUPINSPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspectionBase)value).GroupInspectionKey;
+					SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", value);
+					_fACServiceInspectionBaseData.GROUPINSPKEY = value.GroupInspectionKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
 
@@ -1043,7 +1043,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.GRPINSPSCHEDKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = (int)1; 
+					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref theChild, true);
@@ -1051,13 +1051,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A groupinspectionschedule record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the groupinspectionschedule may be associated with this component at a later point.
-					((IGroupInspectionScheduleBase)(IGroupInspectionSchedule)theChild).GroupInspectionScheduleKey = _fACServiceInspectionBaseData.GRPINSPSCHEDKEY;
+					((IGroupInspectionSchedule)theChild).GroupInspectionScheduleKey = _fACServiceInspectionBaseData.GRPINSPSCHEDKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionScheduleBase)(IGroupInspectionSchedule)theChild).GroupInspectionScheduleKey;
+						_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionSchedule)theChild).GroupInspectionScheduleKey;
 						InternalOnPropertyChanged("GRPINSPSCHEDKEY", _fACServiceInspectionBaseData.GRPINSPSCHEDKEY);
 					}
 
@@ -1073,21 +1073,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.GRPINSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.GRPINSPSCHEDKEY != ((IGroupInspectionScheduleBase)value).GroupInspectionScheduleKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.GRPINSPSCHEDKEY != value.GroupInspectionScheduleKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey == 0)
+				if (value == null || value.GroupInspectionScheduleKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule");
-					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = (int)1;
+					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionScheduleBase)value).GroupInspectionScheduleKey;
+					SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", value);
+					_fACServiceInspectionBaseData.GRPINSPSCHEDKEY = value.GroupInspectionScheduleKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
 
@@ -1114,7 +1114,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.INITBY == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.INITBY = (string)" "; 
+					_fACServiceInspectionBaseData.INITBY = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("INITBY");
 				}
 				result = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref theChild, true);
@@ -1122,13 +1122,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// An employee record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the employee may be associated with this component at a later point.
-					((IEmployeeBase)(IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.INITBY;
+					((IEmployee)theChild).EmployeeID = _fACServiceInspectionBaseData.INITBY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.INITBY = ((IEmployeeBase)(IEmployee)theChild).EmployeeID;
+						_fACServiceInspectionBaseData.INITBY = ((IEmployee)theChild).EmployeeID;
 						InternalOnPropertyChanged("INITBY", _fACServiceInspectionBaseData.INITBY);
 					}
 
@@ -1144,21 +1144,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.INITBY != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.INITBY != ((IEmployeeBase)value).EmployeeID)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.INITBY != value.EmployeeID)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("INITBY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IEmployeeBase)(value)).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee", "InitiatedBy");
-					_fACServiceInspectionBaseData.INITBY = (string)" ";
+					_fACServiceInspectionBaseData.INITBY = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Employee", "InitiatedBy", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.INITBY = ((IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
+					_fACServiceInspectionBaseData.INITBY = value.EmployeeID;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("INITBY");
 
@@ -1228,7 +1228,7 @@ namespace Welririx.AssetManagement.Plant
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
-					((IFACServiceInspectionAttachmentCollectionBase)(IFACServiceInspectionAttachmentCollection)theChild).Inspection = 
+					((IFACServiceInspectionAttachmentCollection)theChild).Inspection = 
 								_fACServiceInspectionBaseData.INSPKEY;
 				}
 				return (IFACServiceInspectionAttachmentCollection)theChild;
@@ -1296,7 +1296,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.INSPSCHEDKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.INSPSCHEDKEY = (int)1; 
+					_fACServiceInspectionBaseData.INSPSCHEDKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref theChild, true);
@@ -1304,13 +1304,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A inspectionschedule record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the inspectionschedule may be associated with this component at a later point.
-					((IInspectionScheduleBase)(IInspectionSchedule)theChild).InspectionScheduleKey = _fACServiceInspectionBaseData.INSPSCHEDKEY;
+					((IInspectionSchedule)theChild).InspectionScheduleKey = _fACServiceInspectionBaseData.INSPSCHEDKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionScheduleBase)(IInspectionSchedule)theChild).InspectionScheduleKey;
+						_fACServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionSchedule)theChild).InspectionScheduleKey;
 						InternalOnPropertyChanged("INSPSCHEDKEY", _fACServiceInspectionBaseData.INSPSCHEDKEY);
 					}
 
@@ -1326,21 +1326,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.INSPSCHEDKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.INSPSCHEDKEY != ((IInspectionScheduleBase)value).InspectionScheduleKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.INSPSCHEDKEY != value.InspectionScheduleKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IInspectionScheduleBase)(value)).InspectionScheduleKey == 0)
+				if (value == null || value.InspectionScheduleKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule");
-					_fACServiceInspectionBaseData.INSPSCHEDKEY = (int)1;
+					_fACServiceInspectionBaseData.INSPSCHEDKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionScheduleBase)value).InspectionScheduleKey;
+					SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", value);
+					_fACServiceInspectionBaseData.INSPSCHEDKEY = value.InspectionScheduleKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
 
@@ -1367,7 +1367,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.INSPSOURCE == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.INSPSOURCE = (string)" "; 
+					_fACServiceInspectionBaseData.INSPSOURCE = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("INSPSOURCE");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref theChild, true);
@@ -1375,13 +1375,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A assetsource record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the assetsource may be associated with this component at a later point.
-					((IComponentCode)(IAssetSource)theChild).Code = _fACServiceInspectionBaseData.INSPSOURCE;
+					((IAssetSource)theChild).Code = _fACServiceInspectionBaseData.INSPSOURCE;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.INSPSOURCE = ((IComponentCode)(IAssetSource)theChild).Code;
+						_fACServiceInspectionBaseData.INSPSOURCE = ((IAssetSource)theChild).Code;
 						InternalOnPropertyChanged("INSPSOURCE", _fACServiceInspectionBaseData.INSPSOURCE);
 					}
 
@@ -1397,21 +1397,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.INSPSOURCE != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.INSPSOURCE != ((IComponentCode)value).Code)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.INSPSOURCE != value.Code)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("INSPSOURCE");
 					tempModified = true;
 				}
 
-				if (value == null || ((IComponentCode)(value)).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetSource", "InspectionSource");
-					_fACServiceInspectionBaseData.INSPSOURCE = (string)" ";
+					_fACServiceInspectionBaseData.INSPSOURCE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.INSPSOURCE = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value);
+					_fACServiceInspectionBaseData.INSPSOURCE = value.Code;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("INSPSOURCE");
 
@@ -1438,7 +1438,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.INSPTYPEKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.INSPTYPEKEY = (int)1; 
+					_fACServiceInspectionBaseData.INSPTYPEKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref theChild, true);
@@ -1446,13 +1446,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A facserviceinspectiontype record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the facserviceinspectiontype may be associated with this component at a later point.
-					((IFACServiceInspectionTypeBase)(IFACServiceInspectionType)theChild).InspectionTypeKey = _fACServiceInspectionBaseData.INSPTYPEKEY;
+					((IFACServiceInspectionType)theChild).InspectionTypeKey = _fACServiceInspectionBaseData.INSPTYPEKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)(IFACServiceInspectionType)theChild).InspectionTypeKey;
+						_fACServiceInspectionBaseData.INSPTYPEKEY = ((IFACServiceInspectionType)theChild).InspectionTypeKey;
 						InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionBaseData.INSPTYPEKEY);
 					}
 
@@ -1468,21 +1468,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IFACServiceInspectionTypeBase)(value)).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType");
-					_fACServiceInspectionBaseData.INSPTYPEKEY = (int)1;
+					_fACServiceInspectionBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", value);
+					_fACServiceInspectionBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
 
@@ -1509,7 +1509,7 @@ namespace Welririx.AssetManagement.Plant
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
-					((IFACServiceInspectionObservationCollectionBase)(IFACServiceInspectionObservationCollection)theChild).InspectionKey = 
+					((IFACServiceInspectionObservationCollection)theChild).InspectionKey = 
 								_fACServiceInspectionBaseData.INSPKEY;
 				}
 				return (IFACServiceInspectionObservationCollection)theChild;
@@ -1579,7 +1579,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.PLANKEY == Welririx.Core.Business.NullDefault.IntDefault )
 				{
-					_fACServiceInspectionBaseData.PLANKEY = (int)1; 
+					_fACServiceInspectionBaseData.PLANKEY = 1; 
 					_fACServiceInspectionBaseData.SetNotNull("PLANKEY");
 				}
 				result = GetChild("Welririx.Planning.Plan", "PlanKey", ref theChild, true);
@@ -1587,13 +1587,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A plan record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the plan may be associated with this component at a later point.
-					((IPlanBase)(IPlan)theChild).PlanKey = _fACServiceInspectionBaseData.PLANKEY;
+					((IPlan)theChild).PlanKey = _fACServiceInspectionBaseData.PLANKEY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.PLANKEY = ((IPlanBase)(IPlan)theChild).PlanKey;
+						_fACServiceInspectionBaseData.PLANKEY = ((IPlan)theChild).PlanKey;
 						InternalOnPropertyChanged("PLANKEY", _fACServiceInspectionBaseData.PLANKEY);
 					}
 
@@ -1609,21 +1609,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.PLANKEY != Welririx.Core.Business.NullDefault.IntDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.PLANKEY != ((IPlanBase)value).PlanKey)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.PLANKEY != value.PlanKey)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("PLANKEY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IPlanBase)(value)).PlanKey == 0)
+				if (value == null || value.PlanKey == 0)
 				{
 					RemoveChild("Welririx.Planning.Plan", "PlanKey");
-					_fACServiceInspectionBaseData.PLANKEY = (int)1;
+					_fACServiceInspectionBaseData.PLANKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Planning.Plan", "PlanKey", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.PLANKEY = ((IPlanBase)value).PlanKey;
+					SetChild("Welririx.Planning.Plan", "PlanKey", value);
+					_fACServiceInspectionBaseData.PLANKEY = value.PlanKey;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("PLANKEY");
 
@@ -1650,7 +1650,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.PRIORITY == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.PRIORITY = (string)" "; 
+					_fACServiceInspectionBaseData.PRIORITY = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("PRIORITY");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref theChild, true);
@@ -1658,13 +1658,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A assetpriority record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the assetpriority may be associated with this component at a later point.
-					((IComponentCode)(IAssetPriority)theChild).Code = _fACServiceInspectionBaseData.PRIORITY;
+					((IAssetPriority)theChild).Code = _fACServiceInspectionBaseData.PRIORITY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.PRIORITY = ((IComponentCode)(IAssetPriority)theChild).Code;
+						_fACServiceInspectionBaseData.PRIORITY = ((IAssetPriority)theChild).Code;
 						InternalOnPropertyChanged("PRIORITY", _fACServiceInspectionBaseData.PRIORITY);
 					}
 
@@ -1680,21 +1680,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.PRIORITY != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.PRIORITY != ((IComponentCode)value).Code)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.PRIORITY != value.Code)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("PRIORITY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IComponentCode)(value)).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetPriority", "Priority");
-					_fACServiceInspectionBaseData.PRIORITY = (string)" ";
+					_fACServiceInspectionBaseData.PRIORITY = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetPriority", "Priority", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.PRIORITY = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value);
+					_fACServiceInspectionBaseData.PRIORITY = value.Code;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("PRIORITY");
 
@@ -1721,7 +1721,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.PROBLEM == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.PROBLEM = (string)" "; 
+					_fACServiceInspectionBaseData.PROBLEM = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("PROBLEM");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref theChild, true);
@@ -1729,13 +1729,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A assetproblem record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the assetproblem may be associated with this component at a later point.
-					((IComponentCode)(IAssetProblem)theChild).Code = _fACServiceInspectionBaseData.PROBLEM;
+					((IAssetProblem)theChild).Code = _fACServiceInspectionBaseData.PROBLEM;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.PROBLEM = ((IComponentCode)(IAssetProblem)theChild).Code;
+						_fACServiceInspectionBaseData.PROBLEM = ((IAssetProblem)theChild).Code;
 						InternalOnPropertyChanged("PROBLEM", _fACServiceInspectionBaseData.PROBLEM);
 					}
 
@@ -1751,21 +1751,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.PROBLEM != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.PROBLEM != ((IComponentCode)value).Code)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.PROBLEM != value.Code)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("PROBLEM");
 					tempModified = true;
 				}
 
-				if (value == null || ((IComponentCode)(value)).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetProblem", "Problem");
-					_fACServiceInspectionBaseData.PROBLEM = (string)" ";
+					_fACServiceInspectionBaseData.PROBLEM = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetProblem", "Problem", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.PROBLEM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value);
+					_fACServiceInspectionBaseData.PROBLEM = value.Code;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("PROBLEM");
 
@@ -1792,7 +1792,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.PROJECT == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.PROJECT = (string)" "; 
+					_fACServiceInspectionBaseData.PROJECT = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("PROJECT");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref theChild, true);
@@ -1800,13 +1800,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A assetproject record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the assetproject may be associated with this component at a later point.
-					((IComponentCode)(IAssetProject)theChild).Code = _fACServiceInspectionBaseData.PROJECT;
+					((IAssetProject)theChild).Code = _fACServiceInspectionBaseData.PROJECT;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.PROJECT = ((IComponentCode)(IAssetProject)theChild).Code;
+						_fACServiceInspectionBaseData.PROJECT = ((IAssetProject)theChild).Code;
 						InternalOnPropertyChanged("PROJECT", _fACServiceInspectionBaseData.PROJECT);
 					}
 
@@ -1822,21 +1822,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.PROJECT != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.PROJECT != ((IComponentCode)value).Code)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.PROJECT != value.Code)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("PROJECT");
 					tempModified = true;
 				}
 
-				if (value == null || ((IComponentCode)(value)).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetProject", "Project");
-					_fACServiceInspectionBaseData.PROJECT = (string)" ";
+					_fACServiceInspectionBaseData.PROJECT = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetProject", "Project", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.PROJECT = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetProject", "Project", value);
+					_fACServiceInspectionBaseData.PROJECT = value.Code;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("PROJECT");
 
@@ -1906,7 +1906,7 @@ namespace Welririx.AssetManagement.Plant
 				IComponent theChild = null;
 				if ( _fACServiceInspectionBaseData.RESPONSIBILITY == Welririx.Core.Business.NullDefault.StringDefault )
 				{
-					_fACServiceInspectionBaseData.RESPONSIBILITY = (string)" "; 
+					_fACServiceInspectionBaseData.RESPONSIBILITY = " "; 
 					_fACServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref theChild, true);
@@ -1914,13 +1914,13 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// A assetresponsibility record needs to be associated with this parent but it has no key provided.  Add a blank 
 					// component to the parent so that the assetresponsibility may be associated with this component at a later point.
-					((IComponentCode)(IAssetResponsibility)theChild).Code = _fACServiceInspectionBaseData.RESPONSIBILITY;
+					((IAssetResponsibility)theChild).Code = _fACServiceInspectionBaseData.RESPONSIBILITY;
 				}
 				else
 				{
 					if ( theChild != null ) 
 					{
-						_fACServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)(IAssetResponsibility)theChild).Code;
+						_fACServiceInspectionBaseData.RESPONSIBILITY = ((IAssetResponsibility)theChild).Code;
 						InternalOnPropertyChanged("RESPONSIBILITY", _fACServiceInspectionBaseData.RESPONSIBILITY);
 					}
 
@@ -1936,21 +1936,21 @@ namespace Welririx.AssetManagement.Plant
 				bool tempModified = false;
 
 				if (( (value == null) && (_fACServiceInspectionBaseData.RESPONSIBILITY != Welririx.Core.Business.NullDefault.StringDefault) )
-						||  (((value != null) && (_fACServiceInspectionBaseData.RESPONSIBILITY != ((IComponentCode)value).Code)))  )
+						||  (((value != null) && (_fACServiceInspectionBaseData.RESPONSIBILITY != value.Code)))  )
 				{
 					_fACServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
 					tempModified = true;
 				}
 
-				if (value == null || ((IComponentCode)(value)).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility");
-					_fACServiceInspectionBaseData.RESPONSIBILITY = (string)" ";
+					_fACServiceInspectionBaseData.RESPONSIBILITY = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", (Welririx.Core.Business.IComponent)value);
-					_fACServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", value);
+					_fACServiceInspectionBaseData.RESPONSIBILITY = value.Code;
 				}
 				_fACServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
 
@@ -1977,7 +1977,7 @@ namespace Welririx.AssetManagement.Plant
 				// If newly created, set the INSPKEY if necessary.
 				if (result[0].Code == 30)
 				{
-					((IFACInspectionSampleUnitCollectionBase)(IFACInspectionSampleUnitCollection)theChild).InspectionKey = 
+					((IFACInspectionSampleUnitCollection)theChild).InspectionKey = 
 								_fACServiceInspectionBaseData.INSPKEY;
 				}
 				return (IFACInspectionSampleUnitCollection)theChild;
@@ -2149,7 +2149,7 @@ namespace Welririx.AssetManagement.Plant
 		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Private)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
-			get	{ return (Welririx.Core.Business.IComponentData)_fACServiceInspectionBaseData; }
+			get	{ return _fACServiceInspectionBaseData; }
 		}
 	
 		#endregion

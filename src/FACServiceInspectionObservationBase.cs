@@ -103,11 +103,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IComponentCode)(IFACComponentType)oComponent).Code = _fACServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((IFACComponentType)oComponent).Code = _fACServiceInspectionObservationBaseData.COMPONENTTYPE;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(IFACComponentType)oComponent).Code;
+					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IFACComponentType)oComponent).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE", _fACServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
 				return (IFACComponentType) oComponent;
@@ -117,20 +117,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("COMPONENTTYPE")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode)value).Code)
+							 value != null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
 					bChanged = true;
 				}
-				if(value == null || ((IComponentCode)value).Code == String.Empty)
+				if(value == null || value.Code == String.Empty)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType");
 					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)value).Code;
+					this.SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", value);
+					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				if (bChanged)
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", ref oChildComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IFACInspectionObsAttachmentCollectionBase)(IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
+					((IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
 				}
 				return (IFACInspectionObsAttachmentCollection) oChildComponent;
 			}
@@ -213,11 +213,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionBase)(IFACServiceInspection)oComponent).InspectionNumber = _fACServiceInspectionObservationBaseData.INSPKEY;
+					((IFACServiceInspection)oComponent).InspectionNumber = _fACServiceInspectionObservationBaseData.INSPKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspectionBase)(IFACServiceInspection)oComponent).InspectionNumber;
+					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspection)oComponent).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY", _fACServiceInspectionObservationBaseData.INSPKEY);
 				}
 				return (IFACServiceInspection) oComponent;
@@ -227,20 +227,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("INSPKEY")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.INSPKEY != ((IFACServiceInspectionBase)value).InspectionNumber)
+							 value != null && _fACServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("INSPKEY");
 					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionBase)value).InspectionNumber == 0)
+				if(value == null || value.InspectionNumber == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey");
 					_fACServiceInspectionObservationBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspectionBase)value).InspectionNumber;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", value);
+					_fACServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if (bChanged)
@@ -380,11 +380,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionTypeObservationBase)(IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fACServiceInspectionObservationBaseData.OBKEY;
+					((IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fACServiceInspectionObservationBaseData.OBKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase)(IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
+					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _fACServiceInspectionObservationBaseData.OBKEY);
 				}
 				return (IFACServiceInspectionTypeObservation) oComponent;
@@ -394,20 +394,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("OBKEY")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.OBKEY != ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)
+							 value != null && _fACServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBKEY");
 					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+				if(value == null || value.ObservationDefinitionKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition");
 					_fACServiceInspectionObservationBaseData.OBKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", value);
+					_fACServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if (bChanged)
@@ -477,11 +477,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionTypeObSeverityBase)(IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fACServiceInspectionObservationBaseData.OBSEVKEY;
+					((IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fACServiceInspectionObservationBaseData.OBSEVKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverityBase)(IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
+					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY", _fACServiceInspectionObservationBaseData.OBSEVKEY);
 				}
 				return (IFACServiceInspectionTypeObSeverity) oComponent;
@@ -491,20 +491,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("OBSEVKEY")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.OBSEVKEY != ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)
+							 value != null && _fACServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
 					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+				if(value == null || value.ObservationSeverityKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity");
 					_fACServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", value);
+					_fACServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if (bChanged)
@@ -758,11 +758,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACInspectionSampleUnitBase)(IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fACServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fACServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnitBase)(IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
+					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT", _fACServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
 				return (IFACInspectionSampleUnit) oComponent;
@@ -772,20 +772,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("SAMPLEUNIT")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey)
+							 value != null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
 					bChanged = true;
 				}
-				if(value == null || ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+				if(value == null || value.InspectionSampleUnitKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit");
 					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", value);
+					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if (bChanged)
@@ -925,11 +925,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fACServiceInspectionObservationBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fACServiceInspectionObservationBaseData.HISTKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
+					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _fACServiceInspectionObservationBaseData.HISTKEY);
 				}
 				return (Welririx.WorkManagement.IWorkOrder) oComponent;
@@ -939,20 +939,20 @@ namespace Welririx.AssetManagement.Plant
 				if(CanAutoLoad("HISTKEY")) { this.LoadByKey(); }
 				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber)
+							 value != null && _fACServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("HISTKEY");
 					bChanged = true;
 				}
-				if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+				if(value == null || value.WorkOrderNumber == 0)
 				{
 					this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_fACServiceInspectionObservationBaseData.HISTKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+					this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+					_fACServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if (bChanged)
@@ -1017,7 +1017,7 @@ namespace Welririx.AssetManagement.Plant
 			oResult = base.CheckChildrenInDatabase();
 			if (ComponentType != null)
 			{
-				oChildResult = ((IComponent)ComponentType).CheckInDatabase();
+				oChildResult = ComponentType.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ComponentType"})));
@@ -1034,7 +1034,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (InspectionKey != null)
 			{
-				oChildResult = ((IComponent)InspectionKey).CheckInDatabase();
+				oChildResult = InspectionKey.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionKey"})));
@@ -1051,7 +1051,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationDefinition != null)
 			{
-				oChildResult = ((IComponent)ObservationDefinition).CheckInDatabase();
+				oChildResult = ObservationDefinition.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743005, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationDefinition"})));
@@ -1068,7 +1068,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationSeverity != null)
 			{
-				oChildResult = ((IComponent)ObservationSeverity).CheckInDatabase();
+				oChildResult = ObservationSeverity.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743006, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationSeverity"})));
@@ -1085,7 +1085,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (SampleUnit != null)
 			{
-				oChildResult = ((IComponent)SampleUnit).CheckInDatabase();
+				oChildResult = SampleUnit.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743008, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"SampleUnit"})));
@@ -1102,7 +1102,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (WorkOrder != null)
 			{
-				oChildResult = ((IComponent)WorkOrder).CheckInDatabase();
+				oChildResult = WorkOrder.CheckInDatabase();
 				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"WorkOrder"})));

@@ -639,14 +639,14 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("UOW")) LoadByKey();
 				// See if there is a change made
 				Boolean bNotify = false;
-				if ((value == null && _fACServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeBaseData.UOW != ((IComponentCode)value).Code))
+				if ((value == null && _fACServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeBaseData.UOW != value.Code))
 				{
 					_fACServiceInspectionTypeBaseData.SetDirty("UOW");
 					bNotify = true;
 				}
 
 				// Set the value
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
 					_fACServiceInspectionTypeBaseData.UOW = " ";
@@ -654,7 +654,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					this.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
-					_fACServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+					_fACServiceInspectionTypeBaseData.UOW = value.Code;
 				}
 				_fACServiceInspectionTypeBaseData.SetNotNull("UOW");
 
@@ -725,7 +725,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				return ((ExpireDate == NullDefault.DateTimeDefault || (DateTime)(ExpireDate) >= DateTime.Now.Date ) );
+				return ((ExpireDate == NullDefault.DateTimeDefault || ExpireDate >= DateTime.Now.Date ) );
 			}
 		}
 		/// <summary>
@@ -793,7 +793,7 @@ namespace Welririx.AssetManagement.Plant
 			if ((this.UnitOfWork != null))
 			{
 				//Check persistence
-				oChildResult = ((IComponent)this.UnitOfWork).CheckInDatabase();
+				oChildResult = this.UnitOfWork.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(5269002L, ResultSeverity.Informational,
@@ -803,7 +803,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					//Check effectivity
-					if ((Boolean)this.IsDirty("UOW")
+					if (this.IsDirty("UOW")
 						&& !((IComponent)this.UnitOfWork).IsEffective
 						&& ((IReadOnlyComponent)this.UnitOfWork).IsLoaded)
 					{

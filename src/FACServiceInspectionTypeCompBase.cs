@@ -121,13 +121,13 @@ namespace Welririx.AssetManagement.Plant
 				if (loResult[0].Code == 30)
 				{
 					// have to rebind key
-					((Welririx.Core.Business.IComponentCode)(Welririx.AssetManagement.Plant.IFACComponentType)loChild).Code = _fACServiceInspectionTypeCompBaseData.COMPTYPE;
+					((Welririx.AssetManagement.Plant.IFACComponentType)loChild).Code = _fACServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
 				else if (loChild != null)
 				{
 					// extract key values
-					_fACServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)(Welririx.AssetManagement.Plant.IFACComponentType)loChild).Code;
-					InternalOnPropertyChanged("COMPTYPE", (object)_fACServiceInspectionTypeCompBaseData.COMPTYPE);
+					_fACServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.AssetManagement.Plant.IFACComponentType)loChild).Code;
+					InternalOnPropertyChanged("COMPTYPE", _fACServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
 				return (Welririx.AssetManagement.Plant.IFACComponentType)loChild;
 			}
@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool lbDirtyStateChanged = false; // does setting this property make the component dirty
 				bool pendingPropertyChanged = false;
-				if ((value == null && _fACServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault || value != null && _fACServiceInspectionTypeCompBaseData.COMPTYPE != ((Welririx.Core.Business.IComponentCode)value).Code))
+				if ((value == null && _fACServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault || value != null && _fACServiceInspectionTypeCompBaseData.COMPTYPE != value.Code))
 				{
 					_fACServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
 					pendingPropertyChanged = true;
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				// save changes in child or add a linkage, if this is sitting in a list at the moment, set the flag
-				if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType");
 					_fACServiceInspectionTypeCompBaseData.COMPTYPE=" ";
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// set the key
 					SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", value);
-					_fACServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)value).Code;
+					_fACServiceInspectionTypeCompBaseData.COMPTYPE = value.Code;
 				}
 				_fACServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Plant
 				// and it has a defined value.
 				if (pendingPropertyChanged)
 				{
-					InternalOnPropertyChanged("COMPTYPE", (object)_fACServiceInspectionTypeCompBaseData.COMPTYPE);
+					InternalOnPropertyChanged("COMPTYPE", _fACServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
 			}
 		}
@@ -193,13 +193,13 @@ namespace Welririx.AssetManagement.Plant
 				if (loResult[0].Code == 30)
 				{
 					// have to rebind key
-					((IFACServiceInspectionTypeBase)(Welririx.AssetManagement.Plant.IFACServiceInspectionType)loChild).InspectionTypeKey = _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+					((Welririx.AssetManagement.Plant.IFACServiceInspectionType)loChild).InspectionTypeKey = _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}
 				else if (loChild != null)
 				{
 					// extract key values
-					_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)(Welririx.AssetManagement.Plant.IFACServiceInspectionType)loChild).InspectionTypeKey;
-					InternalOnPropertyChanged("INSPTYPEKEY", (object)_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
+					_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.Plant.IFACServiceInspectionType)loChild).InspectionTypeKey;
+					InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}
 				return (Welririx.AssetManagement.Plant.IFACServiceInspectionType)loChild;
 			}
@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool lbDirtyStateChanged = false; // does setting this property make the component dirty
 				bool pendingPropertyChanged = false;
-				if ((value == null && _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault || value != null && _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault || value != null && _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_fACServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
 					pendingPropertyChanged = true;
@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				// save changes in child or add a linkage, if this is sitting in a list at the moment, set the flag
-				if (value == null || ((IFACServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType");
 					_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY=1;
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					// set the key
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", value);
-					_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+					_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fACServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.Plant
 				// and it has a defined value.
 				if (pendingPropertyChanged)
 				{
-					InternalOnPropertyChanged("INSPTYPEKEY", (object)_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
+					InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}
 			}
 		}
@@ -289,7 +289,7 @@ namespace Welririx.AssetManagement.Plant
 			loResult = base.CheckChildrenInDatabase();
 			if (ComponentType != null)
 			{
-				loChild =  ((IComponent)ComponentType).CheckInDatabase();
+				loChild =  ComponentType.CheckInDatabase();
 				if (!loChild.IsSuccess)
 				{
 					loResult = loResult.Add(new Result(8054001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (InspectionType != null)
 			{
-				loChild =  ((IComponent)InspectionType).CheckInDatabase();
+				loChild =  InspectionType.CheckInDatabase();
 				if (!loChild.IsSuccess)
 				{
 					loResult = loResult.Add(new Result(8054003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
@@ -588,7 +588,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_fACServiceInspectionTypeCompBaseData.SetDirty("ADDBY");
 							_fACServiceInspectionTypeCompBaseData.ADDBY = (String)value;
-							InternalOnPropertyChanged("ADDBY", (object)_fACServiceInspectionTypeCompBaseData.ADDBY);
+							InternalOnPropertyChanged("ADDBY", _fACServiceInspectionTypeCompBaseData.ADDBY);
 						}
 						if(Component.IsEmptyValue(value))
 						{
@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_fACServiceInspectionTypeCompBaseData.SetDirty("ADDDTTM");
 							_fACServiceInspectionTypeCompBaseData.ADDDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("ADDDTTM", (object)_fACServiceInspectionTypeCompBaseData.ADDDTTM);
+							InternalOnPropertyChanged("ADDDTTM", _fACServiceInspectionTypeCompBaseData.ADDDTTM);
 						}
 						if(Component.IsEmptyValue(value))
 						{
@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_fACServiceInspectionTypeCompBaseData.COMPTYPE = (String)value;
 							NotifyParent();
-							InternalOnPropertyChanged("COMPTYPE", (object)_fACServiceInspectionTypeCompBaseData.COMPTYPE);
+							InternalOnPropertyChanged("COMPTYPE", _fACServiceInspectionTypeCompBaseData.COMPTYPE);
 						}
 						if(Component.IsEmptyValue(value))
 						{
@@ -673,7 +673,7 @@ namespace Welririx.AssetManagement.Plant
 							IsLoaded = false;
 							_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY = (Int32)value;
 							NotifyParent();
-							InternalOnPropertyChanged("INSPTYPEKEY", (object)_fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
+							InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 						}
 						if(Component.IsEmptyValue(value))
 						{
@@ -702,7 +702,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_fACServiceInspectionTypeCompBaseData.SetDirty("MODBY");
 							_fACServiceInspectionTypeCompBaseData.MODBY = (String)value;
-							InternalOnPropertyChanged("MODBY", (object)_fACServiceInspectionTypeCompBaseData.MODBY);
+							InternalOnPropertyChanged("MODBY", _fACServiceInspectionTypeCompBaseData.MODBY);
 						}
 						if(Component.IsEmptyValue(value))
 						{
@@ -731,7 +731,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							_fACServiceInspectionTypeCompBaseData.SetDirty("MODDTTM");
 							_fACServiceInspectionTypeCompBaseData.MODDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("MODDTTM", (object)_fACServiceInspectionTypeCompBaseData.MODDTTM);
+							InternalOnPropertyChanged("MODDTTM", _fACServiceInspectionTypeCompBaseData.MODDTTM);
 						}
 						if(Component.IsEmptyValue(value))
 						{

@@ -70,11 +70,11 @@ namespace Welririx.AssetManagement.Plant
 				
 				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionTypeBase) ((IFACServiceInspectionType) oChild)).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IFACServiceInspectionType) oChild).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
 				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)((IFACServiceInspectionType) oChild)).InspectionTypeKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionType) oChild).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY",  _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
 				
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bNotify = false;
 				bool bChange = false;
-				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey)) 
+				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey)) 
 				{
 					_fACServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					bChange = true;
@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				
-				if ( value == null || ((IFACServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if ( value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey");
 					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", value);
 					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 
-						((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+						value.InspectionTypeKey;
 				}
 				_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 
@@ -129,11 +129,11 @@ namespace Welririx.AssetManagement.Plant
 				
 				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionDetailBase) ((IFACServiceInspectionDetail) oChild)).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					((IFACServiceInspectionDetail) oChild).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				}
 				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetailBase)((IFACServiceInspectionDetail) oChild)).ServiceInspDetailKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetail) oChild).ServiceInspDetailKey;
 					InternalOnPropertyChanged("INSPDETAILKEY",  _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
 				
@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				bool bNotify = false;
 				bool bChange = false;
-				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey)) 
+				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey)) 
 				{
 					_fACServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					bChange = true;
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				
-				if ( value == null || ((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey == 0)
+				if ( value == null || value.ServiceInspDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey");
 					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", value);
 					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 
-						((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey;
+						value.ServiceInspDetailKey;
 				}
 				_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 
@@ -348,9 +348,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "AddedBy";
 						oSchemaColumn.DataType        = "V";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)30;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 30;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", oSchemaColumn);
@@ -360,9 +360,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "AddedDateTime";
 						oSchemaColumn.DataType        = "T";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "GETDATE()";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", oSchemaColumn);
@@ -372,9 +372,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "InspTypeKey";
 						oSchemaColumn.DataType        = "I";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.FKey            = "AssetManagement.Plant.FACSERVICEINSPTYPE";
@@ -390,9 +390,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "LastModifiedBy";
 						oSchemaColumn.DataType        = "V";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)30;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 30;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", oSchemaColumn);
@@ -402,9 +402,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "LastModifiedDateTime";
 						oSchemaColumn.DataType        = "T";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", oSchemaColumn);
@@ -414,9 +414,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "ServiceInspDetailKey";
 						oSchemaColumn.DataType        = "I";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.FKey            = "AssetManagement.Plant.FACSERVICEINSPDETAIL";

@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Plant
 				childResult = base.GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oIndex, true);
 				if( childResult[0].Code == 30 )
 				{
-					((IAssetInspectionIndexBase)(IAssetInspectionIndex)(oIndex)).InspectionIndexKey = _fACServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((IAssetInspectionIndex)(oIndex)).InspectionIndexKey = _fACServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}
 				else
 				{
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Plant
 					//to avoid overriding any changes, do not do this if the field has been modified.
 					if( oIndex != null)
 					{
-						_fACServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)(IAssetInspectionIndex)(oIndex)).InspectionIndexKey;
+						_fACServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndex)(oIndex)).InspectionIndexKey;
 						base.InternalOnPropertyChanged("INDEXKEY",_fACServiceInspectionTypeIndexBaseData.INDEXKEY);
 					}
 				}
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bOnPropChanged = false;
 				// NotifyParent when setting adding a new link and setting existing non-null to a null
 				if ((value == null && _fACServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault)
-					|| (value != null && _fACServiceInspectionTypeIndexBaseData.INDEXKEY != ((IAssetInspectionIndexBase)(value)).InspectionIndexKey))
+					|| (value != null && _fACServiceInspectionTypeIndexBaseData.INDEXKEY != value.InspectionIndexKey))
 			   	{
 					_fACServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					bOnPropChanged = true;
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Plant
 					bNotifyParent = true;
 			   	}
 			    
-			   	if (value == null || ((IAssetInspectionIndexBase)(value)).InspectionIndexKey == 0)
+			   	if (value == null || value.InspectionIndexKey == 0)
 			   	{
 					base.RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_fACServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.Plant
 			   	else
 			   	{
 					base.SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index",value);
-					_fACServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)(value)).InspectionIndexKey;
+					_fACServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 			    
 			    _fACServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -165,7 +165,7 @@ namespace Welririx.AssetManagement.Plant
 				childResult = base.GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oInspectionType, true);
 				if( childResult[0].Code == 30 )
 				{
-					((IFACServiceInspectionTypeBase)(IFACServiceInspectionType)(oInspectionType)).InspectionTypeKey = _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IFACServiceInspectionType)(oInspectionType)).InspectionTypeKey = _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}
 				else
 				{
@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.Plant
 					//to avoid overriding any changes, do not do this if the field has been modified.
 					if( oInspectionType != null)
 					{
-						_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)(IFACServiceInspectionType)(oInspectionType)).InspectionTypeKey;
+						_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFACServiceInspectionType)(oInspectionType)).InspectionTypeKey;
 						base.InternalOnPropertyChanged("INSPTYPEKEY",_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 					}
 				}
@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bOnPropChanged = false;
 				// NotifyParent when setting adding a new link and setting existing non-null to a null
 				if ((value == null && _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault)
-					|| (value != null && _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)(value)).InspectionTypeKey))
+					|| (value != null && _fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 			   	{
 					_fACServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					bOnPropChanged = true;
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Plant
 					bNotifyParent = true;
 			   	}
 			    
-			   	if (value == null || ((IFACServiceInspectionTypeBase)(value)).InspectionTypeKey == 0)
+			   	if (value == null || value.InspectionTypeKey == 0)
 			   	{
 					base.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType");
 					_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.Plant
 			   	else
 			   	{
 					base.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType",value);
-					_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)(value)).InspectionTypeKey;
+					_fACServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 			    
 			    _fACServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -268,8 +268,8 @@ namespace Welririx.AssetManagement.Plant
 	
 			if (Index != null)
 			{
-				childResult = ((IComponent)Index).CheckInDatabase();
-				if(!((Result)childResult).IsSuccess)
+				childResult = Index.CheckInDatabase();
+				if(!childResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(5273001L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Index")));
 						theResult = theResult.Add(childResult);
@@ -291,8 +291,8 @@ namespace Welririx.AssetManagement.Plant
 	
 			if (InspectionType != null)
 			{
-				childResult = ((IComponent)InspectionType).CheckInDatabase();
-				if(!((Result)childResult).IsSuccess)
+				childResult = InspectionType.CheckInDatabase();
+				if(!childResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(5273003L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspectionType")));
 						theResult = theResult.Add(childResult);

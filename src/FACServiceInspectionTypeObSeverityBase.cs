@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild( "Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinitionKey", value );
-					_fACServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase) value).ObservationDefinitionKey;
+					_fACServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 
 				_fACServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				if( CanAutoLoad( "SEVERITY" ) )
 					LoadByKey();
-				return (string) _fACServiceInspectionTypeObSeverityBaseData.SEVERITY;
+				return _fACServiceInspectionTypeObSeverityBaseData.SEVERITY;
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				if( CanAutoLoad( "SEVDESC" ) )
 					LoadByKey();
-				return (string) _fACServiceInspectionTypeObSeverityBaseData.SEVDESC;
+				return _fACServiceInspectionTypeObSeverityBaseData.SEVDESC;
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			get
 			{
-				return (int) _fACServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+				return _fACServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				if( CanAutoLoad( "WEIGHTINGFACTOR" ) )
 					LoadByKey();
-				return (double) _fACServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR;
+				return _fACServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR;
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if( ObservationDefinitionKey != null )
 			{
-				childResult = ( (IComponent) ObservationDefinitionKey ).CheckInDatabase();
+				childResult = ObservationDefinitionKey.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 8188001, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[]{ "ObservationDefinitionKey" } ) ) );

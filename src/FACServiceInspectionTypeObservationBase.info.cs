@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					changed = true;
@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 				}
 
-				if (value == null || ((IFACServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType");
 					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IFACServiceInspectionType parent of this class object.
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				if (changed)
@@ -560,13 +560,13 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IInspectionTypeObservationGroup)value).Code))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					changed = true;
 				}
 
-				if (value == null || ((IInspectionTypeObservationGroup)value).Code == string.Empty)
+				if (value == null || value.Code == string.Empty)
 				{
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup");
 					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
@@ -576,7 +576,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IInspectionTypeObservationGroup parent of this class object.
 					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)value).Code;
+					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				if (changed)
@@ -665,13 +665,13 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBUM != ((IPlantUnitOfMeasure)value).Code))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					changed = true;
 				}
 
-				if (value == null || ((IPlantUnitOfMeasure)value).Code == string.Empty)
+				if (value == null || value.Code == string.Empty)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure");
 					_fACServiceInspectionTypeObservationBaseData.OBUM = " ";
@@ -681,7 +681,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IPlantUnitOfMeasure parent of this class object.
 					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)value).Code;
+					_fACServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				if (changed)

@@ -449,12 +449,12 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			bool changed = false;
-			if ((value == null && _plantFacilityBaseData.BUDGETKEY != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BUDGETKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
+			if ((value == null && _plantFacilityBaseData.BUDGETKEY != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BUDGETKEY != value.BudgetNumberKey))
 			{
 				_plantFacilityBaseData.SetDirty("BUDGETKEY");
 				changed = true;
 			}
-			if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
+			if (value == null || value.BudgetNumberKey == 0)
 			{
 				RemoveChild("Welririx.Resources.BudgetNumber", "Budget");
 				_plantFacilityBaseData.BUDGETKEY = 1;
@@ -462,7 +462,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			else
 			{
 				SetChild("Welririx.Resources.BudgetNumber", "Budget", value);
-				_plantFacilityBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
+				_plantFacilityBaseData.BUDGETKEY = value.BudgetNumberKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BUDGETKEY");
 			if (changed)
@@ -545,12 +545,12 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			bool changed = false;
-			if ((value == null && _plantFacilityBaseData.BLDGFLOOR != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey))
+			if ((value == null && _plantFacilityBaseData.BLDGFLOOR != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGFLOOR != value.FloorDetailKey))
 			{
 				_plantFacilityBaseData.SetDirty("BLDGFLOOR");
 				changed = true;
 			}
-			if (value == null || ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey == 0)
+			if (value == null || value.FloorDetailKey == 0)
 			{
 				RemoveChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor");
 				_plantFacilityBaseData.BLDGFLOOR = 1;
@@ -558,7 +558,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			else
 			{
 				SetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", value);
-				_plantFacilityBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
+				_plantFacilityBaseData.BLDGFLOOR = value.FloorDetailKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BLDGFLOOR");
 			if (changed)
@@ -602,12 +602,12 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 				LoadByKey();
 			}
 			bool changed = false;
-			if ((value == null && _plantFacilityBaseData.BLDGROOM != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey))
+			if ((value == null && _plantFacilityBaseData.BLDGROOM != NullDefault.IntDefault) || (value != null && _plantFacilityBaseData.BLDGROOM != value.RoomDetailKey))
 			{
 				_plantFacilityBaseData.SetDirty("BLDGROOM");
 				changed = true;
 			}
-			if (value == null || ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey == 0)
+			if (value == null || value.RoomDetailKey == 0)
 			{
 				RemoveChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom");
 				_plantFacilityBaseData.BLDGROOM = 1;
@@ -615,7 +615,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			else
 			{
 				SetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", value);
-				_plantFacilityBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
+				_plantFacilityBaseData.BLDGROOM = value.RoomDetailKey;
 			}
 			_plantFacilityBaseData.SetNotNull("BLDGROOM");
 			if (changed)
