@@ -81,20 +81,12 @@ namespace Welririx.AssetManagement.Plant
 		/// <summary>Check Required Properties are filled</summary>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckAllRequired();
-				
-			return oResult;
+			return base.CheckAllRequired();
 		}
 		//This fns checks children of table in the database
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckChildrenInDatabase();
-				
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 		
 	    /// <summary>Get a data value from the underlying Data store</summary>
@@ -169,8 +161,7 @@ namespace Welririx.AssetManagement.Plant
 		
 		public static Result GetFKRelationships( ref RelationPool oFKRelationships )
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		}
 		
 		public static Result GetSchemaTable( out SchemaTable oTable )

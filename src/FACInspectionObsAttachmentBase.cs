@@ -309,11 +309,7 @@ namespace Welririx.AssetManagement.Plant
 		
         protected override Welririx.Core.Result CheckAllRequired()
         {
-            Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-	                
-            oResult = base.CheckAllRequired();		
-            
-            return oResult;
+            return base.CheckAllRequired();
         }
         
         protected override Welririx.Core.Result CheckChildrenInDatabase()

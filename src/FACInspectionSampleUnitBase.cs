@@ -370,10 +370,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         
         protected override Result CheckAllRequired () {
-            Result rRes = Result.Success;
-            Result rTemp = Result.Success;
-            rRes = base.CheckAllRequired();
-            return rRes;
+            return base.CheckAllRequired();
         }
         
         protected override Result CheckChildrenInDatabase () {
@@ -688,8 +685,7 @@ namespace Welririx.AssetManagement.Plant {
         }
         
         public static string GetTableNameOfChildCollection (string sFKCommonID) {
-            string sTableName = null;
-            return sTableName;
+            return null;
         }
         
         protected override Result GetTheSchemaTable (out SchemaTable oTable) {

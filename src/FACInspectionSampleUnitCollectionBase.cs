@@ -236,13 +236,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public new static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			#region Variables
-
-			Result result = Result.Success;
-			#endregion
-
-			result = FACInspectionSampleUnitBase.GetSchemaTable(out oTable);
-			return result;
+			return FACInspectionSampleUnitBase.GetSchemaTable(out oTable);
 		}
 
 
@@ -250,12 +244,10 @@ namespace Welririx.AssetManagement.Plant
 		{
 			#region Variables
 
-			Result result = Result.Success;
 			oTable = null;
 			#endregion
 
-			result = FACInspectionSampleUnitBase.GetSchemaTable(out oTable);
-			return result;
+			return FACInspectionSampleUnitBase.GetSchemaTable(out oTable);
 		}
 
 

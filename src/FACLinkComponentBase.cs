@@ -246,11 +246,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns></returns>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			Result compKeyResult = Result.Success;
-			result = base.CheckAllRequired();
-			
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -502,8 +498,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <param name="sFKCommonID">The constant value for the collection</param>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string tableName = null;
-			return tableName;
+			return null;
 		}
 
 		/// <summary>

@@ -226,10 +226,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>See <see cref="ComponentBase.CheckAllRequired"/>.</returns>
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result oCheckRequiredResult = Result.Success;
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
         /// <summary>
         /// See <see cref="ComponentBase.CheckChildrenInDatabase"/>.

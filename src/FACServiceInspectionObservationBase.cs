@@ -998,7 +998,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
 			oResult = base.CheckAllRequired();
 			if(IsNull("OBSKEY") && base.ComponentStatus != ComponentProcessStatus.New)
 			{

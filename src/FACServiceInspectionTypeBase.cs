@@ -763,7 +763,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oChildResult = Result.Success;
 			oResult = base.CheckAllRequired();
 			// Check to see if the InspectionType property has a value.
 			if (this.IsNull("INSPTYPE"))

@@ -276,10 +276,7 @@ namespace Welririx.AssetManagement.Plant
 
 		override protected Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result loResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result loChild = Welririx.Core.Result.Success;
-			loResult =  base.CheckAllRequired();
-			return loResult;
+			return base.CheckAllRequired();
 		}
 
 		override protected Welririx.Core.Result CheckChildrenInDatabase()

@@ -192,13 +192,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-
-
-
-			oResult = base.CheckAllRequired(); //Calls CheckAllRequired of parent
-			return oResult;
+			return base.CheckAllRequired(); //Calls CheckAllRequired of parent
 		}
 
 		protected override Result CheckChildrenInDatabase()

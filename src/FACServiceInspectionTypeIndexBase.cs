@@ -250,11 +250,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>An object specifying whether all the required fields are filled. If there are missing fields, System.Result[1] will specify the missing fields.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result theResult = Result.Success;
-			
-			theResult = base.CheckAllRequired();
-			
-			return theResult;
+			return base.CheckAllRequired();
 		}
 		#endregion
 
@@ -545,9 +541,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns></returns>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{	
-			string sTableName = null;
-			
-			return sTableName;
+			return null;
 		}
 		#endregion		
 	

@@ -800,7 +800,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result tempResult = Result.Success;
 
 			/// Call Component.CheckAllRequired() which will check
 			///  required system defined data store component attributes

@@ -83,10 +83,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Returns whether all required fields have values.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			Result rslt = Result.Success;
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 		/// <summary>
 		/// Checks whether required parent object(s) exist in database.
@@ -94,10 +91,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Returns whether required parent object(s) exist in database.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			Result rslt = Result.Success;
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 				/// <summary>
 /// Returns class member value.
@@ -175,8 +169,7 @@ public override object GetDataValue(string name)
 /// <returns>Returns the class's relationship(s) with other classes (FK => PK).</returns>
 public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 {
-	Result result = Result.Success;
-	return result;
+	return Result.Success;
 }
 
 /// <summary>

@@ -67,14 +67,10 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>success or failure of checking children in database</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result r = Result.Success;
-
       // Assigning the property to itself runs its setter again before the base check, so any work
       // the setter does is redone with the current value.
       StreetSegment = StreetSegment;
-			r = base.CheckChildrenInDatabase();
-
-			return r;
+			return base.CheckChildrenInDatabase();
 		}		
 		#endregion
 

@@ -1139,9 +1139,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 
 	protected override Result CheckAllRequired()
 	{
-		Result result = Result.Success;
-		result = base.CheckAllRequired();
-		return result;
+		return base.CheckAllRequired();
 	}
 
 	/// <summary>

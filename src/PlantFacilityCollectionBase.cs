@@ -777,8 +777,7 @@ namespace Welririx.AssetManagement.Plant
 		public override object GetDataValue(string name)
 		{
 			object result = null;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDRKEY":
 				if (base.CanAutoLoad(name))
@@ -927,8 +926,7 @@ namespace Welririx.AssetManagement.Plant
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDRKEY":
 				if (base.CanAutoLoad(name))
