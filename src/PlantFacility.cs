@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Plant
         try
         {
           // set Asset Type
-          AssetType.AssetType = 4;
+          AssetType.AssetType = AssetTypes.PlantFacility;
 
           // add the asset
 
