@@ -81,20 +81,12 @@ namespace Welririx.AssetManagement.Plant
 		/// <summary>Check Required Properties are filled</summary>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckAllRequired();
-				
-			return oResult;
+			return base.CheckAllRequired();
 		}
 		//This fns checks children of table in the database
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckChildrenInDatabase();
-				
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 		
 	    /// <summary>Get a data value from the underlying Data store</summary>
@@ -102,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Value of the Data Item</returns>
 		public override object GetDataValue(string name)
 		{
-			object o = null;
+			object oValue = null;
 
 			switch (name.ToUpper())
 			{
@@ -111,66 +103,65 @@ namespace Welririx.AssetManagement.Plant
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.ADDBY; 
+					oValue = _fACComponentTypeBaseData.ADDBY; 
 					break;
 				case "ADDDTTM":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.ADDDTTM; 
+					oValue = _fACComponentTypeBaseData.ADDDTTM; 
 					break;
 				case "CODE":
 					
-					o = _fACComponentTypeBaseData.CODE; 
+					oValue = _fACComponentTypeBaseData.CODE; 
 					break;
 				case "DESCRIPT":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.DESCRIPT; 
+					oValue = _fACComponentTypeBaseData.DESCRIPT; 
 					break;
 				case "EFFDATE":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.EFFDATE; 
+					oValue = _fACComponentTypeBaseData.EFFDATE; 
 					break;
 				case "EXPDATE":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.EXPDATE; 
+					oValue = _fACComponentTypeBaseData.EXPDATE; 
 					break;
 				case "MODBY":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.MODBY; 
+					oValue = _fACComponentTypeBaseData.MODBY; 
 					break;
 				case "MODDTTM":
 					if (base.CanAutoLoad(name))
 					{
 						LoadByKey();//this will make sure that the other properites are not uninitialized
 					}
-					o = _fACComponentTypeBaseData.MODDTTM; 
+					oValue = _fACComponentTypeBaseData.MODDTTM; 
 					break;
 				default:
-					o = base.GetDataValue( name );
+					oValue = base.GetDataValue( name );
 					break;
 			}
 
-			return o;
+			return oValue;
 		}
 		
 		public static Result GetFKRelationships( ref RelationPool oFKRelationships )
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		}
 		
 		public static Result GetSchemaTable( out SchemaTable oTable )
@@ -197,7 +188,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_ADDBY.CommonID = @"AddedBy";
 						oSCHEMA_ADDBY.DataType = @"V";
 						oSCHEMA_ADDBY.ParentObject = oTable;
-						oSCHEMA_ADDBY.Length = Convert.ToInt16("30");
+						oSCHEMA_ADDBY.Length = 30;
 						oSCHEMA_ADDBY.UseSearchOrder = 0;
 						oSCHEMA_ADDBY.ShowSearchOrder = 0;
 						oSCHEMA_ADDBY.DefaultValue = @"";
@@ -210,7 +201,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_ADDDTTM.CommonID = @"AddedDateTime";
 						oSCHEMA_ADDDTTM.DataType = @"T";
 						oSCHEMA_ADDDTTM.ParentObject = oTable;
-						oSCHEMA_ADDDTTM.Length = Convert.ToInt16("0");
+						oSCHEMA_ADDDTTM.Length = 0;
 						oSCHEMA_ADDDTTM.UseSearchOrder = 0;
 						oSCHEMA_ADDDTTM.ShowSearchOrder = 0;
 						oSCHEMA_ADDDTTM.DefaultValue = @"GETDATE()";
@@ -223,7 +214,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_CODE.CommonID = @"Code";
 						oSCHEMA_CODE.DataType = @"V";
 						oSCHEMA_CODE.ParentObject = oTable;
-						oSCHEMA_CODE.Length = Convert.ToInt16("10");
+						oSCHEMA_CODE.Length = 10;
 						oSCHEMA_CODE.UseSearchOrder = 1;
 						oSCHEMA_CODE.ShowSearchOrder = 1;
 						oSCHEMA_CODE.DefaultValue = @"";
@@ -239,7 +230,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_DESCRIPT.CommonID = @"Description";
 						oSCHEMA_DESCRIPT.DataType = @"V";
 						oSCHEMA_DESCRIPT.ParentObject = oTable;
-						oSCHEMA_DESCRIPT.Length = Convert.ToInt16("300");
+						oSCHEMA_DESCRIPT.Length = 300;
 						oSCHEMA_DESCRIPT.UseSearchOrder = 2;
 						oSCHEMA_DESCRIPT.ShowSearchOrder = 2;
 						oSCHEMA_DESCRIPT.DefaultValue = @"";
@@ -252,7 +243,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_EFFDATE.CommonID = @"EffectiveDate";
 						oSCHEMA_EFFDATE.DataType = @"T";
 						oSCHEMA_EFFDATE.ParentObject = oTable;
-						oSCHEMA_EFFDATE.Length = Convert.ToInt16("0");
+						oSCHEMA_EFFDATE.Length = 0;
 						oSCHEMA_EFFDATE.UseSearchOrder = 0;
 						oSCHEMA_EFFDATE.ShowSearchOrder = 3;
 						oSCHEMA_EFFDATE.DefaultValue = @"";
@@ -265,7 +256,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_EXPDATE.CommonID = @"ExpireDate";
 						oSCHEMA_EXPDATE.DataType = @"T";
 						oSCHEMA_EXPDATE.ParentObject = oTable;
-						oSCHEMA_EXPDATE.Length = Convert.ToInt16("0");
+						oSCHEMA_EXPDATE.Length = 0;
 						oSCHEMA_EXPDATE.UseSearchOrder = 0;
 						oSCHEMA_EXPDATE.ShowSearchOrder = 4;
 						oSCHEMA_EXPDATE.DefaultValue = @"";
@@ -278,7 +269,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_MODBY.CommonID = @"LastModifiedBy";
 						oSCHEMA_MODBY.DataType = @"V";
 						oSCHEMA_MODBY.ParentObject = oTable;
-						oSCHEMA_MODBY.Length = Convert.ToInt16("30");
+						oSCHEMA_MODBY.Length = 30;
 						oSCHEMA_MODBY.UseSearchOrder = 0;
 						oSCHEMA_MODBY.ShowSearchOrder = 0;
 						oSCHEMA_MODBY.DefaultValue = @"";
@@ -291,7 +282,7 @@ namespace Welririx.AssetManagement.Plant
 						oSCHEMA_MODDTTM.CommonID = @"LastModifiedDateTime";
 						oSCHEMA_MODDTTM.DataType = @"T";
 						oSCHEMA_MODDTTM.ParentObject = oTable;
-						oSCHEMA_MODDTTM.Length = Convert.ToInt16("0");
+						oSCHEMA_MODDTTM.Length = 0;
 						oSCHEMA_MODDTTM.UseSearchOrder = 0;
 						oSCHEMA_MODDTTM.ShowSearchOrder = 0;
 						oSCHEMA_MODDTTM.DefaultValue = @"";
@@ -757,31 +748,31 @@ namespace Welririx.AssetManagement.Plant
 	    /// <returns>Result</returns>
 		public override Result Delete()
 		{
-			Result Result = Result.Success;
+			Result oResult = Result.Success;
 			
-			Result = BeginTransaction( "D_1043_6127" );
-			if (Result.IsSuccess)
+			oResult = BeginTransaction( "D_1043_6127" );
+			if (oResult.IsSuccess)
 			{
 				try
 				{
-					Result = DeleteInternal();
+					oResult = DeleteInternal();
 					
-					if (Result.IsSuccess)
+					if (oResult.IsSuccess)
 					{
-						Result = CommitTransaction( "D_1043_6127" );
+						oResult = CommitTransaction( "D_1043_6127" );
 					}
 					else
 					{
-						Result += RollBackTransaction( "D_1043_6127" );
+						oResult += RollBackTransaction( "D_1043_6127" );
 					}
 				}
 				catch (Exception ex)
 				{
-					Result += RollBackTransaction( "D_1043_6127" );
-					Result += new Result( 2033, ResultSeverity.Error, ex );
+					oResult += RollBackTransaction( "D_1043_6127" );
+					oResult += new Result( 2033, ResultSeverity.Error, ex );
 				}
 			}
-			return Result;
+			return oResult;
 		}
 		#endregion
 		

@@ -277,20 +277,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey)))
+        if (((value == null) && (_fACIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.COMPKEY != value.AssetKey)))
         {
           _fACIndexHistoryBaseData.SetDirty("COMPKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IAssetBase)value).AssetKey == 0))
+        if ((value == null) || (value.AssetKey == 0))
         {
           RemoveChild("Welririx.AssetManagement.Asset", "Asset");
           _fACIndexHistoryBaseData.COMPKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-          _fACIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+          _fACIndexHistoryBaseData.COMPKEY = value.AssetKey;
         }
         _fACIndexHistoryBaseData.SetNotNull("COMPKEY");
         if ( oApplyProperty )
@@ -352,20 +352,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey)))
+        if (((value == null) && (_fACIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey)))
         {
           _fACIndexHistoryBaseData.SetDirty("INDEXKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IAssetInspectionIndexBase)value).InspectionIndexKey == 0))
+        if ((value == null) || (value.InspectionIndexKey == 0))
         {
           RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
           _fACIndexHistoryBaseData.INDEXKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-          _fACIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+          _fACIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
         }
         _fACIndexHistoryBaseData.SetNotNull("INDEXKEY");
         if ( oApplyProperty )
@@ -617,20 +617,20 @@ namespace Welririx.AssetManagement.Plant
           LoadByKey();
         }
         Boolean oApplyProperty = false;
-        if (((value == null) && (_fACIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber)))
+        if (((value == null) && (_fACIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault)) || ((value != null) && (_fACIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber)))
         {
           _fACIndexHistoryBaseData.SetDirty("HISTKEY");
           oApplyProperty = true;
         }
-        if ((value == null) || (((IWorkOrderBase)value).WorkOrderNumber == 0))
+        if ((value == null) || (value.WorkOrderNumber == 0))
         {
           RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
           _fACIndexHistoryBaseData.HISTKEY = 1;
         }
         else
         {
-                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-          _fACIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+          _fACIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
         }
         _fACIndexHistoryBaseData.SetNotNull("HISTKEY");
         if ( oApplyProperty )
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement.Plant
       oResult = base.CheckChildrenInDatabase();
       if (Asset != null)
       {
-        oPartialResult = ((IComponent)Asset).CheckInDatabase();
+        oPartialResult = Asset.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -741,7 +741,7 @@ namespace Welririx.AssetManagement.Plant
       }
       if (Index != null)
       {
-        oPartialResult = ((IComponent)Index).CheckInDatabase();
+        oPartialResult = Index.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Index")));
@@ -760,7 +760,7 @@ namespace Welririx.AssetManagement.Plant
       }
       if (WorkOrder != null)
       {
-        oPartialResult = ((IComponent)WorkOrder).CheckInDatabase();
+        oPartialResult = WorkOrder.CheckInDatabase();
         if (!oPartialResult.IsSuccess)
         {
           oResult = oResult.Add(new Result(5261002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
@@ -792,7 +792,7 @@ namespace Welririx.AssetManagement.Plant
     /// <param name="name">The name of the column to get the data value object for.</param>
     public override object GetDataValue(string name)
     {
-      object oUnknown = null;
+      object oValue = null;
       switch (name.ToUpper())
       {
         case "ADDBY":
@@ -800,7 +800,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.ADDBY;
+          oValue = _fACIndexHistoryBaseData.ADDBY;
           break;
 
         case "ADDDTTM":
@@ -808,7 +808,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.ADDDTTM;
+          oValue = _fACIndexHistoryBaseData.ADDDTTM;
           break;
 
         case "COMPKEY":
@@ -816,7 +816,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.COMPKEY;
+          oValue = _fACIndexHistoryBaseData.COMPKEY;
           break;
 
         case "HISTKEY":
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.HISTKEY;
+          oValue = _fACIndexHistoryBaseData.HISTKEY;
           break;
 
         case "INDEXKEY":
@@ -832,7 +832,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INDEXKEY;
+          oValue = _fACIndexHistoryBaseData.INDEXKEY;
           break;
 
         case "INDEXVAL":
@@ -840,11 +840,11 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INDEXVAL;
+          oValue = _fACIndexHistoryBaseData.INDEXVAL;
           break;
 
         case "INDHISTKEY":
-          oUnknown = _fACIndexHistoryBaseData.INDHISTKEY;
+          oValue = _fACIndexHistoryBaseData.INDHISTKEY;
           break;
 
         case "INSPCATEGORY":
@@ -852,7 +852,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPCATEGORY;
+          oValue = _fACIndexHistoryBaseData.INSPCATEGORY;
           break;
 
         case "INSPDATE":
@@ -860,7 +860,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPDATE;
+          oValue = _fACIndexHistoryBaseData.INSPDATE;
           break;
 
         case "INSPKEY":
@@ -868,7 +868,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.INSPKEY;
+          oValue = _fACIndexHistoryBaseData.INSPKEY;
           break;
 
         case "MODBY":
@@ -876,7 +876,7 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.MODBY;
+          oValue = _fACIndexHistoryBaseData.MODBY;
           break;
 
         case "MODDTTM":
@@ -884,14 +884,14 @@ namespace Welririx.AssetManagement.Plant
           {
             LoadByKey();
           }
-          oUnknown = _fACIndexHistoryBaseData.MODDTTM;
+          oValue = _fACIndexHistoryBaseData.MODDTTM;
           break;
 
         default:
-          oUnknown = base.GetDataValue(name);
+          oValue = base.GetDataValue(name);
           break;
       }
-      return oUnknown;
+      return oValue;
     }
     /// <summary>
     /// <para>

@@ -98,41 +98,41 @@ namespace Welririx.AssetManagement.Plant
                     if (m_SchemaTable == null)
                     {
                         {
-                            SchemaTable oTable2 = new SchemaTable();
-                            oTable2.Name = "FACATTCHMTSRVINSP";
-                            oTable2.Owner = "AssetManagement_Plant";
-                            oTable2.CommonID = "FACServiceInspectionAttachment";
-                            oTable2.ProductFamily = "AssetManagement.Plant";
-                            oTable2.HasNullRec = false;
-                            oTable2.Moniker = "Welririx.AssetManagement.Plant.FACServiceInspectionAttachment";
-                            oTable2.TableType = TableType.BaseTable | TableType.ChildTable;
+                            SchemaTable oNewTable = new SchemaTable();
+                            oNewTable.Name = "FACATTCHMTSRVINSP";
+                            oNewTable.Owner = "AssetManagement_Plant";
+                            oNewTable.CommonID = "FACServiceInspectionAttachment";
+                            oNewTable.ProductFamily = "AssetManagement.Plant";
+                            oNewTable.HasNullRec = false;
+                            oNewTable.Moniker = "Welririx.AssetManagement.Plant.FACServiceInspectionAttachment";
+                            oNewTable.TableType = TableType.BaseTable | TableType.ChildTable;
                             SchemaColumn oColumn = new SchemaColumn();
                             oColumn.Name = "ADDBY";
                             oColumn.CommonID = "AddedBy";
                             oColumn.DataType = "V";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 30;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
                             oColumn.DefaultValue = "";
                             oColumn.HasCheckConstraint = false;
-                            oTable2.Columns.Add("ADDBY", oColumn);
+                            oNewTable.Columns.Add("ADDBY", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "ADDDTTM";
                             oColumn.CommonID = "AddedDateTime";
                             oColumn.DataType = "T";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 0;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
                             oColumn.DefaultValue = "GETDATE()";
                             oColumn.HasCheckConstraint = false;
-                            oTable2.Columns.Add("ADDDTTM", oColumn);
+                            oNewTable.Columns.Add("ADDDTTM", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "ATTCHMTKEY";
                             oColumn.CommonID = "Attachment";
                             oColumn.DataType = "I";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 0;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
@@ -142,13 +142,13 @@ namespace Welririx.AssetManagement.Plant
                             oColumn.FKeyAsCommonID = "Core.Attachments.Attachment";
                             oColumn.FKeyColName = "ATTCHMTKEY";
                             oColumn.Key = "PRIMARY";
-                            oTable2.PrimaryKeyColl.Add("ATTCHMTKEY");
-                            oTable2.Columns.Add("ATTCHMTKEY", oColumn);
+                            oNewTable.PrimaryKeyColl.Add("ATTCHMTKEY");
+                            oNewTable.Columns.Add("ATTCHMTKEY", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "INSPKEY";
                             oColumn.CommonID = "Inspection";
                             oColumn.DataType = "I";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 0;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
@@ -158,42 +158,42 @@ namespace Welririx.AssetManagement.Plant
                             oColumn.FKeyAsCommonID = "AssetManagement.Plant.FACServiceInspection";
                             oColumn.FKeyColName = "INSPKEY";
                             oColumn.Key = "PRIMARY";
-                            oTable2.PrimaryKeyColl.Add("INSPKEY");
-                            oTable2.Columns.Add("INSPKEY", oColumn);
+                            oNewTable.PrimaryKeyColl.Add("INSPKEY");
+                            oNewTable.Columns.Add("INSPKEY", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "DEFATTCHMT";
                             oColumn.CommonID = "IsDefault";
                             oColumn.DataType = "V";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 1;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
                             oColumn.DefaultValue = "";
                             oColumn.HasCheckConstraint = false;
-                            oTable2.Columns.Add("DEFATTCHMT", oColumn);
+                            oNewTable.Columns.Add("DEFATTCHMT", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "MODBY";
                             oColumn.CommonID = "LastModifiedBy";
                             oColumn.DataType = "V";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 30;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
                             oColumn.DefaultValue = "";
                             oColumn.HasCheckConstraint = false;
-                            oTable2.Columns.Add("MODBY", oColumn);
+                            oNewTable.Columns.Add("MODBY", oColumn);
                             oColumn = new SchemaColumn();
                             oColumn.Name = "MODDTTM";
                             oColumn.CommonID = "LastModifiedDateTime";
                             oColumn.DataType = "T";
-                            oColumn.ParentObject = oTable2;
+                            oColumn.ParentObject = oNewTable;
                             oColumn.Length = 0;
                             oColumn.UseSearchOrder = 0;
                             oColumn.ShowSearchOrder = 0;
                             oColumn.DefaultValue = "";
                             oColumn.HasCheckConstraint = false;
-                            oTable2.Columns.Add("MODDTTM", oColumn);
-                            m_SchemaTable = oTable2;
+                            oNewTable.Columns.Add("MODDTTM", oColumn);
+                            m_SchemaTable = oNewTable;
                         }
                     }
                 }
@@ -226,10 +226,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns>See <see cref="ComponentBase.CheckAllRequired"/>.</returns>
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result oCheckRequiredResult = Result.Success;
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
         /// <summary>
         /// See <see cref="ComponentBase.CheckChildrenInDatabase"/>.

@@ -64,11 +64,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("COMMENTS")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.COMMENTS != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("COMMENTS");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
 					_fACServiceInspectionObservationBaseData.COMMENTS = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("COMMENTS", _fACServiceInspectionObservationBaseData.COMMENTS);
 				}
@@ -103,11 +103,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IComponentCode)(IFACComponentType)oComponent).Code = _fACServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((IFACComponentType)oComponent).Code = _fACServiceInspectionObservationBaseData.COMPONENTTYPE;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(IFACComponentType)oComponent).Code;
+					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IFACComponentType)oComponent).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE", _fACServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
 				return (IFACComponentType) oComponent;
@@ -115,25 +115,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("COMPONENTTYPE")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode)value).Code)
+							 value != null && _fACServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((IComponentCode)value).Code == String.Empty)
+				if(value == null || value.Code == String.Empty)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType");
 					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)value).Code;
+					this.SetChild("Welririx.AssetManagement.Plant.FACComponentType", "ComponentType", value);
+					_fACServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("COMPONENTTYPE", _fACServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
@@ -155,11 +155,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("DISTTO")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.DISTTO != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("DISTTO");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -171,7 +171,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("DISTTO");
 					_fACServiceInspectionObservationBaseData.DISTTO = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("DISTTO", _fACServiceInspectionObservationBaseData.DISTTO);
 				}
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionObsAttachmentCollection", "InspectionAttachments", ref oChildComponent, true);
 				if (oResult[0].Code == 30)
 				{
-					((IFACInspectionObsAttachmentCollectionBase)(IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
+					((IFACInspectionObsAttachmentCollection)oChildComponent).Observation = _fACServiceInspectionObservationBaseData.OBSKEY;
 				}
 				return (IFACInspectionObsAttachmentCollection) oChildComponent;
 			}
@@ -213,11 +213,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionBase)(IFACServiceInspection)oComponent).InspectionNumber = _fACServiceInspectionObservationBaseData.INSPKEY;
+					((IFACServiceInspection)oComponent).InspectionNumber = _fACServiceInspectionObservationBaseData.INSPKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspectionBase)(IFACServiceInspection)oComponent).InspectionNumber;
+					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspection)oComponent).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY", _fACServiceInspectionObservationBaseData.INSPKEY);
 				}
 				return (IFACServiceInspection) oComponent;
@@ -225,25 +225,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("INSPKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.INSPKEY != ((IFACServiceInspectionBase)value).InspectionNumber)
+							 value != null && _fACServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("INSPKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionBase)value).InspectionNumber == 0)
+				if(value == null || value.InspectionNumber == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey");
 					_fACServiceInspectionObservationBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.INSPKEY = ((IFACServiceInspectionBase)value).InspectionNumber;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspection", "InspectionKey", value);
+					_fACServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("INSPKEY", _fACServiceInspectionObservationBaseData.INSPKEY);
 				}
@@ -265,11 +265,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RESFLAG")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RESFLAG != (value ? "Y" : "N"))
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RESFLAG");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
 					_fACServiceInspectionObservationBaseData.RESFLAG = value ? "Y" : "N";
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RESFLAG", _fACServiceInspectionObservationBaseData.RESFLAG);
 				}
@@ -303,11 +303,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("MEASFROM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.MEASFROM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("MEASFROM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
 					_fACServiceInspectionObservationBaseData.MEASFROM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("MEASFROM", _fACServiceInspectionObservationBaseData.MEASFROM);
 				}
@@ -341,11 +341,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("MEAS")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.MEAS != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("MEAS");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("MEAS");
 					_fACServiceInspectionObservationBaseData.MEAS = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("MEAS", _fACServiceInspectionObservationBaseData.MEAS);
 				}
@@ -380,11 +380,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionTypeObservationBase)(IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fACServiceInspectionObservationBaseData.OBKEY;
+					((IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fACServiceInspectionObservationBaseData.OBKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase)(IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
+					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _fACServiceInspectionObservationBaseData.OBKEY);
 				}
 				return (IFACServiceInspectionTypeObservation) oComponent;
@@ -392,25 +392,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.OBKEY != ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)
+							 value != null && _fACServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+				if(value == null || value.ObservationDefinitionKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition");
 					_fACServiceInspectionObservationBaseData.OBKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.OBKEY = ((IFACServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObservation", "ObservationDefinition", value);
+					_fACServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBKEY", _fACServiceInspectionObservationBaseData.OBKEY);
 				}
@@ -430,15 +430,15 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bIsKey = false;
-				bool bIsNew = false;
+				bool bNotifyParent = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBSKEY != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSKEY");
-					bIsNew = true;
+					bChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bIsKey = true;
+					bNotifyParent = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -450,11 +450,11 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					_fACServiceInspectionObservationBaseData.OBSKEY = value;
 				}
-				if(bIsKey)
+				if(bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBSKEY", _fACServiceInspectionObservationBaseData.OBSKEY);
 				}
@@ -477,11 +477,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACServiceInspectionTypeObSeverityBase)(IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fACServiceInspectionObservationBaseData.OBSEVKEY;
+					((IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fACServiceInspectionObservationBaseData.OBSEVKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverityBase)(IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
+					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY", _fACServiceInspectionObservationBaseData.OBSEVKEY);
 				}
 				return (IFACServiceInspectionTypeObSeverity) oComponent;
@@ -489,25 +489,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBSEVKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.OBSEVKEY != ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)
+							 value != null && _fACServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+				if(value == null || value.ObservationSeverityKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity");
 					_fACServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.OBSEVKEY = ((IFACServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverity", "ObservationSeverity", value);
+					_fACServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBSEVKEY", _fACServiceInspectionObservationBaseData.OBSEVKEY);
 				}
@@ -529,11 +529,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBOFFSET")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBOFFSET != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBOFFSET");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
 					_fACServiceInspectionObservationBaseData.OBOFFSET = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBOFFSET", _fACServiceInspectionObservationBaseData.OBOFFSET);
 				}
@@ -567,11 +567,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBOFFSETUOM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBOFFSETUOM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBOFFSETUOM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -583,7 +583,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
 					_fACServiceInspectionObservationBaseData.OBOFFSETUOM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBOFFSETUOM", _fACServiceInspectionObservationBaseData.OBOFFSETUOM);
 				}
@@ -605,11 +605,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBRATING")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBRATING != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBRATING");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBRATING");
 					_fACServiceInspectionObservationBaseData.OBRATING = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBRATING", _fACServiceInspectionObservationBaseData.OBRATING);
 				}
@@ -643,11 +643,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RELDISTFR")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RELDISTFR != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RELDISTFR");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -659,7 +659,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
 					_fACServiceInspectionObservationBaseData.RELDISTFR = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RELDISTFR", _fACServiceInspectionObservationBaseData.RELDISTFR);
 				}
@@ -681,11 +681,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RELDISTTO")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RELDISTTO != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RELDISTTO");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -697,7 +697,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
 					_fACServiceInspectionObservationBaseData.RELDISTTO = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RELDISTTO", _fACServiceInspectionObservationBaseData.RELDISTTO);
 				}
@@ -719,11 +719,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("RESDATE")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.RESDATE != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("RESDATE");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -735,7 +735,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("RESDATE");
 					_fACServiceInspectionObservationBaseData.RESDATE = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("RESDATE", _fACServiceInspectionObservationBaseData.RESDATE);
 				}
@@ -758,11 +758,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((IFACInspectionSampleUnitBase)(IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fACServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fACServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnitBase)(IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
+					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT", _fACServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
 				return (IFACInspectionSampleUnit) oComponent;
@@ -770,25 +770,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("SAMPLEUNIT")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey)
+							 value != null && _fACServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+				if(value == null || value.InspectionSampleUnitKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit");
 					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFACInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					this.SetChild("Welririx.AssetManagement.Plant.FACInspectionSampleUnit", "SampleUnit", value);
+					_fACServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("SAMPLEUNIT", _fACServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
@@ -810,11 +810,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("DISTFROM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.DISTFROM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("DISTFROM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -826,7 +826,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
 					_fACServiceInspectionObservationBaseData.DISTFROM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("DISTFROM", _fACServiceInspectionObservationBaseData.DISTFROM);
 				}
@@ -848,11 +848,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBWID")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBWID != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBWID");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -864,7 +864,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBWID");
 					_fACServiceInspectionObservationBaseData.OBWID = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBWID", _fACServiceInspectionObservationBaseData.OBWID);
 				}
@@ -886,11 +886,11 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("OBWIDUOM")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if(_fACServiceInspectionObservationBaseData.OBWIDUOM != value)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("OBWIDUOM");
-					bIsNew = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -902,7 +902,7 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
 					_fACServiceInspectionObservationBaseData.OBWIDUOM = value;
 				}
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("OBWIDUOM", _fACServiceInspectionObservationBaseData.OBWIDUOM);
 				}
@@ -925,11 +925,11 @@ namespace Welririx.AssetManagement.Plant
 				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComponent, true);
 				if(oResult[0].Code == 30)
 				{
-					((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fACServiceInspectionObservationBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fACServiceInspectionObservationBaseData.HISTKEY;
 				}
 				else if(oComponent != null)
 				{
-					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
+					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _fACServiceInspectionObservationBaseData.HISTKEY);
 				}
 				return (Welririx.WorkManagement.IWorkOrder) oComponent;
@@ -937,25 +937,25 @@ namespace Welririx.AssetManagement.Plant
 			set
 			{
 				if(CanAutoLoad("HISTKEY")) { this.LoadByKey(); }
-				bool bIsNew = false;
+				bool bChanged = false;
 				if (value == null && _fACServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault ||
-							 value != null && _fACServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber)
+							 value != null && _fACServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)
 				{
 					_fACServiceInspectionObservationBaseData.SetDirty("HISTKEY");
-					bIsNew = true;
+					bChanged = true;
 				}
-				if(value == null || ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+				if(value == null || value.WorkOrderNumber == 0)
 				{
 					this.RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_fACServiceInspectionObservationBaseData.HISTKEY = 1;
 				}
 				else
 				{
-					this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-					_fACServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+					this.SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+					_fACServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_fACServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
-				if (bIsNew)
+				if (bChanged)
 				{
 					this.InternalOnPropertyChanged("HISTKEY", _fACServiceInspectionObservationBaseData.HISTKEY);
 				}
@@ -998,7 +998,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
 			oResult = base.CheckAllRequired();
 			if(IsNull("OBSKEY") && base.ComponentStatus != ComponentProcessStatus.New)
 			{
@@ -1013,15 +1012,15 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
+			Result oChildResult = Result.Success;
 			oResult = base.CheckChildrenInDatabase();
 			if (ComponentType != null)
 			{
-				oSuccess = ((IComponent)ComponentType).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ComponentType.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ComponentType"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded)
 				{
@@ -1034,11 +1033,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (InspectionKey != null)
 			{
-				oSuccess = ((IComponent)InspectionKey).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = InspectionKey.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionKey"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded)
 				{
@@ -1051,11 +1050,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationDefinition != null)
 			{
-				oSuccess = ((IComponent)ObservationDefinition).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ObservationDefinition.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743005, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationDefinition"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded)
 				{
@@ -1068,11 +1067,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ObservationSeverity != null)
 			{
-				oSuccess = ((IComponent)ObservationSeverity).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = ObservationSeverity.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743006, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ObservationSeverity"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded)
 				{
@@ -1085,11 +1084,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (SampleUnit != null)
 			{
-				oSuccess = ((IComponent)SampleUnit).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = SampleUnit.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743008, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"SampleUnit"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded)
 				{
@@ -1102,11 +1101,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (WorkOrder != null)
 			{
-				oSuccess = ((IComponent)WorkOrder).CheckInDatabase();
-				if (! oSuccess.IsSuccess)
+				oChildResult = WorkOrder.CheckInDatabase();
+				if (! oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(8743001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"WorkOrder"})));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
 				{

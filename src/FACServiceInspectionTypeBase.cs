@@ -639,14 +639,14 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("UOW")) LoadByKey();
 				// See if there is a change made
 				Boolean bNotify = false;
-				if ((value == null && _fACServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeBaseData.UOW != ((IComponentCode)value).Code))
+				if ((value == null && _fACServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeBaseData.UOW != value.Code))
 				{
 					_fACServiceInspectionTypeBaseData.SetDirty("UOW");
 					bNotify = true;
 				}
 
 				// Set the value
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
 					_fACServiceInspectionTypeBaseData.UOW = " ";
@@ -654,7 +654,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					this.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
-					_fACServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+					_fACServiceInspectionTypeBaseData.UOW = value.Code;
 				}
 				_fACServiceInspectionTypeBaseData.SetNotNull("UOW");
 
@@ -725,7 +725,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				return ((ExpireDate == NullDefault.DateTimeDefault || (DateTime)(ExpireDate) >= DateTime.Now.Date ) );
+				return ((ExpireDate == NullDefault.DateTimeDefault || ExpireDate >= DateTime.Now.Date ) );
 			}
 		}
 		/// <summary>
@@ -763,7 +763,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oChildResult = Result.Success;
 			oResult = base.CheckAllRequired();
 			// Check to see if the InspectionType property has a value.
 			if (this.IsNull("INSPTYPE"))
@@ -793,7 +792,7 @@ namespace Welririx.AssetManagement.Plant
 			if ((this.UnitOfWork != null))
 			{
 				//Check persistence
-				oChildResult = ((IComponent)this.UnitOfWork).CheckInDatabase();
+				oChildResult = this.UnitOfWork.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(5269002L, ResultSeverity.Informational,
@@ -803,7 +802,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					//Check effectivity
-					if ((Boolean)this.IsDirty("UOW")
+					if (this.IsDirty("UOW")
 						&& !((IComponent)this.UnitOfWork).IsEffective
 						&& ((IReadOnlyComponent)this.UnitOfWork).IsLoaded)
 					{
@@ -847,75 +846,75 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>DataValue object</returns>
 		public override Object GetDataValue(System.String name)
 		{
-			object col;
+			object oValue;
 			switch(name.ToUpper())
 			{
 				case "ADDBY":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.ADDBY;
+					oValue = _fACServiceInspectionTypeBaseData.ADDBY;
 					break;
 				case "ADDDTTM":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.ADDDTTM;
+					oValue = _fACServiceInspectionTypeBaseData.ADDDTTM;
 					break;
 				case "COMPONENTS":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.COMPONENTS;
+					oValue = _fACServiceInspectionTypeBaseData.COMPONENTS;
 					break;
 				case "EXPDATE":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.EXPDATE;
+					oValue = _fACServiceInspectionTypeBaseData.EXPDATE;
 					break;
 				case "INSPTYPE":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.INSPTYPE;
+					oValue = _fACServiceInspectionTypeBaseData.INSPTYPE;
 					break;
 				case "INSPTYPEKEY":
-					col = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
+					oValue = _fACServiceInspectionTypeBaseData.INSPTYPEKEY;
 					break;
 				case "MODBY":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.MODBY;
+					oValue = _fACServiceInspectionTypeBaseData.MODBY;
 					break;
 				case "MODDTTM":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.MODDTTM;
+					oValue = _fACServiceInspectionTypeBaseData.MODDTTM;
 					break;
 				case "OBSERVATIONSETTING":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.OBSERVATIONSETTING;
+					oValue = _fACServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 					break;
 				case "STDOPPROC":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.STDOPPROC;
+					oValue = _fACServiceInspectionTypeBaseData.STDOPPROC;
 					break;
 				case "STDOPPROC_SEARCH":
-					col = _fACServiceInspectionTypeBaseData.STDOPPROC_SEARCH;
+					oValue = _fACServiceInspectionTypeBaseData.STDOPPROC_SEARCH;
 					break;
 				case "TYPEDESC":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.TYPEDESC;
+					oValue = _fACServiceInspectionTypeBaseData.TYPEDESC;
 					break;
 				case "UOW":
 					//check for null, might not be loaded
 					if (CanAutoLoad(name)) LoadByKey();
-					col = _fACServiceInspectionTypeBaseData.UOW;
+					oValue = _fACServiceInspectionTypeBaseData.UOW;
 					break;
 				default:
-					col = base.GetDataValue(name);
+					oValue = base.GetDataValue(name);
 					break;
 			}
-			return col;
+			return oValue;
 		}
 
 		
@@ -929,14 +928,14 @@ namespace Welririx.AssetManagement.Plant
 			Result oResult = Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_FACSERVICEINSPTYPE_UOM1"))
 			{
-				CRelation oRelation1 = new CRelation();
-				oRelation1.Name = "FK_FACSERVICEINSPTYPE_UOM";
-				oRelation1.FromProdFamAndTable = "AssetManagement.Plant.FACSERVICEINSPTYPE";
-				oRelation1.FromKey = "UOW";
-				oRelation1.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
-				oRelation1.ToKey = "CODE";
-				oRelation1.CommonID = "UnitOfMeasure";
-				oFKRelationships.Add("FK_FACSERVICEINSPTYPE_UOM1", oRelation1);
+				CRelation oRelation = new CRelation();
+				oRelation.Name = "FK_FACSERVICEINSPTYPE_UOM";
+				oRelation.FromProdFamAndTable = "AssetManagement.Plant.FACSERVICEINSPTYPE";
+				oRelation.FromKey = "UOW";
+				oRelation.ToProdFamAndTable = "AssetManagement.COMPUNITMEASURE";
+				oRelation.ToKey = "CODE";
+				oRelation.CommonID = "UnitOfMeasure";
+				oFKRelationships.Add("FK_FACSERVICEINSPTYPE_UOM1", oRelation);
 			}
 			return oResult;
 		}

@@ -57,8 +57,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result oRC = null;
-				IComponent oLC = null;
+				Result oResult = null;
+				IComponent oChild = null;
 
 				if (_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -66,25 +66,25 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				}
 
-				oRC = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", ref oLC, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", ref oChild, true);
 				
-				if ( oRC[0].Code == 30) 
+				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionTypeBase) ((IFACServiceInspectionType) oLC)).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IFACServiceInspectionType) oChild).InspectionTypeKey = _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
-				else if (oLC != null)
+				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)((IFACServiceInspectionType) oLC)).InspectionTypeKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFACServiceInspectionType) oChild).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY",  _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
 				
-				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionType) oLC;
+				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionType) oChild;
 			}
 			set
 			{
 				bool bNotify = false;
 				bool bChange = false;
-				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey)) 
+				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey)) 
 				{
 					_fACServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					bChange = true;
@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				
-				if ( value == null || ((IFACServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if ( value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey");
 					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspTypeKey", value);
 					_fACServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 
-						((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+						value.InspectionTypeKey;
 				}
 				_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 
@@ -116,8 +116,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				Result oRC = null;
-				IComponent oLC = null;
+				Result oResult = null;
+				IComponent oChild = null;
 
 				if (_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -125,25 +125,25 @@ namespace Welririx.AssetManagement.Plant
 					_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				}
 
-				oRC = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", ref oLC, true);
+				oResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", ref oChild, true);
 				
-				if ( oRC[0].Code == 30) 
+				if ( oResult[0].Code == 30) 
 				{	// new
-					((IFACServiceInspectionDetailBase) ((IFACServiceInspectionDetail) oLC)).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					((IFACServiceInspectionDetail) oChild).ServiceInspDetailKey = _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				}
-				else if (oLC != null)
+				else if (oChild != null)
 				{	// loaded
-					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetailBase)((IFACServiceInspectionDetail) oLC)).ServiceInspDetailKey;
+					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFACServiceInspectionDetail) oChild).ServiceInspDetailKey;
 					InternalOnPropertyChanged("INSPDETAILKEY",  _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
 				
-				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionDetail) oLC;
+				return  (Welririx.AssetManagement.Plant.IFACServiceInspectionDetail) oChild;
 			}
 			set
 			{
 				bool bNotify = false;
 				bool bChange = false;
-				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey)) 
+				if ((value == null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey)) 
 				{
 					_fACServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					bChange = true;
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				
-				if ( value == null || ((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey == 0)
+				if ( value == null || value.ServiceInspDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey");
 					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionDetail", "ServiceInspDetailKey", value);
 					_fACServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 
-						((IFACServiceInspectionDetailBase)value).ServiceInspDetailKey;
+						value.ServiceInspDetailKey;
 				}
 				_fACServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 
@@ -192,37 +192,31 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oRC = Result.Success;
-
-
-
-
-			oRC = base.CheckAllRequired(); //Calls CheckAllRequired of parent
-			return oRC;
+			return base.CheckAllRequired(); //Calls CheckAllRequired of parent
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oRC = Result.Success;
-			Result oThisRC = Result.Success;
+			Result oResult = Result.Success;
+			Result oChildResult = Result.Success;
 	
 			// First, check if parent exists
-			oRC = base.CheckChildrenInDatabase();
+			oResult = base.CheckChildrenInDatabase();
 	
 			if (InspTypeKey != null)
 			{
-				oThisRC = InspTypeKey.CheckInDatabase();
+				oChildResult = InspTypeKey.CheckInDatabase();
 		
-				if (!oThisRC.IsSuccess)
+				if (!oChildResult.IsSuccess)
 				{
-					oRC = oRC.Add(new Result( 5271001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
+					oResult = oResult.Add(new Result( 5271001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspTypeKey"})));
 
-					oRC = oRC.Add(oThisRC);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPTYPEKEY") && (!InspTypeKey.IsEffective) && InspTypeKey.IsLoaded)
 				{
 					// also check effective from/to
-					oRC = oRC.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
 				}
 				else
@@ -230,24 +224,24 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (ServiceInspDetailKey != null)
 			{
-				oThisRC = ServiceInspDetailKey.CheckInDatabase();
+				oChildResult = ServiceInspDetailKey.CheckInDatabase();
 		
-				if (!oThisRC.IsSuccess)
+				if (!oChildResult.IsSuccess)
 				{
-					oRC = oRC.Add(new Result( 5271000L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
+					oResult = oResult.Add(new Result( 5271000L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceInspDetailKey"})));
 
-					oRC = oRC.Add(oThisRC);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPDETAILKEY") && (!ServiceInspDetailKey.IsEffective) && ServiceInspDetailKey.IsLoaded)
 				{
 					// also check effective from/to
-					oRC = oRC.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));
 				}
 				else
 					ServiceInspDetailKey = ServiceInspDetailKey;
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public override object GetDataValue(string name)
@@ -293,7 +287,7 @@ namespace Welririx.AssetManagement.Plant
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			if (!oFKRelationships.ContainsKey("FK_FACSERVICEINSPTYPEDETAIL_T1"))
 			{
@@ -321,12 +315,12 @@ namespace Welririx.AssetManagement.Plant
 
 				oFKRelationships.Add("FK_FACSERVICEINSPTYPEDETAIL_D1", oCRelation);
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			if (m_SchemaTable == null)
 				lock (m_SchemaTableSync)
@@ -348,9 +342,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "AddedBy";
 						oSchemaColumn.DataType        = "V";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)30;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 30;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", oSchemaColumn);
@@ -360,9 +354,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "AddedDateTime";
 						oSchemaColumn.DataType        = "T";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "GETDATE()";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", oSchemaColumn);
@@ -372,9 +366,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "InspTypeKey";
 						oSchemaColumn.DataType        = "I";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.FKey            = "AssetManagement.Plant.FACSERVICEINSPTYPE";
@@ -390,9 +384,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "LastModifiedBy";
 						oSchemaColumn.DataType        = "V";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)30;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 30;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", oSchemaColumn);
@@ -402,9 +396,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "LastModifiedDateTime";
 						oSchemaColumn.DataType        = "T";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", oSchemaColumn);
@@ -414,9 +408,9 @@ namespace Welririx.AssetManagement.Plant
 						oSchemaColumn.CommonID        = "ServiceInspDetailKey";
 						oSchemaColumn.DataType        = "I";
 						oSchemaColumn.ParentObject    = oTable;
-						oSchemaColumn.Length          = (short)0;
-						oSchemaColumn.UseSearchOrder  = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length          = 0;
+						oSchemaColumn.UseSearchOrder  = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue    = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.FKey            = "AssetManagement.Plant.FACSERVICEINSPDETAIL";
@@ -430,7 +424,7 @@ namespace Welririx.AssetManagement.Plant
 						m_SchemaTable = oTable;
 				}
 			oTable = m_SchemaTable;
-			return oRC;
+			return oResult;
 		}
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -441,20 +435,20 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 			oTable = null;
 
-			oRC = GetSchemaTable(out oTable);
+			oResult = GetSchemaTable(out oTable);
 			
-			if (oRC.IsSuccess)
-                oRC = AppendParentClassColumnsToSchema(ref oTable);
+			if (oResult.IsSuccess)
+                oResult = AppendParentClassColumnsToSchema(ref oTable);
 
-			return oRC;
+			return oResult;
 		}
 
 		public override Result SetDataValue(string name, object value)
 		{
-			Result oRC = Result.Success;
+			Result oResult = Result.Success;
 
 			switch (name.ToUpper())
 			{
@@ -481,7 +475,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -508,7 +502,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -536,7 +530,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -564,7 +558,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -591,7 +585,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -618,15 +612,15 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oRC = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
 				default:
-					oRC = base.SetDataValue (name, value);
+					oResult = base.SetDataValue (name, value);
 					break;
 			}
-			return oRC;
+			return oResult;
 		}
 
 		public override void SetDefaultValues()

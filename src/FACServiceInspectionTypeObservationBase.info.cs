@@ -189,15 +189,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IFACServiceInspectionType.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oFACServiceInspectionTypeBase_InspectionType = null;
 				if (_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY == NullDefault.IntDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oFACServiceInspectionTypeBase_InspectionType, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", ref oFACServiceInspectionTypeBase_InspectionType, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeBase)oFACServiceInspectionTypeBase_InspectionType).InspectionTypeKey = _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IFACServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					changed = true;
@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 				}
 
-				if (value == null || ((IFACServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType");
 					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IFACServiceInspectionType parent of this class object.
 					SetChild("Welririx.AssetManagement.Plant.FACServiceInspectionType", "InspectionType", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFACServiceInspectionTypeBase)value).InspectionTypeKey;
+					_fACServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				if (changed)
@@ -439,8 +439,8 @@ namespace Welririx.AssetManagement.Plant
 			{
 				/// Get the child component IFACServiceInspectionTypeObSeverityCollection.
 				IComponent child = null;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				Result childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionTypeObSeverityCollectionBase)child).ObservationDefinitionKey = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -522,15 +522,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IInspectionTypeObservationGroup.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oInspectionTypeObservationGroupBase_ObservationGroup = null;
 				if (_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP == NullDefault.StringDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref oInspectionTypeObservationGroupBase_ObservationGroup, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref oInspectionTypeObservationGroupBase_ObservationGroup, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IInspectionTypeObservationGroup)oInspectionTypeObservationGroupBase_ObservationGroup).Code = _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
@@ -560,13 +560,13 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IInspectionTypeObservationGroup)value).Code))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					changed = true;
 				}
 
-				if (value == null || ((IInspectionTypeObservationGroup)value).Code == string.Empty)
+				if (value == null || value.Code == string.Empty)
 				{
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup");
 					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
@@ -576,7 +576,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IInspectionTypeObservationGroup parent of this class object.
 					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)value).Code;
+					_fACServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				if (changed)
@@ -599,8 +599,8 @@ namespace Welririx.AssetManagement.Plant
 			{
 				/// Get the child component IFACServiceInspectionObservationCollection.
 				IComponent child = null;
-				Result ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				Result childResult = GetChild("Welririx.AssetManagement.Plant.FACServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IFACServiceInspectionObservationCollectionBase)child).ObservationDefinition = _fACServiceInspectionTypeObservationBaseData.OBKEY;
@@ -627,15 +627,15 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				/// Get the child component IPlantUnitOfMeasure.
-				Result ResultOfGetDataValue = null;
+				Result childResult = null;
 				IComponent oPlantUnitOfMeasureBase_UnitOfMeasure = null;
 				if (_fACServiceInspectionTypeObservationBaseData.OBUM == NullDefault.StringDefault)
 				{
 					_fACServiceInspectionTypeObservationBaseData.OBUM = " ";
 					_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
-				ResultOfGetDataValue = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref oPlantUnitOfMeasureBase_UnitOfMeasure, true);
-				if (ResultOfGetDataValue[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref oPlantUnitOfMeasureBase_UnitOfMeasure, true);
+				if (childResult[0].Code == 30)
 				{
 					// Set the child component's key to the value that the data store's value
 					((IPlantUnitOfMeasure)oPlantUnitOfMeasureBase_UnitOfMeasure).Code = _fACServiceInspectionTypeObservationBaseData.OBUM;
@@ -665,13 +665,13 @@ namespace Welririx.AssetManagement.Plant
 				/// successfully fired.  In the event of a component cancelation this data store
 				/// value is unchanged.
 				bool changed = false;
-				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBUM != ((IPlantUnitOfMeasure)value).Code))
+				if ((value == null && _fACServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) || (value != null && _fACServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_fACServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					changed = true;
 				}
 
-				if (value == null || ((IPlantUnitOfMeasure)value).Code == string.Empty)
+				if (value == null || value.Code == string.Empty)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure");
 					_fACServiceInspectionTypeObservationBaseData.OBUM = " ";
@@ -681,7 +681,7 @@ namespace Welririx.AssetManagement.Plant
 					/// Add the child component IPlantUnitOfMeasure parent of this class object.
 					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
 					/// Set the key column to match the child component's key
-					_fACServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)value).Code;
+					_fACServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 				_fACServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				if (changed)
@@ -800,7 +800,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result tempResult = Result.Success;
 
 			/// Call Component.CheckAllRequired() which will check
 			///  required system defined data store component attributes
