@@ -238,16 +238,16 @@ namespace Welririx.AssetManagement.Plant
         protected override Result CheckChildrenInDatabase()
         {
             Result __result = Result.Success;
-            Result __aggregateResult = Result.Success;
+            Result __childResult = Result.Success;
 
             __result = base.CheckChildrenInDatabase();
             if (Attachment != null)
             {
-                __aggregateResult = Attachment.CheckInDatabase();
-                if (!__aggregateResult.IsSuccess)
+                __childResult = Attachment.CheckInDatabase();
+                if (!__childResult.IsSuccess)
                 {
                     __result = __result.Add(new Result((8152001), ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Attachment" })));
-                    __result = __result.Add(__aggregateResult);
+                    __result = __result.Add(__childResult);
                 }
                 else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
                 {
@@ -258,11 +258,11 @@ namespace Welririx.AssetManagement.Plant
             }
             if (Observation != null)
             {
-                __aggregateResult = Observation.CheckInDatabase();
-                if (!__aggregateResult.IsSuccess)
+                __childResult = Observation.CheckInDatabase();
+                if (!__childResult.IsSuccess)
                 {
                     __result = __result.Add(new Result((8152003), ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Observation" })));
-                    __result = __result.Add(__aggregateResult);
+                    __result = __result.Add(__childResult);
                 }
                 else if (IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
                 {

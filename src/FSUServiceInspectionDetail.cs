@@ -24,9 +24,9 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         public override Result Add()
         {
-            Result error = Result.Success;
-            error = base.BeginTransaction("A_1043_5281");
-            if (error.IsSuccess)
+            Result result = Result.Success;
+            result = base.BeginTransaction("A_1043_5281");
+            if (result.IsSuccess)
             {
                 try
                 {
@@ -35,8 +35,8 @@ namespace Welririx.AssetManagement.Plant
                     // it was and the add still goes ahead.
                     if (fSUServiceInspectionDetailCollection != null)
                     {
-                        error = fSUServiceInspectionDetailCollection.Load();
-                        if (error.IsSuccess)
+                        result = fSUServiceInspectionDetailCollection.Load();
+                        if (result.IsSuccess)
                         {
                             // Places the new line last: with three loaded lines it gets display
                             // order 4. This count is of the unfiltered collection, not of this
@@ -46,17 +46,17 @@ namespace Welririx.AssetManagement.Plant
                     }
                     // The result from this call replaces any failure from the collection load, so
                     // that failure is never reported.
-                    error = base.AddInternal();
-                    if (error.IsSuccess)
+                    result = base.AddInternal();
+                    if (result.IsSuccess)
                     {
-                        error = base.CommitTransaction("A_1043_5281");
+                        result = base.CommitTransaction("A_1043_5281");
                     }
                     else
                     {
                         // Adds the rollback result to the failure, so a failed rollback is
                         // reported with the original error.
                         Result rb = base.RollBackTransaction("A_1043_5281");
-                        error += rb;
+                        result += rb;
                     }
                 }
                 catch (Exception ex)
@@ -64,11 +64,11 @@ namespace Welririx.AssetManagement.Plant
                     // Rolls back and wraps the exception in error 2031, keeping any earlier
                     // result; the exception is not rethrown.
                     Result rb = base.RollBackTransaction("A_1043_5281");
-                    error += rb;
-                    error += new Result(2031L, ResultSeverity.Error, ex);
+                    result += rb;
+                    result += new Result(2031L, ResultSeverity.Error, ex);
                 }
             }
-            return error;
+            return result;
         }
 
         [Obsolete("This method has been deprecated, use the Add method")]
@@ -79,32 +79,32 @@ namespace Welririx.AssetManagement.Plant
 
         public override Result Delete()
         {
-            Result error = Result.Success;
-            error = base.BeginTransaction("D_1043_5281");
-            if (error.IsSuccess)
+            Result result = Result.Success;
+            result = base.BeginTransaction("D_1043_5281");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    error = base.DeleteInternal();
-                    if (error.IsSuccess)
+                    result = base.DeleteInternal();
+                    if (result.IsSuccess)
                     {
-                        error = base.CommitTransaction("D_1043_5281");
+                        result = base.CommitTransaction("D_1043_5281");
                     }
                     else
                     {
                         Result rb = base.RollBackTransaction("D_1043_5281");
-                        error += rb;
+                        result += rb;
                     }
                 }
                 catch (Exception ex)
                 {
                     // Same pattern as Add; a failure thrown here is reported as error 2033.
                     Result rb = base.RollBackTransaction("D_1043_5281");
-                    error += rb;
-                    error += new Result(2033L, ResultSeverity.Error, ex);
+                    result += rb;
+                    result += new Result(2033L, ResultSeverity.Error, ex);
                 }
             }
-            return error;
+            return result;
         }
 
         [Obsolete("This method has been deprecated, use the Delete method")]
@@ -115,32 +115,32 @@ namespace Welririx.AssetManagement.Plant
 
         public override Result Update()
         {
-            Result error = Result.Success;
-            error = base.BeginTransaction("U_1043_5281");
-            if (error.IsSuccess)
+            Result result = Result.Success;
+            result = base.BeginTransaction("U_1043_5281");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    error = base.UpdateInternal();
-                    if (error.IsSuccess)
+                    result = base.UpdateInternal();
+                    if (result.IsSuccess)
                     {
-                        error = base.CommitTransaction("U_1043_5281");
+                        result = base.CommitTransaction("U_1043_5281");
                     }
                     else
                     {
                         Result rb = base.RollBackTransaction("U_1043_5281");
-                        error += rb;
+                        result += rb;
                     }
                 }
                 catch (Exception ex)
                 {
                     // A failure thrown here is reported as error 2032.
                     Result rb = base.RollBackTransaction("U_1043_5281");
-                    error += rb;
-                    error += new Result(2032L, ResultSeverity.Error, ex);
+                    result += rb;
+                    result += new Result(2032L, ResultSeverity.Error, ex);
                 }
             }
-            return error;
+            return result;
         }
 
         [Obsolete("This method has been deprecated, use the Update method")]

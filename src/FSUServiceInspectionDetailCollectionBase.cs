@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement.Plant
 
         public override object GetDataValue(string name)
         {
-            object obj2 = null;
+            object retVal = null;
             string str = name.ToUpper();
             if (str != null)
             {
@@ -39,9 +39,9 @@ namespace Welririx.AssetManagement.Plant
                 {
                     return base.GetDataValue(name);
                 }
-                obj2 = this._fSUServiceInspectionDetailBaseData.SERVICEINSPDETAILKEY;
+                retVal = this._fSUServiceInspectionDetailBaseData.SERVICEINSPDETAILKEY;
             }
-            return obj2;
+            return retVal;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)

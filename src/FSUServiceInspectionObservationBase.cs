@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool fChildNotify = false;
+				bool fNotifyParent = false;
 				bool fChanged = false;
 				if (_fSUServiceInspectionObservationBaseData.OBSKEY != value)
 				{
@@ -398,7 +398,7 @@ namespace Welririx.AssetManagement.Plant
 					fChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					fChildNotify = true;
+					fNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Plant
 					_fSUServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					_fSUServiceInspectionObservationBaseData.OBSKEY = value;
 				}
-				if (fChildNotify)
+				if (fNotifyParent)
 					NotifyParent();
 				if(fChanged)
 					InternalOnPropertyChanged("OBSKEY",_fSUServiceInspectionObservationBaseData.OBSKEY);

@@ -209,18 +209,18 @@ namespace Welririx.AssetManagement.Plant
 				set
 				{
 
+					bool fNotifyParent = false;
 					bool fDirty = false;
-					bool fForceUpdate = false;
 
 					if (_fSUServiceInspectionObservationBaseData.OBSKEY != value)
 						{
 							_fSUServiceInspectionObservationBaseData.SetDirty("OBSKEY");
-							fForceUpdate = true;
+							fDirty = true;
 
                             IsValid = false;
                             IsLoaded = false;
 
-							fDirty = true;
+							fNotifyParent = true;
 						}
 
 					if (Component.IsEmptyValue(value))
@@ -234,12 +234,12 @@ namespace Welririx.AssetManagement.Plant
 				        _fSUServiceInspectionObservationBaseData.OBSKEY = value;
 				    }
 
-					if (fDirty)
+					if (fNotifyParent)
 						{
 							NotifyParent();
 						}
 
-					if (fForceUpdate)
+					if (fDirty)
 						{
 							InternalOnPropertyChanged("OBSKEY", _fSUServiceInspectionObservationBaseData.OBSKEY);
 						}

@@ -181,15 +181,15 @@ using Welririx.Core.Business;
             }
             set
             {
+                bool bNotifyParent = false;
                 bool bChanged = false;
-                bool bInternalFlag = false;
                 if (this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY != value)
                 {
                     this._fSUServiceInspectionTypeBaseData.SetDirty("INSPTYPEKEY");
-                    bInternalFlag = true;
+                    bChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    bChanged = true;
+                    bNotifyParent = true;
                 }
                 // Handle the isEmpty / isNull condition.
                 if (IsEmptyValue(value))
@@ -203,9 +203,9 @@ using Welririx.Core.Business;
                     this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY = value;
                 }
                 // Call the OnPropertyChanged if the value is changed.
-                if (bChanged)
+                if (bNotifyParent)
                     this.NotifyParent();
-                if (bInternalFlag)
+                if (bChanged)
                     this.InternalOnPropertyChanged("INSPTYPEKEY", this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY);
             }
         }
@@ -583,15 +583,15 @@ using Welririx.Core.Business;
         protected override Welririx.Core.Result CheckChildrenInDatabase()
         {
             Welririx.Core.Result retCode = Welririx.Core.Result.Success;
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
+            Welririx.Core.Result childResult = Welririx.Core.Result.Success;
             retCode = base.CheckChildrenInDatabase();
             if (this.UnitOfWork != null)
             {
-                result = UnitOfWork.CheckInDatabase();
-                if (!result.IsSuccess)
+                childResult = UnitOfWork.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     retCode = retCode.Add(new Welririx.Core.Result(5283002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UnitOfWork"})));
-                    retCode = retCode.Add(result);
+                    retCode = retCode.Add(childResult);
                 }
                 else if (this.IsDirty("UOW") && !UnitOfWork.IsEffective && UnitOfWork.IsLoaded)
                     retCode = retCode.Add(new Welririx.Core.Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));

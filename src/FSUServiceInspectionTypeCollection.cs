@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set	
 			{
-				bool	bHasValue = false;
+				bool	bNotifyParent = false;
 				bool    bFireEvent = false;
 				if (_fSUServiceInspectionTypeBaseData.INSPTYPEKEY != value)
 				{
@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Plant
 					bFireEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					bHasValue = true;
+					bNotifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement.Plant
 					_fSUServiceInspectionTypeBaseData.INSPTYPEKEY = value;
 				}
 
-				if (bHasValue)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -366,13 +366,13 @@ namespace Welririx.AssetManagement.Plant
 			if (ExcludeExpired)
 			{
 			    //Only keep types that have not expired or have no expiry date
-                DBOperativeCollection peraInspReset = new DBOperativeCollection();
-                peraInspReset.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
+                DBOperativeCollection notExpired = new DBOperativeCollection();
+                notExpired.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
                     ComparisonOperator.GreaterEqual, ServerApplication.GetDateToday()));
-                peraInspReset.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
+                notExpired.Add(new IDOperativeByCommonID("AssetManagement.Plant", "FSUServiceInspectionType.ExpireDate",
                     ComparisonOperator.IsNull, true));
 
-                operatives.Add(new IDOpNestCollection(peraInspReset, Concatinator.Or, Concatinator.And));
+                operatives.Add(new IDOpNestCollection(notExpired, Concatinator.Or, Concatinator.And));
 			}
 			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "FSUServiceInspectionType", out oSchema);
 			if (result.IsSuccess)

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using DV = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -90,7 +89,7 @@ namespace Welririx.AssetManagement.Plant
 
 			set
 			{
-				bool bNotifyProperty = false;
+				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
 				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY!=((IAssetInspectionIndexBase)value).InspectionIndexKey))
@@ -99,7 +98,7 @@ namespace Welririx.AssetManagement.Plant
 					propertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bNotifyProperty = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
@@ -115,7 +114,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 
-				if (bNotifyProperty)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -156,7 +155,7 @@ namespace Welririx.AssetManagement.Plant
 
 			set
 			{
-				bool bNotifyProperty = false;
+				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
 				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY!=((IFSUServiceInspectionTypeBase)value).InspectionTypeKey))
@@ -165,7 +164,7 @@ namespace Welririx.AssetManagement.Plant
 					propertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bNotifyProperty = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null || ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey == 0)
@@ -181,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 
-				if (bNotifyProperty)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -356,7 +355,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.ADDBY = (string)value;
 							this.InternalOnPropertyChanged("ADDBY", _fSUServiceInspectionTypeIndexBaseData.ADDBY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("ADDBY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("ADDBY");
@@ -379,7 +378,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.ADDDTTM = (DateTime)value;
 							this.InternalOnPropertyChanged("ADDDTTM", _fSUServiceInspectionTypeIndexBaseData.ADDDTTM);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("ADDDTTM");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("ADDDTTM");
@@ -401,7 +400,7 @@ namespace Welririx.AssetManagement.Plant
 							NotifyParent();
 							this.InternalOnPropertyChanged("INDEXKEY", _fSUServiceInspectionTypeIndexBaseData.INDEXKEY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("INDEXKEY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -423,7 +422,7 @@ namespace Welririx.AssetManagement.Plant
 							NotifyParent();
 							this.InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("INSPTYPEKEY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -446,7 +445,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.MODBY = (string)value;
 							this.InternalOnPropertyChanged("MODBY", _fSUServiceInspectionTypeIndexBaseData.MODBY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("MODBY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("MODBY");
@@ -469,7 +468,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.MODDTTM = (DateTime)value;
 							this.InternalOnPropertyChanged("MODDTTM", _fSUServiceInspectionTypeIndexBaseData.MODDTTM);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("MODDTTM");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("MODDTTM");

@@ -69,11 +69,11 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					foreach (DataRow child in pager.Tables[0].Rows)
+					foreach (DataRow row in pager.Tables[0].Rows)
 					{
 						// Hashtable.Add throws on a duplicate key; this relies on each OBSEVKEY
 						// occurring only once in the selected rows.
-						myCollects.Add(child["OBSEVKEY"], child["SEVERITY"]);
+						myCollects.Add(row["OBSEVKEY"], row["SEVERITY"]);
 					}
 				}
 			}

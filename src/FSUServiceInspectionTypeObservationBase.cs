@@ -109,19 +109,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)componentResult).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)componentResult).InspectionTypeKey;
+					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IFSUServiceInspectionType)(IFSUServiceInspectionType)componentResult);
+				return ((IFSUServiceInspectionType)(IFSUServiceInspectionType)component);
 			}
 			set 
 			{
@@ -320,15 +320,15 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
+				IComponent component = null;
+				Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref component, true);
 
-				if (postResult[0].Code == 30)
+				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeObSeverityCollectionBase)(IFSUServiceInspectionTypeObSeverityCollection)result).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionTypeObSeverityCollectionBase)(IFSUServiceInspectionTypeObSeverityCollection)component).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
-				return (IFSUServiceInspectionTypeObSeverityCollection)result;
+				return (IFSUServiceInspectionTypeObSeverityCollection)component;
 			}
 		}
 
@@ -398,19 +398,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IComponentCode)(IInspectionTypeObservationGroup)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)component).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)componentResult);
+				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)component);
 			}
 			set 
 			{
@@ -455,15 +455,15 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
+				IComponent component = null;
+				Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref component, true);
 
-				if (postResult[0].Code == 30)
+				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)result).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)component).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
-				return (IFSUServiceInspectionObservationCollection)result;
+				return (IFSUServiceInspectionObservationCollection)component;
 			}
 		}
 
@@ -485,19 +485,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
+					((IComponentCode)(IPlantUnitOfMeasure)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("OBUM", _fSUServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)componentResult);
+				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)component);
 			}
 			set 
 			{

@@ -113,16 +113,16 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool offsetFoundCollection = false;
-				bool offsetFoundProperty = false;
+				bool notifyParent = false;
+				bool hasChanged = false;
 
 				if (this._fSUServiceInspectionTypeObservationBaseData.OBKEY != value)
 				{
 					this._fSUServiceInspectionTypeObservationBaseData.SetDirty("OBKEY");
-					offsetFoundProperty = true;
+					hasChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;	
-					offsetFoundCollection = true;
+					notifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -135,12 +135,12 @@ namespace Welririx.AssetManagement.Plant
 					this._fSUServiceInspectionTypeObservationBaseData.SetNotNull("OBKEY");
 					this._fSUServiceInspectionTypeObservationBaseData.OBKEY = value;
 				}
-				if (offsetFoundCollection)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
 				
-				if (offsetFoundProperty)
+				if (hasChanged)
 				{
 					this.InternalOnPropertyChanged("OBKEY", _fSUServiceInspectionTypeObservationBaseData.OBKEY);
 				}

@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.Plant {
             Welririx.Core.Result @result = Welririx.Core.Result.Success;
             // Holds the outcome of each link's own database check. It is reused for every link, so
             // read it only right after it is assigned.
-            Welririx.Core.Result temp = Welririx.Core.Result.Success;
+            Welririx.Core.Result childResult = Welririx.Core.Result.Success;
             // The base class checks its own links first, so its errors come before the ones added
             // below. The method never returns early, so every problem found is collected into one
             // result.
@@ -30,8 +30,8 @@ namespace Welririx.AssetManagement.Plant {
             if ((this.Area != null)) {
                 // This checks whether the linked record exists. Whether it is still in effect is
                 // only checked once this passes.
-                temp = this.Area.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.Area.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     // Each link has its own error code for a missing record, so callers can tell
                     // which link failed. Here Area is 1009000, Budget 1009004, BuildingFloor
                     // 1009002, BuildingRoom 1009003, District 1009005, Location 1009006,
@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Plant {
                     @result = @result.Add(new Welririx.Core.Result(1009000L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Area")));
                     // The child's own result is added after the wrapper error. The caller then
                     // gets both the link name and the detailed cause.
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // A "not in effect" error is raised only if all three conditions hold: the
@@ -65,10 +65,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.Budget != null)) {
-                temp = this.Budget.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.Budget.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009004L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Budget")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // The Budget link is tracked by the BUDGETKEY column, not by a column named
@@ -85,10 +85,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.BuildingFloor != null)) {
-                temp = this.BuildingFloor.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.BuildingFloor.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009002L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "BuildingFloor")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // BuildingFloor is tracked as BLDGFLOOR. The dirty check, the effectiveness
@@ -104,10 +104,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.BuildingRoom != null)) {
-                temp = this.BuildingRoom.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.BuildingRoom.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009003L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "BuildingRoom")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // BuildingRoom is tracked as BLDGROOM. The same rule applies: the
@@ -123,10 +123,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.District != null)) {
-                temp = this.District.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.District.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009005L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "District")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     if (((this.IsDirty("DISTRICT") 
@@ -140,10 +140,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.Location != null)) {
-                temp = this.Location.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.Location.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009006L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Location")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // Location is tracked by the short column name LOC. This must match the LOC
@@ -159,10 +159,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.Manufacturer != null)) {
-                temp = this.Manufacturer.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.Manufacturer.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009007L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Manufacturer")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // Manufacturer is tracked as MFGKEY. If the column has not changed, a
@@ -178,10 +178,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.Ownership != null)) {
-                temp = this.Ownership.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.Ownership.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009008L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Ownership")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // Ownership is tracked as OWN.
@@ -196,10 +196,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.ServiceStatus != null)) {
-                temp = this.ServiceStatus.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.ServiceStatus.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009009L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "ServiceStatus")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // ServiceStatus is tracked as SERVSTAT.
@@ -214,10 +214,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.SubArea != null)) {
-                temp = this.SubArea.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.SubArea.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009010L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "SubArea")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     if (((this.IsDirty("SUBAREA") 
@@ -231,10 +231,10 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((this.UnitType != null)) {
-                temp = this.UnitType.CheckInDatabase();
-                if ((temp.IsSuccess == false)) {
+                childResult = this.UnitType.CheckInDatabase();
+                if ((childResult.IsSuccess == false)) {
                     @result = @result.Add(new Welririx.Core.Result(1009011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "UnitType")));
-                    @result = @result.Add(temp);
+                    @result = @result.Add(childResult);
                 }
                 else {
                     // UnitType is tracked as UNITTYPE. This is the last link checked, so its

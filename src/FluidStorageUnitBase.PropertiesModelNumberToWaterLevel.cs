@@ -190,8 +190,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 			    if( CanAutoLoad("OWN")) LoadByKey();
-				Result					LO_Results = null;
-				IComponent				LO_Temp	   = null;
+				Result					r = null;
+				IComponent				component	   = null;
 
 				// An unset code is replaced by a single space and marked not-null before the
 				// lookup, so GetChild never works from the null sentinel; the same blank is what
@@ -202,25 +202,25 @@ namespace Welririx.AssetManagement.Plant
 					_fluidStorageUnitBaseData.SetNotNull("OWN");
 				}
 				
-				LO_Results = GetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", ref LO_Temp, true);	
+				r = GetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", ref component, true);	
 				// Result code 30 means no active child row matched; the returned placeholder is
 				// stamped with the stored code so callers still see the value held on this row
 				// instead of an empty lookup.
-				if (LO_Results[0].Code == 30) 
+				if (r[0].Code == 30) 
 				{ // No active child
-					((IPlantOwnership) LO_Temp).Code = _fluidStorageUnitBaseData.OWN;				
-					return (IPlantOwnership) LO_Temp;
+					((IPlantOwnership) component).Code = _fluidStorageUnitBaseData.OWN;				
+					return (IPlantOwnership) component;
 				}
 				
 				// When a child is found, its code is copied back into the row and a change is
 				// raised, so reading this property can itself mark the stored code as changed.
-				if (LO_Temp != null ) 
+				if (component != null ) 
 				{
-					_fluidStorageUnitBaseData.OWN = ((IPlantOwnership) LO_Temp).Code;				
+					_fluidStorageUnitBaseData.OWN = ((IPlantOwnership) component).Code;				
 					InternalOnPropertyChanged("OWN", _fluidStorageUnitBaseData.OWN);	
 				}
 				
-				return (IPlantOwnership) LO_Temp;
+				return (IPlantOwnership) component;
 			}
 			set
 			{
@@ -379,8 +379,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 			    if( CanAutoLoad("SERVSTAT")) LoadByKey();
-				Result					LO_Results = null;
-				IComponent				LO_Temp	   = null;
+				Result					r = null;
+				IComponent				component	   = null;
 
 				// Same pattern as Ownership: an unset code becomes a single space before the
 				// lookup, and code 30 from GetChild returns a placeholder carrying the stored
@@ -391,22 +391,22 @@ namespace Welririx.AssetManagement.Plant
 					_fluidStorageUnitBaseData.SetNotNull("SERVSTAT");
 				}
 				
-				LO_Results = GetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", ref LO_Temp, true);	
-				if (LO_Results[0].Code == 30) 
+				r = GetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", ref component, true);	
+				if (r[0].Code == 30) 
 				{ // No active child
-					((IPlantServiceStatus) LO_Temp).Code = _fluidStorageUnitBaseData.SERVSTAT;				
-					return (IPlantServiceStatus) LO_Temp;
+					((IPlantServiceStatus) component).Code = _fluidStorageUnitBaseData.SERVSTAT;				
+					return (IPlantServiceStatus) component;
 				}
 				
 				// A found child overwrites the stored code and raises a change, so a read can
 				// alter the row.
-				if (LO_Temp != null ) 
+				if (component != null ) 
 				{
-					_fluidStorageUnitBaseData.SERVSTAT = ((IPlantServiceStatus) LO_Temp).Code;				
+					_fluidStorageUnitBaseData.SERVSTAT = ((IPlantServiceStatus) component).Code;				
 					InternalOnPropertyChanged("SERVSTAT", _fluidStorageUnitBaseData.SERVSTAT);	
 				}
 				
-				return (IPlantServiceStatus) LO_Temp;
+				return (IPlantServiceStatus) component;
 			}
 			set
 			{
@@ -511,8 +511,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 			    if( CanAutoLoad("SUBAREA")) LoadByKey();
-				Result					LO_Results = null;
-				IComponent				LO_Temp	   = null;
+				Result					r = null;
+				IComponent				component	   = null;
 
 				// Same lookup pattern as Ownership: a null sentinel is turned into a single space,
 				// and result code 30 yields a placeholder holding the stored code.
@@ -522,22 +522,22 @@ namespace Welririx.AssetManagement.Plant
 					_fluidStorageUnitBaseData.SetNotNull("SUBAREA");
 				}
 				
-				LO_Results = GetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", ref LO_Temp, true);	
-				if (LO_Results[0].Code == 30) 
+				r = GetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", ref component, true);	
+				if (r[0].Code == 30) 
 				{ // No active child
-					((IPlantSubArea) LO_Temp).Code = _fluidStorageUnitBaseData.SUBAREA;				
-					return (IPlantSubArea) LO_Temp;
+					((IPlantSubArea) component).Code = _fluidStorageUnitBaseData.SUBAREA;				
+					return (IPlantSubArea) component;
 				}
 				
 				// A found child writes its code back into the row and raises a change event during
 				// a read.
-				if (LO_Temp != null ) 
+				if (component != null ) 
 				{
-					_fluidStorageUnitBaseData.SUBAREA = ((IPlantSubArea) LO_Temp).Code;				
+					_fluidStorageUnitBaseData.SUBAREA = ((IPlantSubArea) component).Code;				
 					InternalOnPropertyChanged("SUBAREA", _fluidStorageUnitBaseData.SUBAREA);	
 				}
 				
-				return (IPlantSubArea) LO_Temp;
+				return (IPlantSubArea) component;
 			}
 			set
 			{
@@ -593,8 +593,8 @@ namespace Welririx.AssetManagement.Plant
 			get
 			{
 			    if( CanAutoLoad("UNITTYPE")) LoadByKey();
-				Result					LO_Results = null;
-				IComponent				LO_Temp	   = null;
+				Result					r = null;
+				IComponent				component	   = null;
 
 				// Same lookup pattern as Ownership: the null sentinel becomes a single space
 				// before GetChild, and result code 30 returns a placeholder stamped with the
@@ -605,22 +605,22 @@ namespace Welririx.AssetManagement.Plant
 					_fluidStorageUnitBaseData.SetNotNull("UNITTYPE");
 				}
 				
-				LO_Results = GetChild("Welririx.AssetManagement.Plant.PlantStorageUnitType", "UnitType", ref LO_Temp, true);	
-				if (LO_Results[0].Code == 30) 
+				r = GetChild("Welririx.AssetManagement.Plant.PlantStorageUnitType", "UnitType", ref component, true);	
+				if (r[0].Code == 30) 
 				{ // No active child
-					((IPlantStorageUnitType) LO_Temp).Code = _fluidStorageUnitBaseData.UNITTYPE;				
-					return (IPlantStorageUnitType) LO_Temp;
+					((IPlantStorageUnitType) component).Code = _fluidStorageUnitBaseData.UNITTYPE;				
+					return (IPlantStorageUnitType) component;
 				}
 				
 				// A found child copies its code into the row and raises a change, so reading can
 				// mark the row changed.
-				if (LO_Temp != null ) 
+				if (component != null ) 
 				{
-					_fluidStorageUnitBaseData.UNITTYPE = ((IPlantStorageUnitType) LO_Temp).Code;				
+					_fluidStorageUnitBaseData.UNITTYPE = ((IPlantStorageUnitType) component).Code;				
 					InternalOnPropertyChanged("UNITTYPE", _fluidStorageUnitBaseData.UNITTYPE);	
 				}
 				
-				return (IPlantStorageUnitType) LO_Temp;
+				return (IPlantStorageUnitType) component;
 			}
 			set
 			{
