@@ -98,12 +98,12 @@ namespace Welririx.AssetManagement.Plant
 				else 
 				{
                     _fSUIndexHistoryBaseData.SetNotNull("COMPKEY");
-                    _fSUIndexHistoryBaseData.COMPKEY = (System.Int32)value;
+                    _fSUIndexHistoryBaseData.COMPKEY = value;
 				}
 
 				if (wasDirty)
 				{
-					InternalOnPropertyChanged("COMPKEY", (object)(_fSUIndexHistoryBaseData.COMPKEY));
+					InternalOnPropertyChanged("COMPKEY", _fSUIndexHistoryBaseData.COMPKEY);
 				}
 			}
 		}
@@ -146,12 +146,12 @@ namespace Welririx.AssetManagement.Plant
 				else 
 				{
                     _fSUIndexHistoryBaseData.SetNotNull("INDEXKEY");
-                    _fSUIndexHistoryBaseData.INDEXKEY = (System.Int32)value;
+                    _fSUIndexHistoryBaseData.INDEXKEY = value;
 				}
 
 				if (wasDirty)
 				{
-					InternalOnPropertyChanged("INDEXKEY", (object)(_fSUIndexHistoryBaseData.INDEXKEY));
+					InternalOnPropertyChanged("INDEXKEY", _fSUIndexHistoryBaseData.INDEXKEY);
 				}
 			}
 		}
@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement.Plant
 				else 
 				{
                     _fSUIndexHistoryBaseData.SetNotNull("INDHISTKEY");
-					_fSUIndexHistoryBaseData.INDHISTKEY = (System.Int32)value;
+					_fSUIndexHistoryBaseData.INDHISTKEY = value;
 				}
 
 				if (wasDirtyBeforeNotify)
@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement.Plant
 
 				if (wasDirty)
 				{
-					InternalOnPropertyChanged("INDHISTKEY", (object)(_fSUIndexHistoryBaseData.INDHISTKEY));
+					InternalOnPropertyChanged("INDHISTKEY", _fSUIndexHistoryBaseData.INDHISTKEY);
 				}
 			}
 		}
@@ -243,12 +243,12 @@ namespace Welririx.AssetManagement.Plant
 				else 
 				{
                     _fSUIndexHistoryBaseData.SetNotNull("HISTKEY");
-                    _fSUIndexHistoryBaseData.HISTKEY = (System.Int32)value;
+                    _fSUIndexHistoryBaseData.HISTKEY = value;
 				}
 
 				if (wasDirty)
 				{
-					InternalOnPropertyChanged("HISTKEY", (object)(_fSUIndexHistoryBaseData.HISTKEY));
+					InternalOnPropertyChanged("HISTKEY", _fSUIndexHistoryBaseData.HISTKEY);
 				}
 			}
 		}
@@ -362,7 +362,7 @@ namespace Welririx.AssetManagement.Plant
                             _fSUIndexHistoryBaseData.SetDirty("COMPKEY");
 
                             this._fSUIndexHistoryBaseData.COMPKEY = (System.Int32)value;
-							InternalOnPropertyChanged("COMPKEY", (object)(_fSUIndexHistoryBaseData.COMPKEY));
+							InternalOnPropertyChanged("COMPKEY", _fSUIndexHistoryBaseData.COMPKEY);
 						}
 
 						if(Component.IsEmptyValue(value))
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.Plant
                             _fSUIndexHistoryBaseData.SetDirty("HISTKEY");
 
                             this._fSUIndexHistoryBaseData.HISTKEY = (System.Int32)value;
-							InternalOnPropertyChanged("HISTKEY", (object)(_fSUIndexHistoryBaseData.HISTKEY));
+							InternalOnPropertyChanged("HISTKEY", _fSUIndexHistoryBaseData.HISTKEY);
 						}
 
 						if(Component.IsEmptyValue(value))
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement.Plant
                             _fSUIndexHistoryBaseData.SetDirty("INDEXKEY");
 
                             this._fSUIndexHistoryBaseData.INDEXKEY = (System.Int32)value;
-							InternalOnPropertyChanged("INDEXKEY", (object)(_fSUIndexHistoryBaseData.INDEXKEY));
+							InternalOnPropertyChanged("INDEXKEY", _fSUIndexHistoryBaseData.INDEXKEY);
 						}
 
 						if(Component.IsEmptyValue(value))
@@ -442,7 +442,7 @@ namespace Welririx.AssetManagement.Plant
 
                             this._fSUIndexHistoryBaseData.INDHISTKEY = (System.Int32)value;
 							this.NotifyParent();
-							InternalOnPropertyChanged("INDHISTKEY", (object)(_fSUIndexHistoryBaseData.INDHISTKEY));
+							InternalOnPropertyChanged("INDHISTKEY", _fSUIndexHistoryBaseData.INDHISTKEY);
 						}
 
 						if(Component.IsEmptyValue(value))

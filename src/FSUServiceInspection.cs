@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				// Asset keys 0 and 1 are treated as no asset, so no locate property is offered for
 				// them.
-				if (((IAssetBase)Asset).AssetKey != 0 && ((IAssetBase)Asset).AssetKey != 1)
+				if (Asset.AssetKey != 0 && Asset.AssetKey != 1)
 				{
 					return "Asset";
 				}

@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement.Plant
                     _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((Welririx.Core.Attachments.IAttachment)oComponent)).AttachmentKey;
                     InternalOnPropertyChanged("ATTCHMTKEY", _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY);
                 }
-                return (IAttachment)(((Welririx.Core.Attachments.IAttachment)oComponent));
+                return ((Welririx.Core.Attachments.IAttachment)oComponent);
             }
             set
             {
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement.Plant
                     _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent)).InspectionNumber;
                     InternalOnPropertyChanged("INSPKEY", _fSUServiceInspectionAttachmentBaseData.INSPKEY);
                 }
-                return (IFSUServiceInspection)(((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent));
+                return ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent);
             }
             set
             {
@@ -762,7 +762,7 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                return (IComponentData)_fSUServiceInspectionAttachmentBaseData;
+                return _fSUServiceInspectionAttachmentBaseData;
             }
         }
 

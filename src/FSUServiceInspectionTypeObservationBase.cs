@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IFSUServiceInspectionType)(IFSUServiceInspectionType)component);
+				return ((IFSUServiceInspectionType)component);
 			}
 			set 
 			{
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)component);
+				return ((IInspectionTypeObservationGroup)component);
 			}
 			set 
 			{
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement.Plant
 					InternalOnPropertyChanged("OBUM", _fSUServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)component);
+				return ((IPlantUnitOfMeasure)component);
 			}
 			set 
 			{

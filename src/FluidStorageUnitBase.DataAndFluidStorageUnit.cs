@@ -439,7 +439,7 @@ namespace Welririx.AssetManagement.Plant {
 
             if ( result.IsSuccess ) {
                 try {
-                    ((IAssetTypeBase) AssetType).AssetType = AssetTypes.FluidStorageUnit;
+                    AssetType.AssetType = AssetTypes.FluidStorageUnit;
                     result += base.Add();
                 
                 if ( result.IsSuccess ) {

@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantOwnership", "Ownership", value);
-					_fluidStorageUnitBaseData.OWN = (string) value.Code;
+					_fluidStorageUnitBaseData.OWN = value.Code;
 				}
 				
 				// The code column is always marked not-null after assignment, even when the link
@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantServiceStatus", "ServiceStatus", value);
-					_fluidStorageUnitBaseData.SERVSTAT = (string) value.Code;
+					_fluidStorageUnitBaseData.SERVSTAT = value.Code;
 				}
 				
 				_fluidStorageUnitBaseData.SetNotNull("SERVSTAT");
@@ -563,7 +563,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantSubArea", "SubArea", value);
-					_fluidStorageUnitBaseData.SUBAREA = (string) value.Code;
+					_fluidStorageUnitBaseData.SUBAREA = value.Code;
 				}
 				
 				_fluidStorageUnitBaseData.SetNotNull("SUBAREA");
@@ -646,7 +646,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantStorageUnitType", "UnitType", value);
-					_fluidStorageUnitBaseData.UNITTYPE = (string) value.Code;
+					_fluidStorageUnitBaseData.UNITTYPE = value.Code;
 				}
 				
 				_fluidStorageUnitBaseData.SetNotNull("UNITTYPE");

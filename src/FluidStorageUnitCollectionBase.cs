@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("ADDRKEY");
-                    _fluidStorageUnitBaseData.ADDRKEY = (int)value;
+                    _fluidStorageUnitBaseData.ADDRKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -123,7 +123,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("AREA");
-                    _fluidStorageUnitBaseData.AREA = (string)value;
+                    _fluidStorageUnitBaseData.AREA = value;
                 }
                 if (bPropChanged)
                 {
@@ -161,7 +161,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("COMPKEY");
-                    _fluidStorageUnitBaseData.COMPKEY = (int)value;
+                    _fluidStorageUnitBaseData.COMPKEY = value;
                 }
                 if (bOwnerChanged)
                 {
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("BUDGETKEY");
-                    _fluidStorageUnitBaseData.BUDGETKEY = (int)value;
+                    _fluidStorageUnitBaseData.BUDGETKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -247,7 +247,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("BLDGFLOOR");
-                    _fluidStorageUnitBaseData.BLDGFLOOR = (int)value;
+                    _fluidStorageUnitBaseData.BLDGFLOOR = value;
                 }
                 if (bPropChanged)
                 {
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("BLDGROOM");
-                    _fluidStorageUnitBaseData.BLDGROOM = (int)value;
+                    _fluidStorageUnitBaseData.BLDGROOM = value;
                 }
                 if (bPropChanged)
                 {
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("COMPLEXKEY");
-                    _fluidStorageUnitBaseData.COMPLEXKEY = (int)value;
+                    _fluidStorageUnitBaseData.COMPLEXKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -370,7 +370,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("DISTRICT");
-                    _fluidStorageUnitBaseData.DISTRICT = (string)value;
+                    _fluidStorageUnitBaseData.DISTRICT = value;
                 }
                 if (bPropChanged)
                 {
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("EXPBY");
-                    _fluidStorageUnitBaseData.EXPBY = (string)value;
+                    _fluidStorageUnitBaseData.EXPBY = value;
                 }
                 if (bPropChanged)
                 {
@@ -452,7 +452,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("LOC");
-                    _fluidStorageUnitBaseData.LOC = (string)value;
+                    _fluidStorageUnitBaseData.LOC = value;
                 }
                 if (bPropChanged)
                 {
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("MFGKEY");
-                    _fluidStorageUnitBaseData.MFGKEY = (int)value;
+                    _fluidStorageUnitBaseData.MFGKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -534,7 +534,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("OWN");
-                    _fluidStorageUnitBaseData.OWN = (string)value;
+                    _fluidStorageUnitBaseData.OWN = value;
                 }
                 if (bPropChanged)
                 {
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("PRCLKEY");
-                    _fluidStorageUnitBaseData.PRCLKEY = (int)value;
+                    _fluidStorageUnitBaseData.PRCLKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -616,7 +616,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("SERVSTAT");
-                    _fluidStorageUnitBaseData.SERVSTAT = (string)value;
+                    _fluidStorageUnitBaseData.SERVSTAT = value;
                 }
                 if (bPropChanged)
                 {
@@ -657,7 +657,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("SITEKEY");
-                    _fluidStorageUnitBaseData.SITEKEY = (int)value;
+                    _fluidStorageUnitBaseData.SITEKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -698,7 +698,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("SEGKEY");
-                    _fluidStorageUnitBaseData.SEGKEY = (int)value;
+                    _fluidStorageUnitBaseData.SEGKEY = value;
                 }
                 if (bPropChanged)
                 {
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("SUBAREA");
-                    _fluidStorageUnitBaseData.SUBAREA = (string)value;
+                    _fluidStorageUnitBaseData.SUBAREA = value;
                 }
                 if (bPropChanged)
                 {
@@ -780,7 +780,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("UNITTYPE");
-                    _fluidStorageUnitBaseData.UNITTYPE = (string)value;
+                    _fluidStorageUnitBaseData.UNITTYPE = value;
                 }
                 if (bPropChanged)
                 {
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     _fluidStorageUnitBaseData.SetNotNull("USGAREAKEY");
-                    _fluidStorageUnitBaseData.USGAREAKEY = (int)value;
+                    _fluidStorageUnitBaseData.USGAREAKEY = value;
                 }
                 if (bPropChanged)
                 {

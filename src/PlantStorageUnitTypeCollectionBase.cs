@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Plant
 
                 if (_plantStorageUnitTypeBaseData.CODE != value)
                 {
-                    ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetDirty("CODE");
+                    _plantStorageUnitTypeBaseData.SetDirty("CODE");
 
                     // Trigger only if setting of the value causes the state to change
                     bPropertyChanged = true;
@@ -109,14 +109,14 @@ namespace Welririx.AssetManagement.Plant
                 // Trap empty values
                 if (IsEmptyValue(value))
                 {
-                    ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetNull("CODE");
+                    _plantStorageUnitTypeBaseData.SetNull("CODE");
 
                     //Reset the value incase IsEmptyValue allows ""
                     _plantStorageUnitTypeBaseData.CODE = NullDefault.StringDefault;
                 }
                 else
                 {
-                    ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetNotNull("CODE");
+                    _plantStorageUnitTypeBaseData.SetNotNull("CODE");
 
                     _plantStorageUnitTypeBaseData.CODE = value;
                 }
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.Plant
                     {
                         if ((String)value != _plantStorageUnitTypeBaseData.CODE)
                         {
-                            ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetDirty("CODE");
+                            _plantStorageUnitTypeBaseData.SetDirty("CODE");
                             // Component is changed so is no longer valid
                             this.IsValid = false;
                             this.IsLoaded = false;
@@ -250,11 +250,11 @@ namespace Welririx.AssetManagement.Plant
 
                         if (IsEmptyValue(value))
                         {
-                            ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetNull("CODE");
+                            _plantStorageUnitTypeBaseData.SetNull("CODE");
                         }
                         else
                         {
-                            ((ComponentData<PlantStorageUnitTypeBase.PlantStorageUnitTypeBaseData>)_plantStorageUnitTypeBaseData).SetNotNull("CODE");
+                            _plantStorageUnitTypeBaseData.SetNotNull("CODE");
                         }
                     }
                     else
