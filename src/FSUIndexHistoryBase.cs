@@ -65,11 +65,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IAssetBase)((IAsset)obj)).AssetKey = _fSUIndexHistoryBaseData.COMPKEY;
+                    ((IAsset)obj).AssetKey = _fSUIndexHistoryBaseData.COMPKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.COMPKEY = ((IAssetBase)((IAsset)obj)).AssetKey;
+                    _fSUIndexHistoryBaseData.COMPKEY = ((IAsset)obj).AssetKey;
                     InternalOnPropertyChanged("COMPKEY", _fSUIndexHistoryBaseData.COMPKEY);
                 }
 
@@ -135,11 +135,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IAssetInspectionIndexBase)((IAssetInspectionIndex)obj)).InspectionIndexKey = _fSUIndexHistoryBaseData.INDEXKEY;
+                    ((IAssetInspectionIndex)obj).InspectionIndexKey = _fSUIndexHistoryBaseData.INDEXKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)((IAssetInspectionIndex)obj)).InspectionIndexKey;
+                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndex)obj).InspectionIndexKey;
                     InternalOnPropertyChanged("INDEXKEY", _fSUIndexHistoryBaseData.INDEXKEY);
                 }
 
@@ -408,11 +408,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IWorkOrderBase)((IWorkOrder)obj)).WorkOrderNumber = _fSUIndexHistoryBaseData.HISTKEY;
+                    ((IWorkOrder)obj).WorkOrderNumber = _fSUIndexHistoryBaseData.HISTKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)((IWorkOrder)obj)).WorkOrderNumber;
+                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrder)obj).WorkOrderNumber;
                     InternalOnPropertyChanged("HISTKEY", _fSUIndexHistoryBaseData.HISTKEY);
                 }
 

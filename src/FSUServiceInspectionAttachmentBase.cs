@@ -615,11 +615,11 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment" , ref oComponent , true );
                 if(oResult[0].Code == 30) // Component_NoDataToLoad
                 {
-                    ((IAttachmentBase)((Welririx.Core.Attachments.IAttachment)oComponent)).AttachmentKey = _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+                    ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY;
                 }
                 else if(oComponent != null)
                 {
-                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((Welririx.Core.Attachments.IAttachment)oComponent)).AttachmentKey;
+                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
                     InternalOnPropertyChanged("ATTCHMTKEY", _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY);
                 }
                 return ((Welririx.Core.Attachments.IAttachment)oComponent);
@@ -675,11 +675,11 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , ref oComponent , true );
                 if(oResult[0].Code == 30) // Component_NoDataToLoad
                 {
-                    ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent)).InspectionNumber = _fSUServiceInspectionAttachmentBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionAttachmentBaseData.INSPKEY;
                 }
                 else if(oComponent != null)
                 {
-                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent)).InspectionNumber;
+                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
                     InternalOnPropertyChanged("INSPKEY", _fSUServiceInspectionAttachmentBaseData.INSPKEY);
                 }
                 return ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent);

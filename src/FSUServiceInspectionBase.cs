@@ -106,11 +106,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IAssetBase)(IAsset)component).AssetKey = _fSUServiceInspectionBaseData.COMPKEY;
+					((IAsset)component).AssetKey = _fSUServiceInspectionBaseData.COMPKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.COMPKEY = ((IAssetBase)(IAsset)component).AssetKey;
+					_fSUServiceInspectionBaseData.COMPKEY = ((IAsset)component).AssetKey;
 					InternalOnPropertyChanged("COMPKEY", _fSUServiceInspectionBaseData.COMPKEY);
 				}
 
@@ -410,11 +410,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IEmployeeBase)(IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.ASSIGNTO;
+					((IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.ASSIGNTO;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.ASSIGNTO = ((IEmployeeBase)(IEmployee)component).EmployeeID;
+					_fSUServiceInspectionBaseData.ASSIGNTO = ((IEmployee)component).EmployeeID;
 					InternalOnPropertyChanged("ASSIGNTO", _fSUServiceInspectionBaseData.ASSIGNTO);
 				}
 
@@ -494,11 +494,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IBudgetNumberBase)(IBudgetNumber)component).BudgetNumberKey = _fSUServiceInspectionBaseData.BUDGETNUMBER;
+					((IBudgetNumber)component).BudgetNumberKey = _fSUServiceInspectionBaseData.BUDGETNUMBER;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumberBase)(IBudgetNumber)component).BudgetNumberKey;
+					_fSUServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumber)component).BudgetNumberKey;
 					InternalOnPropertyChanged("BUDGETNUMBER", _fSUServiceInspectionBaseData.BUDGETNUMBER);
 				}
 
@@ -688,11 +688,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IEmployeeBase)(IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.COMPBY;
+					((IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.COMPBY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.COMPBY = ((IEmployeeBase)(IEmployee)component).EmployeeID;
+					_fSUServiceInspectionBaseData.COMPBY = ((IEmployee)component).EmployeeID;
 					InternalOnPropertyChanged("COMPBY", _fSUServiceInspectionBaseData.COMPBY);
 				}
 
@@ -882,11 +882,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IGroupInspectionBase)(IGroupInspection)component).GroupInspectionKey = _fSUServiceInspectionBaseData.GROUPINSPKEY;
+					((IGroupInspection)component).GroupInspectionKey = _fSUServiceInspectionBaseData.GROUPINSPKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspectionBase)(IGroupInspection)component).GroupInspectionKey;
+					_fSUServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspection)component).GroupInspectionKey;
 					InternalOnPropertyChanged("GROUPINSPKEY", _fSUServiceInspectionBaseData.GROUPINSPKEY);
 				}
 
@@ -966,11 +966,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IGroupInspectionScheduleBase)(IGroupInspectionSchedule)component).GroupInspectionScheduleKey = _fSUServiceInspectionBaseData.GRPINSPSCHEDKEY;
+					((IGroupInspectionSchedule)component).GroupInspectionScheduleKey = _fSUServiceInspectionBaseData.GRPINSPSCHEDKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionScheduleBase)(IGroupInspectionSchedule)component).GroupInspectionScheduleKey;
+					_fSUServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionSchedule)component).GroupInspectionScheduleKey;
 					InternalOnPropertyChanged("GRPINSPSCHEDKEY", _fSUServiceInspectionBaseData.GRPINSPSCHEDKEY);
 				}
 
@@ -1050,11 +1050,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IEmployeeBase)(IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.INITBY;
+					((IEmployee)component).EmployeeID = _fSUServiceInspectionBaseData.INITBY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.INITBY = ((IEmployeeBase)(IEmployee)component).EmployeeID;
+					_fSUServiceInspectionBaseData.INITBY = ((IEmployee)component).EmployeeID;
 					InternalOnPropertyChanged("INITBY", _fSUServiceInspectionBaseData.INITBY);
 				}
 
@@ -1170,7 +1170,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				IComponent child = null;
 				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionAttachmentCollection", "InspectionAttachments", ref child, true); 
-				if (com_Result[0].Code == 30) ((IFSUServiceInspectionAttachmentCollectionBase)(IFSUServiceInspectionAttachmentCollection)child).Inspection = _fSUServiceInspectionBaseData.INSPKEY;
+				if (com_Result[0].Code == 30) ((IFSUServiceInspectionAttachmentCollection)child).Inspection = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionAttachmentCollection) child;
 			}
 		}
@@ -1264,11 +1264,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IInspectionScheduleBase)(IInspectionSchedule)component).InspectionScheduleKey = _fSUServiceInspectionBaseData.INSPSCHEDKEY;
+					((IInspectionSchedule)component).InspectionScheduleKey = _fSUServiceInspectionBaseData.INSPSCHEDKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionScheduleBase)(IInspectionSchedule)component).InspectionScheduleKey;
+					_fSUServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionSchedule)component).InspectionScheduleKey;
 					InternalOnPropertyChanged("INSPSCHEDKEY", _fSUServiceInspectionBaseData.INSPSCHEDKEY);
 				}
 
@@ -1348,11 +1348,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IComponentCode)(IAssetSource)component).Code = _fSUServiceInspectionBaseData.INSPSOURCE;
+					((IAssetSource)component).Code = _fSUServiceInspectionBaseData.INSPSOURCE;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.INSPSOURCE = ((IComponentCode)(IAssetSource)component).Code;
+					_fSUServiceInspectionBaseData.INSPSOURCE = ((IAssetSource)component).Code;
 					InternalOnPropertyChanged("INSPSOURCE", _fSUServiceInspectionBaseData.INSPSOURCE);
 				}
 
@@ -1433,11 +1433,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionBaseData.INSPTYPEKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey;
+					_fSUServiceInspectionBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionBaseData.INSPTYPEKEY);
 				}
 
@@ -1499,7 +1499,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				IComponent child = null;
 				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "Observations", ref child, true); 
-				if (com_Result[0].Code == 30) ((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
+				if (com_Result[0].Code == 30) ((IFSUServiceInspectionObservationCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUServiceInspectionObservationCollection) child;
 			}
 		}
@@ -1594,11 +1594,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IPlanBase)(IPlan)component).PlanKey = _fSUServiceInspectionBaseData.PLANKEY;
+					((IPlan)component).PlanKey = _fSUServiceInspectionBaseData.PLANKEY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.PLANKEY = ((IPlanBase)(IPlan)component).PlanKey;
+					_fSUServiceInspectionBaseData.PLANKEY = ((IPlan)component).PlanKey;
 					InternalOnPropertyChanged("PLANKEY", _fSUServiceInspectionBaseData.PLANKEY);
 				}
 
@@ -1678,11 +1678,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IComponentCode)(IAssetPriority)component).Code = _fSUServiceInspectionBaseData.PRIORITY;
+					((IAssetPriority)component).Code = _fSUServiceInspectionBaseData.PRIORITY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.PRIORITY = ((IComponentCode)(IAssetPriority)component).Code;
+					_fSUServiceInspectionBaseData.PRIORITY = ((IAssetPriority)component).Code;
 					InternalOnPropertyChanged("PRIORITY", _fSUServiceInspectionBaseData.PRIORITY);
 				}
 
@@ -1762,11 +1762,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IComponentCode)(IAssetProblem)component).Code = _fSUServiceInspectionBaseData.PROBLEM;
+					((IAssetProblem)component).Code = _fSUServiceInspectionBaseData.PROBLEM;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.PROBLEM = ((IComponentCode)(IAssetProblem)component).Code;
+					_fSUServiceInspectionBaseData.PROBLEM = ((IAssetProblem)component).Code;
 					InternalOnPropertyChanged("PROBLEM", _fSUServiceInspectionBaseData.PROBLEM);
 				}
 
@@ -1846,11 +1846,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IComponentCode)(IAssetProject)component).Code = _fSUServiceInspectionBaseData.PROJECT;
+					((IAssetProject)component).Code = _fSUServiceInspectionBaseData.PROJECT;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.PROJECT = ((IComponentCode)(IAssetProject)component).Code;
+					_fSUServiceInspectionBaseData.PROJECT = ((IAssetProject)component).Code;
 					InternalOnPropertyChanged("PROJECT", _fSUServiceInspectionBaseData.PROJECT);
 				}
 
@@ -1985,11 +1985,11 @@ namespace Welririx.AssetManagement.Plant
 				// Check if the child was created...
 				if (com_Result[0].Code == 30)
 				{
-					((IComponentCode)(IAssetResponsibility)component).Code = _fSUServiceInspectionBaseData.RESPONSIBILITY;
+					((IAssetResponsibility)component).Code = _fSUServiceInspectionBaseData.RESPONSIBILITY;
 				}
 				else if(component != null)
 				{
-					_fSUServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)(IAssetResponsibility)component).Code;
+					_fSUServiceInspectionBaseData.RESPONSIBILITY = ((IAssetResponsibility)component).Code;
 					InternalOnPropertyChanged("RESPONSIBILITY", _fSUServiceInspectionBaseData.RESPONSIBILITY);
 				}
 
@@ -2051,7 +2051,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				IComponent child = null;
 				Result com_Result = GetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnitCollection", "SampleUnits", ref child, true); 
-				if (com_Result[0].Code == 30) ((IFSUInspectionSampleUnitCollectionBase)(IFSUInspectionSampleUnitCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
+				if (com_Result[0].Code == 30) ((IFSUInspectionSampleUnitCollection)child).InspectionKey = _fSUServiceInspectionBaseData.INSPKEY;
 				return (IFSUInspectionSampleUnitCollection) child;
 			}
 		}

@@ -75,11 +75,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((IComponentCode)(Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code = _fSUServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code = _fSUServiceInspectionObservationBaseData.COMPONENTTYPE;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code;
+					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE",_fSUServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUComponentType)oComponent;
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Plant
 				// Set the parent properties on the child
 				if (oResult[0].Code == 30)
 				{
-					((Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollectionBase)(Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent).Observation = _fSUServiceInspectionObservationBaseData.OBSKEY;
+					((Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent).Observation = _fSUServiceInspectionObservationBaseData.OBSKEY;
 				}
 
 				return (Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent;
@@ -184,11 +184,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)(Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionObservationBaseData.INSPKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionObservationBaseData.INSPKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)(Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
+					_fSUServiceInspectionObservationBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY",_fSUServiceInspectionObservationBaseData.INSPKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent;
@@ -343,11 +343,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservationBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fSUServiceInspectionObservationBaseData.OBKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fSUServiceInspectionObservationBaseData.OBKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.OBKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservationBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
+					_fSUServiceInspectionObservationBaseData.OBKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY",_fSUServiceInspectionObservationBaseData.OBKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent;
@@ -438,11 +438,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverityBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fSUServiceInspectionObservationBaseData.OBSEVKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fSUServiceInspectionObservationBaseData.OBSEVKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverityBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
+					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY",_fSUServiceInspectionObservationBaseData.OBSEVKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent;
@@ -697,11 +697,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnitBase)(Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fSUServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fSUServiceInspectionObservationBaseData.SAMPLEUNIT;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnitBase)(Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
+					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT",_fSUServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent;
@@ -855,11 +855,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fSUServiceInspectionObservationBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fSUServiceInspectionObservationBaseData.HISTKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
+					_fSUServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY",_fSUServiceInspectionObservationBaseData.HISTKEY);
 				}				
 				return (Welririx.WorkManagement.IWorkOrder)oComponent;

@@ -339,10 +339,10 @@ using Welririx.Core.Business;
                 }
                 oResult = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((Welririx.Core.Business.IComponentCode) ((IAssetUnitOfMeasure) oComponent)).Code = this._fSUServiceInspectionTypeBaseData.UOW;
+                    ((IAssetUnitOfMeasure) oComponent).Code = this._fSUServiceInspectionTypeBaseData.UOW;
                 else if (oComponent != null)
                 {
-                    this._fSUServiceInspectionTypeBaseData.UOW = ((Welririx.Core.Business.IComponentCode) ((IAssetUnitOfMeasure) oComponent)).Code;
+                    this._fSUServiceInspectionTypeBaseData.UOW = ((IAssetUnitOfMeasure) oComponent).Code;
                     this.InternalOnPropertyChanged("UOW", this._fSUServiceInspectionTypeBaseData.UOW);
                 }
                 return (IAssetUnitOfMeasure) oComponent;
@@ -464,7 +464,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeObservationCollectionBase) ((IFSUServiceInspectionTypeObservationCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeObservationCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeObservationCollection) oComponent;
             }
         }
@@ -477,7 +477,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeCompCollectionBase) ((IFSUServiceInspectionTypeCompCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeCompCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeCompCollection) oComponent;
             }
         }
@@ -490,7 +490,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeIndexCollectionBase) ((IFSUServiceInspectionTypeIndexCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeIndexCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeIndexCollection) oComponent;
             }
         }
@@ -503,7 +503,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionCollectionBase) ((IFSUServiceInspectionCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionCollection) oComponent;
             }
         }
@@ -516,7 +516,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeDetailCollectionBase) ((IFSUServiceInspectionTypeDetailCollection) oComponent)).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeDetailCollection) oComponent).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeDetailCollection) oComponent;
             }
         }

@@ -65,11 +65,11 @@ namespace Welririx.AssetManagement.Plant {
                 // any other code the child's code is copied back into this record. The key and the
                 // child therefore match after every get.
                 if ((oResult[0].Code == 30)) {
-                    ((Welririx.Core.Business.IComponentCode)(((IFSUComponentType)(oComponentBase)))).Code = this._fSUServiceInspectionTypeCompBaseData.COMPTYPE;
+                    ((IFSUComponentType)(oComponentBase)).Code = this._fSUServiceInspectionTypeCompBaseData.COMPTYPE;
                 }
                 else {
                     if ((oComponentBase != null)) {
-                        this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)(((IFSUComponentType)(oComponentBase)))).Code;
+                        this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((IFSUComponentType)(oComponentBase)).Code;
                         // A property-changed event fires here even though the setter did not run,
                         // because the stored key may have been replaced by the child's code.
                         base.InternalOnPropertyChanged("COMPTYPE", this._fSUServiceInspectionTypeCompBaseData.COMPTYPE);
@@ -136,11 +136,11 @@ namespace Welririx.AssetManagement.Plant {
                 // When the first result code is 30, the stored key is written into the child.
                 // Otherwise it is copied back from the child, so the two agree after every get.
                 if ((oResult[0].Code == 30)) {
-                    ((IFSUServiceInspectionTypeBase)(((IFSUServiceInspectionType)(oComponentBase)))).InspectionTypeKey = this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionType)(oComponentBase)).InspectionTypeKey = this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY;
                 }
                 else {
                     if ((oComponentBase != null)) {
-                        this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(((IFSUServiceInspectionType)(oComponentBase)))).InspectionTypeKey;
+                        this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)(oComponentBase)).InspectionTypeKey;
                         base.InternalOnPropertyChanged("INSPTYPEKEY", this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY);
                     }
                 }

@@ -77,11 +77,11 @@ namespace Welririx.AssetManagement.Plant
 
 				result = this.GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref comp, true);
 				if (result[0].Code == 30)
-					((IAssetInspectionIndexBase)(IAssetInspectionIndex)comp).InspectionIndexKey = _fSUServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((IAssetInspectionIndex)comp).InspectionIndexKey = _fSUServiceInspectionTypeIndexBaseData.INDEXKEY;
 
 				else if (comp != null)
 				{
-					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)(IAssetInspectionIndex)comp).InspectionIndexKey;
+					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndex)comp).InspectionIndexKey;
 					this.InternalOnPropertyChanged("INDEXKEY", _fSUServiceInspectionTypeIndexBaseData.INDEXKEY);
 				}
 				return (IAssetInspectionIndex)comp;
@@ -143,11 +143,11 @@ namespace Welririx.AssetManagement.Plant
 
 				result = this.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref comp, true);
 				if (result[0].Code == 30)
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)comp).InspectionTypeKey = _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionType)comp).InspectionTypeKey = _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 
 				else if (comp != null)
 				{
-					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)comp).InspectionTypeKey;
+					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)comp).InspectionTypeKey;
 					this.InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 				}
 				return (IFSUServiceInspectionType)comp;

@@ -212,11 +212,11 @@ namespace Welririx.AssetManagement.Plant
 				oRes = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey",ref oChild, true);
 				if (oRes[0].Code == 30) 
 				{
-					((IFSUServiceInspectionTypeObservationBase)((IFSUServiceInspectionTypeObservation)(oChild))).ObservationDefinitionKey = _fSUServiceInspectionTypeObSeverityBaseData.OBKEY;
+					((IFSUServiceInspectionTypeObservation)(oChild)).ObservationDefinitionKey = _fSUServiceInspectionTypeObSeverityBaseData.OBKEY;
 				}
 				else if (oChild != null)
 				{
-					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)((IFSUServiceInspectionTypeObservation)(oChild))).ObservationDefinitionKey;
+					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservation)(oChild)).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _fSUServiceInspectionTypeObSeverityBaseData.OBKEY);
 				}
 				return (IFSUServiceInspectionTypeObservation)(oChild);

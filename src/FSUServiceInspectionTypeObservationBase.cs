@@ -113,11 +113,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
 				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)component).InspectionTypeKey;
+					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.Plant
 
 				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeObSeverityCollectionBase)(IFSUServiceInspectionTypeObSeverityCollection)component).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionTypeObSeverityCollection)component).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
 				return (IFSUServiceInspectionTypeObSeverityCollection)component;
@@ -402,11 +402,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IInspectionTypeObservationGroup)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
 				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)component).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)component).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
@@ -460,7 +460,7 @@ namespace Welririx.AssetManagement.Plant
 
 				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)component).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionObservationCollection)component).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
 				return (IFSUServiceInspectionObservationCollection)component;
@@ -489,11 +489,11 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
+					((IPlantUnitOfMeasure)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
 				}
 				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)component).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("OBUM", _fSUServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
