@@ -84,21 +84,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey))
+            		(value != null && _fSUIndexHistoryBaseData.COMPKEY != value.AssetKey))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("COMPKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IAssetBase)value).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _fSUIndexHistoryBaseData.COMPKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-                    _fSUIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+                    _fSUIndexHistoryBaseData.COMPKEY = value.AssetKey;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"
@@ -154,21 +154,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey))
+            		(value != null && _fSUIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("INDEXKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+                if (value == null || value.InspectionIndexKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
                     _fSUIndexHistoryBaseData.INDEXKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+                    _fSUIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"
@@ -427,21 +427,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber))
+            		(value != null && _fSUIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("HISTKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0)
+                if (value == null || value.WorkOrderNumber == 0)
                 {
                     RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
                     _fSUIndexHistoryBaseData.HISTKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+                    _fSUIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"

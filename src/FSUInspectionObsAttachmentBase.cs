@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Plant
                 bool isPropChanged = false;
 
                 if ((value == null && _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) ||
-                        (value != null) && (_fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey))
+                        (value != null) && (_fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
                 {
                     _fSUInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     isPropChanged = true;
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Plant
                     isFKChanged = true;
                 }
 
-                if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+                if (value == null || value.AttachmentKey == 0)
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                     _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;  // Set to not null due to primary key datatype defaulting to zero - which will never get picked
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-                    _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+                    _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 
                 }
                 _fSUInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
                 bool isPropChanged = false;
 
                 if ((value == null && _fSUInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault) ||
-                        (value != null) && (_fSUInspectionObsAttachmentBaseData.OBSKEY != ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey))
+                        (value != null) && (_fSUInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey))
                 {
                     _fSUInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
                     isPropChanged = true;
@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement.Plant
                     isFKChanged = true;
                 }
 
-                if (value == null || ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey == 0)
+                if (value == null || value.ObservationKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservation", "Observation");
                     _fSUInspectionObsAttachmentBaseData.OBSKEY = 1;  // Set to not null due to primary key datatype defaulting to zero - which will never get picked
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservation", "Observation", value);
-                    _fSUInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey;
+                    _fSUInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
                 }
                 _fSUInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
                 if (isFKChanged)

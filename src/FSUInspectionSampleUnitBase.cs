@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement.Plant
 				} 
 				bool bPropChanged = false;
 				if ( ( value == null && _fSUInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault ) || 
-					( value != null && _fSUInspectionSampleUnitBaseData.INSPKEY != ((IFSUServiceInspectionBase)value).InspectionNumber ) )
+					( value != null && _fSUInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber ) )
 				{
 					// Make sure this Component does mark the property as having changed.
 					_fSUInspectionSampleUnitBaseData.SetDirty("INSPKEY");
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 				}
 				// If there is nothing to set just remove the child
-				if ( value == null || ((IFSUServiceInspectionBase)value).InspectionNumber == 0)
+				if ( value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey");
 					_fSUInspectionSampleUnitBaseData.INSPKEY = 1;
@@ -667,7 +667,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey",value);
 					// Reset the key
-					_fSUInspectionSampleUnitBaseData.INSPKEY = ((IFSUServiceInspectionBase)value).InspectionNumber;
+					_fSUInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_fSUInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				if ( bPropChanged )

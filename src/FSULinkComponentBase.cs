@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((value == null) 
                             && (_fSULinkComponentBaseData.COMPKEY != NullDefault.IntDefault)) 
                             || ((value != null) 
-                            && (_fSULinkComponentBaseData.COMPKEY != ((IAssetBase)(value)).AssetKey))) {
+                            && (_fSULinkComponentBaseData.COMPKEY != value.AssetKey))) {
                     _fSULinkComponentBaseData.SetDirty("COMPKEY");
                     bChildChanged = true;
                     IsValid = false;
@@ -133,13 +133,13 @@ namespace Welririx.AssetManagement.Plant {
                     bNotifyParent = true;
                 }
                 if (((value == null) 
-                            || (((IAssetBase)(value)).AssetKey == 0))) {
+                            || (value.AssetKey == 0))) {
                     base.RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _fSULinkComponentBaseData.COMPKEY = 1;
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-                    _fSULinkComponentBaseData.COMPKEY = ((IAssetBase)(value)).AssetKey;
+                    base.SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+                    _fSULinkComponentBaseData.COMPKEY = value.AssetKey;
                 }
                 _fSULinkComponentBaseData.SetNotNull("COMPKEY");
                 if (bNotifyParent) {
@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((value == null) 
                             && (_fSULinkComponentBaseData.CODE != NullDefault.StringDefault)) 
                             || ((value != null) 
-                            && (_fSULinkComponentBaseData.CODE != ((IComponentCode)(value)).Code))) {
+                            && (_fSULinkComponentBaseData.CODE != value.Code))) {
                     _fSULinkComponentBaseData.SetDirty("CODE");
                     bChildChanged = true;
                     IsValid = false;
@@ -183,13 +183,13 @@ namespace Welririx.AssetManagement.Plant {
                     bNotifyParent = true;
                 }
                 if (((value == null) 
-                            || (((IComponentCode)(value)).Code == ""))) {
+                            || (value.Code == ""))) {
                     base.RemoveChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType");
                     _fSULinkComponentBaseData.CODE = " ";
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", (IComponent)value);
-                    _fSULinkComponentBaseData.CODE = ((IComponentCode)(value)).Code;
+                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", value);
+                    _fSULinkComponentBaseData.CODE = value.Code;
                 }
                 _fSULinkComponentBaseData.SetNotNull("CODE");
                 if (bNotifyParent) {

@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 bool parentDirty = false;
                 bool propertyDirty = false;
-                if((value == null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey))
+                if((value == null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
                 {
                     _fSUServiceInspectionAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     propertyDirty = true;
@@ -636,15 +636,15 @@ namespace Welririx.AssetManagement.Plant
                     IsLoaded = false;
                     parentDirty = true;
                 }
-                if(value == null || ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey == 0)
+                if(value == null || value.AttachmentKey == 0)
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment" );
                     _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.Core.Attachments.Attachment", "Attachment" , (Welririx.Core.Business.IComponent) value );
-                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey;
+                    SetChild("Welririx.Core.Attachments.Attachment", "Attachment" , value );
+                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
                 }
                 _fSUServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 if(parentDirty)
@@ -688,7 +688,7 @@ namespace Welririx.AssetManagement.Plant
             {
                 bool parentDirty = false;
                 bool propertyDirty = false;
-                if((value == null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber))
+                if((value == null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != value.InspectionNumber))
                 {
                     _fSUServiceInspectionAttachmentBaseData.SetDirty("INSPKEY");
                     propertyDirty = true;
@@ -696,15 +696,15 @@ namespace Welririx.AssetManagement.Plant
                     IsLoaded = false;
                     parentDirty = true;
                 }
-                if(value == null || ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber == 0)
+                if(value == null || value.InspectionNumber == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" );
                     _fSUServiceInspectionAttachmentBaseData.INSPKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , (Welririx.Core.Business.IComponent) value );
-                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber;
+                    SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , value );
+                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _fSUServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
                 if(parentDirty)

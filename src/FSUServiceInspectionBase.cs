@@ -126,7 +126,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.COMPKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.COMPKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.COMPKEY != value.AssetKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("COMPKEY");
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.ASSIGNTO != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.ASSIGNTO != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.ASSIGNTO != value.EmployeeID))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("ASSIGNTO");
@@ -514,7 +514,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.BUDGETNUMBER != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.BUDGETNUMBER != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.BUDGETNUMBER != value.BudgetNumberKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
@@ -708,7 +708,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.COMPBY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.COMPBY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.COMPBY != value.EmployeeID))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("COMPBY");
@@ -902,7 +902,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.GROUPINSPKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.GROUPINSPKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
@@ -986,7 +986,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.GRPINSPSCHEDKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.GRPINSPSCHEDKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.GRPINSPSCHEDKEY != value.GroupInspectionScheduleKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
@@ -1070,7 +1070,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.INITBY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.INITBY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.INITBY != value.EmployeeID))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("INITBY");
@@ -1284,7 +1284,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.INSPSCHEDKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.INSPSCHEDKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.INSPSCHEDKEY != value.InspectionScheduleKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
@@ -1368,7 +1368,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.INSPSOURCE != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.INSPSOURCE != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.INSPSOURCE != value.Code))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("INSPSOURCE");
@@ -1453,7 +1453,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.INSPTYPEKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.INSPTYPEKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
@@ -1614,7 +1614,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.PLANKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.PLANKEY != NullDefault.IntDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.PLANKEY != value.PlanKey))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("PLANKEY");
@@ -1698,7 +1698,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.PRIORITY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.PRIORITY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.PRIORITY != value.Code))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("PRIORITY");
@@ -1782,7 +1782,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.PROBLEM != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.PROBLEM != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.PROBLEM != value.Code))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("PROBLEM");
@@ -1866,7 +1866,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.PROJECT != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.PROJECT != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.PROJECT != value.Code))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("PROJECT");
@@ -2005,7 +2005,7 @@ namespace Welririx.AssetManagement.Plant
 				bool changing = false;
 				
 				// Mark the column as dirty if appropriate.
-				if ((((object) value == null) && (_fSUServiceInspectionBaseData.RESPONSIBILITY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
+				if (((value == null) && (_fSUServiceInspectionBaseData.RESPONSIBILITY != NullDefault.StringDefault)) ||	// Null Changing to Not null.
 					((value != null) && (_fSUServiceInspectionBaseData.RESPONSIBILITY != value.Code))) // Not Null changing to Null or Non Null values changing to different Not Null values.
 				{
 					_fSUServiceInspectionBaseData.SetDirty("RESPONSIBILITY");

@@ -89,20 +89,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("COMPONENTTYPE")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode)value).Code)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
 					fChanged = true;
 				}
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType");
 					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType",value);
+					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				if(fChanged)
@@ -198,20 +198,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.INSPKEY != ((IFSUServiceInspectionBase)value).InspectionNumber)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("INSPKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionBase)value).InspectionNumber == 0)
+				if (value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey");
 					_fSUServiceInspectionObservationBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.INSPKEY = ((IFSUServiceInspectionBase)value).InspectionNumber;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey",value);
+					_fSUServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if(fChanged)
@@ -357,20 +357,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBKEY != ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("OBKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+				if (value == null || value.ObservationDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition");
 					_fSUServiceInspectionObservationBaseData.OBKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition",value);
+					_fSUServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if(fChanged)
@@ -452,20 +452,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("OBSEVKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+				if (value == null || value.ObservationSeverityKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity");
 					_fSUServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity",value);
+					_fSUServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if(fChanged)
@@ -711,20 +711,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("SAMPLEUNIT")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+				if (value == null || value.InspectionSampleUnitKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit");
 					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit",value);
+					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if(fChanged)
@@ -869,20 +869,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("HISTKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.HISTKEY != ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("HISTKEY");
 					fChanged = true;
 				}
-				if (value == null || ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+				if (value == null || value.WorkOrderNumber == 0)
 				{
 					RemoveChild("Welririx.WorkManagement.WorkOrder","WorkOrder");
 					_fSUServiceInspectionObservationBaseData.HISTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.WorkManagement.WorkOrder","WorkOrder",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.HISTKEY = ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+					SetChild("Welririx.WorkManagement.WorkOrder","WorkOrder",value);
+					_fSUServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if(fChanged)

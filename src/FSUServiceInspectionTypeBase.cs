@@ -354,20 +354,20 @@ using Welririx.Core.Business;
                 if (CanAutoLoad("UOW"))
                     LoadByKey();
                 bool bChanged = false;
-                if ((value == null && this._fSUServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && this._fSUServiceInspectionTypeBaseData.UOW != ((Welririx.Core.Business.IComponentCode) (value)).Code))
+                if ((value == null && this._fSUServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && this._fSUServiceInspectionTypeBaseData.UOW != value.Code))
                 {
                     this._fSUServiceInspectionTypeBaseData.SetDirty("UOW");
                     bChanged = true;
                 }
-                if (value == null || ((Welririx.Core.Business.IComponentCode) (value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     base.RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
                     this._fSUServiceInspectionTypeBaseData.UOW = " ";
                 }
                 else
                 {
-                    base.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ((Welririx.Core.Business.IComponent) (value)));
-                    this._fSUServiceInspectionTypeBaseData.UOW = ((Welririx.Core.Business.IComponentCode) (value)).Code;
+                    base.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
+                    this._fSUServiceInspectionTypeBaseData.UOW = value.Code;
                 }
                 this._fSUServiceInspectionTypeBaseData.SetNotNull("UOW");
                 //Call OnPropertyChanged if the value is changed.

@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((((value == null) 
                             && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != Welririx.Core.Business.NullDefault.StringDefault)) 
                             || ((value != null) 
-                            && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != ((Welririx.Core.Business.IComponentCode)(value)).Code))) 
+                            && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != value.Code))) 
                             == true)) {
                     this._fSUServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
                     bDispatchEvent = true;
@@ -99,13 +99,13 @@ namespace Welririx.AssetManagement.Plant {
                 // A null child, or one whose code is an empty string, removes the child and stores
                 // a single space. The key never goes back to the null marker through this setter.
                 if (((value == null) 
-                            || (((Welririx.Core.Business.IComponentCode)(value)).Code == ""))) {
+                            || (value.Code == ""))) {
                     base.RemoveChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType");
                     this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = " ";
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", ((Welririx.Core.Business.IComponent)(value)));
-                    this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)(value)).Code;
+                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", value);
+                    this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = value.Code;
                 }
                 // The not-null flag is set on every path, including the removal path that stores a
                 // space.
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((((value == null) 
                             && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((value != null) 
-                            && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != ((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey))) 
+                            && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != value.InspectionTypeKey))) 
                             == true)) {
                     this._fSUServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
                     bDispatchEvent = true;
@@ -165,13 +165,13 @@ namespace Welririx.AssetManagement.Plant {
                 // A null child, or one whose key is 0, removes the child and stores 1 rather than
                 // 0 or the null marker.
                 if (((value == null) 
-                            || (((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey == 0))) {
+                            || (value.InspectionTypeKey == 0))) {
                     base.RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType");
                     this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = 1;
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ((Welririx.Core.Business.IComponent)(value)));
-                    this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey;
+                    base.SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+                    this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 this._fSUServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
                 if ((bNotifyParent == true)) {

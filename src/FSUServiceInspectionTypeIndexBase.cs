@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
-				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY!=((IAssetInspectionIndexBase)value).InspectionIndexKey))
+				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY!=value.InspectionIndexKey))
 				{
 					_fSUServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					propertyChanged = true;
@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Plant
 					bNotifyParent = true;
 				}
 
-				if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+				if (value == null || value.InspectionIndexKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -109,8 +109,8 @@ namespace Welririx.AssetManagement.Plant
 
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 
@@ -158,7 +158,7 @@ namespace Welririx.AssetManagement.Plant
 				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
-				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY!=((IFSUServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY!=value.InspectionTypeKey))
 				{
 					_fSUServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					propertyChanged = true;
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.Plant
 					bNotifyParent = true;
 				}
 
-				if (value == null || ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType");
 					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -175,8 +175,8 @@ namespace Welririx.AssetManagement.Plant
 
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", (IComponent)value);
-					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 

@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Plant
 			{	
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool bHasChanged = false;
-				if (value==null? _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault : _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey)
+				if (value==null? _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault : _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != value.ObservationDefinitionKey)
 				{
 					_fSUServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
 					bHasChanged = true;
@@ -237,15 +237,15 @@ namespace Welririx.AssetManagement.Plant
 					}
 				}
 		
-				if (value == null || ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey == 0)
+				if (value == null || value.ObservationDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey");
 					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = 1; // Null Record
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey", (IComponent)(value));
-					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey", value);
+					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fSUServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 

@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					valueChanged = true;
@@ -142,15 +142,15 @@ namespace Welririx.AssetManagement.Plant
 									}
 				}
 
-				if ((value == null) || (((IFSUServiceInspectionTypeBase)value).InspectionTypeKey == 0))
+				if ((value == null) || (value.InspectionTypeKey == 0))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType"); 
 					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
@@ -421,21 +421,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IComponentCode)value).Code))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup"); 
 					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
+					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
@@ -508,21 +508,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBUM != ((IComponentCode)value).Code))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure"); 
 					_fSUServiceInspectionTypeObservationBaseData.OBUM = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
+					_fSUServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");

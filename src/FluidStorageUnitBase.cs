@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((IPlantArea)component).Code = _fluidStorageUnitBaseData.AREA;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					// The child's code overwrites the stored value and raises a change
 					// notification. A plain read of Area can therefore raise PropertyChanged for
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Plant
 				// stored code with the incoming one. A null value counts as a change unless AREA
 				// still holds NullDefault.StringDefault.
 				if ((value == null && _fluidStorageUnitBaseData.AREA != NullDefault.StringDefault) ||
-                    (value != null && _fluidStorageUnitBaseData.AREA != ((IComponentCode)value).Code))
+                    (value != null && _fluidStorageUnitBaseData.AREA != value.Code))
 				{
 					_fluidStorageUnitBaseData.SetDirty("AREA");
 					dataChanged = true;
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Both a null value and a value whose Code is "" detach the child and store a
 				// single space. An empty code is never written to AREA.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PlantArea", "Area");
 					_fluidStorageUnitBaseData.AREA = " ";
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantArea", "Area", value);
-					_fluidStorageUnitBaseData.AREA = ((IComponentCode)value).Code;
+					_fluidStorageUnitBaseData.AREA = value.Code;
 				}
 
 				// Runs on both branches, so AREA is not-null after every set, even when the link
@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey = _fluidStorageUnitBaseData.BUDGETKEY;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey;
 					InternalOnPropertyChanged("BUDGETKEY", _fluidStorageUnitBaseData.BUDGETKEY);
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey = _fluidStorageUnitBaseData.BLDGFLOOR;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey;
 					InternalOnPropertyChanged("BLDGFLOOR", _fluidStorageUnitBaseData.BLDGFLOOR);
@@ -310,14 +310,14 @@ namespace Welririx.AssetManagement.Plant
 
 				bool dataChanged = false;
 				if ((value == null && _fluidStorageUnitBaseData.BLDGFLOOR != NullDefault.IntDefault) ||
-                    (value != null && _fluidStorageUnitBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey))
+                    (value != null && _fluidStorageUnitBaseData.BLDGFLOOR != value.FloorDetailKey))
 				{
 					_fluidStorageUnitBaseData.SetDirty("BLDGFLOOR");
 					dataChanged = true;
 				}
 
 				// A floor key of 0 is treated like null: the child is removed and 1 is stored.
-				if (value == null || ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey == 0)
+				if (value == null || value.FloorDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor");
 					_fluidStorageUnitBaseData.BLDGFLOOR = 1;
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", value);
-					_fluidStorageUnitBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
+					_fluidStorageUnitBaseData.BLDGFLOOR = value.FloorDetailKey;
 				}
 
 				_fluidStorageUnitBaseData.SetNotNull("BLDGFLOOR");
@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey = _fluidStorageUnitBaseData.BLDGROOM;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey;
 					InternalOnPropertyChanged("BLDGROOM", _fluidStorageUnitBaseData.BLDGROOM);
@@ -376,14 +376,14 @@ namespace Welririx.AssetManagement.Plant
 
 				bool dataChanged = false;
 				if ((value == null && _fluidStorageUnitBaseData.BLDGROOM != NullDefault.IntDefault) ||
-                    (value != null && _fluidStorageUnitBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey))
+                    (value != null && _fluidStorageUnitBaseData.BLDGROOM != value.RoomDetailKey))
 				{
 					_fluidStorageUnitBaseData.SetDirty("BLDGROOM");
 					dataChanged = true;
 				}
 
 				// A RoomDetailKey of 0 clears the room link and stores 1.
-				if (value == null || ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey == 0)
+				if (value == null || value.RoomDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom");
 					_fluidStorageUnitBaseData.BLDGROOM = 1;
@@ -391,7 +391,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", value);
-					_fluidStorageUnitBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
+					_fluidStorageUnitBaseData.BLDGROOM = value.RoomDetailKey;
 				}
 
 				_fluidStorageUnitBaseData.SetNotNull("BLDGROOM");
@@ -680,7 +680,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((IPlantDistrict)component).Code = _fluidStorageUnitBaseData.DISTRICT;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.DISTRICT = ((IPlantDistrict)component).Code;
 					InternalOnPropertyChanged("DISTRICT", _fluidStorageUnitBaseData.DISTRICT);
@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement.Plant
 
 				bool dataChanged = false;
 				if ((value == null && _fluidStorageUnitBaseData.DISTRICT != NullDefault.StringDefault) ||
-                    (value != null && _fluidStorageUnitBaseData.DISTRICT != ((IComponentCode)value).Code))
+                    (value != null && _fluidStorageUnitBaseData.DISTRICT != value.Code))
 				{
 					_fluidStorageUnitBaseData.SetDirty("DISTRICT");
 					dataChanged = true;
@@ -703,7 +703,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// A null district, or one whose Code is "", clears the link and leaves a single
 				// space in DISTRICT.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PlantDistrict", "District");
 					_fluidStorageUnitBaseData.DISTRICT = " ";
@@ -711,7 +711,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantDistrict", "District", value);
-					_fluidStorageUnitBaseData.DISTRICT = ((IComponentCode)value).Code;
+					_fluidStorageUnitBaseData.DISTRICT = value.Code;
 				}
 
 				_fluidStorageUnitBaseData.SetNotNull("DISTRICT");
@@ -912,7 +912,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((IPlantLocation)component).Code = _fluidStorageUnitBaseData.LOC;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.LOC = ((IPlantLocation)component).Code;
 					InternalOnPropertyChanged("LOC", _fluidStorageUnitBaseData.LOC);
@@ -927,7 +927,7 @@ namespace Welririx.AssetManagement.Plant
 
 				bool dataChanged = false;
 				if ((value == null && _fluidStorageUnitBaseData.LOC != NullDefault.StringDefault) ||
-                    (value != null && _fluidStorageUnitBaseData.LOC != ((IComponentCode)value).Code))
+                    (value != null && _fluidStorageUnitBaseData.LOC != value.Code))
 				{
 					_fluidStorageUnitBaseData.SetDirty("LOC");
 					dataChanged = true;
@@ -935,7 +935,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// A null location, or one whose Code is "", detaches the child and stores a single
 				// space.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PlantLocation", "Location");
 					_fluidStorageUnitBaseData.LOC = " ";
@@ -943,7 +943,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PlantLocation", "Location", value);
-					_fluidStorageUnitBaseData.LOC = ((IComponentCode)value).Code;
+					_fluidStorageUnitBaseData.LOC = value.Code;
 				}
 
 				_fluidStorageUnitBaseData.SetNotNull("LOC");
@@ -980,7 +980,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((Welririx.Resources.IManufacturer)component).ManufacturerKey = _fluidStorageUnitBaseData.MFGKEY;
 				}
-				else if ((object)component != null)
+				else if (component != null)
 				{
 					_fluidStorageUnitBaseData.MFGKEY = ((Welririx.Resources.IManufacturer)component).ManufacturerKey;
 					InternalOnPropertyChanged("MFGKEY", _fluidStorageUnitBaseData.MFGKEY);
