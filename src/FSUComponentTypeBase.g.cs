@@ -225,10 +225,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>A Result object representing the result of the operation.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 		
 		/// <summary>
@@ -237,10 +234,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>A Result object representing the result of the operation.</returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-
-			oResult = base.CheckChildrenInDatabase();
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 		
 		/// <summary>
@@ -308,8 +302,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result object indicating the success of the execution of the method.</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		}
 
 		/// <summary>

@@ -170,11 +170,7 @@ namespace Welririx.AssetManagement.Plant
 		
 		public static Result GetSchemaTable(out SchemaTable oSchemaTable)
 		{
-			Result oResult = Result.Success;
-			
-			oResult = FSUComponentTypeBase.GetSchemaTable(out oSchemaTable);
-			
-			return oResult;
+			return FSUComponentTypeBase.GetSchemaTable(out oSchemaTable);
 		}
 		#endregion
 		

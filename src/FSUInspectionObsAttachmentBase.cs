@@ -222,11 +222,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns><c>Result</c> object having list of errors encountered. If none then empty <c>Result</c>.</returns>
         protected override Result CheckAllRequired()
         {
-            Result __result = Result.Success;
-            Result __mainResult = Result.Success;
-            __result = base.CheckAllRequired();
-
-            return __result;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -478,8 +474,7 @@ namespace Welririx.AssetManagement.Plant
         }
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string __sTableName = null;
-            return __sTableName;
+            return null;
         }
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {

@@ -303,8 +303,7 @@ namespace Welririx.AssetManagement.Plant
 		[GeneratedCode("Sample Toolworks 8.4.0.0", "8.4.0.0")]
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sResult = null;
-			return sResult;
+			return null;
 		}
 	
 		/// <summary>
@@ -340,10 +339,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			Result oTempResult = Result.Success;
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 	
 		/// <summary>

@@ -217,9 +217,7 @@ namespace Welririx.AssetManagement.Plant {
         
         #region Methods
         protected override Result CheckAllRequired() {
-            Result result = Result.Success;
-            result = base.CheckAllRequired();
-            return result;
+            return base.CheckAllRequired();
         }
         
         protected override Result CheckChildrenInDatabase() {

@@ -2283,7 +2283,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result result = Result.Success;
-			Welririx.Core.Result subResult = Result.Success;
 
 			result = base.CheckAllRequired();
 

@@ -55,16 +55,14 @@ namespace Welririx.AssetManagement.Plant
                     {
                         // Adds the rollback result to the failure, so a failed rollback is
                         // reported with the original error.
-                        Result rb = base.RollBackTransaction("A_1043_5281");
-                        result += rb;
+                        result += base.RollBackTransaction("A_1043_5281");
                     }
                 }
                 catch (Exception ex)
                 {
                     // Rolls back and wraps the exception in error 2031, keeping any earlier
                     // result; the exception is not rethrown.
-                    Result rb = base.RollBackTransaction("A_1043_5281");
-                    result += rb;
+                    result += base.RollBackTransaction("A_1043_5281");
                     result += new Result(2031L, ResultSeverity.Error, ex);
                 }
             }
@@ -92,15 +90,13 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        Result rb = base.RollBackTransaction("D_1043_5281");
-                        result += rb;
+                        result += base.RollBackTransaction("D_1043_5281");
                     }
                 }
                 catch (Exception ex)
                 {
                     // Same pattern as Add; a failure thrown here is reported as error 2033.
-                    Result rb = base.RollBackTransaction("D_1043_5281");
-                    result += rb;
+                    result += base.RollBackTransaction("D_1043_5281");
                     result += new Result(2033L, ResultSeverity.Error, ex);
                 }
             }
@@ -128,15 +124,13 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        Result rb = base.RollBackTransaction("U_1043_5281");
-                        result += rb;
+                        result += base.RollBackTransaction("U_1043_5281");
                     }
                 }
                 catch (Exception ex)
                 {
                     // A failure thrown here is reported as error 2032.
-                    Result rb = base.RollBackTransaction("U_1043_5281");
-                    result += rb;
+                    result += base.RollBackTransaction("U_1043_5281");
                     result += new Result(2032L, ResultSeverity.Error, ex);
                 }
             }

@@ -948,7 +948,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oChildResult = Welririx.Core.Result.Success;
 			
 			oResult = base.CheckAllRequired();
 			if (this.IsNull("OBSKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New))

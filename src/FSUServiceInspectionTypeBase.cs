@@ -564,7 +564,6 @@ using Welririx.Core.Business;
         protected override Welririx.Core.Result CheckAllRequired()
         {
             Welririx.Core.Result retCode = Welririx.Core.Result.Success;
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
             retCode = base.CheckAllRequired();
             if (this.IsNull("INSPTYPE"))
                 retCode = retCode.Add(new Welririx.Core.Result(5283000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType", "FSUServiceInspectionType"})));

@@ -206,12 +206,9 @@ namespace Welririx.AssetManagement.Plant {
         /// <summary>Checks all the required fields to see if they are non-null and returns a combined error.</summary>
         /// <returns>A combined Result.</returns>
         protected override Welririx.Core.Result CheckAllRequired() {
-            Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-            Welririx.Core.Result oPartialResult = Welririx.Core.Result.Success;
             // This class adds no required-field checks of its own; the result is the base class
             // result.
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
         
         /// <summary>Checks the children in the database.</summary>

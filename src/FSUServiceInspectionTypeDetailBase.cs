@@ -169,11 +169,7 @@ namespace Welririx.AssetManagement.Plant
 
     protected override Welririx.Core.Result CheckAllRequired()
     {
-      Result oResult = Result.Success;
-      Result oRes = Result.Success;
-
-      oResult = base.CheckAllRequired();
-      return oResult;
+      return base.CheckAllRequired();
     }
 
     protected override Welririx.Core.Result CheckChildrenInDatabase()

@@ -228,10 +228,7 @@ namespace Welririx.AssetManagement.Plant
 		///</summary>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		///<summary>

@@ -432,7 +432,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired() 
 		{
 			Result oRes = Result.Success;
-			Result oChildRes = Result.Success;
 			oRes = base.CheckAllRequired();;
 	
 			if (IsNull("SEVERITY")) 

@@ -411,12 +411,9 @@ namespace Welririx.AssetManagement.Plant {
 
         #region GIS
         protected override Result CheckChildrenInDatabase() {
-            Result result = Result.Success;
-
             StreetSegment = StreetSegment;
             
-            result = base.CheckChildrenInDatabase();
-            return result;
+            return base.CheckChildrenInDatabase();
         }
         #endregion
 

@@ -910,12 +910,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			// This class adds no required properties of its own; the check is only what the base
 			// class performs.
-			Result			LO_Result = Result.Success;
-
 			// Check required properties of this class and any inherited classes
-			LO_Result = base.CheckAllRequired();
-			
-			return LO_Result;
+			return base.CheckAllRequired();
 		}
 	}	// EOF class definition
 }	// EOF namespace

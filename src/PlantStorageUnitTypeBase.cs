@@ -194,13 +194,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </returns>
 		protected override Result CheckAllRequired()
 		{			
-			Result oRes = Result.Success;
-			
-			Result localRes = Result.Success;
-
-			oRes = base.CheckAllRequired();
-	
-			return oRes;
+			return base.CheckAllRequired();
 		}
 		#endregion
 		#region CheckChildrenInDatabase
@@ -212,13 +206,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </returns>
 		protected override Result CheckChildrenInDatabase()
 		{			
-			Result oRes = Result.Success;
-			
-			Result localRes = Result.Success;
-
-			oRes = base.CheckChildrenInDatabase();
-	
-			return oRes;
+			return base.CheckChildrenInDatabase();
 		}
 		#endregion
 		#region GetDataValue
@@ -579,8 +567,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>a result</returns>
 		public static Result GetFKRelationships (ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 		#endregion
 		#region GetSchemaTable
