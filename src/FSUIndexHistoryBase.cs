@@ -65,11 +65,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IAssetBase)((IAsset)obj)).AssetKey = _fSUIndexHistoryBaseData.COMPKEY;
+                    ((IAsset)obj).AssetKey = _fSUIndexHistoryBaseData.COMPKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.COMPKEY = ((IAssetBase)((IAsset)obj)).AssetKey;
+                    _fSUIndexHistoryBaseData.COMPKEY = ((IAsset)obj).AssetKey;
                     InternalOnPropertyChanged("COMPKEY", _fSUIndexHistoryBaseData.COMPKEY);
                 }
 
@@ -84,21 +84,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey))
+            		(value != null && _fSUIndexHistoryBaseData.COMPKEY != value.AssetKey))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("COMPKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IAssetBase)value).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _fSUIndexHistoryBaseData.COMPKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-                    _fSUIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+                    _fSUIndexHistoryBaseData.COMPKEY = value.AssetKey;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"
@@ -135,11 +135,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IAssetInspectionIndexBase)((IAssetInspectionIndex)obj)).InspectionIndexKey = _fSUIndexHistoryBaseData.INDEXKEY;
+                    ((IAssetInspectionIndex)obj).InspectionIndexKey = _fSUIndexHistoryBaseData.INDEXKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)((IAssetInspectionIndex)obj)).InspectionIndexKey;
+                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndex)obj).InspectionIndexKey;
                     InternalOnPropertyChanged("INDEXKEY", _fSUIndexHistoryBaseData.INDEXKEY);
                 }
 
@@ -154,21 +154,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey))
+            		(value != null && _fSUIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("INDEXKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+                if (value == null || value.InspectionIndexKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
                     _fSUIndexHistoryBaseData.INDEXKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-                    _fSUIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+                    SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+                    _fSUIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"
@@ -408,11 +408,11 @@ namespace Welririx.AssetManagement.Plant
                 res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref obj, true);
                 if (res[0].Code == 30)
                 {
-                    ((IWorkOrderBase)((IWorkOrder)obj)).WorkOrderNumber = _fSUIndexHistoryBaseData.HISTKEY;
+                    ((IWorkOrder)obj).WorkOrderNumber = _fSUIndexHistoryBaseData.HISTKEY;
                 }
                 else if (obj != null)
                 {
-                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)((IWorkOrder)obj)).WorkOrderNumber;
+                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrder)obj).WorkOrderNumber;
                     InternalOnPropertyChanged("HISTKEY", _fSUIndexHistoryBaseData.HISTKEY);
                 }
 
@@ -427,21 +427,21 @@ namespace Welririx.AssetManagement.Plant
 
             	bool bSend = false;
             	if ((value == null && _fSUIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) ||
-            		(value != null && _fSUIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber))
+            		(value != null && _fSUIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber))
             	{
             		_fSUIndexHistoryBaseData.SetDirty("HISTKEY");
             		bSend = true;
             	}
 
-                if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0)
+                if (value == null || value.WorkOrderNumber == 0)
                 {
                     RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
                     _fSUIndexHistoryBaseData.HISTKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent)value);
-                    _fSUIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+                    SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+                    _fSUIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
                 }
 
                 //if nothing was loaded before, we still need to set the column to "not null"

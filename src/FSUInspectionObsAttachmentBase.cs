@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Plant
                 bool isPropChanged = false;
 
                 if ((value == null && _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) ||
-                        (value != null) && (_fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey))
+                        (value != null) && (_fSUInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
                 {
                     _fSUInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     isPropChanged = true;
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Plant
                     isFKChanged = true;
                 }
 
-                if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+                if (value == null || value.AttachmentKey == 0)
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                     _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;  // Set to not null due to primary key datatype defaulting to zero - which will never get picked
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-                    _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+                    _fSUInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 
                 }
                 _fSUInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Plant
                 bool isPropChanged = false;
 
                 if ((value == null && _fSUInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault) ||
-                        (value != null) && (_fSUInspectionObsAttachmentBaseData.OBSKEY != ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey))
+                        (value != null) && (_fSUInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey))
                 {
                     _fSUInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
                     isPropChanged = true;
@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement.Plant
                     isFKChanged = true;
                 }
 
-                if (value == null || ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey == 0)
+                if (value == null || value.ObservationKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservation", "Observation");
                     _fSUInspectionObsAttachmentBaseData.OBSKEY = 1;  // Set to not null due to primary key datatype defaulting to zero - which will never get picked
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
                 else
                 {
                     SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservation", "Observation", value);
-                    _fSUInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionObservationBase)value).ObservationKey;
+                    _fSUInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
                 }
                 _fSUInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
                 if (isFKChanged)
@@ -222,11 +222,7 @@ namespace Welririx.AssetManagement.Plant
         /// <returns><c>Result</c> object having list of errors encountered. If none then empty <c>Result</c>.</returns>
         protected override Result CheckAllRequired()
         {
-            Result __result = Result.Success;
-            Result __mainResult = Result.Success;
-            __result = base.CheckAllRequired();
-
-            return __result;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -238,16 +234,16 @@ namespace Welririx.AssetManagement.Plant
         protected override Result CheckChildrenInDatabase()
         {
             Result __result = Result.Success;
-            Result __aggregateResult = Result.Success;
+            Result __childResult = Result.Success;
 
             __result = base.CheckChildrenInDatabase();
             if (Attachment != null)
             {
-                __aggregateResult = Attachment.CheckInDatabase();
-                if (!__aggregateResult.IsSuccess)
+                __childResult = Attachment.CheckInDatabase();
+                if (!__childResult.IsSuccess)
                 {
                     __result = __result.Add(new Result((8152001), ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Attachment" })));
-                    __result = __result.Add(__aggregateResult);
+                    __result = __result.Add(__childResult);
                 }
                 else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
                 {
@@ -258,11 +254,11 @@ namespace Welririx.AssetManagement.Plant
             }
             if (Observation != null)
             {
-                __aggregateResult = Observation.CheckInDatabase();
-                if (!__aggregateResult.IsSuccess)
+                __childResult = Observation.CheckInDatabase();
+                if (!__childResult.IsSuccess)
                 {
                     __result = __result.Add(new Result((8152003), ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Observation" })));
-                    __result = __result.Add(__aggregateResult);
+                    __result = __result.Add(__childResult);
                 }
                 else if (IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
                 {
@@ -478,8 +474,7 @@ namespace Welririx.AssetManagement.Plant
         }
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string __sTableName = null;
-            return __sTableName;
+            return null;
         }
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {

@@ -615,20 +615,20 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment" , ref oComponent , true );
                 if(oResult[0].Code == 30) // Component_NoDataToLoad
                 {
-                    ((IAttachmentBase)((Welririx.Core.Attachments.IAttachment)oComponent)).AttachmentKey = _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+                    ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey = _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY;
                 }
                 else if(oComponent != null)
                 {
-                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((Welririx.Core.Attachments.IAttachment)oComponent)).AttachmentKey;
+                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)oComponent).AttachmentKey;
                     InternalOnPropertyChanged("ATTCHMTKEY", _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY);
                 }
-                return (IAttachment)(((Welririx.Core.Attachments.IAttachment)oComponent));
+                return ((Welririx.Core.Attachments.IAttachment)oComponent);
             }
             set
             {
                 bool parentDirty = false;
                 bool propertyDirty = false;
-                if((value == null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey))
+                if((value == null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
                 {
                     _fSUServiceInspectionAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     propertyDirty = true;
@@ -636,15 +636,15 @@ namespace Welririx.AssetManagement.Plant
                     IsLoaded = false;
                     parentDirty = true;
                 }
-                if(value == null || ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey == 0)
+                if(value == null || value.AttachmentKey == 0)
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment" );
                     _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.Core.Attachments.Attachment", "Attachment" , (Welririx.Core.Business.IComponent) value );
-                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey;
+                    SetChild("Welririx.Core.Attachments.Attachment", "Attachment" , value );
+                    _fSUServiceInspectionAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
                 }
                 _fSUServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 if(parentDirty)
@@ -675,20 +675,20 @@ namespace Welririx.AssetManagement.Plant
                 oResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , ref oComponent , true );
                 if(oResult[0].Code == 30) // Component_NoDataToLoad
                 {
-                    ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent)).InspectionNumber = _fSUServiceInspectionAttachmentBaseData.INSPKEY;
+                    ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionAttachmentBaseData.INSPKEY;
                 }
                 else if(oComponent != null)
                 {
-                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent)).InspectionNumber;
+                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
                     InternalOnPropertyChanged("INSPKEY", _fSUServiceInspectionAttachmentBaseData.INSPKEY);
                 }
-                return (IFSUServiceInspection)(((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent));
+                return ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent);
             }
             set
             {
                 bool parentDirty = false;
                 bool propertyDirty = false;
-                if((value == null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber))
+                if((value == null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionAttachmentBaseData.INSPKEY != value.InspectionNumber))
                 {
                     _fSUServiceInspectionAttachmentBaseData.SetDirty("INSPKEY");
                     propertyDirty = true;
@@ -696,15 +696,15 @@ namespace Welririx.AssetManagement.Plant
                     IsLoaded = false;
                     parentDirty = true;
                 }
-                if(value == null || ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber == 0)
+                if(value == null || value.InspectionNumber == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" );
                     _fSUServiceInspectionAttachmentBaseData.INSPKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , (Welririx.Core.Business.IComponent) value );
-                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)value).InspectionNumber;
+                    SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection", "Inspection" , value );
+                    _fSUServiceInspectionAttachmentBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _fSUServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
                 if(parentDirty)
@@ -762,7 +762,7 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                return (IComponentData)_fSUServiceInspectionAttachmentBaseData;
+                return _fSUServiceInspectionAttachmentBaseData;
             }
         }
 
@@ -776,10 +776,7 @@ namespace Welririx.AssetManagement.Plant
 
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result curResult = Result.Success;
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
 
         protected override Result CheckChildrenInDatabase()

@@ -75,11 +75,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((IComponentCode)(Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code = _fSUServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code = _fSUServiceInspectionObservationBaseData.COMPONENTTYPE;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code;
+					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((Welririx.AssetManagement.Plant.IFSUComponentType)oComponent).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE",_fSUServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUComponentType)oComponent;
@@ -89,20 +89,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("COMPONENTTYPE")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode)value).Code)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
 					fChanged = true;
 				}
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType");
 					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.FSUComponentType","ComponentType",value);
+					_fSUServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				if(fChanged)
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Plant
 				// Set the parent properties on the child
 				if (oResult[0].Code == 30)
 				{
-					((Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollectionBase)(Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent).Observation = _fSUServiceInspectionObservationBaseData.OBSKEY;
+					((Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent).Observation = _fSUServiceInspectionObservationBaseData.OBSKEY;
 				}
 
 				return (Welririx.AssetManagement.Plant.IFSUInspectionObsAttachmentCollection)oComponent;
@@ -184,11 +184,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)(Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionObservationBaseData.INSPKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber = _fSUServiceInspectionObservationBaseData.INSPKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionBase)(Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
+					_fSUServiceInspectionObservationBaseData.INSPKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY",_fSUServiceInspectionObservationBaseData.INSPKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspection)oComponent;
@@ -198,20 +198,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.INSPKEY != ((IFSUServiceInspectionBase)value).InspectionNumber)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("INSPKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionBase)value).InspectionNumber == 0)
+				if (value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey");
 					_fSUServiceInspectionObservationBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.INSPKEY = ((IFSUServiceInspectionBase)value).InspectionNumber;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspection","InspectionKey",value);
+					_fSUServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if(fChanged)
@@ -343,11 +343,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservationBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fSUServiceInspectionObservationBaseData.OBKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey = _fSUServiceInspectionObservationBaseData.OBKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.OBKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservationBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
+					_fSUServiceInspectionObservationBaseData.OBKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY",_fSUServiceInspectionObservationBaseData.OBKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObservation)oComponent;
@@ -357,20 +357,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBKEY != ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("OBKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0)
+				if (value == null || value.ObservationDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition");
 					_fSUServiceInspectionObservationBaseData.OBKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinition",value);
+					_fSUServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if(fChanged)
@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool fChildNotify = false;
+				bool fNotifyParent = false;
 				bool fChanged = false;
 				if (_fSUServiceInspectionObservationBaseData.OBSKEY != value)
 				{
@@ -398,7 +398,7 @@ namespace Welririx.AssetManagement.Plant
 					fChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					fChildNotify = true;
+					fNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Plant
 					_fSUServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					_fSUServiceInspectionObservationBaseData.OBSKEY = value;
 				}
-				if (fChildNotify)
+				if (fNotifyParent)
 					NotifyParent();
 				if(fChanged)
 					InternalOnPropertyChanged("OBSKEY",_fSUServiceInspectionObservationBaseData.OBSKEY);
@@ -438,11 +438,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverityBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fSUServiceInspectionObservationBaseData.OBSEVKEY;
+					((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey = _fSUServiceInspectionObservationBaseData.OBSEVKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverityBase)(Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
+					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY",_fSUServiceInspectionObservationBaseData.OBSEVKEY);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUServiceInspectionTypeObSeverity)oComponent;
@@ -452,20 +452,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("OBSEVKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0)
+				if (value == null || value.ObservationSeverityKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity");
 					_fSUServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.OBSEVKEY = ((IFSUServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverity","ObservationSeverity",value);
+					_fSUServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if(fChanged)
@@ -697,11 +697,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnitBase)(Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fSUServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey = _fSUServiceInspectionObservationBaseData.SAMPLEUNIT;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnitBase)(Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
+					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT",_fSUServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}				
 				return (Welririx.AssetManagement.Plant.IFSUInspectionSampleUnit)oComponent;
@@ -711,20 +711,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("SAMPLEUNIT")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
 					fChanged = true;
 				}
-				if (value == null || ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0)
+				if (value == null || value.InspectionSampleUnitKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit");
 					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = ((IFSUInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUInspectionSampleUnit","SampleUnit",value);
+					_fSUServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if(fChanged)
@@ -855,11 +855,11 @@ namespace Welririx.AssetManagement.Plant
 				if (oResult[0].Code == 30L)
 				{
 				
-					((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fSUServiceInspectionObservationBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _fSUServiceInspectionObservationBaseData.HISTKEY;
 				} 
 				else if (oComponent != null)
 				{
-					_fSUServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
+					_fSUServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY",_fSUServiceInspectionObservationBaseData.HISTKEY);
 				}				
 				return (Welririx.WorkManagement.IWorkOrder)oComponent;
@@ -869,20 +869,20 @@ namespace Welririx.AssetManagement.Plant
 				if (CanAutoLoad("HISTKEY")) LoadByKey();
 				bool fChanged = false;
 				if (( value == null && _fSUServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) 
-					|| ( value != null && _fSUServiceInspectionObservationBaseData.HISTKEY != ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber)) 
+					|| ( value != null && _fSUServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)) 
 				{
 					_fSUServiceInspectionObservationBaseData.SetDirty("HISTKEY");
 					fChanged = true;
 				}
-				if (value == null || ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber == 0)
+				if (value == null || value.WorkOrderNumber == 0)
 				{
 					RemoveChild("Welririx.WorkManagement.WorkOrder","WorkOrder");
 					_fSUServiceInspectionObservationBaseData.HISTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.WorkManagement.WorkOrder","WorkOrder",(IComponent)value);
-					_fSUServiceInspectionObservationBaseData.HISTKEY = ((WorkManagement.IWorkOrderBase)value).WorkOrderNumber;
+					SetChild("Welririx.WorkManagement.WorkOrder","WorkOrder",value);
+					_fSUServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_fSUServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if(fChanged)
@@ -948,7 +948,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oChildResult = Welririx.Core.Result.Success;
 			
 			oResult = base.CheckAllRequired();
 			if (this.IsNull("OBSKEY") && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New))

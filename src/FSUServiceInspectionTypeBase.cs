@@ -181,15 +181,15 @@ using Welririx.Core.Business;
             }
             set
             {
+                bool bNotifyParent = false;
                 bool bChanged = false;
-                bool bInternalFlag = false;
                 if (this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY != value)
                 {
                     this._fSUServiceInspectionTypeBaseData.SetDirty("INSPTYPEKEY");
-                    bInternalFlag = true;
+                    bChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    bChanged = true;
+                    bNotifyParent = true;
                 }
                 // Handle the isEmpty / isNull condition.
                 if (IsEmptyValue(value))
@@ -203,9 +203,9 @@ using Welririx.Core.Business;
                     this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY = value;
                 }
                 // Call the OnPropertyChanged if the value is changed.
-                if (bChanged)
+                if (bNotifyParent)
                     this.NotifyParent();
-                if (bInternalFlag)
+                if (bChanged)
                     this.InternalOnPropertyChanged("INSPTYPEKEY", this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY);
             }
         }
@@ -339,10 +339,10 @@ using Welririx.Core.Business;
                 }
                 oResult = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((Welririx.Core.Business.IComponentCode) ((IAssetUnitOfMeasure) oComponent)).Code = this._fSUServiceInspectionTypeBaseData.UOW;
+                    ((IAssetUnitOfMeasure) oComponent).Code = this._fSUServiceInspectionTypeBaseData.UOW;
                 else if (oComponent != null)
                 {
-                    this._fSUServiceInspectionTypeBaseData.UOW = ((Welririx.Core.Business.IComponentCode) ((IAssetUnitOfMeasure) oComponent)).Code;
+                    this._fSUServiceInspectionTypeBaseData.UOW = ((IAssetUnitOfMeasure) oComponent).Code;
                     this.InternalOnPropertyChanged("UOW", this._fSUServiceInspectionTypeBaseData.UOW);
                 }
                 return (IAssetUnitOfMeasure) oComponent;
@@ -354,20 +354,20 @@ using Welririx.Core.Business;
                 if (CanAutoLoad("UOW"))
                     LoadByKey();
                 bool bChanged = false;
-                if ((value == null && this._fSUServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && this._fSUServiceInspectionTypeBaseData.UOW != ((Welririx.Core.Business.IComponentCode) (value)).Code))
+                if ((value == null && this._fSUServiceInspectionTypeBaseData.UOW != NullDefault.StringDefault) || (value != null && this._fSUServiceInspectionTypeBaseData.UOW != value.Code))
                 {
                     this._fSUServiceInspectionTypeBaseData.SetDirty("UOW");
                     bChanged = true;
                 }
-                if (value == null || ((Welririx.Core.Business.IComponentCode) (value)).Code == "")
+                if (value == null || value.Code == "")
                 {
                     base.RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
                     this._fSUServiceInspectionTypeBaseData.UOW = " ";
                 }
                 else
                 {
-                    base.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ((Welririx.Core.Business.IComponent) (value)));
-                    this._fSUServiceInspectionTypeBaseData.UOW = ((Welririx.Core.Business.IComponentCode) (value)).Code;
+                    base.SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
+                    this._fSUServiceInspectionTypeBaseData.UOW = value.Code;
                 }
                 this._fSUServiceInspectionTypeBaseData.SetNotNull("UOW");
                 //Call OnPropertyChanged if the value is changed.
@@ -464,7 +464,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeObservationCollectionBase) ((IFSUServiceInspectionTypeObservationCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeObservationCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeObservationCollection) oComponent;
             }
         }
@@ -477,7 +477,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeCompCollectionBase) ((IFSUServiceInspectionTypeCompCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeCompCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeCompCollection) oComponent;
             }
         }
@@ -490,7 +490,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeIndexCollectionBase) ((IFSUServiceInspectionTypeIndexCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeIndexCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeIndexCollection) oComponent;
             }
         }
@@ -503,7 +503,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionCollection", "ServiceInspectionTypes", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionCollectionBase) ((IFSUServiceInspectionCollection) oComponent)).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionCollection) oComponent).InspectionType = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionCollection) oComponent;
             }
         }
@@ -516,7 +516,7 @@ using Welririx.Core.Business;
                 Welririx.Core.Business.IComponent oComponent = null;
                 Welririx.Core.Result oResult = base.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oComponent, true);
                 if (oResult[0].Code == 30)
-                    ((IFSUServiceInspectionTypeDetailCollectionBase) ((IFSUServiceInspectionTypeDetailCollection) oComponent)).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionTypeDetailCollection) oComponent).InspTypeKey = this._fSUServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IFSUServiceInspectionTypeDetailCollection) oComponent;
             }
         }
@@ -564,7 +564,6 @@ using Welririx.Core.Business;
         protected override Welririx.Core.Result CheckAllRequired()
         {
             Welririx.Core.Result retCode = Welririx.Core.Result.Success;
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
             retCode = base.CheckAllRequired();
             if (this.IsNull("INSPTYPE"))
                 retCode = retCode.Add(new Welririx.Core.Result(5283000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType", "FSUServiceInspectionType"})));
@@ -583,15 +582,15 @@ using Welririx.Core.Business;
         protected override Welririx.Core.Result CheckChildrenInDatabase()
         {
             Welririx.Core.Result retCode = Welririx.Core.Result.Success;
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
+            Welririx.Core.Result childResult = Welririx.Core.Result.Success;
             retCode = base.CheckChildrenInDatabase();
             if (this.UnitOfWork != null)
             {
-                result = UnitOfWork.CheckInDatabase();
-                if (!result.IsSuccess)
+                childResult = UnitOfWork.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     retCode = retCode.Add(new Welririx.Core.Result(5283002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UnitOfWork"})));
-                    retCode = retCode.Add(result);
+                    retCode = retCode.Add(childResult);
                 }
                 else if (this.IsDirty("UOW") && !UnitOfWork.IsEffective && UnitOfWork.IsLoaded)
                     retCode = retCode.Add(new Welririx.Core.Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));

@@ -65,11 +65,11 @@ namespace Welririx.AssetManagement.Plant {
                 // any other code the child's code is copied back into this record. The key and the
                 // child therefore match after every get.
                 if ((oResult[0].Code == 30)) {
-                    ((Welririx.Core.Business.IComponentCode)(((IFSUComponentType)(oComponentBase)))).Code = this._fSUServiceInspectionTypeCompBaseData.COMPTYPE;
+                    ((IFSUComponentType)(oComponentBase)).Code = this._fSUServiceInspectionTypeCompBaseData.COMPTYPE;
                 }
                 else {
                     if ((oComponentBase != null)) {
-                        this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)(((IFSUComponentType)(oComponentBase)))).Code;
+                        this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((IFSUComponentType)(oComponentBase)).Code;
                         // A property-changed event fires here even though the setter did not run,
                         // because the stored key may have been replaced by the child's code.
                         base.InternalOnPropertyChanged("COMPTYPE", this._fSUServiceInspectionTypeCompBaseData.COMPTYPE);
@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((((value == null) 
                             && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != Welririx.Core.Business.NullDefault.StringDefault)) 
                             || ((value != null) 
-                            && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != ((Welririx.Core.Business.IComponentCode)(value)).Code))) 
+                            && (this._fSUServiceInspectionTypeCompBaseData.COMPTYPE != value.Code))) 
                             == true)) {
                     this._fSUServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
                     bDispatchEvent = true;
@@ -99,13 +99,13 @@ namespace Welririx.AssetManagement.Plant {
                 // A null child, or one whose code is an empty string, removes the child and stores
                 // a single space. The key never goes back to the null marker through this setter.
                 if (((value == null) 
-                            || (((Welririx.Core.Business.IComponentCode)(value)).Code == ""))) {
+                            || (value.Code == ""))) {
                     base.RemoveChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType");
                     this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = " ";
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", ((Welririx.Core.Business.IComponent)(value)));
-                    this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = ((Welririx.Core.Business.IComponentCode)(value)).Code;
+                    base.SetChild("Welririx.AssetManagement.Plant.FSUComponentType", "ComponentType", value);
+                    this._fSUServiceInspectionTypeCompBaseData.COMPTYPE = value.Code;
                 }
                 // The not-null flag is set on every path, including the removal path that stores a
                 // space.
@@ -136,11 +136,11 @@ namespace Welririx.AssetManagement.Plant {
                 // When the first result code is 30, the stored key is written into the child.
                 // Otherwise it is copied back from the child, so the two agree after every get.
                 if ((oResult[0].Code == 30)) {
-                    ((IFSUServiceInspectionTypeBase)(((IFSUServiceInspectionType)(oComponentBase)))).InspectionTypeKey = this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+                    ((IFSUServiceInspectionType)(oComponentBase)).InspectionTypeKey = this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY;
                 }
                 else {
                     if ((oComponentBase != null)) {
-                        this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(((IFSUServiceInspectionType)(oComponentBase)))).InspectionTypeKey;
+                        this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)(oComponentBase)).InspectionTypeKey;
                         base.InternalOnPropertyChanged("INSPTYPEKEY", this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY);
                     }
                 }
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant {
                 if (((((value == null) 
                             && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((value != null) 
-                            && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != ((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey))) 
+                            && (this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY != value.InspectionTypeKey))) 
                             == true)) {
                     this._fSUServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
                     bDispatchEvent = true;
@@ -165,13 +165,13 @@ namespace Welririx.AssetManagement.Plant {
                 // A null child, or one whose key is 0, removes the child and stores 1 rather than
                 // 0 or the null marker.
                 if (((value == null) 
-                            || (((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey == 0))) {
+                            || (value.InspectionTypeKey == 0))) {
                     base.RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType");
                     this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = 1;
                 }
                 else {
-                    base.SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ((Welririx.Core.Business.IComponent)(value)));
-                    this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(value)).InspectionTypeKey;
+                    base.SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+                    this._fSUServiceInspectionTypeCompBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 this._fSUServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
                 if ((bNotifyParent == true)) {
@@ -206,12 +206,9 @@ namespace Welririx.AssetManagement.Plant {
         /// <summary>Checks all the required fields to see if they are non-null and returns a combined error.</summary>
         /// <returns>A combined Result.</returns>
         protected override Welririx.Core.Result CheckAllRequired() {
-            Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-            Welririx.Core.Result oPartialResult = Welririx.Core.Result.Success;
             // This class adds no required-field checks of its own; the result is the base class
             // result.
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
         
         /// <summary>Checks the children in the database.</summary>

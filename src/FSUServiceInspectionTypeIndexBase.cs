@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using DV = Welririx.Core.Business.Component;
 
 namespace Welririx.AssetManagement.Plant
 {
@@ -78,11 +77,11 @@ namespace Welririx.AssetManagement.Plant
 
 				result = this.GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref comp, true);
 				if (result[0].Code == 30)
-					((IAssetInspectionIndexBase)(IAssetInspectionIndex)comp).InspectionIndexKey = _fSUServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((IAssetInspectionIndex)comp).InspectionIndexKey = _fSUServiceInspectionTypeIndexBaseData.INDEXKEY;
 
 				else if (comp != null)
 				{
-					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)(IAssetInspectionIndex)comp).InspectionIndexKey;
+					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndex)comp).InspectionIndexKey;
 					this.InternalOnPropertyChanged("INDEXKEY", _fSUServiceInspectionTypeIndexBaseData.INDEXKEY);
 				}
 				return (IAssetInspectionIndex)comp;
@@ -90,19 +89,19 @@ namespace Welririx.AssetManagement.Plant
 
 			set
 			{
-				bool bNotifyProperty = false;
+				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
-				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY!=((IAssetInspectionIndexBase)value).InspectionIndexKey))
+				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INDEXKEY!=value.InspectionIndexKey))
 				{
 					_fSUServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					propertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bNotifyProperty = true;
+					bNotifyParent = true;
 				}
 
-				if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+				if (value == null || value.InspectionIndexKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
 					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
@@ -110,12 +109,12 @@ namespace Welririx.AssetManagement.Plant
 
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (IComponent)value);
-					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
+					_fSUServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 
-				if (bNotifyProperty)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -144,11 +143,11 @@ namespace Welririx.AssetManagement.Plant
 
 				result = this.GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref comp, true);
 				if (result[0].Code == 30)
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)comp).InspectionTypeKey = _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionType)comp).InspectionTypeKey = _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 
 				else if (comp != null)
 				{
-					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)comp).InspectionTypeKey;
+					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)comp).InspectionTypeKey;
 					this.InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 				}
 				return (IFSUServiceInspectionType)comp;
@@ -156,19 +155,19 @@ namespace Welririx.AssetManagement.Plant
 
 			set
 			{
-				bool bNotifyProperty = false;
+				bool bNotifyParent = false;
 				bool propertyChanged = false;
 
-				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY!=((IFSUServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY!=value.InspectionTypeKey))
 				{
 					_fSUServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					propertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bNotifyProperty = true;
+					bNotifyParent = true;
 				}
 
-				if (value == null || ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					this.RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType");
 					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
@@ -176,12 +175,12 @@ namespace Welririx.AssetManagement.Plant
 
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", (IComponent)value);
-					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+					_fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 
-				if (bNotifyProperty)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -229,10 +228,7 @@ namespace Welririx.AssetManagement.Plant
 		///</summary>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		///<summary>
@@ -356,7 +352,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.ADDBY = (string)value;
 							this.InternalOnPropertyChanged("ADDBY", _fSUServiceInspectionTypeIndexBaseData.ADDBY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("ADDBY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("ADDBY");
@@ -379,7 +375,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.ADDDTTM = (DateTime)value;
 							this.InternalOnPropertyChanged("ADDDTTM", _fSUServiceInspectionTypeIndexBaseData.ADDDTTM);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("ADDDTTM");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("ADDDTTM");
@@ -401,7 +397,7 @@ namespace Welririx.AssetManagement.Plant
 							NotifyParent();
 							this.InternalOnPropertyChanged("INDEXKEY", _fSUServiceInspectionTypeIndexBaseData.INDEXKEY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("INDEXKEY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -423,7 +419,7 @@ namespace Welririx.AssetManagement.Plant
 							NotifyParent();
 							this.InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("INSPTYPEKEY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
@@ -446,7 +442,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.MODBY = (string)value;
 							this.InternalOnPropertyChanged("MODBY", _fSUServiceInspectionTypeIndexBaseData.MODBY);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("MODBY");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("MODBY");
@@ -469,7 +465,7 @@ namespace Welririx.AssetManagement.Plant
 							_fSUServiceInspectionTypeIndexBaseData.MODDTTM = (DateTime)value;
 							this.InternalOnPropertyChanged("MODDTTM", _fSUServiceInspectionTypeIndexBaseData.MODDTTM);
 						}
-						if (DV.IsEmptyValue(value))
+						if (Component.IsEmptyValue(value))
 							_fSUServiceInspectionTypeIndexBaseData.SetNull("MODDTTM");
 						else
 							_fSUServiceInspectionTypeIndexBaseData.SetNotNull("MODDTTM");

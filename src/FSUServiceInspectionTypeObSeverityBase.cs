@@ -212,11 +212,11 @@ namespace Welririx.AssetManagement.Plant
 				oRes = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey",ref oChild, true);
 				if (oRes[0].Code == 30) 
 				{
-					((IFSUServiceInspectionTypeObservationBase)((IFSUServiceInspectionTypeObservation)(oChild))).ObservationDefinitionKey = _fSUServiceInspectionTypeObSeverityBaseData.OBKEY;
+					((IFSUServiceInspectionTypeObservation)(oChild)).ObservationDefinitionKey = _fSUServiceInspectionTypeObSeverityBaseData.OBKEY;
 				}
 				else if (oChild != null)
 				{
-					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)((IFSUServiceInspectionTypeObservation)(oChild))).ObservationDefinitionKey;
+					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservation)(oChild)).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _fSUServiceInspectionTypeObSeverityBaseData.OBKEY);
 				}
 				return (IFSUServiceInspectionTypeObservation)(oChild);
@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Plant
 			{	
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool bHasChanged = false;
-				if (value==null? _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault : _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey)
+				if (value==null? _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault : _fSUServiceInspectionTypeObSeverityBaseData.OBKEY != value.ObservationDefinitionKey)
 				{
 					_fSUServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
 					bHasChanged = true;
@@ -237,15 +237,15 @@ namespace Welririx.AssetManagement.Plant
 					}
 				}
 		
-				if (value == null || ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey == 0)
+				if (value == null || value.ObservationDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey");
 					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = 1; // Null Record
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey", (IComponent)(value));
-					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = ((IFSUServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObservation","ObservationDefinitionKey", value);
+					_fSUServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_fSUServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 
@@ -432,7 +432,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired() 
 		{
 			Result oRes = Result.Success;
-			Result oChildRes = Result.Success;
 			oRes = base.CheckAllRequired();;
 	
 			if (IsNull("SEVERITY")) 

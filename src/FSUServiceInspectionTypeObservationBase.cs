@@ -109,19 +109,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)componentResult).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IFSUServiceInspectionType)component).InspectionTypeKey = _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)(IFSUServiceInspectionType)componentResult).InspectionTypeKey;
+					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IFSUServiceInspectionType)(IFSUServiceInspectionType)componentResult);
+				return ((IFSUServiceInspectionType)component);
 			}
 			set 
 			{
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					valueChanged = true;
@@ -142,15 +142,15 @@ namespace Welririx.AssetManagement.Plant
 									}
 				}
 
-				if ((value == null) || (((IFSUServiceInspectionTypeBase)value).InspectionTypeKey == 0))
+				if ((value == null) || (value.InspectionTypeKey == 0))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType"); 
 					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IFSUServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionType", "InspectionType", value);
+					_fSUServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
@@ -320,15 +320,15 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref result, true);
+				IComponent component = null;
+				Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref component, true);
 
-				if (postResult[0].Code == 30)
+				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionTypeObSeverityCollectionBase)(IFSUServiceInspectionTypeObSeverityCollection)result).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionTypeObSeverityCollection)component).ObservationDefinitionKey = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
-				return (IFSUServiceInspectionTypeObSeverityCollection)result;
+				return (IFSUServiceInspectionTypeObSeverityCollection)component;
 			}
 		}
 
@@ -398,19 +398,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IInspectionTypeObservationGroup)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)component).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)componentResult);
+				return ((IInspectionTypeObservationGroup)component);
 			}
 			set 
 			{
@@ -421,21 +421,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IComponentCode)value).Code))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup"); 
 					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
+					_fSUServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
@@ -455,15 +455,15 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent result = null;
-				Result postResult = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref result, true);
+				IComponent component = null;
+				Result result = GetChild("Welririx.AssetManagement.Plant.FSUServiceInspectionObservationCollection", "ServiceInspectionObservations", ref component, true);
 
-				if (postResult[0].Code == 30)
+				if (result[0].Code == 30)
 				{
-					((IFSUServiceInspectionObservationCollectionBase)(IFSUServiceInspectionObservationCollection)result).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
+					((IFSUServiceInspectionObservationCollection)component).ObservationDefinition = _fSUServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 
-				return (IFSUServiceInspectionObservationCollection)result;
+				return (IFSUServiceInspectionObservationCollection)component;
 			}
 		}
 
@@ -485,19 +485,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
+					((IPlantUnitOfMeasure)component).Code = _fSUServiceInspectionTypeObservationBaseData.OBUM;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code;
+					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("OBUM", _fSUServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)componentResult);
+				return ((IPlantUnitOfMeasure)component);
 			}
 			set 
 			{
@@ -508,21 +508,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _fSUServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) ||
-					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBUM != ((IComponentCode)value).Code))
+					(value != null && _fSUServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_fSUServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure"); 
 					_fSUServiceInspectionTypeObservationBaseData.OBUM = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", (IComponent)value);
-					_fSUServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
+					_fSUServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 
 				_fSUServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");

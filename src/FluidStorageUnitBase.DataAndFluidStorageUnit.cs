@@ -411,12 +411,9 @@ namespace Welririx.AssetManagement.Plant {
 
         #region GIS
         protected override Result CheckChildrenInDatabase() {
-            Result result = Result.Success;
-
             StreetSegment = StreetSegment;
             
-            result = base.CheckChildrenInDatabase();
-            return result;
+            return base.CheckChildrenInDatabase();
         }
         #endregion
 
@@ -439,7 +436,7 @@ namespace Welririx.AssetManagement.Plant {
 
             if ( result.IsSuccess ) {
                 try {
-                    ((IAssetTypeBase) AssetType).AssetType = AssetTypes.FluidStorageUnit;
+                    AssetType.AssetType = AssetTypes.FluidStorageUnit;
                     result += base.Add();
                 
                 if ( result.IsSuccess ) {
