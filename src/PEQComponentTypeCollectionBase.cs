@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement.Plant
             }
             set
             {
-                bool includeExtData = false;
+                bool notifyParent = false;
                 bool raisePropertyChanged = false;
                 if (this._pEQComponentTypeBaseData.CODE != value)
                 {
@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Plant
                     raisePropertyChanged = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    includeExtData = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement.Plant
                     this._pEQComponentTypeBaseData.SetNotNull("CODE");
                     this._pEQComponentTypeBaseData.CODE = value;
                 }
-                if (includeExtData)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
@@ -94,10 +94,10 @@ namespace Welririx.AssetManagement.Plant
         public override object GetDataValue(string name)
         {
             object dataValue = null;
-            string str = name.ToUpper();
-            if (str != null)
+            string upperName = name.ToUpper();
+            if (upperName != null)
             {
-                if (str == "CODE")
+                if (upperName == "CODE")
                 {
                     dataValue = this._pEQComponentTypeBaseData.CODE;
                 }
@@ -127,10 +127,10 @@ namespace Welririx.AssetManagement.Plant
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string str = name.ToUpper();
-            if (str != null)
+            string upperName = name.ToUpper();
+            if (upperName != null)
             {
-                if (str == "CODE")
+                if (upperName == "CODE")
                 {
                     if (value is string)
                     {

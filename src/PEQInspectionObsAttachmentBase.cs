@@ -353,7 +353,7 @@ namespace Welririx.AssetManagement.Plant{
                 }
                 set
                 {
-	                bool bAllfKeyNull = false;
+	                bool bNotifyParent = false;
 	                bool bFKeyChanged = false;
 
 	                if (
@@ -364,7 +364,7 @@ namespace Welririx.AssetManagement.Plant{
 		                bFKeyChanged = true;
 		                IsValid = false;
 		                IsLoaded = false;
-		                bAllfKeyNull = true;
+		                bNotifyParent = true;
 	                }
 
 	                if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement.Plant{
                   
 	                _pEQInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 
-	                if (bAllfKeyNull)
+	                if (bNotifyParent)
 	                {
 		                this.NotifyParent();
 	                }
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.Plant{
                 }
                 set
                 {
-	                bool bAllfKeyNull = false;
+	                bool bNotifyParent = false;
 	                bool bFKeyChanged = false;
 
 	                if (
@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement.Plant{
 		                bFKeyChanged = true;
 		                IsValid = false;
 		                IsLoaded = false;
-		                bAllfKeyNull = true;
+		                bNotifyParent = true;
 	                }
 
 	                if (value == null || ((IPEQServiceInspectionObservationBase)value).ObservationKey == 0)
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement.Plant{
                   
 	                _pEQInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 
-	                if (bAllfKeyNull)
+	                if (bNotifyParent)
 	                {
 		                this.NotifyParent();
 	                }

@@ -43,9 +43,9 @@ namespace Welririx.AssetManagement.Plant
                 var sReturn = "Feet";
                 // The cast assumes UserInfo.Preferences is an ObjectPreferences; any other type
                 // throws InvalidCastException here.
-                var oTemp = ((ObjectPreferences)UserInfo.Preferences).Get(new[] { "Welririx8", "ShortUnitPreferences" });
-                if (oTemp != null)
-                    sReturn = oTemp.ToString();
+                var storedUnits = ((ObjectPreferences)UserInfo.Preferences).Get(new[] { "Welririx8", "ShortUnitPreferences" });
+                if (storedUnits != null)
+                    sReturn = storedUnits.ToString();
                 return sReturn;
             }
         }

@@ -71,14 +71,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.AREAFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("AREAFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -90,7 +90,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("AREAFT");
 					_pEQInspectionSampleUnitBaseData.AREAFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("AREAFT", _pEQInspectionSampleUnitBaseData.AREAFT);  
 				}
@@ -123,14 +123,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.AREAMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("AREAMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("AREAMM");
 					_pEQInspectionSampleUnitBaseData.AREAMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("AREAMM", _pEQInspectionSampleUnitBaseData.AREAMM);  
 				}
@@ -250,18 +250,18 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bRaiseOnPropChanged = false;
-				bool bKeyChanged = false;  
+				bool bNotifyParent = false;
+				bool bRaisePropertyChanged = false;  
 				if (_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
 					//11.17: never allow a persisted record retain state when its identity column is changed
-					bKeyChanged = true;
+					bRaisePropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false; 
-					bRaiseOnPropChanged = true; 
+					bNotifyParent = true; 
 				}
 				if (IsEmptyValue(value))
 				{
@@ -273,11 +273,11 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
 					_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
 				} 
-				if(bRaiseOnPropChanged)
+				if(bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if(bKeyChanged)
+				if(bRaisePropertyChanged)
 				{
 					InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY);  
 				}
@@ -310,14 +310,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.LENGTHFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
 					_pEQInspectionSampleUnitBaseData.LENGTHFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("LENGTHFT", _pEQInspectionSampleUnitBaseData.LENGTHFT);  
 				}
@@ -362,14 +362,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.LENGTHMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
 					_pEQInspectionSampleUnitBaseData.LENGTHMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("LENGTHMM", _pEQInspectionSampleUnitBaseData.LENGTHMM);  
 				}
@@ -411,14 +411,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.SAMPLEDESC != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
 					_pEQInspectionSampleUnitBaseData.SAMPLEDESC = value;
 				} 
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("SAMPLEDESC", _pEQInspectionSampleUnitBaseData.SAMPLEDESC);  
 				}
@@ -464,14 +464,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.UNITNUMBER != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
       
-					bKeyChanged = true;
+					bChanged = true;
 					IsValid = false; 
 					if(IsEmptyValue(value))
 					{
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
 					_pEQInspectionSampleUnitBaseData.UNITNUMBER = value;
 				} 
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("UNITNUMBER", _pEQInspectionSampleUnitBaseData.UNITNUMBER);  
 				}
@@ -521,14 +521,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.WIDTHFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -540,7 +540,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
 					_pEQInspectionSampleUnitBaseData.WIDTHFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("WIDTHFT", _pEQInspectionSampleUnitBaseData.WIDTHFT);  
 				}
@@ -573,14 +573,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.WIDTHMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
 					_pEQInspectionSampleUnitBaseData.WIDTHMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("WIDTHMM", _pEQInspectionSampleUnitBaseData.WIDTHMM);  
 				}

@@ -109,15 +109,15 @@ namespace Welririx.AssetManagement.Plant
             }
             set 
             {
-                bool bRaiseOnPropertyChanged = false;
-                bool bPropertyRefresh = false;
+                bool bNotifyParent = false;
+                bool bRaisePropertyChanged = false;
                 if (_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
                 {
                     _pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY"); 
-                    bPropertyRefresh = true;
+                    bRaisePropertyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bRaiseOnPropertyChanged = true;
+                    bNotifyParent = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
@@ -129,9 +129,9 @@ namespace Welririx.AssetManagement.Plant
                     _pEQInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY"); 
 	                _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
                 }
-                if (bRaiseOnPropertyChanged)
+                if (bNotifyParent)
                     NotifyParent(); 
-                if (bPropertyRefresh)
+                if (bRaisePropertyChanged)
                     InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY); 
             }
         }

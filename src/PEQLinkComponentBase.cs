@@ -95,13 +95,13 @@ namespace Welririx.AssetManagement.Plant
 				
 				bool valueChanged = false;
 				bool invokeNotify = false;
-				bool flag1;
-				bool flag2;
+				bool clearsKey;
+				bool keyDiffers;
 				
-				flag1 = value == null && _pEQLinkComponentBaseData.COMPKEY != NullDefault.IntDefault;
-				flag2 = value != null && _pEQLinkComponentBaseData.COMPKEY != value.AssetKey;
+				clearsKey = value == null && _pEQLinkComponentBaseData.COMPKEY != NullDefault.IntDefault;
+				keyDiffers = value != null && _pEQLinkComponentBaseData.COMPKEY != value.AssetKey;
 
-				if (flag1 || flag2)
+				if (clearsKey || keyDiffers)
 				{
 					this._pEQLinkComponentBaseData.SetDirty("COMPKEY");
 					invokeNotify = true;
@@ -181,13 +181,13 @@ namespace Welririx.AssetManagement.Plant
 				
 				bool valueChanged = false;
 				bool invokeNotify = false;
-				bool flag1;
-				bool flag2;
+				bool clearsKey;
+				bool keyDiffers;
 				
-				flag1 = value == null && _pEQLinkComponentBaseData.CODE != NullDefault.StringDefault;
-				flag2 = value != null && _pEQLinkComponentBaseData.CODE != value.Code;
+				clearsKey = value == null && _pEQLinkComponentBaseData.CODE != NullDefault.StringDefault;
+				keyDiffers = value != null && _pEQLinkComponentBaseData.CODE != value.Code;
 
-				if (flag1 || flag2)
+				if (clearsKey || keyDiffers)
 				{
 					this._pEQLinkComponentBaseData.SetDirty("CODE");
 					invokeNotify = true;

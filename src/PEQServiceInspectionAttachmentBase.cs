@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Plant {
                 return (global::Welririx.Core.Attachments.IAttachment)(fkComp);
             }
             set {
-                bool triggerPropertyEvent = false;
+                bool notifyParent = false;
                 bool firePropertyEvent = false;
                 // A change counts only when a null value replaces a key that is not the null
                 // default, or when a non-null value carries a different AttachmentKey. Only a
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Plant {
                     firePropertyEvent = true;
                     IsValid = false;
                     IsLoaded = false;
-                    triggerPropertyEvent = true;
+                    notifyParent = true;
                 }
                 // A null attachment and one whose AttachmentKey is 0 are treated the same. The
                 // child is dropped and the key becomes 1, never the null default, so the column
@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.Plant {
                 // This runs on both branches, so ATTCHMTKEY is never flagged null after any
                 // assignment through this property.
                 _pEQServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
-                if (triggerPropertyEvent) {
+                if (notifyParent) {
                     // The parent is told before the property event fires, so the parent sees the
                     // new key first.
                     this.NotifyParent();
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Plant {
                 return (global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp);
             }
             set {
-                bool triggerPropertyEvent = false;
+                bool notifyParent = false;
                 bool firePropertyEvent = false;
                 // The rule matches the Attachment setter. A change is either null replacing a set
                 // key, or a different InspectionNumber.
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement.Plant {
                     firePropertyEvent = true;
                     IsValid = false;
                     IsLoaded = false;
-                    triggerPropertyEvent = true;
+                    notifyParent = true;
                 }
                 // A null inspection and an InspectionNumber of 0 both drop the child and store 1
                 // rather than the null default.
@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement.Plant {
                     _pEQServiceInspectionAttachmentBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _pEQServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
-                if (triggerPropertyEvent) {
+                if (notifyParent) {
                     this.NotifyParent();
                 }
                 if (firePropertyEvent) {

@@ -77,17 +77,17 @@ namespace Welririx.AssetManagement.Plant
 					//
 					// Set the display order to the number of service inspection details already loaded + 1
 					// 
-					IPEQServiceInspectionDetailCollection oInspections = (IPEQServiceInspectionDetailCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Plant.PEQServiceInspectionDetailCollection", null, UserInfo );
-					if (oInspections != null)
+					IPEQServiceInspectionDetailCollection oDetails = (IPEQServiceInspectionDetailCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Plant.PEQServiceInspectionDetailCollection", null, UserInfo );
+					if (oDetails != null)
 					{ 
-						oResult = oInspections.Load();
+						oResult = oDetails.Load();
 						if ( oResult.IsSuccess )
 						{
 							// DisplayOrder becomes the loaded count plus one, so with 4 details
 							// loaded the new one gets 5. If the collection is null or its Load
 							// fails, DisplayOrder keeps its current value and the add still goes
 							// ahead.
-							DisplayOrder = oInspections.Count + 1;
+							DisplayOrder = oDetails.Count + 1;
 						}
 					}
 

@@ -2070,15 +2070,15 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckChildrenInDatabase() {
 			Result res = Result.Success;
-			Result res1 = Result.Success;
+			Result childResult = Result.Success;
 			res = base.CheckChildrenInDatabase();
 			
 			if (ComponentType != null) {
-				res1 = ((IComponent)ComponentType).CheckInDatabase();
+				childResult = ((IComponent)ComponentType).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				} else {
@@ -2087,11 +2087,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (InspectionKey != null) {
-				res1 = ((IComponent)InspectionKey).CheckInDatabase();
+				childResult = ((IComponent)InspectionKey).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
 				} else {
@@ -2100,11 +2100,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationDefinition != null) {
-				res1 = ((IComponent)ObservationDefinition).CheckInDatabase();
+				childResult = ((IComponent)ObservationDefinition).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
 				} else {
@@ -2113,11 +2113,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationSeverity != null) {
-				res1 = ((IComponent)ObservationSeverity).CheckInDatabase();
+				childResult = ((IComponent)ObservationSeverity).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
 				} else {
@@ -2126,11 +2126,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (SampleUnit != null) {
-				res1 = ((IComponent)SampleUnit).CheckInDatabase();
+				childResult = ((IComponent)SampleUnit).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
 				} else {
@@ -2139,11 +2139,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (WorkOrder != null) {
-				res1 = ((IComponent)WorkOrder).CheckInDatabase();
+				childResult = ((IComponent)WorkOrder).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				} else {

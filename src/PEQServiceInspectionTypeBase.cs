@@ -301,8 +301,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeObservationCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -328,12 +328,12 @@ namespace Welririx.AssetManagement.Plant
 				{
 					this.LoadByKey();
 				}
-				string InspectionObservation = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
+				string setting = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 
-				if (InspectionObservation.Length == 0)
+				if (setting.Length == 0)
 					return Welririx.AssetManagement.InspectionObservation.None;
 
-				return (Welririx.AssetManagement.InspectionObservation) InspectionObservation[0];
+				return (Welririx.AssetManagement.InspectionObservation) setting[0];
 			}
 			set {
 				bool changed = false;
@@ -342,9 +342,9 @@ namespace Welririx.AssetManagement.Plant
 					this.LoadByKey();
 				}
 
-				string tmpInspectionObservation = ((char)value).ToString();
+				string settingCode = ((char)value).ToString();
 
-				if ((_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING != tmpInspectionObservation))
+				if ((_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING != settingCode))
 				{
 					_pEQServiceInspectionTypeBaseData.SetDirty("OBSERVATIONSETTING");
 					changed = true;
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQServiceInspectionTypeBaseData.SetNotNull("OBSERVATIONSETTING");
-					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = tmpInspectionObservation;
+					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = settingCode;
 				}
 
 				if (changed)
@@ -379,8 +379,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeCompCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -403,8 +403,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeIndexCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -427,8 +427,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -451,8 +451,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeDetailCollectionBase)component).InspTypeKey = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -644,19 +644,19 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result Result = Welririx.Core.Result.Success;
-			Result = base.CheckAllRequired();
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			result = base.CheckAllRequired();
 			if((IsNull("INSPTYPE")))
 			{
-				Result = Result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
+				result = result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
 			}
 
 			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
-				Result = Result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
+				result = result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
 			}
 
-			return Result;
+			return result;
 		}
 		
 		///
@@ -666,26 +666,26 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
-			Welririx.Core.Result Result = Welririx.Core.Result.Success;
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
 			Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
-			Result = base.CheckChildrenInDatabase();
+			result = base.CheckChildrenInDatabase();
 
 			if (UnitOfWork != null)
 			{
 				tempRes = ((IComponent)UnitOfWork).CheckInDatabase();
 				if(!tempRes.IsSuccess)
 				{
-					Result = Result.Add(new Welririx.Core.Result(5255002L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfWork")));
-					Result = Result.Add(tempRes);
+					result = result.Add(new Welririx.Core.Result(5255002L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfWork")));
+					result = result.Add(tempRes);
 				}
 				else if (IsDirty("UOW") && !((IComponent)UnitOfWork).IsEffective && ((IReadOnlyComponent)UnitOfWork).IsLoaded)
-					Result = Result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfWork")));
+					result = result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfWork")));
 				else
 				// we force the FK Route dependency
 					UnitOfWork = UnitOfWork;
 			}
 
-			return Result;
+			return result;
 		}
 		
     	///
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Plant
 		///
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-			Result Result = Welririx.Core.Result.Success;	
+			Result result = Welririx.Core.Result.Success;	
 			// We only want to add it if it isn't there
 			if (!oFKRelationships.ContainsKey("FK_PEQSERVICEINSPTYPE_UOM1"))
 			{
@@ -811,7 +811,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 
-			return Result;
+			return result;
         }
 
 	    ///
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.Plant
         ///
 		public static Welririx.Core.Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 
 			// Prevent possible multithreaded  race condition situations and ensures thread safe code
 			if ( m_SchemaTable == null )
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 
 			oTable = m_SchemaTable;
-			return Result;
+			return result;
 		}
 		
 		///
@@ -1045,19 +1045,19 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 
 			oTable = null;
     	    // Get the schema table for the current type
             // This is necessary because this is a protected override function and AppendParentClassColumns needs to know
             // the table for each object type.
-			Result = GetSchemaTable(out oTable);
-		    if (Result.IsSuccess)
+			result = GetSchemaTable(out oTable);
+		    if (result.IsSuccess)
 			{
                 // This function simply appends the columns of the parent class to the provided table.
-				Result = AppendParentClassColumnsToSchema(ref oTable);
+				result = AppendParentClassColumnsToSchema(ref oTable);
 			}
-	   		return Result;
+	   		return result;
             
 		}
 
@@ -1072,7 +1072,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <param name="value">Attribute Value.</param>
 		public override Result SetDataValue(string name, object value)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 			string sName = name.ToUpper();
 
 			switch(sName)
@@ -1102,7 +1102,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1131,7 +1131,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1189,7 +1189,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1251,7 +1251,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 
@@ -1280,7 +1280,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1309,7 +1309,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1343,7 +1343,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1372,7 +1372,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1425,7 +1425,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1454,16 +1454,16 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
 			default:
-				Result = base.SetDataValue(name,value);
+				result = base.SetDataValue(name,value);
 				break;
 
 			}
-			return Result;
+			return result;
 		
 		}
 		

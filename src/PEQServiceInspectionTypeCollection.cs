@@ -121,14 +121,14 @@ namespace Welririx.AssetManagement.Plant
 
 			if (ExcludeExpired)
 			{
-				DBOperativeCollection oc2 = new DBOperativeCollection();
+				DBOperativeCollection expiryConditions = new DBOperativeCollection();
 				// Unexpired means an expiry date after today or no expiry date at all; the two
 				// conditions are ORed inside a group, and the group is ANDed with the rest of the
 				// filter.
-				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				oc2.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
+				expiryConditions.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
+				expiryConditions.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
 
-				dc.Add(new IDOpNestCollection(oc2, Concatinator.Or, Concatinator.And));
+				dc.Add(new IDOpNestCollection(expiryConditions, Concatinator.Or, Concatinator.And));
 			}
 
 			result = loader.GenerateSchemaByCommonID("AssetManagement.Plant", "PEQServiceInspectionType", out schema);

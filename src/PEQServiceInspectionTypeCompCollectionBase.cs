@@ -74,11 +74,11 @@ namespace Welririx.AssetManagement.Plant
       set
       {
         bool bForceParentChanged = false;
-        bool bAddToDirty = false;
+        bool bRaisePropertyChanged = false;
         if (_pEQServiceInspectionTypeCompBaseData.COMPTYPE != value)
         {
           _pEQServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
-          bAddToDirty = true;
+          bRaisePropertyChanged = true;
           IsValid = false;
 					IsLoaded = false;
           bForceParentChanged = true;
@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Plant
         {
           NotifyParent();
         }
-        if (bAddToDirty)
+        if (bRaisePropertyChanged)
         {
           InternalOnPropertyChanged("COMPTYPE", _pEQServiceInspectionTypeCompBaseData.COMPTYPE);
         }

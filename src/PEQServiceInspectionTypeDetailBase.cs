@@ -313,42 +313,42 @@ namespace Welririx.AssetManagement.Plant
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		public override object GetDataValue(string name)
 		{
-			object objRett = null;
+			object returnValue = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.ADDBY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.ADDBY;
 					break;
 				
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.ADDDTTM;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.ADDDTTM;
 					break;
 				
 				case "INSPDETAILKEY":
-					objRett = _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 					break;
 				
 				case "INSPTYPEKEY":
-					objRett = _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 					break;
 				
 				case "MODBY":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.MODBY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.MODBY;
 					break;
 				
 				case "MODDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.MODDTTM;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.MODDTTM;
 					break;
 				
 				default:
-					objRett = base.GetDataValue(name);
+					returnValue = base.GetDataValue(name);
 					break;
 			}
-			return objRett;
+			return returnValue;
 		}
 		
 		

@@ -70,14 +70,14 @@ namespace Welririx.AssetManagement.Plant
 		    whereColl.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeIndex.InspectionType.InspectionTypeKey", nodeKey));
 
             DataSource oSrc = new DataSource();
-            SchemaLoader insLoader = ServerApplication.GetSchemaLoader(GetProvider());
+            SchemaLoader loader = ServerApplication.GetSchemaLoader(GetProvider());
             // The schema is built from the index side and then extended with the inspection type
             // side, so the filter column is available; each step runs only if the one before
             // succeeded.
-            oResult = insLoader.GenerateSchemaByCommonID("AssetManagement.Plant",
+            oResult = loader.GenerateSchemaByCommonID("AssetManagement.Plant",
                 "PEQServiceInspectionTypeIndex.Index", out oSchema);
             if (oResult.IsSuccess)
-                oResult = insLoader.AddToSchemaByCommonID("AssetManagement.Plant",
+                oResult = loader.AddToSchemaByCommonID("AssetManagement.Plant",
                     "PEQServiceInspectionTypeIndex.InspectionType", ref oSchema);
 
             if (oResult.IsSuccess)

@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Plant
 			{
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				Welririx.Core.Result oResult = null;
-				IComponent oTempData = null;
+				IComponent oChild = null;
 
 				if (_pEQServiceInspectionTypeObSeverityBaseData.OBKEY == NullDefault.IntDefault)
 				{
@@ -93,20 +93,20 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation",
-						"ObservationDefinitionKey", ref oTempData, true);
+						"ObservationDefinitionKey", ref oChild, true);
 
 				if (oResult[0].Code == 30)
 				{
-					((IPEQServiceInspectionTypeObservationBase)oTempData).ObservationDefinitionKey = _pEQServiceInspectionTypeObSeverityBaseData.OBKEY;
+					((IPEQServiceInspectionTypeObservationBase)oChild).ObservationDefinitionKey = _pEQServiceInspectionTypeObSeverityBaseData.OBKEY;
 				}
 
-				if (oTempData != null)
+				if (oChild != null)
 				{
-					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)oTempData).ObservationDefinitionKey;
+					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)oChild).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionTypeObSeverityBaseData.OBKEY);
 				}
 
-				return (IPEQServiceInspectionTypeObservation)oTempData;
+				return (IPEQServiceInspectionTypeObservation)oChild;
 			}
 			set
 			{
@@ -317,17 +317,17 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oTempData = null;
+				IComponent oChild = null;
 
 				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection",
-						"ServiceInspectionObservationSeverity", ref oTempData, true);
+						"ServiceInspectionObservationSeverity", ref oChild, true);
 
 				if (oResult[0].Code == 30)
 				{
-					((IPEQServiceInspectionObservationCollectionBase)oTempData).ObservationSeverity = _pEQServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+					((IPEQServiceInspectionObservationCollectionBase)oChild).ObservationSeverity = _pEQServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
 				}
 
-				return (IPEQServiceInspectionObservationCollection)oTempData;
+				return (IPEQServiceInspectionObservationCollection)oChild;
 			}
 		}
 
@@ -440,16 +440,16 @@ namespace Welririx.AssetManagement.Plant
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResult2;
+			Welririx.Core.Result oChildResult;
 
 			oResult = base.CheckChildrenInDatabase();
 			if (ObservationDefinitionKey != null)
 			{
-				oResult2 = ((IComponent)ObservationDefinitionKey).CheckInDatabase();
-				if (!oResult2.IsSuccess)
+				oChildResult = ((IComponent)ObservationDefinitionKey).CheckInDatabase();
+				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(8178001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinitionKey")));
-					oResult = oResult.Add(oResult2);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinitionKey).IsEffective && ((IReadOnlyComponent)ObservationDefinitionKey).IsLoaded)
 				{

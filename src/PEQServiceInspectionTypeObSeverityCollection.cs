@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement.Plant
         public Result GetObservationDegreesByObsKey(DBOperativeCollection oWhere , out Hashtable myCollects)
         {
             Result result = Result.Success; 
-            DataSetPager dspDSP = null;
+            DataSetPager pager = null;
             CDBSchema cSchema = null;
             // The table is created before any step can fail, so callers always get a non-null,
             // possibly empty, table.
@@ -70,20 +70,20 @@ namespace Welririx.AssetManagement.Plant
             {
                 // Each step runs only if the previous one succeeded; the first failure is returned
                 // as is.
-                result = ds.Select_AsSingleTable(selInfo, oWhere, out dspDSP);
+                result = ds.Select_AsSingleTable(selInfo, oWhere, out pager);
             }
 
             if (result.IsSuccess)
             {
                 // An empty result is reported as NoDataFound rather than success with an empty
                 // table.
-                if (dspDSP.Tables[0].Rows.Count == 0)
+                if (pager.Tables[0].Rows.Count == 0)
                 {
                     result = Result.NoDataFound;
                 }
                 else
                 {
-                    foreach (DataRow r in dspDSP.Tables[0].Rows)
+                    foreach (DataRow r in pager.Tables[0].Rows)
                     {
                         // Hashtable.Add throws on a duplicate key, so a repeated severity key in
                         // the rows raises an exception instead of returning a result.

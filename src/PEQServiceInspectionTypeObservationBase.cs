@@ -107,19 +107,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)componentResult).InspectionTypeKey = _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)component).InspectionTypeKey = _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)componentResult).InspectionTypeKey;
+					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IPEQServiceInspectionType)(IPEQServiceInspectionType)componentResult);
+				return ((IPEQServiceInspectionType)(IPEQServiceInspectionType)component);
 			}
 			set 
 			{
@@ -329,19 +329,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code = _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IComponentCode)(IInspectionTypeObservationGroup)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)componentResult).Code;
+					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)component).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)componentResult);
+				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)component);
 			}
 			set 
 			{
@@ -397,19 +397,19 @@ namespace Welririx.AssetManagement.Plant
 				}
 
 				Result result = null;
-				IComponent componentResult = null;
-				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref componentResult, true);
+				IComponent component = null;
+				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code = _pEQServiceInspectionTypeObservationBaseData.OBUM;
+					((IComponentCode)(IPlantUnitOfMeasure)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBUM;
 				}
-				else if (componentResult != null) 
+				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)componentResult).Code;
+					_pEQServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("OBUM", _pEQServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)componentResult);
+				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)component);
 			}
 			set 
 			{
@@ -651,36 +651,36 @@ namespace Welririx.AssetManagement.Plant
 
 			if (!oFKRelationships.ContainsKey("FK_PEQSERVINSPTYPEOBSEV_PVKEY1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel0 = new Welririx.Core.Data.CRelation();
-				tmpCRel0.Name = "FK_PEQSERVINSPTYPEOBSEV_PVKEY";
-				tmpCRel0.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
-				tmpCRel0.FromKey = "INSPTYPEKEY";
-				tmpCRel0.ToProdFamAndTable = "AssetManagement.Plant.PEQSERVICEINSPTYPE";
-				tmpCRel0.ToKey = "INSPTYPEKEY";
-				tmpCRel0.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PEQSERVINSPTYPEOBSEV_PVKEY1", tmpCRel0);
+				Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PEQSERVINSPTYPEOBSEV_PVKEY";
+				oRelation.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
+				oRelation.FromKey = "INSPTYPEKEY";
+				oRelation.ToProdFamAndTable = "AssetManagement.Plant.PEQSERVICEINSPTYPE";
+				oRelation.ToKey = "INSPTYPEKEY";
+				oRelation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PEQSERVINSPTYPEOBSEV_PVKEY1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("OBSERVATIONGROUP1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel1 = new Welririx.Core.Data.CRelation();
-				tmpCRel1.Name = "OBSERVATIONGROUP";
-				tmpCRel1.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
-				tmpCRel1.FromKey = "OBSERVATIONGROUP";
-				tmpCRel1.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
-				tmpCRel1.ToKey = "CODE";
-				tmpCRel1.CommonID = "ObservationGroup";
-				oFKRelationships.Add("OBSERVATIONGROUP1", tmpCRel1);
+				Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "OBSERVATIONGROUP";
+				oRelation.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
+				oRelation.FromKey = "OBSERVATIONGROUP";
+				oRelation.ToProdFamAndTable = "AssetManagement.InspTypeObGroup";
+				oRelation.ToKey = "CODE";
+				oRelation.CommonID = "ObservationGroup";
+				oFKRelationships.Add("OBSERVATIONGROUP1", oRelation);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PEQSERVINSPTYPEOBSEV_OBUM1"))
 			{
-				Welririx.Core.Data.CRelation tmpCRel2 = new Welririx.Core.Data.CRelation();
-				tmpCRel2.Name = "FK_PEQSERVINSPTYPEOBSEV_OBUM";
-				tmpCRel2.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
-				tmpCRel2.FromKey = "OBUM";
-				tmpCRel2.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
-				tmpCRel2.ToKey = "CODE";
-				tmpCRel2.CommonID = "ObservationDefinitions";
-				oFKRelationships.Add("FK_PEQSERVINSPTYPEOBSEV_OBUM1", tmpCRel2);
+				Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
+				oRelation.Name = "FK_PEQSERVINSPTYPEOBSEV_OBUM";
+				oRelation.FromProdFamAndTable = "AssetManagement.Plant.PEQSERVINSPTYPEOB";
+				oRelation.FromKey = "OBUM";
+				oRelation.ToProdFamAndTable = "AssetManagement.Plant.PLANTUNITOFMEASURE";
+				oRelation.ToKey = "CODE";
+				oRelation.CommonID = "ObservationDefinitions";
+				oFKRelationships.Add("FK_PEQSERVINSPTYPEOBSEV_OBUM1", oRelation);
 			}
 
 			return theResult;

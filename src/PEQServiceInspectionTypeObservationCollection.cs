@@ -53,11 +53,11 @@ namespace Welririx.AssetManagement.Plant
             // empty-value check.
             sCriteria.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
             
-            DBOperativeCollection iReturnFields = new DBOperativeCollection();
+            DBOperativeCollection returnFields = new DBOperativeCollection();
             // The order here fixes the row layout read below: column 0 is the definition key and
             // column 1 is the observation code.
-            iReturnFields.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.ObservationDefinitionKey"));
-            iReturnFields.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.ObservationCode"));
+            returnFields.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.ObservationDefinitionKey"));
+            returnFields.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PEQServiceInspectionTypeObservation.ObservationCode"));
             
             DataSource dataSource = new DataSource();
             SchemaLoader loader = ServerApplication.GetSchemaLoader(this.GetProvider());
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant
             }
             if (res.IsSuccess)
             {
-                res = dataSource.Select_AsSingleTable(iReturnFields, sCriteria, out pageMgr);
+                res = dataSource.Select_AsSingleTable(returnFields, sCriteria, out pageMgr);
             }
 
             if (res.IsSuccess)

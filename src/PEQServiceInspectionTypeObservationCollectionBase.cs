@@ -83,12 +83,12 @@ namespace Welririx.AssetManagement.Plant
                     this.LoadByKey();
                 }
 
-                bool allowPropChange = false;
+                bool raisePropertyChanged = false;
                 if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY != value)
                 {
                     ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("INSPTYPEKEY");
 
-                    allowPropChange = true;
+                    raisePropertyChanged = true;
                     this.IsValid = false;
 
                     // If value is empty, refresh related Linkage Field(s)
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 // Trigger PropertyChanged event broken by rules
-                if (allowPropChange)
+                if (raisePropertyChanged)
                 {
                     this.InternalOnPropertyChanged("INSPTYPEKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY);
                 }
@@ -138,16 +138,16 @@ namespace Welririx.AssetManagement.Plant
             set
             {
                 // Check if the assigned value is different from the existing property value.
-                bool needPassUp = false;
-                bool allowPropChange = false;
+                bool notifyParent = false;
+                bool raisePropertyChanged = false;
                 if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY != value)
                 {
                     ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBKEY");
 
-                    allowPropChange = true;
+                    raisePropertyChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    needPassUp = true;
+                    notifyParent = true;
                 }
 
                 // Check null case
@@ -163,11 +163,11 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 // Pass Changes Up to NotifyParent.
-                if (needPassUp)
+                if (notifyParent)
                     this.NotifyParent();
 
                 // Trigger PropertyChanged event broken by rules
-                if (allowPropChange)
+                if (raisePropertyChanged)
                 {
                     this.InternalOnPropertyChanged("OBKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY);
                 }
@@ -202,12 +202,12 @@ namespace Welririx.AssetManagement.Plant
                     this.LoadByKey();
                 }
 
-                bool allowPropChange = false;
+                bool raisePropertyChanged = false;
                 if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP != value)
                 {
                     ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBSERVATIONGROUP");
 
-                    allowPropChange = true;
+                    raisePropertyChanged = true;
                 }
 
                 // Check null case
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 // Trigger PropertyChanged event broken by rules
-                if (allowPropChange)
+                if (raisePropertyChanged)
                 {
                     this.InternalOnPropertyChanged("OBSERVATIONGROUP", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP);
                 }
@@ -258,12 +258,12 @@ namespace Welririx.AssetManagement.Plant
                     this.LoadByKey();
                 }
 
-                bool allowPropChange = false;
+                bool raisePropertyChanged = false;
                 if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM != value)
                 {
                     ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBUM");
 
-                    allowPropChange = true;
+                    raisePropertyChanged = true;
                 }
 
                 // Check null case
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 // Trigger PropertyChanged event broken by rules
-                if (allowPropChange)
+                if (raisePropertyChanged)
                 {
                     this.InternalOnPropertyChanged("OBUM", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM);
                 }

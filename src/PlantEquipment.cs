@@ -697,16 +697,16 @@ namespace Welririx.AssetManagement.Plant
 
         public IComponentCollection GetReadings(DateTime startDate, DateTime endDate)
         {
-            IComponentCollection reading = (IComponentCollection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReadingCollection", null, UserInfo);
+            IComponentCollection readings = (IComponentCollection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReadingCollection", null, UserInfo);
             Result res = Result.Success;
 
-            res = AverageMonthlyUsageService.GetReadings(this, startDate, endDate, ref reading);
+            res = AverageMonthlyUsageService.GetReadings(this, startDate, endDate, ref readings);
 
             // A failed lookup is thrown as a ResultException instead of being returned, unlike the
             // operations above, which return a Result.
             if (!res.IsSuccess) { throw new ResultException(res); }
 
-            return reading;
+            return readings;
         }
 
         public IComponentCollection GetReadings(int days)
@@ -770,15 +770,15 @@ namespace Welririx.AssetManagement.Plant
             if (currentReading != null)
             {
                 IUsageReading current = (IUsageReading)currentReading;
-                // The variable is named nextRead but holds the reading just before the current
+                // The variable previousRead holds the reading just before the current
                 // one, so the result is the whole days from that earlier reading to the current
                 // one. With the earlier reading on 1 March and the current one on 31 March, the
                 // result is 30. Times of day are dropped before subtracting.
-                IUsageReading nextRead = (IUsageReading)this.GetPreviousRead(currentReading);
-                if (nextRead != null)
+                IUsageReading previousRead = (IUsageReading)this.GetPreviousRead(currentReading);
+                if (previousRead != null)
                 {
                     DateTime currentReadingDate = current.ReadingDateTime;
-                    retValue = (currentReadingDate.Date - nextRead.ReadingDateTime.Date).Days;
+                    retValue = (currentReadingDate.Date - previousRead.ReadingDateTime.Date).Days;
                 }
             }
             return retValue;

@@ -1273,7 +1273,7 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-			Result oResult1 = Result.Success;
+			Result oChildResult = Result.Success;
 			//
 			// Check whether base component's values are valid.
 			//
@@ -1282,11 +1282,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database Area
 			if(Area != null)
 			{
-				oResult1 = Area.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = Area.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Area"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("AREA") && Area.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Area).IsLoaded)
 				{
@@ -1301,11 +1301,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database AverageMonthlyUsageUOM
 			if(AverageMonthlyUsageUOM != null)
 			{
-				oResult1 = AverageMonthlyUsageUOM.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = AverageMonthlyUsageUOM.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008001, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AverageMonthlyUsageUOM"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("AVGMONUSGUOM") && AverageMonthlyUsageUOM.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)AverageMonthlyUsageUOM).IsLoaded)
 				{
@@ -1320,11 +1320,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database Budget
 			if(Budget != null)
 			{
-				oResult1 = Budget.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = Budget.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008005, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Budget"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("BUDGETKEY") && Budget.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Budget).IsLoaded)
 				{
@@ -1339,11 +1339,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database BuildingFloor
 			if(BuildingFloor != null)
 			{
-				oResult1 = BuildingFloor.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = BuildingFloor.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008003, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"BuildingFloor"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("BLDGFLOOR") && BuildingFloor.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)BuildingFloor).IsLoaded)
 				{
@@ -1358,11 +1358,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database BuildingRoom
 			if(BuildingRoom != null)
 			{
-				oResult1 = BuildingRoom.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = BuildingRoom.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008004, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"BuildingRoom"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("BLDGROOM") && BuildingRoom.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)BuildingRoom).IsLoaded)
 				{
@@ -1377,11 +1377,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database District
 			if(District != null)
 			{
-				oResult1 = District.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = District.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008006, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"District"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("DISTRICT") && District.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)District).IsLoaded)
 				{
@@ -1396,11 +1396,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database Location
 			if(Location != null)
 			{
-				oResult1 = Location.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = Location.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008007, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Location"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("LOC") && Location.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Location).IsLoaded)
 				{
@@ -1415,11 +1415,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database Ownership
 			if(Ownership != null)
 			{
-				oResult1 = Ownership.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = Ownership.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008008, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Ownership"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OWN") && Ownership.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Ownership).IsLoaded)
 				{
@@ -1434,11 +1434,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database ServiceStatus
 			if(ServiceStatus != null)
 			{
-				oResult1 = ServiceStatus.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = ServiceStatus.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008009, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ServiceStatus"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("SERVSTAT") && ServiceStatus.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)ServiceStatus).IsLoaded)
 				{
@@ -1453,11 +1453,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database SubArea
 			if(SubArea != null)
 			{
-				oResult1 = SubArea.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = SubArea.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008010, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"SubArea"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("SUBAREA") && SubArea.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)SubArea).IsLoaded)
 				{
@@ -1472,11 +1472,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database SubunitOf
 			if(SubunitOf != null)
 			{
-				oResult1 = SubunitOf.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = SubunitOf.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"SubunitOf"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("SUBOFKEY") && SubunitOf.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)SubunitOf).IsLoaded)
 				{
@@ -1491,11 +1491,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database TotalUsageUOM
 			if(TotalUsageUOM != null)
 			{
-				oResult1 = TotalUsageUOM.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = TotalUsageUOM.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008013, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"TotalUsageUOM"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("USGTOTUOM") && TotalUsageUOM.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)TotalUsageUOM).IsLoaded)
 				{
@@ -1510,11 +1510,11 @@ namespace Welririx.AssetManagement.Plant
 			// Check Database UnitType
 			if(UnitType != null)
 			{
-				oResult1 = UnitType.CheckInDatabase();
-				if (oResult1.IsSuccess == false)
+				oChildResult = UnitType.CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(1008012, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"UnitType"})));
-					oResult = oResult.Add(oResult1);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("UNITTYPE") && UnitType.IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)UnitType).IsLoaded)
 				{

@@ -48,14 +48,14 @@ namespace Welririx.AssetManagement.Plant {
                 return this._plantEquipmentTypeBaseData.CODE;
             }
             set {
-                bool bIsChildDirty = false;
+                bool bNotifyParent = false;
                 bool bIsDirty = false;
                 if (this._plantEquipmentTypeBaseData.CODE != value) {
                     this._plantEquipmentTypeBaseData.SetDirty("CODE");
                     bIsDirty = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    bIsChildDirty = true;
+                    bNotifyParent = true;
                 }
                 if (Component.IsEmptyValue(value)) {
                     this._plantEquipmentTypeBaseData.SetNull("CODE");
@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Plant {
                     this._plantEquipmentTypeBaseData.SetNotNull("CODE");
                     this._plantEquipmentTypeBaseData.CODE = value;
                 }
-                if (bIsChildDirty) {
+                if (bNotifyParent) {
                     this.NotifyParent();
                 }
                 if (bIsDirty) {
