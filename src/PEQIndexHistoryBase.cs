@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQIndexHistoryBaseData.SetNotNull("INDHISTKEY");
-	        		_pEQIndexHistoryBaseData.INDHISTKEY = (int) value;
+	        		_pEQIndexHistoryBaseData.INDHISTKEY = value;
 				}
 				
 				if (boChanged)
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQIndexHistoryBaseData.SetNotNull("INDEXVAL");
-	        		_pEQIndexHistoryBaseData.INDEXVAL = (double) value;
+	        		_pEQIndexHistoryBaseData.INDEXVAL = value;
 				}
 				
 				if (boChanged)
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQIndexHistoryBaseData.SetNotNull("INSPKEY");
-	        		_pEQIndexHistoryBaseData.INSPKEY = (int) value;
+	        		_pEQIndexHistoryBaseData.INSPKEY = value;
 				}
 				
 				if (boChanged)
@@ -864,7 +864,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQIndexHistoryBaseData.SetNotNull("INSPCATEGORY");
-	        		_pEQIndexHistoryBaseData.INSPCATEGORY = (string)value;
+	        		_pEQIndexHistoryBaseData.INSPCATEGORY = value;
 				}
 				
 				if (boChanged)
@@ -929,7 +929,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQIndexHistoryBaseData.SetNotNull("INSPDATE");
-	        		_pEQIndexHistoryBaseData.INSPDATE = (System.DateTime) value;
+	        		_pEQIndexHistoryBaseData.INSPDATE = value;
 				}
 				
 				if (boChanged)
@@ -1924,18 +1924,18 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary> 
 		public override void SetDefaultValues()
 		{
-			_pEQIndexHistoryBaseData.ADDBY = (String)(NullDefault.StringDefault);
-			_pEQIndexHistoryBaseData.ADDDTTM = (DateTime)(NullDefault.DateTimeDefault);
-			_pEQIndexHistoryBaseData.COMPKEY = (int)(NullDefault.IntDefault);
-			_pEQIndexHistoryBaseData.HISTKEY = (int)(NullDefault.IntDefault);
-			_pEQIndexHistoryBaseData.INDEXKEY = (int)(NullDefault.IntDefault);
-			_pEQIndexHistoryBaseData.INDHISTKEY = (int)(NullDefault.IntDefault);
-			_pEQIndexHistoryBaseData.INDEXVAL = (double)(NullDefault.DoubleDefault);
-			_pEQIndexHistoryBaseData.INSPKEY = (int)(NullDefault.IntDefault);
-			_pEQIndexHistoryBaseData.INSPCATEGORY = (String)(NullDefault.StringDefault);
-			_pEQIndexHistoryBaseData.INSPDATE = (DateTime)(NullDefault.DateTimeDefault);
-			_pEQIndexHistoryBaseData.MODBY = (String)(NullDefault.StringDefault);
-			_pEQIndexHistoryBaseData.MODDTTM = (DateTime)(NullDefault.DateTimeDefault);
+			_pEQIndexHistoryBaseData.ADDBY = NullDefault.StringDefault;
+			_pEQIndexHistoryBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_pEQIndexHistoryBaseData.COMPKEY = NullDefault.IntDefault;
+			_pEQIndexHistoryBaseData.HISTKEY = NullDefault.IntDefault;
+			_pEQIndexHistoryBaseData.INDEXKEY = NullDefault.IntDefault;
+			_pEQIndexHistoryBaseData.INDHISTKEY = NullDefault.IntDefault;
+			_pEQIndexHistoryBaseData.INDEXVAL = NullDefault.DoubleDefault;
+			_pEQIndexHistoryBaseData.INSPKEY = NullDefault.IntDefault;
+			_pEQIndexHistoryBaseData.INSPCATEGORY = NullDefault.StringDefault;
+			_pEQIndexHistoryBaseData.INSPDATE = NullDefault.DateTimeDefault;
+			_pEQIndexHistoryBaseData.MODBY = NullDefault.StringDefault;
+			_pEQIndexHistoryBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
 		}
 		#endregion

@@ -495,9 +495,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnADDBY.DataType = "V";
                         schemaColumnADDBY.ParentObject = oTable;
                         // The user name columns allow up to 30 characters.
-                        schemaColumnADDBY.Length = ((short)(30));
-                        schemaColumnADDBY.UseSearchOrder = ((short)(0));
-                        schemaColumnADDBY.ShowSearchOrder = ((short)(0));
+                        schemaColumnADDBY.Length = 30;
+                        schemaColumnADDBY.UseSearchOrder = 0;
+                        schemaColumnADDBY.ShowSearchOrder = 0;
                         schemaColumnADDBY.DefaultValue = "";
                         schemaColumnADDBY.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDBY", schemaColumnADDBY);
@@ -506,9 +506,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnADDDTTM.CommonID = "AddedDateTime";
                         schemaColumnADDDTTM.DataType = "T";
                         schemaColumnADDDTTM.ParentObject = oTable;
-                        schemaColumnADDDTTM.Length = ((short)(0));
-                        schemaColumnADDDTTM.UseSearchOrder = ((short)(0));
-                        schemaColumnADDDTTM.ShowSearchOrder = ((short)(0));
+                        schemaColumnADDDTTM.Length = 0;
+                        schemaColumnADDDTTM.UseSearchOrder = 0;
+                        schemaColumnADDDTTM.ShowSearchOrder = 0;
                         // The column default for ADDDTTM is the database's GETDATE(). MODDTTM has
                         // no such default.
                         schemaColumnADDDTTM.DefaultValue = "GETDATE()";
@@ -519,9 +519,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnATTCHMTKEY.CommonID = "Attachment";
                         schemaColumnATTCHMTKEY.DataType = "I";
                         schemaColumnATTCHMTKEY.ParentObject = oTable;
-                        schemaColumnATTCHMTKEY.Length = ((short)(0));
-                        schemaColumnATTCHMTKEY.UseSearchOrder = ((short)(0));
-                        schemaColumnATTCHMTKEY.ShowSearchOrder = ((short)(0));
+                        schemaColumnATTCHMTKEY.Length = 0;
+                        schemaColumnATTCHMTKEY.UseSearchOrder = 0;
+                        schemaColumnATTCHMTKEY.ShowSearchOrder = 0;
                         schemaColumnATTCHMTKEY.DefaultValue = "";
                         schemaColumnATTCHMTKEY.HasCheckConstraint = false;
                         schemaColumnATTCHMTKEY.FKey = "Core.Attachments.ATTCHMT";
@@ -537,9 +537,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnINSPKEY.CommonID = "Inspection";
                         schemaColumnINSPKEY.DataType = "I";
                         schemaColumnINSPKEY.ParentObject = oTable;
-                        schemaColumnINSPKEY.Length = ((short)(0));
-                        schemaColumnINSPKEY.UseSearchOrder = ((short)(0));
-                        schemaColumnINSPKEY.ShowSearchOrder = ((short)(0));
+                        schemaColumnINSPKEY.Length = 0;
+                        schemaColumnINSPKEY.UseSearchOrder = 0;
+                        schemaColumnINSPKEY.ShowSearchOrder = 0;
                         schemaColumnINSPKEY.DefaultValue = "";
                         schemaColumnINSPKEY.HasCheckConstraint = false;
                         schemaColumnINSPKEY.FKey = "AssetManagement.Plant.PEQSERVICEINSP";
@@ -553,9 +553,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnDEFATTCHMT.CommonID = "IsDefault";
                         schemaColumnDEFATTCHMT.DataType = "V";
                         schemaColumnDEFATTCHMT.ParentObject = oTable;
-                        schemaColumnDEFATTCHMT.Length = ((short)(1));
-                        schemaColumnDEFATTCHMT.UseSearchOrder = ((short)(0));
-                        schemaColumnDEFATTCHMT.ShowSearchOrder = ((short)(0));
+                        schemaColumnDEFATTCHMT.Length = 1;
+                        schemaColumnDEFATTCHMT.UseSearchOrder = 0;
+                        schemaColumnDEFATTCHMT.ShowSearchOrder = 0;
                         schemaColumnDEFATTCHMT.DefaultValue = "";
                         schemaColumnDEFATTCHMT.HasCheckConstraint = false;
                         oTable.Columns.Add("DEFATTCHMT", schemaColumnDEFATTCHMT);
@@ -564,9 +564,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnMODBY.CommonID = "LastModifiedBy";
                         schemaColumnMODBY.DataType = "V";
                         schemaColumnMODBY.ParentObject = oTable;
-                        schemaColumnMODBY.Length = ((short)(30));
-                        schemaColumnMODBY.UseSearchOrder = ((short)(0));
-                        schemaColumnMODBY.ShowSearchOrder = ((short)(0));
+                        schemaColumnMODBY.Length = 30;
+                        schemaColumnMODBY.UseSearchOrder = 0;
+                        schemaColumnMODBY.ShowSearchOrder = 0;
                         schemaColumnMODBY.DefaultValue = "";
                         schemaColumnMODBY.HasCheckConstraint = false;
                         oTable.Columns.Add("MODBY", schemaColumnMODBY);
@@ -575,9 +575,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnMODDTTM.CommonID = "LastModifiedDateTime";
                         schemaColumnMODDTTM.DataType = "T";
                         schemaColumnMODDTTM.ParentObject = oTable;
-                        schemaColumnMODDTTM.Length = ((short)(0));
-                        schemaColumnMODDTTM.UseSearchOrder = ((short)(0));
-                        schemaColumnMODDTTM.ShowSearchOrder = ((short)(0));
+                        schemaColumnMODDTTM.Length = 0;
+                        schemaColumnMODDTTM.UseSearchOrder = 0;
+                        schemaColumnMODDTTM.ShowSearchOrder = 0;
                         schemaColumnMODDTTM.DefaultValue = "";
                         schemaColumnMODDTTM.HasCheckConstraint = false;
                         oTable.Columns.Add("MODDTTM", schemaColumnMODDTTM);

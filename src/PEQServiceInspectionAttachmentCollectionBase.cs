@@ -297,13 +297,13 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		public override void SetDefaultValues()
 		{
-            _pEQServiceInspectionAttachmentBaseData.ADDBY = (string)NullDefault.StringDefault;
-            _pEQServiceInspectionAttachmentBaseData.ADDDTTM = (DateTime)NullDefault.DateTimeDefault;
-            _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = (int)NullDefault.IntDefault;
-            _pEQServiceInspectionAttachmentBaseData.DEFATTCHMT = (string)NullDefault.StringDefault;
-            _pEQServiceInspectionAttachmentBaseData.INSPKEY = (int)NullDefault.IntDefault;
-            _pEQServiceInspectionAttachmentBaseData.MODBY = (string)NullDefault.StringDefault;
-            _pEQServiceInspectionAttachmentBaseData.MODDTTM = (DateTime)NullDefault.DateTimeDefault;
+            _pEQServiceInspectionAttachmentBaseData.ADDBY = NullDefault.StringDefault;
+            _pEQServiceInspectionAttachmentBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+            _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = NullDefault.IntDefault;
+            _pEQServiceInspectionAttachmentBaseData.DEFATTCHMT = NullDefault.StringDefault;
+            _pEQServiceInspectionAttachmentBaseData.INSPKEY = NullDefault.IntDefault;
+            _pEQServiceInspectionAttachmentBaseData.MODBY = NullDefault.StringDefault;
+            _pEQServiceInspectionAttachmentBaseData.MODDTTM = NullDefault.DateTimeDefault;
 		    base.SetDefaultValues();
 		}
 		#endregion

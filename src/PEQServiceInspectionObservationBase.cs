@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.Plant
 				ADDBY.CommonID = "AddedBy";
 				ADDBY.DataType = "V";
 				ADDBY.ParentObject = oTable;
-				ADDBY.Length = (short) 30;
+				ADDBY.Length = 30;
 				ADDBY.UseSearchOrder = 0;
 				ADDBY.ShowSearchOrder = 0;
 				ADDBY.DefaultValue = "";
@@ -1159,7 +1159,7 @@ namespace Welririx.AssetManagement.Plant
 				ADDDTTM.CommonID = "AddedDateTime";
 				ADDDTTM.DataType = "T";
 				ADDDTTM.ParentObject = oTable;
-				ADDDTTM.Length = (short) 0;
+				ADDDTTM.Length = 0;
 				ADDDTTM.UseSearchOrder = 0;
 				ADDDTTM.ShowSearchOrder = 0;
 				ADDDTTM.DefaultValue = "GETDATE()";
@@ -1170,7 +1170,7 @@ namespace Welririx.AssetManagement.Plant
 				COMMENTS.CommonID = "Comments";
 				COMMENTS.DataType = "L";
 				COMMENTS.ParentObject = oTable;
-				COMMENTS.Length = (short) 0;
+				COMMENTS.Length = 0;
 				COMMENTS.UseSearchOrder = 0;
 				COMMENTS.ShowSearchOrder = 0;
 				COMMENTS.DefaultValue = "";
@@ -1181,7 +1181,7 @@ namespace Welririx.AssetManagement.Plant
 				COMMENTS_SEARCH.CommonID = "";
 				COMMENTS_SEARCH.DataType = "V";
 				COMMENTS_SEARCH.ParentObject = oTable;
-				COMMENTS_SEARCH.Length = (short) 2000;
+				COMMENTS_SEARCH.Length = 2000;
 				COMMENTS_SEARCH.UseSearchOrder = 0;
 				COMMENTS_SEARCH.ShowSearchOrder = 0;
 				COMMENTS_SEARCH.DefaultValue = "";
@@ -1192,7 +1192,7 @@ namespace Welririx.AssetManagement.Plant
 				COMPONENTTYPE.CommonID = "ComponentType";
 				COMPONENTTYPE.DataType = "V";
 				COMPONENTTYPE.ParentObject = oTable;
-				COMPONENTTYPE.Length = (short) 10;
+				COMPONENTTYPE.Length = 10;
 				COMPONENTTYPE.UseSearchOrder = 0;
 				COMPONENTTYPE.ShowSearchOrder = 0;
 				COMPONENTTYPE.DefaultValue = " ";
@@ -1206,7 +1206,7 @@ namespace Welririx.AssetManagement.Plant
 				DISTTO.CommonID = "DistanceTo";
 				DISTTO.DataType = "F";
 				DISTTO.ParentObject = oTable;
-				DISTTO.Length = (short) 0;
+				DISTTO.Length = 0;
 				DISTTO.UseSearchOrder = 0;
 				DISTTO.ShowSearchOrder = 0;
 				DISTTO.DefaultValue = "";
@@ -1217,7 +1217,7 @@ namespace Welririx.AssetManagement.Plant
 				INSPKEY.CommonID = "InspectionKey";
 				INSPKEY.DataType = "I";
 				INSPKEY.ParentObject = oTable;
-				INSPKEY.Length = (short) 0;
+				INSPKEY.Length = 0;
 				INSPKEY.UseSearchOrder = 0;
 				INSPKEY.ShowSearchOrder = 0;
 				INSPKEY.DefaultValue = "1";
@@ -1231,7 +1231,7 @@ namespace Welririx.AssetManagement.Plant
 				RESFLAG.CommonID = "IsResolved";
 				RESFLAG.DataType = "V";
 				RESFLAG.ParentObject = oTable;
-				RESFLAG.Length = (short) 1;
+				RESFLAG.Length = 1;
 				RESFLAG.UseSearchOrder = 0;
 				RESFLAG.ShowSearchOrder = 0;
 				RESFLAG.DefaultValue = "N";
@@ -1242,7 +1242,7 @@ namespace Welririx.AssetManagement.Plant
 				MODBY.CommonID = "LastModifiedBy";
 				MODBY.DataType = "V";
 				MODBY.ParentObject = oTable;
-				MODBY.Length = (short) 30;
+				MODBY.Length = 30;
 				MODBY.UseSearchOrder = 0;
 				MODBY.ShowSearchOrder = 0;
 				MODBY.DefaultValue = "";
@@ -1253,7 +1253,7 @@ namespace Welririx.AssetManagement.Plant
 				MODDTTM.CommonID = "LastModifiedDateTime";
 				MODDTTM.DataType = "T";
 				MODDTTM.ParentObject = oTable;
-				MODDTTM.Length = (short) 0;
+				MODDTTM.Length = 0;
 				MODDTTM.UseSearchOrder = 0;
 				MODDTTM.ShowSearchOrder = 0;
 				MODDTTM.DefaultValue = "";
@@ -1264,7 +1264,7 @@ namespace Welririx.AssetManagement.Plant
 				MEASFROM.CommonID = "MeasuredFrom";
 				MEASFROM.DataType = "V";
 				MEASFROM.ParentObject = oTable;
-				MEASFROM.Length = (short) 1;
+				MEASFROM.Length = 1;
 				MEASFROM.UseSearchOrder = 0;
 				MEASFROM.ShowSearchOrder = 0;
 				MEASFROM.DefaultValue = "";
@@ -1275,7 +1275,7 @@ namespace Welririx.AssetManagement.Plant
 				MEAS.CommonID = "Measurement";
 				MEAS.DataType = "F";
 				MEAS.ParentObject = oTable;
-				MEAS.Length = (short) 0;
+				MEAS.Length = 0;
 				MEAS.UseSearchOrder = 0;
 				MEAS.ShowSearchOrder = 0;
 				MEAS.DefaultValue = "";
@@ -1286,7 +1286,7 @@ namespace Welririx.AssetManagement.Plant
 				OBKEY.CommonID = "ObservationDefinition";
 				OBKEY.DataType = "I";
 				OBKEY.ParentObject = oTable;
-				OBKEY.Length = (short) 0;
+				OBKEY.Length = 0;
 				OBKEY.UseSearchOrder = 0;
 				OBKEY.ShowSearchOrder = 0;
 				OBKEY.DefaultValue = "1";
@@ -1300,7 +1300,7 @@ namespace Welririx.AssetManagement.Plant
 				OBSKEY.CommonID = "ObservationKey";
 				OBSKEY.DataType = "I";
 				OBSKEY.ParentObject = oTable;
-				OBSKEY.Length = (short) 0;
+				OBSKEY.Length = 0;
 				OBSKEY.UseSearchOrder = 0;
 				OBSKEY.ShowSearchOrder = 0;
 				OBSKEY.DefaultValue = "";
@@ -1314,7 +1314,7 @@ namespace Welririx.AssetManagement.Plant
 				OBSEVKEY.CommonID = "ObservationSeverity";
 				OBSEVKEY.DataType = "I";
 				OBSEVKEY.ParentObject = oTable;
-				OBSEVKEY.Length = (short) 0;
+				OBSEVKEY.Length = 0;
 				OBSEVKEY.UseSearchOrder = 0;
 				OBSEVKEY.ShowSearchOrder = 0;
 				OBSEVKEY.DefaultValue = "1";
@@ -1328,7 +1328,7 @@ namespace Welririx.AssetManagement.Plant
 				OBOFFSET.CommonID = "Offset";
 				OBOFFSET.DataType = "F";
 				OBOFFSET.ParentObject = oTable;
-				OBOFFSET.Length = (short) 0;
+				OBOFFSET.Length = 0;
 				OBOFFSET.UseSearchOrder = 0;
 				OBOFFSET.ShowSearchOrder = 0;
 				OBOFFSET.DefaultValue = "";
@@ -1339,7 +1339,7 @@ namespace Welririx.AssetManagement.Plant
 				OBOFFSETUOM.CommonID = "OffsetUOM";
 				OBOFFSETUOM.DataType = "V";
 				OBOFFSETUOM.ParentObject = oTable;
-				OBOFFSETUOM.Length = (short) 10;
+				OBOFFSETUOM.Length = 10;
 				OBOFFSETUOM.UseSearchOrder = 0;
 				OBOFFSETUOM.ShowSearchOrder = 0;
 				OBOFFSETUOM.DefaultValue = "";
@@ -1350,7 +1350,7 @@ namespace Welririx.AssetManagement.Plant
 				OBRATING.CommonID = "Rating";
 				OBRATING.DataType = "F";
 				OBRATING.ParentObject = oTable;
-				OBRATING.Length = (short) 0;
+				OBRATING.Length = 0;
 				OBRATING.UseSearchOrder = 0;
 				OBRATING.ShowSearchOrder = 0;
 				OBRATING.DefaultValue = "";
@@ -1361,7 +1361,7 @@ namespace Welririx.AssetManagement.Plant
 				RELDISTFR.CommonID = "RelativeDistanceFrom";
 				RELDISTFR.DataType = "F";
 				RELDISTFR.ParentObject = oTable;
-				RELDISTFR.Length = (short) 0;
+				RELDISTFR.Length = 0;
 				RELDISTFR.UseSearchOrder = 0;
 				RELDISTFR.ShowSearchOrder = 0;
 				RELDISTFR.DefaultValue = "";
@@ -1372,7 +1372,7 @@ namespace Welririx.AssetManagement.Plant
 				RELDISTTO.CommonID = "RelativeDistanceTo";
 				RELDISTTO.DataType = "F";
 				RELDISTTO.ParentObject = oTable;
-				RELDISTTO.Length = (short) 0;
+				RELDISTTO.Length = 0;
 				RELDISTTO.UseSearchOrder = 0;
 				RELDISTTO.ShowSearchOrder = 0;
 				RELDISTTO.DefaultValue = "";
@@ -1383,7 +1383,7 @@ namespace Welririx.AssetManagement.Plant
 				RESDATE.CommonID = "ResolvedDate";
 				RESDATE.DataType = "T";
 				RESDATE.ParentObject = oTable;
-				RESDATE.Length = (short) 0;
+				RESDATE.Length = 0;
 				RESDATE.UseSearchOrder = 0;
 				RESDATE.ShowSearchOrder = 0;
 				RESDATE.DefaultValue = "";
@@ -1394,7 +1394,7 @@ namespace Welririx.AssetManagement.Plant
 				SAMPLEUNIT.CommonID = "SampleUnit";
 				SAMPLEUNIT.DataType = "I";
 				SAMPLEUNIT.ParentObject = oTable;
-				SAMPLEUNIT.Length = (short) 0;
+				SAMPLEUNIT.Length = 0;
 				SAMPLEUNIT.UseSearchOrder = 0;
 				SAMPLEUNIT.ShowSearchOrder = 0;
 				SAMPLEUNIT.DefaultValue = "1";
@@ -1408,7 +1408,7 @@ namespace Welririx.AssetManagement.Plant
 				DISTFROM.CommonID = "StartDistance";
 				DISTFROM.DataType = "F";
 				DISTFROM.ParentObject = oTable;
-				DISTFROM.Length = (short) 0;
+				DISTFROM.Length = 0;
 				DISTFROM.UseSearchOrder = 0;
 				DISTFROM.ShowSearchOrder = 0;
 				DISTFROM.DefaultValue = "";
@@ -1419,7 +1419,7 @@ namespace Welririx.AssetManagement.Plant
 				OBWID.CommonID = "Width";
 				OBWID.DataType = "F";
 				OBWID.ParentObject = oTable;
-				OBWID.Length = (short) 0;
+				OBWID.Length = 0;
 				OBWID.UseSearchOrder = 0;
 				OBWID.ShowSearchOrder = 0;
 				OBWID.DefaultValue = "";
@@ -1430,7 +1430,7 @@ namespace Welririx.AssetManagement.Plant
 				OBWIDUOM.CommonID = "WidthUOM";
 				OBWIDUOM.DataType = "V";
 				OBWIDUOM.ParentObject = oTable;
-				OBWIDUOM.Length = (short) 10;
+				OBWIDUOM.Length = 10;
 				OBWIDUOM.UseSearchOrder = 0;
 				OBWIDUOM.ShowSearchOrder = 0;
 				OBWIDUOM.DefaultValue = "";
@@ -1441,7 +1441,7 @@ namespace Welririx.AssetManagement.Plant
 				HISTKEY.CommonID = "WorkOrder";
 				HISTKEY.DataType = "I";
 				HISTKEY.ParentObject = oTable;
-				HISTKEY.Length = (short) 0;
+				HISTKEY.Length = 0;
 				HISTKEY.UseSearchOrder = 0;
 				HISTKEY.ShowSearchOrder = 0;
 				HISTKEY.DefaultValue = "1";

@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Plant
 
 				if (_pEQServiceInspectionTypeObSeverityBaseData.OBKEY == NullDefault.IntDefault)
 				{
-					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = (int)1;
+					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 					_pEQServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
 
@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "AddedBy";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)30;
+						col.Length = 30;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "AddedDateTime";
 						col.DataType = "T";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "GETDATE()";
@@ -597,7 +597,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "LastModifiedBy";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)30;
+						col.Length = 30;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "LastModifiedDateTime";
 						col.DataType = "T";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationDefinitionKey";
 						col.DataType = "I";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "1";
@@ -638,7 +638,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverity";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)10;
+						col.Length = 10;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverityDescription";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)300;
+						col.Length = 300;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverityKey";
 						col.DataType = "I";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -679,7 +679,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "WeightingFactor";
 						col.DataType = "F";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";

@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Plant
                 if (this.CanAutoLoad("INSPTYPEKEY"))
                     this.LoadByKey();
 
-                return ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY;
+                return _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
             }
             set
             {
@@ -84,9 +84,9 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 bool raisePropertyChanged = false;
-                if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY != value)
+                if (_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value)
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("INSPTYPEKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 
                     raisePropertyChanged = true;
                     this.IsValid = false;
@@ -101,19 +101,19 @@ namespace Welririx.AssetManagement.Plant
                 // Check null case
                 if (Component.IsEmptyValue(value))
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("INSPTYPEKEY");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY = NullDefault.IntDefault;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNull("INSPTYPEKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = NullDefault.IntDefault;
                 }
                 else
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("INSPTYPEKEY");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY = value;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value;
                 }
 
                 // Trigger PropertyChanged event broken by rules
                 if (raisePropertyChanged)
                 {
-                    this.InternalOnPropertyChanged("INSPTYPEKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY);
+                    this.InternalOnPropertyChanged("INSPTYPEKEY", _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
                 }
             }
         }
@@ -133,16 +133,16 @@ namespace Welririx.AssetManagement.Plant
         {
             get
             {
-                return ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY;
+                return _pEQServiceInspectionTypeObservationBaseData.OBKEY;
             }
             set
             {
                 // Check if the assigned value is different from the existing property value.
                 bool notifyParent = false;
                 bool raisePropertyChanged = false;
-                if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY != value)
+                if (_pEQServiceInspectionTypeObservationBaseData.OBKEY != value)
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBKEY");
 
                     raisePropertyChanged = true;
                     this.IsValid = false;
@@ -153,13 +153,13 @@ namespace Welririx.AssetManagement.Plant
                 // Check null case
                 if (Component.IsEmptyValue(value))
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBKEY");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY = NullDefault.IntDefault;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNull("OBKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.OBKEY = NullDefault.IntDefault;
                 }
                 else
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBKEY");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY = value;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBKEY");
+                    _pEQServiceInspectionTypeObservationBaseData.OBKEY = value;
                 }
 
                 // Pass Changes Up to NotifyParent.
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Plant
                 // Trigger PropertyChanged event broken by rules
                 if (raisePropertyChanged)
                 {
-                    this.InternalOnPropertyChanged("OBKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY);
+                    this.InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionTypeObservationBaseData.OBKEY);
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.Plant
                 if (this.CanAutoLoad("OBSERVATIONGROUP"))
                     this.LoadByKey();
 
-                return ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP;
+                return _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
             }
             set
             {
@@ -203,9 +203,9 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 bool raisePropertyChanged = false;
-                if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP != value)
+                if (_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value)
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBSERVATIONGROUP");
+                    _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 
                     raisePropertyChanged = true;
                 }
@@ -213,19 +213,19 @@ namespace Welririx.AssetManagement.Plant
                 // Check null case
                 if (Component.IsEmptyValue(value))
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBSERVATIONGROUP");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP = NullDefault.StringDefault;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNull("OBSERVATIONGROUP");
+                    _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = NullDefault.StringDefault;
                 }
                 else
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBSERVATIONGROUP");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP = value;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
+                    _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value;
                 }
 
                 // Trigger PropertyChanged event broken by rules
                 if (raisePropertyChanged)
                 {
-                    this.InternalOnPropertyChanged("OBSERVATIONGROUP", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP);
+                    this.InternalOnPropertyChanged("OBSERVATIONGROUP", _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
                 }
             }
         }
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Plant
                 if (this.CanAutoLoad("OBUM"))
                     this.LoadByKey();
 
-                return ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM;
+                return _pEQServiceInspectionTypeObservationBaseData.OBUM;
             }
             set
             {
@@ -259,9 +259,9 @@ namespace Welririx.AssetManagement.Plant
                 }
 
                 bool raisePropertyChanged = false;
-                if (((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM != value)
+                if (_pEQServiceInspectionTypeObservationBaseData.OBUM != value)
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBUM");
+                    _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 
                     raisePropertyChanged = true;
                 }
@@ -269,19 +269,19 @@ namespace Welririx.AssetManagement.Plant
                 // Check null case
                 if (Component.IsEmptyValue(value))
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBUM");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM = NullDefault.StringDefault;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNull("OBUM");
+                    _pEQServiceInspectionTypeObservationBaseData.OBUM = NullDefault.StringDefault;
                 }
                 else
                 {
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBUM");
-                    ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM = value;
+                    _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
+                    _pEQServiceInspectionTypeObservationBaseData.OBUM = value;
                 }
 
                 // Trigger PropertyChanged event broken by rules
                 if (raisePropertyChanged)
                 {
-                    this.InternalOnPropertyChanged("OBUM", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM);
+                    this.InternalOnPropertyChanged("OBUM", _pEQServiceInspectionTypeObservationBaseData.OBUM);
                 }
             }
         }
@@ -348,13 +348,13 @@ namespace Welririx.AssetManagement.Plant
                         this.LoadByKey();
                     }
 
-                    ret = ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY;
+                    ret = _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 
                     break;
 
                 case "OBKEY":
                 
-                    ret = ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY;
+                    ret = _pEQServiceInspectionTypeObservationBaseData.OBKEY;
 
                     break;
 
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement.Plant
                         this.LoadByKey();
                     }
 
-                    ret = ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP;
+                    ret = _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 
                     break;
 
@@ -376,7 +376,7 @@ namespace Welririx.AssetManagement.Plant
                         this.LoadByKey();
                     }
 
-                    ret = ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM;
+                    ret = _pEQServiceInspectionTypeObservationBaseData.OBUM;
 
                     break;
 
@@ -433,14 +433,14 @@ namespace Welririx.AssetManagement.Plant
 
                     if (value is int)
                     {
-                        if ((Int32)value != ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY)
+                        if ((Int32)value != _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY)
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("INSPTYPEKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 
                             this.IsValid = false;
 
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY = (Int32) value;
-                            this.InternalOnPropertyChanged("INSPTYPEKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY);
+                            _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = (Int32) value;
+                            this.InternalOnPropertyChanged("INSPTYPEKEY", _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 
                             if (Component.IsEmptyValue(value))
                             {
@@ -450,11 +450,11 @@ namespace Welririx.AssetManagement.Plant
 
                         if (Component.IsEmptyValue(value))
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("INSPTYPEKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNull("INSPTYPEKEY");
                         }
                         else
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("INSPTYPEKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
                         }
                     }
                     else
@@ -468,27 +468,27 @@ namespace Welririx.AssetManagement.Plant
                     
                     if (value is int)
                     {
-                        if ((Int32)value != ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY)
+                        if ((Int32)value != _pEQServiceInspectionTypeObservationBaseData.OBKEY)
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBKEY");
 
                             this.IsValid = false;
                             this.IsLoaded = false;
 
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY = (Int32) value;
+                            _pEQServiceInspectionTypeObservationBaseData.OBKEY = (Int32) value;
                             
 
                             this.NotifyParent();
-                            this.InternalOnPropertyChanged("OBKEY", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBKEY);
+                            this.InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionTypeObservationBaseData.OBKEY);
                         }
 
                         if (Component.IsEmptyValue(value))
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNull("OBKEY");
                         }
                         else
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBKEY");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBKEY");
                         }
                     }
                     else
@@ -507,20 +507,20 @@ namespace Welririx.AssetManagement.Plant
 
                     if (value is string)
                     {
-                        if ((String)value != ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP)
+                        if ((String)value != _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP)
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBSERVATIONGROUP");
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP = (String) value;
-                            this.InternalOnPropertyChanged("OBSERVATIONGROUP", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP);
+                            _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
+                            _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = (String) value;
+                            this.InternalOnPropertyChanged("OBSERVATIONGROUP", _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
                         }
 
                         if (Component.IsEmptyValue(value))
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBSERVATIONGROUP");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNull("OBSERVATIONGROUP");
                         }
                         else
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBSERVATIONGROUP");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
                         }
                     }
                     else
@@ -539,20 +539,20 @@ namespace Welririx.AssetManagement.Plant
 
                     if (value is string)
                     {
-                        if ((String)value != ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM)
+                        if ((String)value != _pEQServiceInspectionTypeObservationBaseData.OBUM)
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetDirty("OBUM");
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM = (String) value;
-                            this.InternalOnPropertyChanged("OBUM", ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).OBUM);
+                            _pEQServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
+                            _pEQServiceInspectionTypeObservationBaseData.OBUM = (String) value;
+                            this.InternalOnPropertyChanged("OBUM", _pEQServiceInspectionTypeObservationBaseData.OBUM);
                         }
 
                         if (Component.IsEmptyValue(value))
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNull("OBUM");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNull("OBUM");
                         }
                         else
                         {
-                            ((PEQServiceInspectionTypeObservationBaseData) _pEQServiceInspectionTypeObservationBaseData).SetNotNull("OBUM");
+                            _pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
                         }
                     }
                     else
@@ -577,19 +577,19 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         public override void SetDefaultValues()
         {
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).ADDBY = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).ADDDTTM = NullDefault.DateTimeDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).EXPDATE = NullDefault.DateTimeDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).INSPTYPEKEY = NullDefault.IntDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).MODBY = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).MODDTTM = NullDefault.DateTimeDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBCODE = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBDESC = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBKEY = NullDefault.IntDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSDETAILPAGENAME = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBSERVATIONGROUP = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).OBUM = NullDefault.StringDefault;
-            ((PEQServiceInspectionTypeObservationBaseData)_pEQServiceInspectionTypeObservationBaseData).WEIGHTINGFACTOR = NullDefault.DoubleDefault;
+            _pEQServiceInspectionTypeObservationBaseData.ADDBY = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+            _pEQServiceInspectionTypeObservationBaseData.EXPDATE = NullDefault.DateTimeDefault;
+            _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = NullDefault.IntDefault;
+            _pEQServiceInspectionTypeObservationBaseData.MODBY = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.MODDTTM = NullDefault.DateTimeDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBCODE = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBDESC = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBKEY = NullDefault.IntDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.OBUM = NullDefault.StringDefault;
+            _pEQServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = NullDefault.DoubleDefault;
             base.SetDefaultValues();
         }
         #endregion
