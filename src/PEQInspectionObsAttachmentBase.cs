@@ -338,12 +338,12 @@ namespace Welririx.AssetManagement.Plant{
                     if (oResult[0].Code == 30)
                     {
                     	//record does not exist, just set the key
-                    	((IAttachmentBase)((IAttachment)oComponent)).AttachmentKey = this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY;
+                    	((IAttachment)oComponent).AttachmentKey = this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY;
 	                }
                     
 	                else if (oComponent != null)
 	                {
-		                _pEQInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((IAttachment)oComponent)).AttachmentKey;
+		                _pEQInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachment)oComponent).AttachmentKey;
 		                InternalOnPropertyChanged("ATTCHMTKEY", this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY);
 	                }
 
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement.Plant{
 
 	                if (
 	                    (value == null && _pEQInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) ||
-	                    (value != null && _pEQInspectionObsAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey))
+	                    (value != null && _pEQInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
 	                {
 		                _pEQInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
 		                bFKeyChanged = true;
@@ -367,7 +367,7 @@ namespace Welririx.AssetManagement.Plant{
 		                bNotifyParent = true;
 	                }
 
-	                if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+	                if (value == null || value.AttachmentKey == 0)
 	                {
 		                RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
 		                this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement.Plant{
 	                else
 	                {
 		                SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-		                this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+		                this._pEQInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 	                }
 	                
                   
@@ -458,12 +458,12 @@ namespace Welririx.AssetManagement.Plant{
                     if (oResult[0].Code == 30)
                     {
                     	//record does not exist, just set the key
-                    	((IPEQServiceInspectionObservationBase)((IPEQServiceInspectionObservation)oComponent)).ObservationKey = this._pEQInspectionObsAttachmentBaseData.OBSKEY;
+                    	((IPEQServiceInspectionObservation)oComponent).ObservationKey = this._pEQInspectionObsAttachmentBaseData.OBSKEY;
 	                }
                     
 	                else if (oComponent != null)
 	                {
-		                _pEQInspectionObsAttachmentBaseData.OBSKEY = ((IPEQServiceInspectionObservationBase)((IPEQServiceInspectionObservation)oComponent)).ObservationKey;
+		                _pEQInspectionObsAttachmentBaseData.OBSKEY = ((IPEQServiceInspectionObservation)oComponent).ObservationKey;
 		                InternalOnPropertyChanged("OBSKEY", this._pEQInspectionObsAttachmentBaseData.OBSKEY);
 	                }
 
@@ -478,7 +478,7 @@ namespace Welririx.AssetManagement.Plant{
 
 	                if (
 	                    (value == null && _pEQInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault) ||
-	                    (value != null && _pEQInspectionObsAttachmentBaseData.OBSKEY != ((IPEQServiceInspectionObservationBase)value).ObservationKey))
+	                    (value != null && _pEQInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey))
 	                {
 		                _pEQInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
 		                bFKeyChanged = true;
@@ -487,7 +487,7 @@ namespace Welririx.AssetManagement.Plant{
 		                bNotifyParent = true;
 	                }
 
-	                if (value == null || ((IPEQServiceInspectionObservationBase)value).ObservationKey == 0)
+	                if (value == null || value.ObservationKey == 0)
 	                {
 		                RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservation", "Observation");
 		                this._pEQInspectionObsAttachmentBaseData.OBSKEY = 1;
@@ -495,7 +495,7 @@ namespace Welririx.AssetManagement.Plant{
 	                else
 	                {
 		                SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservation", "Observation", value);
-		                this._pEQInspectionObsAttachmentBaseData.OBSKEY = ((IPEQServiceInspectionObservationBase)value).ObservationKey;
+		                this._pEQInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
 	                }
 	                
                   

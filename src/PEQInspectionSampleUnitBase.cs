@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				bool bKeyChanged = false; 
-				if((value == null && _pEQInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pEQInspectionSampleUnitBaseData.INSPKEY != ((IPEQServiceInspectionBase)value).InspectionNumber))
+				if((value == null && _pEQInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pEQInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pEQInspectionSampleUnitBaseData.SetDirty("INSPKEY");
       
@@ -214,7 +214,7 @@ namespace Welririx.AssetManagement.Plant
 						InspectionSampleUnitKey = NullDefault.IntDefault; 
 					}
 				}
-				if (value == null || ((IPEQServiceInspectionBase)value).InspectionNumber == 0)
+				if (value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey");
 					_pEQInspectionSampleUnitBaseData.INSPKEY = 1;
@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", value);
-					_pEQInspectionSampleUnitBaseData.INSPKEY = ((IPEQServiceInspectionBase)value).InspectionNumber;
+					_pEQInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pEQInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				if (bKeyChanged)

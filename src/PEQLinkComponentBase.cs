@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
+					this.SetChild("Welririx.AssetManagement.Asset", "Asset", value);
 
 					this._pEQLinkComponentBaseData.COMPKEY = value.AssetKey;
 				}
@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", (IComponent)value);
+					this.SetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", value);
 
 					this._pEQLinkComponentBaseData.CODE = value.Code;
 				}

@@ -74,14 +74,14 @@ namespace Welririx.AssetManagement.Plant {
                 // event fires.
                 if ((res[0].Code == 30)) {
                     // Load was bypassed. Return a blank component
-                    ((global::Welririx.Core.Attachments.IAttachmentBase)(((global::Welririx.Core.Attachments.IAttachment)(fkComp)))).AttachmentKey = _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+                    ((global::Welririx.Core.Attachments.IAttachment)(fkComp)).AttachmentKey = _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY;
                 }
                 else {
                     if ((fkComp != null)) {
                         // After a real load, the key is copied back from the loaded attachment and
                         // a change is announced. This event fires on every such read, even when
                         // the key did not change.
-                        this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachmentBase)(((global::Welririx.Core.Attachments.IAttachment)(fkComp)))).AttachmentKey;
+                        this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachment)(fkComp)).AttachmentKey;
                         this.InternalOnPropertyChanged("ATTCHMTKEY", this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY);
                     }
                 }
@@ -147,13 +147,13 @@ namespace Welririx.AssetManagement.Plant {
                 // through InspectionNumber, so the two keys agree.
                 if ((res[0].Code == 30)) {
                     // Load was bypassed. Return a blank component
-                    ((global::Welririx.AssetManagement.Plant.IPEQServiceInspectionBase)(((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)))).InspectionNumber = _pEQServiceInspectionAttachmentBaseData.INSPKEY;
+                    ((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)).InspectionNumber = _pEQServiceInspectionAttachmentBaseData.INSPKEY;
                 }
                 else {
                     if ((fkComp != null)) {
                         // The loaded inspection's InspectionNumber becomes the stored INSPKEY, and
                         // a change is announced on every successful read.
-                        this._pEQServiceInspectionAttachmentBaseData.INSPKEY = ((global::Welririx.AssetManagement.Plant.IPEQServiceInspectionBase)(((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)))).InspectionNumber;
+                        this._pEQServiceInspectionAttachmentBaseData.INSPKEY = ((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)).InspectionNumber;
                         this.InternalOnPropertyChanged("INSPKEY", this._pEQServiceInspectionAttachmentBaseData.INSPKEY);
                     }
                 }

@@ -260,10 +260,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", ref comp, true);
 				if (res[0].Code == 30) {
-					((IComponentCode)(IPEQComponentType)comp).Code = _pEQServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((IPEQComponentType)comp).Code = _pEQServiceInspectionObservationBaseData.COMPONENTTYPE;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(IPEQComponentType)comp).Code;
+					_pEQServiceInspectionObservationBaseData.COMPONENTTYPE = ((IPEQComponentType)comp).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE", _pEQServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
 				return (IPEQComponentType)comp;
@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// set any linkage props
 				if (res[0].Code == 30) {
-					((IPEQInspectionObsAttachmentCollectionBase)(IPEQInspectionObsAttachmentCollection)comp).Observation = _pEQServiceInspectionObservationBaseData.OBSKEY;
+					((IPEQInspectionObsAttachmentCollection)comp).Observation = _pEQServiceInspectionObservationBaseData.OBSKEY;
 				}
 
 				return (IPEQInspectionObsAttachmentCollection)comp;
@@ -359,10 +359,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionBase)(IPEQServiceInspection)comp).InspectionNumber = _pEQServiceInspectionObservationBaseData.INSPKEY;
+					((IPEQServiceInspection)comp).InspectionNumber = _pEQServiceInspectionObservationBaseData.INSPKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspectionBase)(IPEQServiceInspection)comp).InspectionNumber;
+					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspection)comp).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY", _pEQServiceInspectionObservationBaseData.INSPKEY);
 				}
 				return (IPEQServiceInspection)comp;
@@ -375,17 +375,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.INSPKEY != ((IPEQServiceInspectionBase)value).InspectionNumber)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("INSPKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionBase)value).InspectionNumber == 0) {
+				if (value == null || value.InspectionNumber == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey");
 					_pEQServiceInspectionObservationBaseData.INSPKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", value);
-					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspectionBase)value).InspectionNumber;
+					_pEQServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if (bRaiseEvent) {
@@ -509,10 +509,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionTypeObservationBase)(IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey = _pEQServiceInspectionObservationBaseData.OBKEY;
+					((IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey = _pEQServiceInspectionObservationBaseData.OBKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)(IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey;
+					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionObservationBaseData.OBKEY);
 				}
 				return (IPEQServiceInspectionTypeObservation)comp;
@@ -525,17 +525,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.OBKEY != ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("OBKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0) {
+				if (value == null || value.ObservationDefinitionKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition");
 					_pEQServiceInspectionObservationBaseData.OBKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", value);
-					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					_pEQServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if (bRaiseEvent) {
@@ -595,10 +595,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionTypeObSeverityBase)(IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey = _pEQServiceInspectionObservationBaseData.OBSEVKEY;
+					((IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey = _pEQServiceInspectionObservationBaseData.OBSEVKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverityBase)(IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey;
+					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY", _pEQServiceInspectionObservationBaseData.OBSEVKEY);
 				}
 				return (IPEQServiceInspectionTypeObSeverity)comp;
@@ -611,17 +611,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("OBSEVKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0) {
+				if (value == null || value.ObservationSeverityKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity");
 					_pEQServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", value);
-					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					_pEQServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if (bRaiseEvent) {
@@ -848,10 +848,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQInspectionSampleUnitBase)(IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey = _pEQServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey = _pEQServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnitBase)(IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey;
+					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT", _pEQServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
 				return (IPEQInspectionSampleUnit)comp;
@@ -864,17 +864,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0) {
+				if (value == null || value.InspectionSampleUnitKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit");
 					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", value);
-					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if (bRaiseEvent) {
@@ -999,10 +999,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref comp, true);
 				if (res[0].Code == 30) {
-					((IWorkOrderBase)(IWorkOrder)comp).WorkOrderNumber = _pEQServiceInspectionObservationBaseData.HISTKEY;
+					((IWorkOrder)comp).WorkOrderNumber = _pEQServiceInspectionObservationBaseData.HISTKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrderBase)(IWorkOrder)comp).WorkOrderNumber;
+					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrder)comp).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _pEQServiceInspectionObservationBaseData.HISTKEY);
 				}
 				return (IWorkOrder)comp;
@@ -1015,17 +1015,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("HISTKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0) {
+				if (value == null || value.WorkOrderNumber == 0) {
 					RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_pEQServiceInspectionObservationBaseData.HISTKEY = 1;
 				} else {
 					SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+					_pEQServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if (bRaiseEvent) {

@@ -534,11 +534,11 @@ namespace Welririx.AssetManagement.Plant
 				res = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref component, true);
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure)component)).Code = _pEQServiceInspectionTypeBaseData.UOW; 
+					((Welririx.AssetManagement.IAssetUnitOfMeasure)component).Code = _pEQServiceInspectionTypeBaseData.UOW; 
 				}
 				else if (component != null)
 				{
-					_pEQServiceInspectionTypeBaseData.UOW = ((IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure) component)).Code;
+					_pEQServiceInspectionTypeBaseData.UOW = ((Welririx.AssetManagement.IAssetUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("UOW",_pEQServiceInspectionTypeBaseData.UOW);
 				}				
 				return ((Welririx.AssetManagement.IAssetUnitOfMeasure)component);
@@ -550,20 +550,20 @@ namespace Welririx.AssetManagement.Plant
 				}
 				bool changed = false;
 				if((value == null && _pEQServiceInspectionTypeBaseData.UOW !=  NullDefault.StringDefault) ||
-					(value != null && _pEQServiceInspectionTypeBaseData.UOW !=  ((IComponentCode)value).Code))
+					(value != null && _pEQServiceInspectionTypeBaseData.UOW !=  value.Code))
 				{
 					_pEQServiceInspectionTypeBaseData.SetDirty("UOW");
 					changed = true;
 				}
-				if(value == null || ((IComponentCode)value).Code == "")
+				if(value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
 					_pEQServiceInspectionTypeBaseData.UOW = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", (IComponent)value);
-					_pEQServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
+					_pEQServiceInspectionTypeBaseData.UOW = value.Code;
 				}
 				
 				_pEQServiceInspectionTypeBaseData.SetNotNull("UOW");

@@ -139,7 +139,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChanged = false;
 			bool bChangedInternal = false;
 
-				if (value == null && _pEQServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault || value != null && _pEQServiceInspectionTypeCompBaseData.COMPTYPE != ((IComponentCode)value).Code)
+				if (value == null && _pEQServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault || value != null && _pEQServiceInspectionTypeCompBaseData.COMPTYPE != value.Code)
 				{
 					_pEQServiceInspectionTypeCompBaseData.SetDirty( "COMPTYPE" );
 					bChangedInternal = true;
@@ -147,15 +147,15 @@ namespace Welririx.AssetManagement.Plant
 					IsLoaded = false;
 					bChanged = true;
 				}
-				if( value == null || ((IComponentCode)value).Code == "" )
+				if( value == null || value.Code == "" )
 				{
 					RemoveChild( "Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType" );
 					_pEQServiceInspectionTypeCompBaseData.COMPTYPE = " ";
 				}
 				else
 				{
-					SetChild( "Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", (IComponent)value );
-					_pEQServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)value).Code;
+					SetChild( "Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", value );
+					_pEQServiceInspectionTypeCompBaseData.COMPTYPE = value.Code;
 				}
 				_pEQServiceInspectionTypeCompBaseData.SetNotNull( "COMPTYPE" );
 				if (bChanged) NotifyParent();
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.Plant
 			bool bChanged = false;
 			bool bChangedInternal = false;
 
-				if (value == null && _pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault || value != null && _pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY != ((IPEQServiceInspectionTypeBase)value).InspectionTypeKey)
+				if (value == null && _pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault || value != null && _pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY != value.InspectionTypeKey)
 				{
 					_pEQServiceInspectionTypeCompBaseData.SetDirty( "INSPTYPEKEY" );
 					bChangedInternal = true;
@@ -200,15 +200,15 @@ namespace Welririx.AssetManagement.Plant
 					IsLoaded = false;
 					bChanged = true;
 				}
-				if( value == null || ((IPEQServiceInspectionTypeBase)value).InspectionTypeKey == 0 )
+				if( value == null || value.InspectionTypeKey == 0 )
 				{
 					RemoveChild( "Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType" );
 					_pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{
-					SetChild( "Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", (IComponent)value );
-					_pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IPEQServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild( "Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", value );
+					_pEQServiceInspectionTypeCompBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_pEQServiceInspectionTypeCompBaseData.SetNotNull( "INSPTYPEKEY" );
 				if (bChanged) NotifyParent();

@@ -138,7 +138,7 @@ namespace Welririx.AssetManagement.Plant
 				bool notifyPropChange = false;
 	
 				if (value == null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault ||
-					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey)
+					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey)
 				{
 					_pEQServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					notifyPropChange = true;
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Plant
 					this.IsLoaded = false; //force a reload to get the fields not in the foreign key
 					doNotify = true;
 				}
-				if (value == null || ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspTypeKey"); 
 					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspTypeKey", value); 
-					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY= ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY= value.InspectionTypeKey;
 				}
 				_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
 				bool notifyPropChange = false;
 	
 				if (value == null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault ||
-					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey)
+					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey)
 				{
 					_pEQServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					notifyPropChange = true;
@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.Plant
 					this.IsLoaded = false; //force a reload to get the fields not in the foreign key
 					doNotify = true;
 				}
-				if (value == null || ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey == 0)
+				if (value == null || value.ServiceInspDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionDetail", "ServiceInspDetailKey"); 
 					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionDetail", "ServiceInspDetailKey", value); 
-					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY= ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey;
+					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY= value.ServiceInspDetailKey;
 				}
 				_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				

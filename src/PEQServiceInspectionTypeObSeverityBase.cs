@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinitionKey", (IComponent)value);
+					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinitionKey", value);
 					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pEQServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");

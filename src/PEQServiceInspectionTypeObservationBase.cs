@@ -111,15 +111,15 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)component).InspectionTypeKey = _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+					((IPEQServiceInspectionType)component).InspectionTypeKey = _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
 				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPEQServiceInspectionTypeBase)(IPEQServiceInspectionType)component).InspectionTypeKey;
+					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPEQServiceInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
 
-				return ((IPEQServiceInspectionType)(IPEQServiceInspectionType)component);
+				return ((IPEQServiceInspectionType)component);
 			}
 			set 
 			{
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) ||
-					(value != null && _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IPEQServiceInspectionTypeBase)value).InspectionTypeKey))
+					(value != null && _pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pEQServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					valueChanged = true;
@@ -140,15 +140,15 @@ namespace Welririx.AssetManagement.Plant
 									}
 				}
 
-				if ((value == null) || (((IPEQServiceInspectionTypeBase)value).InspectionTypeKey == 0))
+				if ((value == null) || (value.InspectionTypeKey == 0))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType"); 
 					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", (IComponent)value);
-					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPEQServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspectionType", value);
+					_pEQServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pEQServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
@@ -333,15 +333,15 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IInspectionTypeObservationGroup)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+					((IInspectionTypeObservationGroup)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
 				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(IInspectionTypeObservationGroup)component).Code;
+					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IInspectionTypeObservationGroup)component).Code;
 					InternalOnPropertyChanged("OBSERVATIONGROUP", _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
 
-				return ((IInspectionTypeObservationGroup)(IInspectionTypeObservationGroup)component);
+				return ((IInspectionTypeObservationGroup)component);
 			}
 			set 
 			{
@@ -352,21 +352,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != NullDefault.StringDefault) ||
-					(value != null && _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != ((IComponentCode)value).Code))
+					(value != null && _pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value.Code))
 				{
 					_pEQServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup"); 
 					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", (IComponent)value);
-					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", value);
+					_pEQServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value.Code;
 				}
 
 				_pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
@@ -401,15 +401,15 @@ namespace Welririx.AssetManagement.Plant
 				result = GetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IPlantUnitOfMeasure)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBUM;
+					((IPlantUnitOfMeasure)component).Code = _pEQServiceInspectionTypeObservationBaseData.OBUM;
 				}
 				else if (component != null) 
 				{
-					_pEQServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IPlantUnitOfMeasure)component).Code;
+					_pEQServiceInspectionTypeObservationBaseData.OBUM = ((IPlantUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("OBUM", _pEQServiceInspectionTypeObservationBaseData.OBUM);
 				}
 
-				return ((IPlantUnitOfMeasure)(IPlantUnitOfMeasure)component);
+				return ((IPlantUnitOfMeasure)component);
 			}
 			set 
 			{
@@ -420,21 +420,21 @@ namespace Welririx.AssetManagement.Plant
 
 				// Check if change will actually affect the current value
 				if ((value == null && _pEQServiceInspectionTypeObservationBaseData.OBUM != NullDefault.StringDefault) ||
-					(value != null && _pEQServiceInspectionTypeObservationBaseData.OBUM != ((IComponentCode)value).Code))
+					(value != null && _pEQServiceInspectionTypeObservationBaseData.OBUM != value.Code))
 				{
 					_pEQServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
 					valueChanged = true;
 				}
 
-				if ((value == null) || (((IComponentCode)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{ 
 					RemoveChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure"); 
 					_pEQServiceInspectionTypeObservationBaseData.OBUM = " ";
 				}
 				else
 				{ 
-					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", (IComponent)value);
-					_pEQServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Plant.PlantUnitOfMeasure", "UnitOfMeasure", value);
+					_pEQServiceInspectionTypeObservationBaseData.OBUM = value.Code;
 				}
 
 				_pEQServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
