@@ -224,11 +224,7 @@ return "Asset Facilities Management|Asset Park|Asset Plant";
 		/// <returns>A transaction result object that indicates the success or failure of the transaction.</returns>
 		protected override Result CheckAllRequired()
 		{
-		     Result theResult = Result.Success;
-		     Result tempResult = Result.Success;
-		     theResult = base.CheckAllRequired();
-			
-			return theResult;
+		     return base.CheckAllRequired();
 		}
 
 
@@ -238,11 +234,7 @@ return "Asset Facilities Management|Asset Park|Asset Plant";
 		/// <returns>A transaction result object that indicates the success or failure of the transaction.</returns>		
 		protected override Result CheckChildrenInDatabase()
 		{
-		     Result theResult = Result.Success;
-		     Result tempResult = Result.Success;
-		     theResult = base.CheckChildrenInDatabase();
-			
-			return theResult;
+		     return base.CheckChildrenInDatabase();
 		}
 		
 		///<summary>
@@ -341,8 +333,7 @@ return "Asset Facilities Management|Asset Park|Asset Plant";
 		///<returns>A transaction result object that indicates the success or failure of the transaction.</returns>		
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 

@@ -1593,7 +1593,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Result CheckAllRequired()
 		{
             Result status = Result.Success; 
-            Result thisResult = Result.Success;
             status = base.CheckAllRequired();
 
             // IndexHistoryKey

@@ -591,12 +591,7 @@ namespace Welririx.AssetManagement.Plant{
         /// <returns>If there was an error, why.</returns>
         protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-            Result oCheckResult = Result.Success;
-
-            result = base.CheckAllRequired();
-
-            return result;
+            return base.CheckAllRequired();
         }
        
 

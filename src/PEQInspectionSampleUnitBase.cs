@@ -981,11 +981,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success; 
-			Result oTempResult = Result.Success;
-
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()

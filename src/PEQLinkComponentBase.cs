@@ -248,10 +248,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{
-			Result oRest = Welririx.Core.Result.Success;
-			Result oChildRest = Welririx.Core.Result.Success;
-			oRest = base.CheckAllRequired();
-			return oRest;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>

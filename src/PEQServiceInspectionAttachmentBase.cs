@@ -329,11 +329,8 @@ namespace Welririx.AssetManagement.Plant {
         #region Fire component's other events
 
         protected override global::Welririx.Core.Result CheckAllRequired() {
-            global::Welririx.Core.Result res = global::Welririx.Core.Result.Success;
-            global::Welririx.Core.Result subRes = global::Welririx.Core.Result.Success;
             // Check base class for AllRequired errors
-            res = base.CheckAllRequired();
-            return res;
+            return base.CheckAllRequired();
         }
         protected override global::Welririx.Core.Result CheckChildrenInDatabase() {
             global::Welririx.Core.Result res = global::Welririx.Core.Result.Success;

@@ -515,10 +515,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Success, or Component_ErrorRequiredValue with ULD info when checks failed</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result loRes = Result.Success;
-			
-			loRes = base.CheckAllRequired();
-			return loRes;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>

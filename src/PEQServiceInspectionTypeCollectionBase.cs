@@ -255,9 +255,7 @@ namespace Welririx.AssetManagement.Plant
         {
             oTable = null;
 
-            Result res = PEQServiceInspectionTypeBase.GetSchemaTable(out oTable);
-
-            return res;
+            return PEQServiceInspectionTypeBase.GetSchemaTable(out oTable);
         }
 
 

@@ -589,10 +589,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result.Success if all required fields are present.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			Result oErrorResult = Result.Success;
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()

@@ -245,9 +245,7 @@ namespace Welririx.AssetManagement.Plant
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")] 
 		protected override Result CheckAllRequired()
 		{
-			Result returnResult = Result.Success;
-			returnResult = base.CheckAllRequired();
-			return returnResult;
+			return base.CheckAllRequired();
 		}
 	
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")] 

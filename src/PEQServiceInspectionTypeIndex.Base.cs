@@ -235,11 +235,7 @@ namespace Welririx.AssetManagement.Plant
 
     protected override Result CheckAllRequired()
     {
-      Result result = Result.Success;
-      Result aResult = Result.Success;
-      result = base.CheckAllRequired();
-
-      return result;
+      return base.CheckAllRequired();
     }
 
     /// <summary>

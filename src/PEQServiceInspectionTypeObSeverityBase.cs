@@ -416,7 +416,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResult2 = Welririx.Core.Result.Success;
 
 			oResult = base.CheckAllRequired();
 			if (IsNull("SEVERITY"))

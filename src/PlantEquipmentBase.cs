@@ -1257,13 +1257,10 @@ namespace Welririx.AssetManagement.Plant
 		/// <returns>Result.Success if yes, otherwise Result.Failure with one or results indicating which required fields are missing a value.</returns>
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			Result oResult1 = Result.Success;
 			//
 			// Check whether base component's values are valid.
 			//
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>

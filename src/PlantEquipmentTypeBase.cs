@@ -295,11 +295,7 @@ namespace Welririx.AssetManagement.Plant {
 		/// Check All Required
 		///</summary>
 		protected override Result CheckAllRequired() {
-			Result result = Result.Success;
-			Result childResult = Result.Success;
-
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
