@@ -355,7 +355,7 @@ namespace Welririx.AssetManagement.Plant
                 assetAddress.Address.AddressKey = Address.AddressKey;
 
                 // The asset type is fixed at 3, the same value Add stamps on AssetType.
-                assetAddress.AssetType = 3;
+                assetAddress.AssetType = AssetTypes.PlantEquipment;
 
                 res += assetAddress.AddAssetAddress();
             }
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.Plant
             try
             {
                 // Maintain the Removable Asset.
-                Address.AddressKey = 1;
+                Address.AddressKey = NoAddressKey;
                 Position = 0;
                 // DateTime.MinValue is used for the install date here, while Add tests the install
                 // date against NullDefault.DateTimeDefault.
@@ -574,7 +574,7 @@ namespace Welririx.AssetManagement.Plant
 
             // This is set before the transaction begins, so the type is already stamped even if
             // the transaction cannot be opened.
-            AssetType.AssetType = 3;
+            AssetType.AssetType = AssetTypes.PlantEquipment;
             result = (BeginTransaction("AddAsset"));
 
             if (result.IsSuccess)
