@@ -39,8 +39,7 @@ namespace Welririx.AssetManagement.Plant
 			this.KeyColumns.Add(new DBRef(m_sTableName, "ATTCHMTKEY"));
 			this.KeyColumns.Add(new DBRef(m_sTableName, "INSPKEY"));
 
-            ParentLinkages.Add(new DBParentLinkage("INSPKEY", "INSPKE" +
-                "Y", "PEQSERVICEINSP"));
+            ParentLinkages.Add(new DBParentLinkage("INSPKEY", "INSPKEY", "PEQSERVICEINSP"));
 
 			SetDefaultValues();
 		}
