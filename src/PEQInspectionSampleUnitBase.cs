@@ -71,14 +71,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.AREAFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("AREAFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -90,7 +90,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("AREAFT");
 					_pEQInspectionSampleUnitBaseData.AREAFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("AREAFT", _pEQInspectionSampleUnitBaseData.AREAFT);  
 				}
@@ -123,14 +123,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.AREAMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("AREAMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("AREAMM");
 					_pEQInspectionSampleUnitBaseData.AREAMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("AREAMM", _pEQInspectionSampleUnitBaseData.AREAMM);  
 				}
@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((IPEQServiceInspectionBase)oChild).InspectionNumber = _pEQInspectionSampleUnitBaseData.INSPKEY;
 				}
-					//11.17 deep loading would populate the property but not set the foreign keys.
+					//deep loading would populate the property but not set the foreign keys.
 				else if(oChild != null)
 				{
 					_pEQInspectionSampleUnitBaseData.INSPKEY = ((IPEQServiceInspectionBase)oChild).InspectionNumber;
@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.Plant
 					LoadByKey();
 				}
 				bool bKeyChanged = false; 
-				if((value == null && _pEQInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pEQInspectionSampleUnitBaseData.INSPKEY != ((IPEQServiceInspectionBase)value).InspectionNumber))
+				if((value == null && _pEQInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pEQInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pEQInspectionSampleUnitBaseData.SetDirty("INSPKEY");
       
@@ -214,7 +214,7 @@ namespace Welririx.AssetManagement.Plant
 						InspectionSampleUnitKey = NullDefault.IntDefault; 
 					}
 				}
-				if (value == null || ((IPEQServiceInspectionBase)value).InspectionNumber == 0)
+				if (value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey");
 					_pEQInspectionSampleUnitBaseData.INSPKEY = 1;
@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", value);
-					_pEQInspectionSampleUnitBaseData.INSPKEY = ((IPEQServiceInspectionBase)value).InspectionNumber;
+					_pEQInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pEQInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				if (bKeyChanged)
@@ -250,18 +250,18 @@ namespace Welririx.AssetManagement.Plant
 			}
 			set
 			{
-				bool bRaiseOnPropChanged = false;
-				bool bKeyChanged = false;  
+				bool bNotifyParent = false;
+				bool bRaisePropertyChanged = false;  
 				if (_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
-					//11.17: never allow a persisted record retain state when its identity column is changed
-					bKeyChanged = true;
+					//never allow a persisted record retain state when its identity column is changed
+					bRaisePropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false; 
-					bRaiseOnPropChanged = true; 
+					bNotifyParent = true; 
 				}
 				if (IsEmptyValue(value))
 				{
@@ -273,11 +273,11 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
 					_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
 				} 
-				if(bRaiseOnPropChanged)
+				if(bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if(bKeyChanged)
+				if(bRaisePropertyChanged)
 				{
 					InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY);  
 				}
@@ -310,14 +310,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.LENGTHFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
 					_pEQInspectionSampleUnitBaseData.LENGTHFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("LENGTHFT", _pEQInspectionSampleUnitBaseData.LENGTHFT);  
 				}
@@ -362,14 +362,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.LENGTHMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
 					_pEQInspectionSampleUnitBaseData.LENGTHMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("LENGTHMM", _pEQInspectionSampleUnitBaseData.LENGTHMM);  
 				}
@@ -411,14 +411,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.SAMPLEDESC != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if(IsEmptyValue(value))
 				{
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
 					_pEQInspectionSampleUnitBaseData.SAMPLEDESC = value;
 				} 
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("SAMPLEDESC", _pEQInspectionSampleUnitBaseData.SAMPLEDESC);  
 				}
@@ -464,14 +464,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.UNITNUMBER != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
       
-					bKeyChanged = true;
+					bChanged = true;
 					IsValid = false; 
 					if(IsEmptyValue(value))
 					{
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
 					_pEQInspectionSampleUnitBaseData.UNITNUMBER = value;
 				} 
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("UNITNUMBER", _pEQInspectionSampleUnitBaseData.UNITNUMBER);  
 				}
@@ -521,14 +521,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.WIDTHFT != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -540,7 +540,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
 					_pEQInspectionSampleUnitBaseData.WIDTHFT = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("WIDTHFT", _pEQInspectionSampleUnitBaseData.WIDTHFT);  
 				}
@@ -573,14 +573,14 @@ namespace Welririx.AssetManagement.Plant
 				{
 					LoadByKey();
 				}
-				bool bKeyChanged = false; 
+				bool bChanged = false; 
 				if (_pEQInspectionSampleUnitBaseData.WIDTHMM != value)
 				{
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
    
-					bKeyChanged = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement.Plant
 					_pEQInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
 					_pEQInspectionSampleUnitBaseData.WIDTHMM = value;
 				}
-				if(bKeyChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("WIDTHMM", _pEQInspectionSampleUnitBaseData.WIDTHMM);  
 				}
@@ -981,11 +981,7 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success; 
-			Result oTempResult = Result.Success;
-
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
@@ -1295,7 +1291,7 @@ namespace Welririx.AssetManagement.Plant
 						if (typeValue != _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY)
 						{
 							_pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY"); 
-							//11.17: never allow a persisted record retain state when its identity column is changed
+							//never allow a persisted record retain state when its identity column is changed
 							IsValid = false;
 							IsLoaded = false; 	
 							_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = (int)value;

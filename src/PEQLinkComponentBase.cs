@@ -95,13 +95,13 @@ namespace Welririx.AssetManagement.Plant
 				
 				bool valueChanged = false;
 				bool invokeNotify = false;
-				bool flag1;
-				bool flag2;
+				bool clearsKey;
+				bool keyDiffers;
 				
-				flag1 = value == null && _pEQLinkComponentBaseData.COMPKEY != NullDefault.IntDefault;
-				flag2 = value != null && _pEQLinkComponentBaseData.COMPKEY != value.AssetKey;
+				clearsKey = value == null && _pEQLinkComponentBaseData.COMPKEY != NullDefault.IntDefault;
+				keyDiffers = value != null && _pEQLinkComponentBaseData.COMPKEY != value.AssetKey;
 
-				if (flag1 || flag2)
+				if (clearsKey || keyDiffers)
 				{
 					this._pEQLinkComponentBaseData.SetDirty("COMPKEY");
 					invokeNotify = true;
@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
+					this.SetChild("Welririx.AssetManagement.Asset", "Asset", value);
 
 					this._pEQLinkComponentBaseData.COMPKEY = value.AssetKey;
 				}
@@ -181,13 +181,13 @@ namespace Welririx.AssetManagement.Plant
 				
 				bool valueChanged = false;
 				bool invokeNotify = false;
-				bool flag1;
-				bool flag2;
+				bool clearsKey;
+				bool keyDiffers;
 				
-				flag1 = value == null && _pEQLinkComponentBaseData.CODE != NullDefault.StringDefault;
-				flag2 = value != null && _pEQLinkComponentBaseData.CODE != value.Code;
+				clearsKey = value == null && _pEQLinkComponentBaseData.CODE != NullDefault.StringDefault;
+				keyDiffers = value != null && _pEQLinkComponentBaseData.CODE != value.Code;
 
-				if (flag1 || flag2)
+				if (clearsKey || keyDiffers)
 				{
 					this._pEQLinkComponentBaseData.SetDirty("CODE");
 					invokeNotify = true;
@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", (IComponent)value);
+					this.SetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", value);
 
 					this._pEQLinkComponentBaseData.CODE = value.Code;
 				}
@@ -248,10 +248,7 @@ namespace Welririx.AssetManagement.Plant
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{
-			Result oRest = Welririx.Core.Result.Success;
-			Result oChildRest = Welririx.Core.Result.Success;
-			oRest = base.CheckAllRequired();
-			return oRest;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>

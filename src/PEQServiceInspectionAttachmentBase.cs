@@ -74,21 +74,21 @@ namespace Welririx.AssetManagement.Plant {
                 // event fires.
                 if ((res[0].Code == 30)) {
                     // Load was bypassed. Return a blank component
-                    ((global::Welririx.Core.Attachments.IAttachmentBase)(((global::Welririx.Core.Attachments.IAttachment)(fkComp)))).AttachmentKey = _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+                    ((global::Welririx.Core.Attachments.IAttachment)(fkComp)).AttachmentKey = _pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY;
                 }
                 else {
                     if ((fkComp != null)) {
                         // After a real load, the key is copied back from the loaded attachment and
                         // a change is announced. This event fires on every such read, even when
                         // the key did not change.
-                        this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachmentBase)(((global::Welririx.Core.Attachments.IAttachment)(fkComp)))).AttachmentKey;
+                        this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachment)(fkComp)).AttachmentKey;
                         this.InternalOnPropertyChanged("ATTCHMTKEY", this._pEQServiceInspectionAttachmentBaseData.ATTCHMTKEY);
                     }
                 }
                 return (global::Welririx.Core.Attachments.IAttachment)(fkComp);
             }
             set {
-                bool triggerPropertyEvent = false;
+                bool notifyParent = false;
                 bool firePropertyEvent = false;
                 // A change counts only when a null value replaces a key that is not the null
                 // default, or when a non-null value carries a different AttachmentKey. Only a
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Plant {
                     firePropertyEvent = true;
                     IsValid = false;
                     IsLoaded = false;
-                    triggerPropertyEvent = true;
+                    notifyParent = true;
                 }
                 // A null attachment and one whose AttachmentKey is 0 are treated the same. The
                 // child is dropped and the key becomes 1, never the null default, so the column
@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.Plant {
                 // This runs on both branches, so ATTCHMTKEY is never flagged null after any
                 // assignment through this property.
                 _pEQServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
-                if (triggerPropertyEvent) {
+                if (notifyParent) {
                     // The parent is told before the property event fires, so the parent sees the
                     // new key first.
                     this.NotifyParent();
@@ -147,20 +147,20 @@ namespace Welririx.AssetManagement.Plant {
                 // through InspectionNumber, so the two keys agree.
                 if ((res[0].Code == 30)) {
                     // Load was bypassed. Return a blank component
-                    ((global::Welririx.AssetManagement.Plant.IPEQServiceInspectionBase)(((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)))).InspectionNumber = _pEQServiceInspectionAttachmentBaseData.INSPKEY;
+                    ((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)).InspectionNumber = _pEQServiceInspectionAttachmentBaseData.INSPKEY;
                 }
                 else {
                     if ((fkComp != null)) {
                         // The loaded inspection's InspectionNumber becomes the stored INSPKEY, and
                         // a change is announced on every successful read.
-                        this._pEQServiceInspectionAttachmentBaseData.INSPKEY = ((global::Welririx.AssetManagement.Plant.IPEQServiceInspectionBase)(((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)))).InspectionNumber;
+                        this._pEQServiceInspectionAttachmentBaseData.INSPKEY = ((global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp)).InspectionNumber;
                         this.InternalOnPropertyChanged("INSPKEY", this._pEQServiceInspectionAttachmentBaseData.INSPKEY);
                     }
                 }
                 return (global::Welririx.AssetManagement.Plant.IPEQServiceInspection)(fkComp);
             }
             set {
-                bool triggerPropertyEvent = false;
+                bool notifyParent = false;
                 bool firePropertyEvent = false;
                 // The rule matches the Attachment setter. A change is either null replacing a set
                 // key, or a different InspectionNumber.
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement.Plant {
                     firePropertyEvent = true;
                     IsValid = false;
                     IsLoaded = false;
-                    triggerPropertyEvent = true;
+                    notifyParent = true;
                 }
                 // A null inspection and an InspectionNumber of 0 both drop the child and store 1
                 // rather than the null default.
@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement.Plant {
                     _pEQServiceInspectionAttachmentBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _pEQServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
-                if (triggerPropertyEvent) {
+                if (notifyParent) {
                     this.NotifyParent();
                 }
                 if (firePropertyEvent) {
@@ -329,11 +329,8 @@ namespace Welririx.AssetManagement.Plant {
         #region Fire component's other events
 
         protected override global::Welririx.Core.Result CheckAllRequired() {
-            global::Welririx.Core.Result res = global::Welririx.Core.Result.Success;
-            global::Welririx.Core.Result subRes = global::Welririx.Core.Result.Success;
             // Check base class for AllRequired errors
-            res = base.CheckAllRequired();
-            return res;
+            return base.CheckAllRequired();
         }
         protected override global::Welririx.Core.Result CheckChildrenInDatabase() {
             global::Welririx.Core.Result res = global::Welririx.Core.Result.Success;
@@ -495,9 +492,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnADDBY.DataType = "V";
                         schemaColumnADDBY.ParentObject = oTable;
                         // The user name columns allow up to 30 characters.
-                        schemaColumnADDBY.Length = ((short)(30));
-                        schemaColumnADDBY.UseSearchOrder = ((short)(0));
-                        schemaColumnADDBY.ShowSearchOrder = ((short)(0));
+                        schemaColumnADDBY.Length = 30;
+                        schemaColumnADDBY.UseSearchOrder = 0;
+                        schemaColumnADDBY.ShowSearchOrder = 0;
                         schemaColumnADDBY.DefaultValue = "";
                         schemaColumnADDBY.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDBY", schemaColumnADDBY);
@@ -506,9 +503,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnADDDTTM.CommonID = "AddedDateTime";
                         schemaColumnADDDTTM.DataType = "T";
                         schemaColumnADDDTTM.ParentObject = oTable;
-                        schemaColumnADDDTTM.Length = ((short)(0));
-                        schemaColumnADDDTTM.UseSearchOrder = ((short)(0));
-                        schemaColumnADDDTTM.ShowSearchOrder = ((short)(0));
+                        schemaColumnADDDTTM.Length = 0;
+                        schemaColumnADDDTTM.UseSearchOrder = 0;
+                        schemaColumnADDDTTM.ShowSearchOrder = 0;
                         // The column default for ADDDTTM is the database's GETDATE(). MODDTTM has
                         // no such default.
                         schemaColumnADDDTTM.DefaultValue = "GETDATE()";
@@ -519,9 +516,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnATTCHMTKEY.CommonID = "Attachment";
                         schemaColumnATTCHMTKEY.DataType = "I";
                         schemaColumnATTCHMTKEY.ParentObject = oTable;
-                        schemaColumnATTCHMTKEY.Length = ((short)(0));
-                        schemaColumnATTCHMTKEY.UseSearchOrder = ((short)(0));
-                        schemaColumnATTCHMTKEY.ShowSearchOrder = ((short)(0));
+                        schemaColumnATTCHMTKEY.Length = 0;
+                        schemaColumnATTCHMTKEY.UseSearchOrder = 0;
+                        schemaColumnATTCHMTKEY.ShowSearchOrder = 0;
                         schemaColumnATTCHMTKEY.DefaultValue = "";
                         schemaColumnATTCHMTKEY.HasCheckConstraint = false;
                         schemaColumnATTCHMTKEY.FKey = "Core.Attachments.ATTCHMT";
@@ -537,9 +534,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnINSPKEY.CommonID = "Inspection";
                         schemaColumnINSPKEY.DataType = "I";
                         schemaColumnINSPKEY.ParentObject = oTable;
-                        schemaColumnINSPKEY.Length = ((short)(0));
-                        schemaColumnINSPKEY.UseSearchOrder = ((short)(0));
-                        schemaColumnINSPKEY.ShowSearchOrder = ((short)(0));
+                        schemaColumnINSPKEY.Length = 0;
+                        schemaColumnINSPKEY.UseSearchOrder = 0;
+                        schemaColumnINSPKEY.ShowSearchOrder = 0;
                         schemaColumnINSPKEY.DefaultValue = "";
                         schemaColumnINSPKEY.HasCheckConstraint = false;
                         schemaColumnINSPKEY.FKey = "AssetManagement.Plant.PEQSERVICEINSP";
@@ -553,9 +550,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnDEFATTCHMT.CommonID = "IsDefault";
                         schemaColumnDEFATTCHMT.DataType = "V";
                         schemaColumnDEFATTCHMT.ParentObject = oTable;
-                        schemaColumnDEFATTCHMT.Length = ((short)(1));
-                        schemaColumnDEFATTCHMT.UseSearchOrder = ((short)(0));
-                        schemaColumnDEFATTCHMT.ShowSearchOrder = ((short)(0));
+                        schemaColumnDEFATTCHMT.Length = 1;
+                        schemaColumnDEFATTCHMT.UseSearchOrder = 0;
+                        schemaColumnDEFATTCHMT.ShowSearchOrder = 0;
                         schemaColumnDEFATTCHMT.DefaultValue = "";
                         schemaColumnDEFATTCHMT.HasCheckConstraint = false;
                         oTable.Columns.Add("DEFATTCHMT", schemaColumnDEFATTCHMT);
@@ -564,9 +561,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnMODBY.CommonID = "LastModifiedBy";
                         schemaColumnMODBY.DataType = "V";
                         schemaColumnMODBY.ParentObject = oTable;
-                        schemaColumnMODBY.Length = ((short)(30));
-                        schemaColumnMODBY.UseSearchOrder = ((short)(0));
-                        schemaColumnMODBY.ShowSearchOrder = ((short)(0));
+                        schemaColumnMODBY.Length = 30;
+                        schemaColumnMODBY.UseSearchOrder = 0;
+                        schemaColumnMODBY.ShowSearchOrder = 0;
                         schemaColumnMODBY.DefaultValue = "";
                         schemaColumnMODBY.HasCheckConstraint = false;
                         oTable.Columns.Add("MODBY", schemaColumnMODBY);
@@ -575,9 +572,9 @@ namespace Welririx.AssetManagement.Plant {
                         schemaColumnMODDTTM.CommonID = "LastModifiedDateTime";
                         schemaColumnMODDTTM.DataType = "T";
                         schemaColumnMODDTTM.ParentObject = oTable;
-                        schemaColumnMODDTTM.Length = ((short)(0));
-                        schemaColumnMODDTTM.UseSearchOrder = ((short)(0));
-                        schemaColumnMODDTTM.ShowSearchOrder = ((short)(0));
+                        schemaColumnMODDTTM.Length = 0;
+                        schemaColumnMODDTTM.UseSearchOrder = 0;
+                        schemaColumnMODDTTM.ShowSearchOrder = 0;
                         schemaColumnMODDTTM.DefaultValue = "";
                         schemaColumnMODDTTM.HasCheckConstraint = false;
                         oTable.Columns.Add("MODDTTM", schemaColumnMODDTTM);

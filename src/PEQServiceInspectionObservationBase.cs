@@ -260,10 +260,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQComponentType", "ComponentType", ref comp, true);
 				if (res[0].Code == 30) {
-					((IComponentCode)(IPEQComponentType)comp).Code = _pEQServiceInspectionObservationBaseData.COMPONENTTYPE;
+					((IPEQComponentType)comp).Code = _pEQServiceInspectionObservationBaseData.COMPONENTTYPE;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode)(IPEQComponentType)comp).Code;
+					_pEQServiceInspectionObservationBaseData.COMPONENTTYPE = ((IPEQComponentType)comp).Code;
 					InternalOnPropertyChanged("COMPONENTTYPE", _pEQServiceInspectionObservationBaseData.COMPONENTTYPE);
 				}
 				return (IPEQComponentType)comp;
@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement.Plant
 
 				// set any linkage props
 				if (res[0].Code == 30) {
-					((IPEQInspectionObsAttachmentCollectionBase)(IPEQInspectionObsAttachmentCollection)comp).Observation = _pEQServiceInspectionObservationBaseData.OBSKEY;
+					((IPEQInspectionObsAttachmentCollection)comp).Observation = _pEQServiceInspectionObservationBaseData.OBSKEY;
 				}
 
 				return (IPEQInspectionObsAttachmentCollection)comp;
@@ -359,10 +359,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionBase)(IPEQServiceInspection)comp).InspectionNumber = _pEQServiceInspectionObservationBaseData.INSPKEY;
+					((IPEQServiceInspection)comp).InspectionNumber = _pEQServiceInspectionObservationBaseData.INSPKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspectionBase)(IPEQServiceInspection)comp).InspectionNumber;
+					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspection)comp).InspectionNumber;
 					InternalOnPropertyChanged("INSPKEY", _pEQServiceInspectionObservationBaseData.INSPKEY);
 				}
 				return (IPEQServiceInspection)comp;
@@ -375,17 +375,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.INSPKEY != ((IPEQServiceInspectionBase)value).InspectionNumber)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("INSPKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionBase)value).InspectionNumber == 0) {
+				if (value == null || value.InspectionNumber == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey");
 					_pEQServiceInspectionObservationBaseData.INSPKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspection", "InspectionKey", value);
-					_pEQServiceInspectionObservationBaseData.INSPKEY = ((IPEQServiceInspectionBase)value).InspectionNumber;
+					_pEQServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if (bRaiseEvent) {
@@ -509,10 +509,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionTypeObservationBase)(IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey = _pEQServiceInspectionObservationBaseData.OBKEY;
+					((IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey = _pEQServiceInspectionObservationBaseData.OBKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)(IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey;
+					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservation)comp).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionObservationBaseData.OBKEY);
 				}
 				return (IPEQServiceInspectionTypeObservation)comp;
@@ -525,17 +525,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.OBKEY != ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("OBKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey == 0) {
+				if (value == null || value.ObservationDefinitionKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition");
 					_pEQServiceInspectionObservationBaseData.OBKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinition", value);
-					_pEQServiceInspectionObservationBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)value).ObservationDefinitionKey;
+					_pEQServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if (bRaiseEvent) {
@@ -595,10 +595,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQServiceInspectionTypeObSeverityBase)(IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey = _pEQServiceInspectionObservationBaseData.OBSEVKEY;
+					((IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey = _pEQServiceInspectionObservationBaseData.OBSEVKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverityBase)(IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey;
+					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverity)comp).ObservationSeverityKey;
 					InternalOnPropertyChanged("OBSEVKEY", _pEQServiceInspectionObservationBaseData.OBSEVKEY);
 				}
 				return (IPEQServiceInspectionTypeObSeverity)comp;
@@ -611,17 +611,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("OBSEVKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey == 0) {
+				if (value == null || value.ObservationSeverityKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity");
 					_pEQServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity", "ObservationSeverity", value);
-					_pEQServiceInspectionObservationBaseData.OBSEVKEY = ((IPEQServiceInspectionTypeObSeverityBase)value).ObservationSeverityKey;
+					_pEQServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if (bRaiseEvent) {
@@ -848,10 +848,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", ref comp, true);
 				if (res[0].Code == 30) {
-					((IPEQInspectionSampleUnitBase)(IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey = _pEQServiceInspectionObservationBaseData.SAMPLEUNIT;
+					((IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey = _pEQServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnitBase)(IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey;
+					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnit)comp).InspectionSampleUnitKey;
 					InternalOnPropertyChanged("SAMPLEUNIT", _pEQServiceInspectionObservationBaseData.SAMPLEUNIT);
 				}
 				return (IPEQInspectionSampleUnit)comp;
@@ -864,17 +864,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey == 0) {
+				if (value == null || value.InspectionSampleUnitKey == 0) {
 					RemoveChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit");
 					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				} else {
 					SetChild("Welririx.AssetManagement.Plant.PEQInspectionSampleUnit", "SampleUnit", value);
-					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPEQInspectionSampleUnitBase)value).InspectionSampleUnitKey;
+					_pEQServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if (bRaiseEvent) {
@@ -999,10 +999,10 @@ namespace Welririx.AssetManagement.Plant
 				}	
 				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref comp, true);
 				if (res[0].Code == 30) {
-					((IWorkOrderBase)(IWorkOrder)comp).WorkOrderNumber = _pEQServiceInspectionObservationBaseData.HISTKEY;
+					((IWorkOrder)comp).WorkOrderNumber = _pEQServiceInspectionObservationBaseData.HISTKEY;
 				}
 				else if (comp != null) {
-					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrderBase)(IWorkOrder)comp).WorkOrderNumber;
+					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrder)comp).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _pEQServiceInspectionObservationBaseData.HISTKEY);
 				}
 				return (IWorkOrder)comp;
@@ -1015,17 +1015,17 @@ namespace Welririx.AssetManagement.Plant
 				bool bRaiseEvent = false;
 	
 				if ((value == null && _pEQServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) 
-						|| (value != null && _pEQServiceInspectionObservationBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber)) {
+						|| (value != null && _pEQServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber)) {
 					_pEQServiceInspectionObservationBaseData.SetDirty("HISTKEY"); 
 					bRaiseEvent = true;
 				}
 
-				if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0) {
+				if (value == null || value.WorkOrderNumber == 0) {
 					RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_pEQServiceInspectionObservationBaseData.HISTKEY = 1;
 				} else {
 					SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-					_pEQServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+					_pEQServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_pEQServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if (bRaiseEvent) {
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.Plant
 				ADDBY.CommonID = "AddedBy";
 				ADDBY.DataType = "V";
 				ADDBY.ParentObject = oTable;
-				ADDBY.Length = (short) 30;
+				ADDBY.Length = 30;
 				ADDBY.UseSearchOrder = 0;
 				ADDBY.ShowSearchOrder = 0;
 				ADDBY.DefaultValue = "";
@@ -1159,7 +1159,7 @@ namespace Welririx.AssetManagement.Plant
 				ADDDTTM.CommonID = "AddedDateTime";
 				ADDDTTM.DataType = "T";
 				ADDDTTM.ParentObject = oTable;
-				ADDDTTM.Length = (short) 0;
+				ADDDTTM.Length = 0;
 				ADDDTTM.UseSearchOrder = 0;
 				ADDDTTM.ShowSearchOrder = 0;
 				ADDDTTM.DefaultValue = "GETDATE()";
@@ -1170,7 +1170,7 @@ namespace Welririx.AssetManagement.Plant
 				COMMENTS.CommonID = "Comments";
 				COMMENTS.DataType = "L";
 				COMMENTS.ParentObject = oTable;
-				COMMENTS.Length = (short) 0;
+				COMMENTS.Length = 0;
 				COMMENTS.UseSearchOrder = 0;
 				COMMENTS.ShowSearchOrder = 0;
 				COMMENTS.DefaultValue = "";
@@ -1181,7 +1181,7 @@ namespace Welririx.AssetManagement.Plant
 				COMMENTS_SEARCH.CommonID = "";
 				COMMENTS_SEARCH.DataType = "V";
 				COMMENTS_SEARCH.ParentObject = oTable;
-				COMMENTS_SEARCH.Length = (short) 2000;
+				COMMENTS_SEARCH.Length = 2000;
 				COMMENTS_SEARCH.UseSearchOrder = 0;
 				COMMENTS_SEARCH.ShowSearchOrder = 0;
 				COMMENTS_SEARCH.DefaultValue = "";
@@ -1192,7 +1192,7 @@ namespace Welririx.AssetManagement.Plant
 				COMPONENTTYPE.CommonID = "ComponentType";
 				COMPONENTTYPE.DataType = "V";
 				COMPONENTTYPE.ParentObject = oTable;
-				COMPONENTTYPE.Length = (short) 10;
+				COMPONENTTYPE.Length = 10;
 				COMPONENTTYPE.UseSearchOrder = 0;
 				COMPONENTTYPE.ShowSearchOrder = 0;
 				COMPONENTTYPE.DefaultValue = " ";
@@ -1206,7 +1206,7 @@ namespace Welririx.AssetManagement.Plant
 				DISTTO.CommonID = "DistanceTo";
 				DISTTO.DataType = "F";
 				DISTTO.ParentObject = oTable;
-				DISTTO.Length = (short) 0;
+				DISTTO.Length = 0;
 				DISTTO.UseSearchOrder = 0;
 				DISTTO.ShowSearchOrder = 0;
 				DISTTO.DefaultValue = "";
@@ -1217,7 +1217,7 @@ namespace Welririx.AssetManagement.Plant
 				INSPKEY.CommonID = "InspectionKey";
 				INSPKEY.DataType = "I";
 				INSPKEY.ParentObject = oTable;
-				INSPKEY.Length = (short) 0;
+				INSPKEY.Length = 0;
 				INSPKEY.UseSearchOrder = 0;
 				INSPKEY.ShowSearchOrder = 0;
 				INSPKEY.DefaultValue = "1";
@@ -1231,7 +1231,7 @@ namespace Welririx.AssetManagement.Plant
 				RESFLAG.CommonID = "IsResolved";
 				RESFLAG.DataType = "V";
 				RESFLAG.ParentObject = oTable;
-				RESFLAG.Length = (short) 1;
+				RESFLAG.Length = 1;
 				RESFLAG.UseSearchOrder = 0;
 				RESFLAG.ShowSearchOrder = 0;
 				RESFLAG.DefaultValue = "N";
@@ -1242,7 +1242,7 @@ namespace Welririx.AssetManagement.Plant
 				MODBY.CommonID = "LastModifiedBy";
 				MODBY.DataType = "V";
 				MODBY.ParentObject = oTable;
-				MODBY.Length = (short) 30;
+				MODBY.Length = 30;
 				MODBY.UseSearchOrder = 0;
 				MODBY.ShowSearchOrder = 0;
 				MODBY.DefaultValue = "";
@@ -1253,7 +1253,7 @@ namespace Welririx.AssetManagement.Plant
 				MODDTTM.CommonID = "LastModifiedDateTime";
 				MODDTTM.DataType = "T";
 				MODDTTM.ParentObject = oTable;
-				MODDTTM.Length = (short) 0;
+				MODDTTM.Length = 0;
 				MODDTTM.UseSearchOrder = 0;
 				MODDTTM.ShowSearchOrder = 0;
 				MODDTTM.DefaultValue = "";
@@ -1264,7 +1264,7 @@ namespace Welririx.AssetManagement.Plant
 				MEASFROM.CommonID = "MeasuredFrom";
 				MEASFROM.DataType = "V";
 				MEASFROM.ParentObject = oTable;
-				MEASFROM.Length = (short) 1;
+				MEASFROM.Length = 1;
 				MEASFROM.UseSearchOrder = 0;
 				MEASFROM.ShowSearchOrder = 0;
 				MEASFROM.DefaultValue = "";
@@ -1275,7 +1275,7 @@ namespace Welririx.AssetManagement.Plant
 				MEAS.CommonID = "Measurement";
 				MEAS.DataType = "F";
 				MEAS.ParentObject = oTable;
-				MEAS.Length = (short) 0;
+				MEAS.Length = 0;
 				MEAS.UseSearchOrder = 0;
 				MEAS.ShowSearchOrder = 0;
 				MEAS.DefaultValue = "";
@@ -1286,7 +1286,7 @@ namespace Welririx.AssetManagement.Plant
 				OBKEY.CommonID = "ObservationDefinition";
 				OBKEY.DataType = "I";
 				OBKEY.ParentObject = oTable;
-				OBKEY.Length = (short) 0;
+				OBKEY.Length = 0;
 				OBKEY.UseSearchOrder = 0;
 				OBKEY.ShowSearchOrder = 0;
 				OBKEY.DefaultValue = "1";
@@ -1300,7 +1300,7 @@ namespace Welririx.AssetManagement.Plant
 				OBSKEY.CommonID = "ObservationKey";
 				OBSKEY.DataType = "I";
 				OBSKEY.ParentObject = oTable;
-				OBSKEY.Length = (short) 0;
+				OBSKEY.Length = 0;
 				OBSKEY.UseSearchOrder = 0;
 				OBSKEY.ShowSearchOrder = 0;
 				OBSKEY.DefaultValue = "";
@@ -1314,7 +1314,7 @@ namespace Welririx.AssetManagement.Plant
 				OBSEVKEY.CommonID = "ObservationSeverity";
 				OBSEVKEY.DataType = "I";
 				OBSEVKEY.ParentObject = oTable;
-				OBSEVKEY.Length = (short) 0;
+				OBSEVKEY.Length = 0;
 				OBSEVKEY.UseSearchOrder = 0;
 				OBSEVKEY.ShowSearchOrder = 0;
 				OBSEVKEY.DefaultValue = "1";
@@ -1328,7 +1328,7 @@ namespace Welririx.AssetManagement.Plant
 				OBOFFSET.CommonID = "Offset";
 				OBOFFSET.DataType = "F";
 				OBOFFSET.ParentObject = oTable;
-				OBOFFSET.Length = (short) 0;
+				OBOFFSET.Length = 0;
 				OBOFFSET.UseSearchOrder = 0;
 				OBOFFSET.ShowSearchOrder = 0;
 				OBOFFSET.DefaultValue = "";
@@ -1339,7 +1339,7 @@ namespace Welririx.AssetManagement.Plant
 				OBOFFSETUOM.CommonID = "OffsetUOM";
 				OBOFFSETUOM.DataType = "V";
 				OBOFFSETUOM.ParentObject = oTable;
-				OBOFFSETUOM.Length = (short) 10;
+				OBOFFSETUOM.Length = 10;
 				OBOFFSETUOM.UseSearchOrder = 0;
 				OBOFFSETUOM.ShowSearchOrder = 0;
 				OBOFFSETUOM.DefaultValue = "";
@@ -1350,7 +1350,7 @@ namespace Welririx.AssetManagement.Plant
 				OBRATING.CommonID = "Rating";
 				OBRATING.DataType = "F";
 				OBRATING.ParentObject = oTable;
-				OBRATING.Length = (short) 0;
+				OBRATING.Length = 0;
 				OBRATING.UseSearchOrder = 0;
 				OBRATING.ShowSearchOrder = 0;
 				OBRATING.DefaultValue = "";
@@ -1361,7 +1361,7 @@ namespace Welririx.AssetManagement.Plant
 				RELDISTFR.CommonID = "RelativeDistanceFrom";
 				RELDISTFR.DataType = "F";
 				RELDISTFR.ParentObject = oTable;
-				RELDISTFR.Length = (short) 0;
+				RELDISTFR.Length = 0;
 				RELDISTFR.UseSearchOrder = 0;
 				RELDISTFR.ShowSearchOrder = 0;
 				RELDISTFR.DefaultValue = "";
@@ -1372,7 +1372,7 @@ namespace Welririx.AssetManagement.Plant
 				RELDISTTO.CommonID = "RelativeDistanceTo";
 				RELDISTTO.DataType = "F";
 				RELDISTTO.ParentObject = oTable;
-				RELDISTTO.Length = (short) 0;
+				RELDISTTO.Length = 0;
 				RELDISTTO.UseSearchOrder = 0;
 				RELDISTTO.ShowSearchOrder = 0;
 				RELDISTTO.DefaultValue = "";
@@ -1383,7 +1383,7 @@ namespace Welririx.AssetManagement.Plant
 				RESDATE.CommonID = "ResolvedDate";
 				RESDATE.DataType = "T";
 				RESDATE.ParentObject = oTable;
-				RESDATE.Length = (short) 0;
+				RESDATE.Length = 0;
 				RESDATE.UseSearchOrder = 0;
 				RESDATE.ShowSearchOrder = 0;
 				RESDATE.DefaultValue = "";
@@ -1394,7 +1394,7 @@ namespace Welririx.AssetManagement.Plant
 				SAMPLEUNIT.CommonID = "SampleUnit";
 				SAMPLEUNIT.DataType = "I";
 				SAMPLEUNIT.ParentObject = oTable;
-				SAMPLEUNIT.Length = (short) 0;
+				SAMPLEUNIT.Length = 0;
 				SAMPLEUNIT.UseSearchOrder = 0;
 				SAMPLEUNIT.ShowSearchOrder = 0;
 				SAMPLEUNIT.DefaultValue = "1";
@@ -1408,7 +1408,7 @@ namespace Welririx.AssetManagement.Plant
 				DISTFROM.CommonID = "StartDistance";
 				DISTFROM.DataType = "F";
 				DISTFROM.ParentObject = oTable;
-				DISTFROM.Length = (short) 0;
+				DISTFROM.Length = 0;
 				DISTFROM.UseSearchOrder = 0;
 				DISTFROM.ShowSearchOrder = 0;
 				DISTFROM.DefaultValue = "";
@@ -1419,7 +1419,7 @@ namespace Welririx.AssetManagement.Plant
 				OBWID.CommonID = "Width";
 				OBWID.DataType = "F";
 				OBWID.ParentObject = oTable;
-				OBWID.Length = (short) 0;
+				OBWID.Length = 0;
 				OBWID.UseSearchOrder = 0;
 				OBWID.ShowSearchOrder = 0;
 				OBWID.DefaultValue = "";
@@ -1430,7 +1430,7 @@ namespace Welririx.AssetManagement.Plant
 				OBWIDUOM.CommonID = "WidthUOM";
 				OBWIDUOM.DataType = "V";
 				OBWIDUOM.ParentObject = oTable;
-				OBWIDUOM.Length = (short) 10;
+				OBWIDUOM.Length = 10;
 				OBWIDUOM.UseSearchOrder = 0;
 				OBWIDUOM.ShowSearchOrder = 0;
 				OBWIDUOM.DefaultValue = "";
@@ -1441,7 +1441,7 @@ namespace Welririx.AssetManagement.Plant
 				HISTKEY.CommonID = "WorkOrder";
 				HISTKEY.DataType = "I";
 				HISTKEY.ParentObject = oTable;
-				HISTKEY.Length = (short) 0;
+				HISTKEY.Length = 0;
 				HISTKEY.UseSearchOrder = 0;
 				HISTKEY.ShowSearchOrder = 0;
 				HISTKEY.DefaultValue = "1";
@@ -2070,15 +2070,15 @@ namespace Welririx.AssetManagement.Plant
 
 		protected override Result CheckChildrenInDatabase() {
 			Result res = Result.Success;
-			Result res1 = Result.Success;
+			Result childResult = Result.Success;
 			res = base.CheckChildrenInDatabase();
 			
 			if (ComponentType != null) {
-				res1 = ((IComponent)ComponentType).CheckInDatabase();
+				childResult = ((IComponent)ComponentType).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("COMPONENTTYPE") && !((IComponent)ComponentType).IsEffective && ((IReadOnlyComponent)ComponentType).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 				} else {
@@ -2087,11 +2087,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (InspectionKey != null) {
-				res1 = ((IComponent)InspectionKey).CheckInDatabase();
+				childResult = ((IComponent)InspectionKey).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
 				} else {
@@ -2100,11 +2100,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationDefinition != null) {
-				res1 = ((IComponent)ObservationDefinition).CheckInDatabase();
+				childResult = ((IComponent)ObservationDefinition).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
 				} else {
@@ -2113,11 +2113,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationSeverity != null) {
-				res1 = ((IComponent)ObservationSeverity).CheckInDatabase();
+				childResult = ((IComponent)ObservationSeverity).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("OBSEVKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
 				} else {
@@ -2126,11 +2126,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (SampleUnit != null) {
-				res1 = ((IComponent)SampleUnit).CheckInDatabase();
+				childResult = ((IComponent)SampleUnit).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
 				} else {
@@ -2139,11 +2139,11 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (WorkOrder != null) {
-				res1 = ((IComponent)WorkOrder).CheckInDatabase();
+				childResult = ((IComponent)WorkOrder).CheckInDatabase();
 	
-				if (!res1.IsSuccess) {
+				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
-					res = res.Add(res1);
+					res = res.Add(childResult);
 				} else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded) {
 					res = res.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				} else {

@@ -301,8 +301,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeObservationCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -328,12 +328,12 @@ namespace Welririx.AssetManagement.Plant
 				{
 					this.LoadByKey();
 				}
-				string InspectionObservation = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
+				string setting = _pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 
-				if (InspectionObservation.Length == 0)
+				if (setting.Length == 0)
 					return Welririx.AssetManagement.InspectionObservation.None;
 
-				return (Welririx.AssetManagement.InspectionObservation) InspectionObservation[0];
+				return (Welririx.AssetManagement.InspectionObservation) setting[0];
 			}
 			set {
 				bool changed = false;
@@ -342,9 +342,9 @@ namespace Welririx.AssetManagement.Plant
 					this.LoadByKey();
 				}
 
-				string tmpInspectionObservation = ((char)value).ToString();
+				string settingCode = ((char)value).ToString();
 
-				if ((_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING != tmpInspectionObservation))
+				if ((_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING != settingCode))
 				{
 					_pEQServiceInspectionTypeBaseData.SetDirty("OBSERVATIONSETTING");
 					changed = true;
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					_pEQServiceInspectionTypeBaseData.SetNotNull("OBSERVATIONSETTING");
-					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = tmpInspectionObservation;
+					_pEQServiceInspectionTypeBaseData.OBSERVATIONSETTING = settingCode;
 				}
 
 				if (changed)
@@ -379,8 +379,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeCompCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -403,8 +403,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeIndexCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -427,8 +427,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionCollection", "ServiceInspectionTypes", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionCollectionBase)component).InspectionType = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -451,8 +451,8 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get {
 					Welririx.Core.Business.IComponent component = null;
-					Welririx.Core.Result Result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
-                    if (Result[0].Code == 30L)
+					Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component, true);
+                    if (result[0].Code == 30L)
 					{
 						((IPEQServiceInspectionTypeDetailCollectionBase)component).InspTypeKey = _pEQServiceInspectionTypeBaseData.INSPTYPEKEY;
 					}
@@ -534,11 +534,11 @@ namespace Welririx.AssetManagement.Plant
 				res = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref component, true);
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure)component)).Code = _pEQServiceInspectionTypeBaseData.UOW; 
+					((Welririx.AssetManagement.IAssetUnitOfMeasure)component).Code = _pEQServiceInspectionTypeBaseData.UOW; 
 				}
 				else if (component != null)
 				{
-					_pEQServiceInspectionTypeBaseData.UOW = ((IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure) component)).Code;
+					_pEQServiceInspectionTypeBaseData.UOW = ((Welririx.AssetManagement.IAssetUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged("UOW",_pEQServiceInspectionTypeBaseData.UOW);
 				}				
 				return ((Welririx.AssetManagement.IAssetUnitOfMeasure)component);
@@ -550,20 +550,20 @@ namespace Welririx.AssetManagement.Plant
 				}
 				bool changed = false;
 				if((value == null && _pEQServiceInspectionTypeBaseData.UOW !=  NullDefault.StringDefault) ||
-					(value != null && _pEQServiceInspectionTypeBaseData.UOW !=  ((IComponentCode)value).Code))
+					(value != null && _pEQServiceInspectionTypeBaseData.UOW !=  value.Code))
 				{
 					_pEQServiceInspectionTypeBaseData.SetDirty("UOW");
 					changed = true;
 				}
-				if(value == null || ((IComponentCode)value).Code == "")
+				if(value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork");
 					_pEQServiceInspectionTypeBaseData.UOW = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", (IComponent)value);
-					_pEQServiceInspectionTypeBaseData.UOW = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", value);
+					_pEQServiceInspectionTypeBaseData.UOW = value.Code;
 				}
 				
 				_pEQServiceInspectionTypeBaseData.SetNotNull("UOW");
@@ -644,19 +644,19 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result Result = Welririx.Core.Result.Success;
-			Result = base.CheckAllRequired();
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			result = base.CheckAllRequired();
 			if((IsNull("INSPTYPE")))
 			{
-				Result = Result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
+				result = result.Add(new Welririx.Core.Result(5255000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PEQServiceInspectionType")));
 			}
 
 			if(IsNull("INSPTYPEKEY") && this.ComponentStatus != ComponentProcessStatus.New)
 			{
-				Result = Result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
+				result = result.Add(new Welririx.Core.Result(5255001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionTypeKey", "PEQServiceInspectionType")));
 			}
 
-			return Result;
+			return result;
 		}
 		
 		///
@@ -666,26 +666,26 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
-			Welririx.Core.Result Result = Welririx.Core.Result.Success;
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
 			Welririx.Core.Result tempRes = Welririx.Core.Result.Success;
-			Result = base.CheckChildrenInDatabase();
+			result = base.CheckChildrenInDatabase();
 
 			if (UnitOfWork != null)
 			{
 				tempRes = ((IComponent)UnitOfWork).CheckInDatabase();
 				if(!tempRes.IsSuccess)
 				{
-					Result = Result.Add(new Welririx.Core.Result(5255002L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfWork")));
-					Result = Result.Add(tempRes);
+					result = result.Add(new Welririx.Core.Result(5255002L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfWork")));
+					result = result.Add(tempRes);
 				}
 				else if (IsDirty("UOW") && !((IComponent)UnitOfWork).IsEffective && ((IReadOnlyComponent)UnitOfWork).IsLoaded)
-					Result = Result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfWork")));
+					result = result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfWork")));
 				else
 				// we force the FK Route dependency
 					UnitOfWork = UnitOfWork;
 			}
 
-			return Result;
+			return result;
 		}
 		
     	///
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Plant
 		///
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-			Result Result = Welririx.Core.Result.Success;	
+			Result result = Welririx.Core.Result.Success;	
 			// We only want to add it if it isn't there
 			if (!oFKRelationships.ContainsKey("FK_PEQSERVICEINSPTYPE_UOM1"))
 			{
@@ -811,7 +811,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 
-			return Result;
+			return result;
         }
 
 	    ///
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.Plant
         ///
 		public static Welririx.Core.Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 
 			// Prevent possible multithreaded  race condition situations and ensures thread safe code
 			if ( m_SchemaTable == null )
@@ -845,9 +845,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaADDBY.CommonID = "AddedBy";
 						schemaADDBY.DataType = "V";
 						schemaADDBY.ParentObject = oTable;
-						schemaADDBY.Length = (short) 30;
-						schemaADDBY.UseSearchOrder = (short) 0;
-						schemaADDBY.ShowSearchOrder = (short) 0;
+						schemaADDBY.Length = 30;
+						schemaADDBY.UseSearchOrder = 0;
+						schemaADDBY.ShowSearchOrder = 0;
 						schemaADDBY.DefaultValue = "";
 						schemaADDBY.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", schemaADDBY);
@@ -857,9 +857,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaADDDTTM.CommonID = "AddedDateTime";
 						schemaADDDTTM.DataType = "T";
 						schemaADDDTTM.ParentObject = oTable;
-						schemaADDDTTM.Length = (short) 0;
-						schemaADDDTTM.UseSearchOrder = (short) 0;
-						schemaADDDTTM.ShowSearchOrder = (short) 0;
+						schemaADDDTTM.Length = 0;
+						schemaADDDTTM.UseSearchOrder = 0;
+						schemaADDDTTM.ShowSearchOrder = 0;
 						schemaADDDTTM.DefaultValue = "GETDATE()";
 						schemaADDDTTM.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", schemaADDDTTM);
@@ -869,9 +869,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaTYPEDESC.CommonID = "Description";
 						schemaTYPEDESC.DataType = "V";
 						schemaTYPEDESC.ParentObject = oTable;
-						schemaTYPEDESC.Length = (short) 300;
-						schemaTYPEDESC.UseSearchOrder = (short) 2;
-						schemaTYPEDESC.ShowSearchOrder = (short) 2;
+						schemaTYPEDESC.Length = 300;
+						schemaTYPEDESC.UseSearchOrder = 2;
+						schemaTYPEDESC.ShowSearchOrder = 2;
 						schemaTYPEDESC.DefaultValue = "";
 						schemaTYPEDESC.HasCheckConstraint = false;
 						oTable.Columns.Add("TYPEDESC", schemaTYPEDESC);
@@ -881,9 +881,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaEXPDATE.CommonID = "ExpireDate";
 						schemaEXPDATE.DataType = "T";
 						schemaEXPDATE.ParentObject = oTable;
-						schemaEXPDATE.Length = (short) 0;
-						schemaEXPDATE.UseSearchOrder = (short) 0;
-						schemaEXPDATE.ShowSearchOrder = (short) 0;
+						schemaEXPDATE.Length = 0;
+						schemaEXPDATE.UseSearchOrder = 0;
+						schemaEXPDATE.ShowSearchOrder = 0;
 						schemaEXPDATE.DefaultValue = "";
 						schemaEXPDATE.HasCheckConstraint = false;
 						oTable.Columns.Add("EXPDATE", schemaEXPDATE);
@@ -893,9 +893,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaINSPTYPE.CommonID = "InspectionType";
 						schemaINSPTYPE.DataType = "V";
 						schemaINSPTYPE.ParentObject = oTable;
-						schemaINSPTYPE.Length = (short) 10;
-						schemaINSPTYPE.UseSearchOrder = (short) 1;
-						schemaINSPTYPE.ShowSearchOrder = (short) 1;
+						schemaINSPTYPE.Length = 10;
+						schemaINSPTYPE.UseSearchOrder = 1;
+						schemaINSPTYPE.ShowSearchOrder = 1;
 						schemaINSPTYPE.DefaultValue = "";
 						schemaINSPTYPE.HasCheckConstraint = false;
 						schemaINSPTYPE.Key = "UNIQUE";
@@ -907,9 +907,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaINSPTYPEKEY.CommonID = "InspectionTypeKey";
 						schemaINSPTYPEKEY.DataType = "I";
 						schemaINSPTYPEKEY.ParentObject = oTable;
-						schemaINSPTYPEKEY.Length = (short) 0;
-						schemaINSPTYPEKEY.UseSearchOrder = (short) 0;
-						schemaINSPTYPEKEY.ShowSearchOrder = (short) 0;
+						schemaINSPTYPEKEY.Length = 0;
+						schemaINSPTYPEKEY.UseSearchOrder = 0;
+						schemaINSPTYPEKEY.ShowSearchOrder = 0;
 						schemaINSPTYPEKEY.DefaultValue = "";
 						schemaINSPTYPEKEY.HasCheckConstraint = false;
 						schemaINSPTYPEKEY.Key = "PRIMARY";
@@ -922,9 +922,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaMODBY.CommonID = "LastModifiedBy";
 						schemaMODBY.DataType = "V";
 						schemaMODBY.ParentObject = oTable;
-						schemaMODBY.Length = (short) 30;
-						schemaMODBY.UseSearchOrder = (short) 0;
-						schemaMODBY.ShowSearchOrder = (short) 0;
+						schemaMODBY.Length = 30;
+						schemaMODBY.UseSearchOrder = 0;
+						schemaMODBY.ShowSearchOrder = 0;
 						schemaMODBY.DefaultValue = "";
 						schemaMODBY.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", schemaMODBY);
@@ -934,9 +934,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaMODDTTM.CommonID = "LastModifiedDateTime";
 						schemaMODDTTM.DataType = "T";
 						schemaMODDTTM.ParentObject = oTable;
-						schemaMODDTTM.Length = (short) 0;
-						schemaMODDTTM.UseSearchOrder = (short) 0;
-						schemaMODDTTM.ShowSearchOrder = (short) 0;
+						schemaMODDTTM.Length = 0;
+						schemaMODDTTM.UseSearchOrder = 0;
+						schemaMODDTTM.ShowSearchOrder = 0;
 						schemaMODDTTM.DefaultValue = "";
 						schemaMODDTTM.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", schemaMODDTTM);
@@ -946,9 +946,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaOBSERVATIONSETTING.CommonID = "ObservationSetting";
 						schemaOBSERVATIONSETTING.DataType = "V";
 						schemaOBSERVATIONSETTING.ParentObject = oTable;
-						schemaOBSERVATIONSETTING.Length = (short) 1;
-						schemaOBSERVATIONSETTING.UseSearchOrder = (short) 0;
-						schemaOBSERVATIONSETTING.ShowSearchOrder = (short) 0;
+						schemaOBSERVATIONSETTING.Length = 1;
+						schemaOBSERVATIONSETTING.UseSearchOrder = 0;
+						schemaOBSERVATIONSETTING.ShowSearchOrder = 0;
 						schemaOBSERVATIONSETTING.DefaultValue = "";
 						schemaOBSERVATIONSETTING.HasCheckConstraint = true;
 						oTable.Columns.Add("OBSERVATIONSETTING", schemaOBSERVATIONSETTING);
@@ -958,9 +958,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaSTDOPPROC.CommonID = "StandardOperatingProcedure";
 						schemaSTDOPPROC.DataType = "L";
 						schemaSTDOPPROC.ParentObject = oTable;
-						schemaSTDOPPROC.Length = (short) 0;
-						schemaSTDOPPROC.UseSearchOrder = (short) 0;
-						schemaSTDOPPROC.ShowSearchOrder = (short) 0;
+						schemaSTDOPPROC.Length = 0;
+						schemaSTDOPPROC.UseSearchOrder = 0;
+						schemaSTDOPPROC.ShowSearchOrder = 0;
 						schemaSTDOPPROC.DefaultValue = "";
 						schemaSTDOPPROC.HasCheckConstraint = false;
 						oTable.Columns.Add("STDOPPROC", schemaSTDOPPROC);
@@ -970,9 +970,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaSTDOPPROC_SEARCH.CommonID = "";
 						schemaSTDOPPROC_SEARCH.DataType = "V";
 						schemaSTDOPPROC_SEARCH.ParentObject = oTable;
-						schemaSTDOPPROC_SEARCH.Length = (short) 2000;
-						schemaSTDOPPROC_SEARCH.UseSearchOrder = (short) 0;
-						schemaSTDOPPROC_SEARCH.ShowSearchOrder = (short) 0;
+						schemaSTDOPPROC_SEARCH.Length = 2000;
+						schemaSTDOPPROC_SEARCH.UseSearchOrder = 0;
+						schemaSTDOPPROC_SEARCH.ShowSearchOrder = 0;
 						schemaSTDOPPROC_SEARCH.DefaultValue = "";
 						schemaSTDOPPROC_SEARCH.HasCheckConstraint = false;
 						oTable.Columns.Add("STDOPPROC_SEARCH", schemaSTDOPPROC_SEARCH);
@@ -982,9 +982,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaUOW.CommonID = "UnitOfWork";
 						schemaUOW.DataType = "V";
 						schemaUOW.ParentObject = oTable;
-						schemaUOW.Length = (short) 10;
-						schemaUOW.UseSearchOrder = (short) 0;
-						schemaUOW.ShowSearchOrder = (short) 0;
+						schemaUOW.Length = 10;
+						schemaUOW.UseSearchOrder = 0;
+						schemaUOW.ShowSearchOrder = 0;
 						schemaUOW.DefaultValue = " ";
 						schemaUOW.HasCheckConstraint = false;
 						schemaUOW.FKey = "AssetManagement.COMPUNITMEASURE";
@@ -997,9 +997,9 @@ namespace Welririx.AssetManagement.Plant
 						schemaCOMPONENTS.CommonID = "UsesComponents";
 						schemaCOMPONENTS.DataType = "V";
 						schemaCOMPONENTS.ParentObject = oTable;
-						schemaCOMPONENTS.Length = (short) 1;
-						schemaCOMPONENTS.UseSearchOrder = (short) 0;
-						schemaCOMPONENTS.ShowSearchOrder = (short) 0;
+						schemaCOMPONENTS.Length = 1;
+						schemaCOMPONENTS.UseSearchOrder = 0;
+						schemaCOMPONENTS.ShowSearchOrder = 0;
 						schemaCOMPONENTS.DefaultValue = "";
 						schemaCOMPONENTS.HasCheckConstraint = true;
 						oTable.Columns.Add("COMPONENTS", schemaCOMPONENTS);
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 
 			oTable = m_SchemaTable;
-			return Result;
+			return result;
 		}
 		
 		///
@@ -1045,19 +1045,19 @@ namespace Welririx.AssetManagement.Plant
 		///
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 
 			oTable = null;
     	    // Get the schema table for the current type
             // This is necessary because this is a protected override function and AppendParentClassColumns needs to know
             // the table for each object type.
-			Result = GetSchemaTable(out oTable);
-		    if (Result.IsSuccess)
+			result = GetSchemaTable(out oTable);
+		    if (result.IsSuccess)
 			{
                 // This function simply appends the columns of the parent class to the provided table.
-				Result = AppendParentClassColumnsToSchema(ref oTable);
+				result = AppendParentClassColumnsToSchema(ref oTable);
 			}
-	   		return Result;
+	   		return result;
             
 		}
 
@@ -1072,7 +1072,7 @@ namespace Welririx.AssetManagement.Plant
 		/// <param name="value">Attribute Value.</param>
 		public override Result SetDataValue(string name, object value)
 		{
-			Result Result = Welririx.Core.Result.Success;
+			Result result = Welririx.Core.Result.Success;
 			string sName = name.ToUpper();
 
 			switch(sName)
@@ -1102,7 +1102,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1131,7 +1131,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1189,7 +1189,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1251,7 +1251,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 
@@ -1280,7 +1280,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1309,7 +1309,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 
@@ -1343,7 +1343,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1372,7 +1372,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1425,7 +1425,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
@@ -1454,16 +1454,16 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					Result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 
 			default:
-				Result = base.SetDataValue(name,value);
+				result = base.SetDataValue(name,value);
 				break;
 
 			}
-			return Result;
+			return result;
 		
 		}
 		

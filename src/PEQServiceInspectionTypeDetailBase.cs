@@ -138,7 +138,7 @@ namespace Welririx.AssetManagement.Plant
 				bool notifyPropChange = false;
 	
 				if (value == null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault ||
-					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey)
+					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey)
 				{
 					_pEQServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					notifyPropChange = true;
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Plant
 					this.IsLoaded = false; //force a reload to get the fields not in the foreign key
 					doNotify = true;
 				}
-				if (value == null || ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspTypeKey"); 
 					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionType", "InspTypeKey", value); 
-					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY= ((IPEQServiceInspectionTypeBase) value).InspectionTypeKey;
+					_pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY= value.InspectionTypeKey;
 				}
 				_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Plant
 				bool notifyPropChange = false;
 	
 				if (value == null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault ||
-					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey)
+					value != null && _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey)
 				{
 					_pEQServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
 					notifyPropChange = true;
@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.Plant
 					this.IsLoaded = false; //force a reload to get the fields not in the foreign key
 					doNotify = true;
 				}
-				if (value == null || ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey == 0)
+				if (value == null || value.ServiceInspDetailKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Plant.PEQServiceInspectionDetail", "ServiceInspDetailKey"); 
 					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY = 1;
@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement.Plant
 				else
 				{
 					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionDetail", "ServiceInspDetailKey", value); 
-					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY= ((IPEQServiceInspectionDetailBase) value).ServiceInspDetailKey;
+					_pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY= value.ServiceInspDetailKey;
 				}
 				_pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				
@@ -245,9 +245,7 @@ namespace Welririx.AssetManagement.Plant
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")] 
 		protected override Result CheckAllRequired()
 		{
-			Result returnResult = Result.Success;
-			returnResult = base.CheckAllRequired();
-			return returnResult;
+			return base.CheckAllRequired();
 		}
 	
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")] 
@@ -313,42 +311,42 @@ namespace Welririx.AssetManagement.Plant
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		public override object GetDataValue(string name)
 		{
-			object objRett = null;
+			object returnValue = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.ADDBY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.ADDBY;
 					break;
 				
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.ADDDTTM;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.ADDDTTM;
 					break;
 				
 				case "INSPDETAILKEY":
-					objRett = _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 					break;
 				
 				case "INSPTYPEKEY":
-					objRett = _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 					break;
 				
 				case "MODBY":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.MODBY;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.MODBY;
 					break;
 				
 				case "MODDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
-					objRett = _pEQServiceInspectionTypeDetailBaseData.MODDTTM;
+					returnValue = _pEQServiceInspectionTypeDetailBaseData.MODDTTM;
 					break;
 				
 				default:
-					objRett = base.GetDataValue(name);
+					returnValue = base.GetDataValue(name);
 					break;
 			}
-			return objRett;
+			return returnValue;
 		}
 		
 		

@@ -84,29 +84,29 @@ namespace Welririx.AssetManagement.Plant
 			{
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				Welririx.Core.Result oResult = null;
-				IComponent oTempData = null;
+				IComponent oChild = null;
 
 				if (_pEQServiceInspectionTypeObSeverityBaseData.OBKEY == NullDefault.IntDefault)
 				{
-					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = (int)1;
+					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 					_pEQServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation",
-						"ObservationDefinitionKey", ref oTempData, true);
+						"ObservationDefinitionKey", ref oChild, true);
 
 				if (oResult[0].Code == 30)
 				{
-					((IPEQServiceInspectionTypeObservationBase)oTempData).ObservationDefinitionKey = _pEQServiceInspectionTypeObSeverityBaseData.OBKEY;
+					((IPEQServiceInspectionTypeObservationBase)oChild).ObservationDefinitionKey = _pEQServiceInspectionTypeObSeverityBaseData.OBKEY;
 				}
 
-				if (oTempData != null)
+				if (oChild != null)
 				{
-					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)oTempData).ObservationDefinitionKey;
+					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPEQServiceInspectionTypeObservationBase)oChild).ObservationDefinitionKey;
 					InternalOnPropertyChanged("OBKEY", _pEQServiceInspectionTypeObSeverityBaseData.OBKEY);
 				}
 
-				return (IPEQServiceInspectionTypeObservation)oTempData;
+				return (IPEQServiceInspectionTypeObservation)oChild;
 			}
 			set
 			{
@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinitionKey", (IComponent)value);
+					SetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation", "ObservationDefinitionKey", value);
 					_pEQServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pEQServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
@@ -317,17 +317,17 @@ namespace Welririx.AssetManagement.Plant
 		{
 			get
 			{
-				IComponent oTempData = null;
+				IComponent oChild = null;
 
 				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Plant.PEQServiceInspectionObservationCollection",
-						"ServiceInspectionObservationSeverity", ref oTempData, true);
+						"ServiceInspectionObservationSeverity", ref oChild, true);
 
 				if (oResult[0].Code == 30)
 				{
-					((IPEQServiceInspectionObservationCollectionBase)oTempData).ObservationSeverity = _pEQServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+					((IPEQServiceInspectionObservationCollectionBase)oChild).ObservationSeverity = _pEQServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
 				}
 
-				return (IPEQServiceInspectionObservationCollection)oTempData;
+				return (IPEQServiceInspectionObservationCollection)oChild;
 			}
 		}
 
@@ -416,7 +416,6 @@ namespace Welririx.AssetManagement.Plant
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResult2 = Welririx.Core.Result.Success;
 
 			oResult = base.CheckAllRequired();
 			if (IsNull("SEVERITY"))
@@ -440,16 +439,16 @@ namespace Welririx.AssetManagement.Plant
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResult2;
+			Welririx.Core.Result oChildResult;
 
 			oResult = base.CheckChildrenInDatabase();
 			if (ObservationDefinitionKey != null)
 			{
-				oResult2 = ((IComponent)ObservationDefinitionKey).CheckInDatabase();
-				if (!oResult2.IsSuccess)
+				oChildResult = ((IComponent)ObservationDefinitionKey).CheckInDatabase();
+				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(8178001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinitionKey")));
-					oResult = oResult.Add(oResult2);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinitionKey).IsEffective && ((IReadOnlyComponent)ObservationDefinitionKey).IsLoaded)
 				{
@@ -573,7 +572,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "AddedBy";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)30;
+						col.Length = 30;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -585,7 +584,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "AddedDateTime";
 						col.DataType = "T";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "GETDATE()";
@@ -597,7 +596,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "LastModifiedBy";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)30;
+						col.Length = 30;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -609,7 +608,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "LastModifiedDateTime";
 						col.DataType = "T";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -621,7 +620,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationDefinitionKey";
 						col.DataType = "I";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "1";
@@ -638,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverity";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)10;
+						col.Length = 10;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -652,7 +651,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverityDescription";
 						col.DataType = "V";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)300;
+						col.Length = 300;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -664,7 +663,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "ObservationSeverityKey";
 						col.DataType = "I";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
@@ -679,7 +678,7 @@ namespace Welririx.AssetManagement.Plant
 						col.CommonID = "WeightingFactor";
 						col.DataType = "F";
 						col.ParentObject = oTable;
-						col.Length = (System.Int16)0;
+						col.Length = 0;
 						col.UseSearchOrder = 0;
 						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
