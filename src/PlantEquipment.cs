@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.Plant
             try
             {
                 // Maintain the Removable Asset.
-                Address.AddressKey = NoAddressKey;
+                Address.AddressKey = 1;
                 Position = 0;
                 // DateTime.MinValue is used for the install date here, while Add tests the install
                 // date against NullDefault.DateTimeDefault.
