@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.Plant
 				case "ASSIGNTO":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.ASSIGNTO) { _fACServiceInspectionBaseData.SetDirty("ASSIGNTO"); _fACServiceInspectionBaseData.ASSIGNTO = (string)value; InternalOnPropertyChanged("ASSIGNTO", _fACServiceInspectionBaseData.ASSIGNTO); }
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement.Plant
 				case "BUDGETNUMBER":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.BUDGETNUMBER) { _fACServiceInspectionBaseData.SetDirty("BUDGETNUMBER"); _fACServiceInspectionBaseData.BUDGETNUMBER = (int)value; InternalOnPropertyChanged("BUDGETNUMBER", _fACServiceInspectionBaseData.BUDGETNUMBER); }
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement.Plant
 				case "COMPBY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.COMPBY) { _fACServiceInspectionBaseData.SetDirty("COMPBY"); _fACServiceInspectionBaseData.COMPBY = (string)value; InternalOnPropertyChanged("COMPBY", _fACServiceInspectionBaseData.COMPBY); }
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement.Plant
 				case "COMPKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.COMPKEY) { _fACServiceInspectionBaseData.SetDirty("COMPKEY"); _fACServiceInspectionBaseData.COMPKEY = (int)value; InternalOnPropertyChanged("COMPKEY", _fACServiceInspectionBaseData.COMPKEY); }
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement.Plant
 				case "GROUPINSPKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.GROUPINSPKEY) { _fACServiceInspectionBaseData.SetDirty("GROUPINSPKEY"); _fACServiceInspectionBaseData.GROUPINSPKEY = (int)value; InternalOnPropertyChanged("GROUPINSPKEY", _fACServiceInspectionBaseData.GROUPINSPKEY); }
@@ -340,7 +340,7 @@ namespace Welririx.AssetManagement.Plant
 				case "GRPINSPSCHEDKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.GRPINSPSCHEDKEY) { _fACServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY"); _fACServiceInspectionBaseData.GRPINSPSCHEDKEY = (int)value; InternalOnPropertyChanged("GRPINSPSCHEDKEY", _fACServiceInspectionBaseData.GRPINSPSCHEDKEY); }
@@ -351,7 +351,7 @@ namespace Welririx.AssetManagement.Plant
 				case "INITBY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.INITBY) { _fACServiceInspectionBaseData.SetDirty("INITBY"); _fACServiceInspectionBaseData.INITBY = (string)value; InternalOnPropertyChanged("INITBY", _fACServiceInspectionBaseData.INITBY); }
@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement.Plant
 					break;
 				case "INSPKEY":
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.INSPKEY) { _fACServiceInspectionBaseData.SetDirty("INSPKEY"); IsValid = false; IsLoaded = false; _fACServiceInspectionBaseData.INSPKEY = (int)value; NotifyParent(); InternalOnPropertyChanged("INSPKEY", _fACServiceInspectionBaseData.INSPKEY); }
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.Plant
 				case "INSPSCHEDKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.INSPSCHEDKEY) { _fACServiceInspectionBaseData.SetDirty("INSPSCHEDKEY"); _fACServiceInspectionBaseData.INSPSCHEDKEY = (int)value; InternalOnPropertyChanged("INSPSCHEDKEY", _fACServiceInspectionBaseData.INSPSCHEDKEY); }
@@ -383,7 +383,7 @@ namespace Welririx.AssetManagement.Plant
 				case "INSPSOURCE":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.INSPSOURCE) { _fACServiceInspectionBaseData.SetDirty("INSPSOURCE"); _fACServiceInspectionBaseData.INSPSOURCE = (string)value; InternalOnPropertyChanged("INSPSOURCE", _fACServiceInspectionBaseData.INSPSOURCE); }
@@ -394,7 +394,7 @@ namespace Welririx.AssetManagement.Plant
 				case "INSPTYPEKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.INSPTYPEKEY) { _fACServiceInspectionBaseData.SetDirty("INSPTYPEKEY"); _fACServiceInspectionBaseData.INSPTYPEKEY = (int)value; InternalOnPropertyChanged("INSPTYPEKEY", _fACServiceInspectionBaseData.INSPTYPEKEY); }
@@ -405,7 +405,7 @@ namespace Welririx.AssetManagement.Plant
 				case "PLANKEY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is int))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					else
 					{
 						if ((int)value != _fACServiceInspectionBaseData.PLANKEY) { _fACServiceInspectionBaseData.SetDirty("PLANKEY"); _fACServiceInspectionBaseData.PLANKEY = (int)value; InternalOnPropertyChanged("PLANKEY", _fACServiceInspectionBaseData.PLANKEY); }
@@ -416,7 +416,7 @@ namespace Welririx.AssetManagement.Plant
 				case "PRIORITY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.PRIORITY) { _fACServiceInspectionBaseData.SetDirty("PRIORITY"); _fACServiceInspectionBaseData.PRIORITY = (string)value; InternalOnPropertyChanged("PRIORITY", _fACServiceInspectionBaseData.PRIORITY); }
@@ -427,7 +427,7 @@ namespace Welririx.AssetManagement.Plant
 				case "PROBLEM":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.PROBLEM) { _fACServiceInspectionBaseData.SetDirty("PROBLEM"); _fACServiceInspectionBaseData.PROBLEM = (string)value; InternalOnPropertyChanged("PROBLEM", _fACServiceInspectionBaseData.PROBLEM); }
@@ -438,7 +438,7 @@ namespace Welririx.AssetManagement.Plant
 				case "PROJECT":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.PROJECT) { _fACServiceInspectionBaseData.SetDirty("PROJECT"); _fACServiceInspectionBaseData.PROJECT = (string)value; InternalOnPropertyChanged("PROJECT", _fACServiceInspectionBaseData.PROJECT); }
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement.Plant
 				case "RESPONSIBILITY":
 					if (CanAutoLoad(name)) LoadByKey();
 					if (!(value is string))
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					else
 					{
 						if ((string)value != _fACServiceInspectionBaseData.RESPONSIBILITY) { _fACServiceInspectionBaseData.SetDirty("RESPONSIBILITY"); _fACServiceInspectionBaseData.RESPONSIBILITY = (string)value; InternalOnPropertyChanged("RESPONSIBILITY", _fACServiceInspectionBaseData.RESPONSIBILITY); }

@@ -198,7 +198,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-					    returnValue = new Result(28011L, ResultSeverity.Severe, 
+					    returnValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, 
 					        LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;

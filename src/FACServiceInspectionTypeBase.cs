@@ -806,7 +806,7 @@ namespace Welririx.AssetManagement.Plant
 						&& !((IComponent)this.UnitOfWork).IsEffective
 						&& ((IReadOnlyComponent)this.UnitOfWork).IsLoaded)
 					{
-						oResult = oResult.Add(new Result(2029L, ResultSeverity.Informational,
+						oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Informational,
 						this.LoadLocalString("Component_ErrorNotEffective","UnitOfWork")));
 					}
 					else
@@ -1240,7 +1240,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1267,7 +1267,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "COMPONENTS":
@@ -1294,7 +1294,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "EXPDATE":
@@ -1321,7 +1321,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "INSPTYPE":
@@ -1351,7 +1351,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "INSPTYPEKEY":
@@ -1379,7 +1379,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1406,7 +1406,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1433,7 +1433,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "OBSERVATIONSETTING":
@@ -1465,7 +1465,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "STDOPPROC":
@@ -1492,7 +1492,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "STDOPPROC_SEARCH":
@@ -1517,7 +1517,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "TYPEDESC":
@@ -1544,7 +1544,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "UOW":
@@ -1571,7 +1571,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 					}
 					break;
 				default:

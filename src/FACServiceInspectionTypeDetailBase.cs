@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement.Plant
 				else if (IsDirty("INSPTYPEKEY") && (!InspTypeKey.IsEffective) && InspTypeKey.IsLoaded)
 				{
 					// also check effective from/to
-					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"InspTypeKey"})));
 				}
 				else
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.Plant
 				else if (IsDirty("INSPDETAILKEY") && (!ServiceInspDetailKey.IsEffective) && ServiceInspDetailKey.IsLoaded)
 				{
 					// also check effective from/to
-					oResult = oResult.Add(new Result(2029L, ResultSeverity.Severe, 
+					oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Severe, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"ServiceInspDetailKey"})));
 				}
 				else
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -502,7 +502,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 

@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Plant
 				else if(IsDirty("INDEXKEY") &&
 						!((IComponent)Index).IsEffective && ((IReadOnlyComponent)Index).IsLoaded)
 				{
-					theResult = theResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index") ) );
+					theResult = theResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Index") ) );
 				}
 				else
 				{
@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement.Plant
 				else if(IsDirty("INSPTYPEKEY") &&
 						!((IComponent)InspectionType).IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					theResult = theResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType") ) );
+					theResult = theResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType") ) );
 				}
 				else
 				{

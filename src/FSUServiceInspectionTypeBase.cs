@@ -593,7 +593,7 @@ using Welririx.Core.Business;
                     retCode = retCode.Add(childResult);
                 }
                 else if (this.IsDirty("UOW") && !UnitOfWork.IsEffective && UnitOfWork.IsLoaded)
-                    retCode = retCode.Add(new Welririx.Core.Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));
+                    retCode = retCode.Add(new Welririx.Core.Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[]{"UnitOfWork"})));
                 else
                     UnitOfWork = UnitOfWork;//Call illegal on purpose.This will cause setting same value at next time.
             }

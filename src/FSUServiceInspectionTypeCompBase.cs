@@ -527,7 +527,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.String", System.Convert.ToString(value)}));
                     }
                     break;
@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.DateTime", System.Convert.ToString(value)}));
                     }
                     break;
@@ -577,7 +577,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.String", System.Convert.ToString(value)}));
                     }
                     break;
@@ -601,7 +601,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.Int32", System.Convert.ToString(value)}));
                     }
                     break;
@@ -623,7 +623,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.String", System.Convert.ToString(value)}));
                     }
                     break;
@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement.Plant {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name, "System.DateTime", System.Convert.ToString(value)}));
                     }
                     break;

@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.Plant {
 					}
 					else
 					{
-						retValue = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						retValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}					
 					break;
 					
@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement.Plant {
 					}
 					else
 					{
-						retValue = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						retValue = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}					
 					break;
 					

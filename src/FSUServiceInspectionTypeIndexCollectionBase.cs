@@ -201,7 +201,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                        oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -458,7 +458,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinitionKey).IsEffective && ((IReadOnlyComponent)ObservationDefinitionKey).IsLoaded)
 				{
-					oRes = oRes.Add(new Result(2029L, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationDefinitionKey"})));
+					oRes = oRes.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[]{"ObservationDefinitionKey"})));
 				}
 				else 
 					ObservationDefinitionKey = ObservationDefinitionKey; // just in case we need to adjust
@@ -734,7 +734,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
 					break;
 				}
 				case "ADDDTTM" :
@@ -755,7 +755,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.DateTime", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.DateTime", Convert.ToString(value)})); 
 					break;
 				}
 				case "MODBY" :
@@ -776,7 +776,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
 					break;
 				}
 				case "MODDTTM" :
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.DateTime", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.DateTime", Convert.ToString(value)})); 
 					break;
 				}
 				case "OBKEY" :
@@ -825,7 +825,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Int32", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Int32", Convert.ToString(value)})); 
 					break;
 				}
 				case "OBSEVKEY" :
@@ -849,7 +849,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Int32", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Int32", Convert.ToString(value)})); 
 					break;
 				}
 				case "SEVDESC" :
@@ -870,7 +870,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
 					break;
 				}
 				case "SEVERITY" :
@@ -898,7 +898,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.String", Convert.ToString(value)})); 
 					break;
 				}
 				case "WEIGHTINGFACTOR" :
@@ -919,7 +919,7 @@ namespace Welririx.AssetManagement.Plant
 						break;
 					}
 					// Table schema value should not mismatch class type.  Therefore this should never be possible.  Require this to be true as a coding standard
-					oRes = new Result(28011L, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Double", Convert.ToString(value)})); 
+					oRes = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue",new string[]{name, @"System.Double", Convert.ToString(value)})); 
 					break;
 				}
 				default :

@@ -634,7 +634,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("INSPTYPEKEY") && !((IComponent)InspectionType).IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					theResult = theResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					theResult = theResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else
 				{
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBSERVATIONGROUP") && !((IComponent)ObservationGroup).IsEffective && ((IReadOnlyComponent)ObservationGroup).IsLoaded)
 				{
-					theResult = theResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationGroup")));
+					theResult = theResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ObservationGroup")));
 				}
 				else
 				{
@@ -670,7 +670,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else if (IsDirty("OBUM") && !((IComponent)UnitOfMeasure).IsEffective && ((IReadOnlyComponent)UnitOfMeasure).IsLoaded)
 				{
-					theResult = theResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfMeasure")));
+					theResult = theResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitOfMeasure")));
 				}
 				else
 				{
@@ -1095,7 +1095,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1125,7 +1125,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 
 					break;
@@ -1155,7 +1155,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 
 					break;
@@ -1189,7 +1189,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1219,7 +1219,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1249,7 +1249,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 
 					break;
@@ -1283,7 +1283,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1313,7 +1313,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1342,7 +1342,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1372,7 +1372,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1402,7 +1402,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1432,7 +1432,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1462,7 +1462,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else 
 					{
-						opResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						opResult = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 
 					break;

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Plant {
                         // Code 2029 is shared by every "not in effect" error in this method. The
                         // link can only be told apart by the localized message, which gets the
                         // link name as its argument.
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Area")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Area")));
                     }
                     else {
                         this.Area = this.Area;
@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("BUDGETKEY") 
                                 && (this.Budget.IsEffective == false)) 
                                 && this.Budget.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Budget")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Budget")));
                     }
                     else {
                         this.Budget = this.Budget;
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("BLDGFLOOR") 
                                 && (this.BuildingFloor.IsEffective == false)) 
                                 && this.BuildingFloor.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
                     }
                     else {
                         this.BuildingFloor = this.BuildingFloor;
@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("BLDGROOM") 
                                 && (this.BuildingRoom.IsEffective == false)) 
                                 && this.BuildingRoom.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
                     }
                     else {
                         this.BuildingRoom = this.BuildingRoom;
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("DISTRICT") 
                                 && (this.District.IsEffective == false)) 
                                 && this.District.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "District")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "District")));
                     }
                     else {
                         this.District = this.District;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("LOC") 
                                 && (this.Location.IsEffective == false)) 
                                 && this.Location.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Location")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Location")));
                     }
                     else {
                         this.Location = this.Location;
@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("MFGKEY") 
                                 && (this.Manufacturer.IsEffective == false)) 
                                 && this.Manufacturer.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Manufacturer")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Manufacturer")));
                     }
                     else {
                         this.Manufacturer = this.Manufacturer;
@@ -188,7 +188,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("OWN") 
                                 && (this.Ownership.IsEffective == false)) 
                                 && this.Ownership.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Ownership")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Ownership")));
                     }
                     else {
                         this.Ownership = this.Ownership;
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("SERVSTAT") 
                                 && (this.ServiceStatus.IsEffective == false)) 
                                 && this.ServiceStatus.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
                     }
                     else {
                         this.ServiceStatus = this.ServiceStatus;
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("SUBAREA") 
                                 && (this.SubArea.IsEffective == false)) 
                                 && this.SubArea.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "SubArea")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "SubArea")));
                     }
                     else {
                         this.SubArea = this.SubArea;
@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement.Plant {
                     if (((this.IsDirty("UNITTYPE") 
                                 && (this.UnitType.IsEffective == false)) 
                                 && this.UnitType.IsLoaded)) {
-                        @result = @result.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "UnitType")));
+                        @result = @result.Add(new Welririx.Core.Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "UnitType")));
                     }
                     else {
                         this.UnitType = this.UnitType;

@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Attachment"})));
 	            }
 	            
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.Plant{
 				// if the record SHOULD be there and its not, then add an error
                 else if(IsDirty("OBSKEY") && !Observation.IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
 	            {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error,
+                    oResult = oResult.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error,
                                           LoadLocalString("Component_ErrorNotEffective", new string[1] {"Observation"})));
 	            }
 	            

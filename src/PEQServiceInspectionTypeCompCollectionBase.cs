@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.Plant
 				  }
 				  else
 				  {
-					  ret = new Result(28011L, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+					  ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 				  }
 				  break;
           
@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Plant
 				  }
 				  else
 				  {
-					  ret = new Result(28011L, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+					  ret = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 				  }
 				  break;
           

@@ -269,7 +269,7 @@ namespace Welririx.AssetManagement.Plant
 					if (this.IsDirty("INSPTYPEKEY") && !((IComponent)InspTypeKey).IsEffective && ((IReadOnlyComponent)InspTypeKey).IsLoaded)
 					{
 						// Validation result for: 'The record is not effective and cannot be used in the transaction.'
-						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "InspTypeKey" })));
+						returnResult = returnResult.Add(new Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "InspTypeKey" })));
 					}
 					else
 					{
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement.Plant
 					if (this.IsDirty("INSPDETAILKEY") && !((IComponent)ServiceInspDetailKey).IsEffective && ((IReadOnlyComponent)ServiceInspDetailKey).IsLoaded)
 					{
 						// Validation result for: 'The record is not effective and cannot be used in the transaction.'
-						returnResult = returnResult.Add(new Result(2029L, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "ServiceInspDetailKey" })));
+						returnResult = returnResult.Add(new Result(Welririx.Core.ResultNumber.Component_ErrorNotEffective, Welririx.Core.ResultSeverity.FatalError, this.LoadLocalString("Component_ErrorNotEffective", new String[] { "ServiceInspDetailKey" })));
 					}
 					else
 					{
@@ -543,7 +543,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("ADDBY");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("ADDBY");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("ADDDTTM");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("ADDDTTM");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",Convert.ToString(value)}));
 					break;
 				case "INSPDETAILKEY":
 					if (value is Int32)
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("INSPDETAILKEY");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32",Convert.ToString(value)}));
 					break;
 				case "INSPTYPEKEY":
 					if (value is Int32)
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("INSPTYPEKEY");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32",Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if (this.CanAutoLoad(name)) LoadByKey();
@@ -607,7 +607,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("MODBY");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("MODBY");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if (this.CanAutoLoad(name)) LoadByKey();
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement.Plant
 						if(IsEmptyValue(value)) _pEQServiceInspectionTypeDetailBaseData.SetNull("MODDTTM");
 						else _pEQServiceInspectionTypeDetailBaseData.SetNotNull("MODDTTM");
 					}
-					else result = new Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",Convert.ToString(value)}));
+					else result = new Result(Welririx.Core.ResultNumber.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",Convert.ToString(value)}));
 					break;
 				
 				default:

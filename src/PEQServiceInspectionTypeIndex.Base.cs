@@ -259,7 +259,7 @@ namespace Welririx.AssetManagement.Plant
         }
         else if(IsDirty("INDEXKEY") &&  !Index.IsEffective && Index.IsLoaded)
         {
-          result = result.Add( new Result(2029L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"Index" })));
+          result = result.Add( new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"Index" })));
         }
         else
         {
@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement.Plant
         }
         else if(IsDirty("INSPTYPEKEY") &&  !InspectionType.IsEffective && InspectionType.IsLoaded)
         {
-          result = result.Add( new Result(2029L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType" })));
+          result = result.Add( new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType" })));
         }
         else
         {
@@ -533,7 +533,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
             }
             break;
           }
@@ -559,7 +559,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
           }
@@ -588,7 +588,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
             }
             break;
           }
@@ -617,7 +617,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
             }
             break;
           }
@@ -643,7 +643,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
             }
             break;
           }
@@ -669,7 +669,7 @@ if (m_SchemaTable == null)
             }
             else
             {
-              result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+              result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
           }

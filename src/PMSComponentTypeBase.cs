@@ -426,7 +426,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("ADDBY");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
 				}
 				break;
 				case "ADDDTTM": 
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("ADDDTTM");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
 				}
 				break;
 				case "CODE": 
@@ -466,7 +466,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("CODE");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
 				}
 				break;
 				case "DESCRIPT": 
@@ -486,7 +486,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("DESCRIPT");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
 				}
 				break;
 				case "EFFDATE": 
@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("EFFDATE");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
 				}
 				break;
 				case "EXPDATE": 
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("EXPDATE");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
 				}
 				break;
 				case "MODBY": 
@@ -546,7 +546,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("MODBY");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));	
 				}
 				break;
 				case "MODDTTM": 
@@ -566,7 +566,7 @@ namespace Welririx.AssetManagement.Plant
 						this._pMSComponentTypeBaseData.SetNotNull("MODDTTM");
 					}
 				} else {
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));	
 				}
 				break;
 				default:

@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						_Result = new Result( 28011L,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
+						_Result = new Result( ResultNumber.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
 					}
 					break;
 				case "OBSKEY":
@@ -314,7 +314,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						_Result = new Result( 28011L,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
+						_Result = new Result( ResultNumber.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
 					}
 					break;
 				default:

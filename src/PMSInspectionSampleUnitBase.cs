@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement.Plant{
                 }
                 else if (IsDirty("INSPKEY") && !this.InspectionKey.IsEffective && ((IReadOnlyComponent)this.InspectionKey).IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionKey" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionKey" })));
                 }
                 else
                 {

@@ -762,7 +762,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("ADDBY");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("ADDBY");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -774,7 +774,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("ADDDTTM");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("ADDDTTM");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			case "COMPONENTS":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -786,7 +786,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("COMPONENTS");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("COMPONENTS");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -798,7 +798,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("EXPDATE");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("EXPDATE");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			case "INSPTYPE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -814,7 +814,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("INSPTYPE");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("INSPTYPE");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			case "INSPTYPEKEY":
 				if (value is int) {
@@ -830,7 +830,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("INSPTYPEKEY");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("INSPTYPEKEY");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -842,7 +842,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("MODBY");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("MODBY");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -854,7 +854,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("MODDTTM");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("MODDTTM");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
             case "OBSERVATIONSETTING":
                 if (CanAutoLoad(name)) LoadByKey();
@@ -873,7 +873,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
                     if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
                     else _pMSServiceInspectionTypeBaseData.SetNotNull("OBSERVATIONSETTING");
                 }
-                else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                 break;
             case "STDOPPROC":
                 if (CanAutoLoad(name)) LoadByKey();
@@ -888,7 +888,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
                     if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("STDOPPROC");
                     else _pMSServiceInspectionTypeBaseData.SetNotNull("STDOPPROC");
                 }
-                else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                 break;
             case "STDOPPROC_SEARCH":
                 if (value is string)
@@ -902,7 +902,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
                     if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("STDOPPROC_SEARCH");
                     else _pMSServiceInspectionTypeBaseData.SetNotNull("STDOPPROC_SEARCH");
                 }
-                else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                 break;
             case "TYPEDESC":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -914,7 +914,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("TYPEDESC");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("TYPEDESC");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			case "UOW":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -926,7 +926,7 @@ public abstract class PMSServiceInspectionTypeBase : Component, IPMSServiceInspe
 					}
 					if (IsEmptyValue(value)) _pMSServiceInspectionTypeBaseData.SetNull("UOW");
 					else _pMSServiceInspectionTypeBaseData.SetNotNull("UOW");
-				} else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				} else result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				break;
 			default : result = base.SetDataValue(name,value); break;
 		}

@@ -563,7 +563,7 @@ namespace Welririx.AssetManagement.Plant
 				else if (IsDirty("OBKEY") && ((Welririx.Core.Business.IComponent)ObservationDefinitionKey).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)ObservationDefinitionKey).IsLoaded)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(
-						2029L,
+						Welririx.Core.ResultNumber.Component_ErrorNotEffective,
 						Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new String[] {"ObservationDefinitionKey"}))
 					);

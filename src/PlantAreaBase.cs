@@ -414,7 +414,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name))
@@ -439,7 +439,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "CODE":
 				// CODE never auto-loads; setting it must not pull in the record for the old key.
@@ -466,7 +466,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name))
@@ -491,7 +491,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name))
@@ -516,7 +516,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name))
@@ -541,7 +541,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name))
@@ -566,7 +566,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name))
@@ -591,7 +591,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 		default:
 			// Names not listed here are set by the base class.

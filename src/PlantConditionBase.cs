@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -364,7 +364,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -391,7 +391,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "DESCRIPT":
@@ -419,7 +419,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -448,7 +448,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			}
@@ -535,7 +535,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			}

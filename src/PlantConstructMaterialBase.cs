@@ -371,7 +371,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name))
@@ -396,7 +396,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "CODE":
 				if (value is String)
@@ -420,7 +420,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name))
@@ -445,7 +445,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name))
@@ -470,7 +470,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name))
@@ -495,7 +495,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name))
@@ -520,7 +520,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String",  Convert.ToString(value)}),"","");
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name))
@@ -545,7 +545,7 @@ public override Result SetDataValue(string name, object value)
 					}
 				}
 				else
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime",  Convert.ToString(value)}),"","");
 				break;
 		default:
 			result = base.SetDataValue(name, value);

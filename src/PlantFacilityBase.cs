@@ -1160,7 +1160,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("AREA") && !Area.IsEffective && Area.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Area")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Area")));
 			}
 			else
 			{
@@ -1177,7 +1177,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("BUDGETKEY") && !Budget.IsEffective && Budget.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Budget")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Budget")));
 			}
 			else
 			{
@@ -1194,7 +1194,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("BLDGFLOOR") && !BuildingFloor.IsEffective && BuildingFloor.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
 			}
 			else
 			{
@@ -1211,7 +1211,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("BLDGROOM") && !BuildingRoom.IsEffective && BuildingRoom.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
 			}
 			else
 			{
@@ -1228,7 +1228,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("DISTRICT") && !District.IsEffective && District.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "District")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "District")));
 			}
 			else
 			{
@@ -1245,7 +1245,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("LOC") && !Location.IsEffective && Location.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Location")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Location")));
 			}
 			else
 			{
@@ -1262,7 +1262,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("OWN") && !Ownership.IsEffective && Ownership.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Ownership")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Ownership")));
 			}
 			else
 			{
@@ -1279,7 +1279,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("SERVSTAT") && !ServiceStatus.IsEffective && ServiceStatus.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
 			}
 			else
 			{
@@ -1296,7 +1296,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("SUBAREA") && !SubArea.IsEffective && SubArea.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SubArea")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SubArea")));
 			}
 			else
 			{
@@ -1313,7 +1313,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("SURF") && !SurfaceCover.IsEffective && SurfaceCover.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SurfaceCover")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SurfaceCover")));
 			}
 			else
 			{
@@ -1330,7 +1330,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else if (IsDirty("UNITTYPE") && !UnitType.IsEffective && UnitType.IsLoaded)
 			{
-				result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitType")));
+				result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UnitType")));
 			}
 			else
 			{
@@ -2421,7 +2421,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "ADDDTTM":
@@ -2448,7 +2448,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 			break;
 		case "ADDRKEY":
@@ -2475,7 +2475,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "ADDRQUAL":
@@ -2502,7 +2502,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "AREA":
@@ -2529,7 +2529,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "AREASZ":
@@ -2556,7 +2556,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 			}
 			break;
 		case "AREAUM":
@@ -2583,7 +2583,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "ASBLT":
@@ -2610,7 +2610,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "BGTNO":
@@ -2637,7 +2637,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "BLDGFLOOR":
@@ -2664,7 +2664,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "BLDGROOM":
@@ -2691,7 +2691,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "BUDGETKEY":
@@ -2718,7 +2718,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "COMPKEY":
@@ -2744,7 +2744,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "COMPLEXKEY":
@@ -2771,7 +2771,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "DISTRICT":
@@ -2798,7 +2798,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "EXPBY":
@@ -2825,7 +2825,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "EXPDATE":
@@ -2852,7 +2852,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 			break;
 		case "GISSTATIC":
@@ -2879,7 +2879,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "UNITID":
@@ -2911,7 +2911,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "INSTDATE":
@@ -2938,7 +2938,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 			break;
 		case "MODBY":
@@ -2965,7 +2965,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "MODDTTM":
@@ -2992,7 +2992,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 			break;
 		case "LOC":
@@ -3019,7 +3019,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "MAPNO":
@@ -3046,7 +3046,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "OWN":
@@ -3073,7 +3073,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "POSITION":
@@ -3100,7 +3100,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "PRCLKEY":
@@ -3127,7 +3127,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "SEGKEY":
@@ -3154,7 +3154,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "SERVSTAT":
@@ -3181,7 +3181,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "SITEKEY":
@@ -3208,7 +3208,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "SPECINST":
@@ -3235,7 +3235,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "SPECINST_SEARCH":
@@ -3258,7 +3258,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "SUBAREA":
@@ -3285,7 +3285,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "SURF":
@@ -3312,7 +3312,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "UNITDESC":
@@ -3339,7 +3339,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "UNITTYPE":
@@ -3366,7 +3366,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 			break;
 		case "USGAREAKEY":
@@ -3393,7 +3393,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 			break;
 		case "XCOORD":
@@ -3420,7 +3420,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 			}
 			break;
 		case "YCOORD":
@@ -3447,7 +3447,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 			}
 			break;
 		case "ZCOORD":
@@ -3474,7 +3474,7 @@ public abstract class PlantFacilityBase : CompoundAsset, IPlantFacilityBase, ICo
 			}
 			else
 			{
-				result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 			}
 			break;
 		default:

@@ -952,7 +952,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -984,7 +984,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1016,7 +1016,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1048,7 +1048,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1080,7 +1080,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1111,7 +1111,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1143,7 +1143,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1175,7 +1175,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1207,7 +1207,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1239,7 +1239,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1271,7 +1271,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1303,7 +1303,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1335,7 +1335,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1367,7 +1367,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1399,7 +1399,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1431,7 +1431,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1463,7 +1463,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1527,7 +1527,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",

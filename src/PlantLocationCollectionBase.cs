@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.Plant
                     }
                     else
                     {
-                      result = new Welririx.Core.Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", 
+                      result = new Welririx.Core.Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", 
                       System.Convert.ToString(value)} ));
                     }
             break;  

@@ -391,7 +391,7 @@ namespace Welririx.AssetManagement.Plant
                     // earlier against a lookup that has since expired can still be saved. An
                     // expired lookup can't be newly chosen. IsLoaded is required so that a lookup
                     // whose data never loaded is not judged on default values.
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Area" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Area" })));
                 }
                 else
                 {
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("AVGMONUSGUOM") && !this.AverageMonthlyUsageUOM.IsEffective && this.AverageMonthlyUsageUOM.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "AverageMonthlyUsageUOM" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "AverageMonthlyUsageUOM" })));
                 }
                 else
                 {
@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("BUDGETKEY") && !this.Budget.IsEffective && this.Budget.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Budget" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Budget" })));
                 }
                 else
                 {
@@ -445,7 +445,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("BLDGFLOOR") && !this.BuildingFloor.IsEffective && this.BuildingFloor.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "BuildingFloor" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "BuildingFloor" })));
                 }
                 else
                 {
@@ -462,7 +462,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("BLDGROOM") && !this.BuildingRoom.IsEffective && this.BuildingRoom.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "BuildingRoom" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "BuildingRoom" })));
                 }
                 else
                 {
@@ -479,7 +479,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("COLOR") && !this.Color.IsEffective && this.Color.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Color" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Color" })));
                 }
                 else
                 {
@@ -496,7 +496,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("COND") && !this.Condition.IsEffective && this.Condition.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Condition" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Condition" })));
                 }
                 else
                 {
@@ -513,7 +513,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("DISTRICT") && !this.District.IsEffective && this.District.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "District" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "District" })));
                 }
                 else
                 {
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("LOC") && !this.Location.IsEffective && this.Location.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Location" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Location" })));
                 }
                 else
                 {
@@ -547,7 +547,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("MFGKEY") && !this.Manufacturer.IsEffective && this.Manufacturer.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manufacturer" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manufacturer" })));
                 }
                 else
                 {
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("MATL") && !this.Material.IsEffective && this.Material.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Material" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Material" })));
                 }
                 else
                 {
@@ -581,7 +581,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("OWN") && !this.Ownership.IsEffective && this.Ownership.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Ownership" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Ownership" })));
                 }
                 else
                 {
@@ -598,7 +598,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("SERVSTAT") && !this.ServiceStatus.IsEffective && this.ServiceStatus.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ServiceStatus" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ServiceStatus" })));
                 }
                 else
                 {
@@ -615,7 +615,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("SUBAREA") && !this.SubArea.IsEffective && this.SubArea.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "SubArea" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "SubArea" })));
                 }
                 else
                 {
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("SURF") && !this.SurfaceCover.IsEffective && this.SurfaceCover.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "SurfaceCover" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "SurfaceCover" })));
                 }
                 else
                 {
@@ -649,7 +649,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("USGTOTUOM") && !this.TotalUsageUOM.IsEffective && this.TotalUsageUOM.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "TotalUsageUOM" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "TotalUsageUOM" })));
                 }
                 else
                 {
@@ -668,7 +668,7 @@ namespace Welririx.AssetManagement.Plant
                 }
                 else if (this.IsDirty("UNITTYPE") && !this.UnitType.IsEffective && this.UnitType.IsLoaded)
                 {
-                    result = result.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitType" })));
+                    result = result.Add(new Result(ResultNumber.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitType" })));
                 }
                 else
                 {

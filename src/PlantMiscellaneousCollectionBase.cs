@@ -380,7 +380,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -417,7 +417,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -491,7 +491,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -565,7 +565,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -602,7 +602,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -642,7 +642,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -679,7 +679,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -716,7 +716,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -753,7 +753,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -790,7 +790,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -827,7 +827,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -864,7 +864,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -901,7 +901,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -938,7 +938,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -975,7 +975,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -1012,7 +1012,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -1049,7 +1049,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -1086,7 +1086,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -1123,7 +1123,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)
@@ -1197,7 +1197,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.Int32", Convert.ToString(value) }
 							)
@@ -1234,7 +1234,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result(ResultNumber.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", 
 								new string[] { name, "System.String", Convert.ToString(value) }
 							)

@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "CODE":
@@ -498,7 +498,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "DESCRIPT":
@@ -525,7 +525,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "EFFDATE":
@@ -552,7 +552,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPDATE":
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "INOUTSRV":
@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement.Plant
 					}
 					else
 					{
-						functionReturnValue = new Result(28011L,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						functionReturnValue = new Result(ResultNumber.Component_ErrorInvalidValue,ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				default:
