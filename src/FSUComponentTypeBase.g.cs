@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "AddedBy";
 						oColumn.DataType = "V";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)30;
+						oColumn.Length = 30;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 0;
 						oColumn.DefaultValue = "";
@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "AddedDateTime";
 						oColumn.DataType = "T";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)0;
+						oColumn.Length = 0;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 0;
 						oColumn.DefaultValue = "GETDATE()";
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "Code";
 						oColumn.DataType = "V";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)10;
+						oColumn.Length = 10;
 						oColumn.UseSearchOrder = 1;
 						oColumn.ShowSearchOrder = 1;
 						oColumn.DefaultValue = "";
@@ -373,7 +373,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "Description";
 						oColumn.DataType = "V";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)300;
+						oColumn.Length = 300;
 						oColumn.UseSearchOrder = 2;
 						oColumn.ShowSearchOrder = 2;
 						oColumn.DefaultValue = "";
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "EffectiveDate";
 						oColumn.DataType = "T";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)0;
+						oColumn.Length = 0;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 3;
 						oColumn.DefaultValue = "";
@@ -397,7 +397,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "ExpireDate";
 						oColumn.DataType = "T";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)0;
+						oColumn.Length = 0;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 4;
 						oColumn.DefaultValue = "";
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "LastModifiedBy";
 						oColumn.DataType = "V";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)30;
+						oColumn.Length = 30;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 0;
 						oColumn.DefaultValue = "";
@@ -421,7 +421,7 @@ namespace Welririx.AssetManagement.Plant
 						oColumn.CommonID = "LastModifiedDateTime";
 						oColumn.DataType = "T";
 						oColumn.ParentObject = oTable;
-						oColumn.Length = (Int16)0;
+						oColumn.Length = 0;
 						oColumn.UseSearchOrder = 0;
 						oColumn.ShowSearchOrder = 0;
 						oColumn.DefaultValue = "";

@@ -734,11 +734,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					addbySchemaColumn.ParentObject = oTable;
 		
-					addbySchemaColumn.Length = (short)30;
+					addbySchemaColumn.Length = 30;
 		
-					addbySchemaColumn.UseSearchOrder = (short)0;
+					addbySchemaColumn.UseSearchOrder = 0;
 		
-					addbySchemaColumn.ShowSearchOrder = (short)0;
+					addbySchemaColumn.ShowSearchOrder = 0;
 		
 					addbySchemaColumn.DefaultValue = @"";
 		
@@ -757,11 +757,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					adddttmSchemaColumn.ParentObject = oTable;
 		
-					adddttmSchemaColumn.Length = (short)0;
+					adddttmSchemaColumn.Length = 0;
 		
-					adddttmSchemaColumn.UseSearchOrder = (short)0;
+					adddttmSchemaColumn.UseSearchOrder = 0;
 		
-					adddttmSchemaColumn.ShowSearchOrder = (short)0;
+					adddttmSchemaColumn.ShowSearchOrder = 0;
 		
 					adddttmSchemaColumn.DefaultValue = @"GETDATE()";
 		
@@ -780,11 +780,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					codeSchemaColumn.ParentObject = oTable;
 		
-					codeSchemaColumn.Length = (short)10;
+					codeSchemaColumn.Length = 10;
 		
-					codeSchemaColumn.UseSearchOrder = (short)1;
+					codeSchemaColumn.UseSearchOrder = 1;
 		
-					codeSchemaColumn.ShowSearchOrder = (short)1;
+					codeSchemaColumn.ShowSearchOrder = 1;
 		
 					codeSchemaColumn.DefaultValue = @"";
 		
@@ -806,11 +806,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					descriptSchemaColumn.ParentObject = oTable;
 		
-					descriptSchemaColumn.Length = (short)300;
+					descriptSchemaColumn.Length = 300;
 		
-					descriptSchemaColumn.UseSearchOrder = (short)2;
+					descriptSchemaColumn.UseSearchOrder = 2;
 		
-					descriptSchemaColumn.ShowSearchOrder = (short)2;
+					descriptSchemaColumn.ShowSearchOrder = 2;
 		
 					descriptSchemaColumn.DefaultValue = @"";
 		
@@ -829,11 +829,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					effdateSchemaColumn.ParentObject = oTable;
 		
-					effdateSchemaColumn.Length = (short)0;
+					effdateSchemaColumn.Length = 0;
 		
-					effdateSchemaColumn.UseSearchOrder = (short)0;
+					effdateSchemaColumn.UseSearchOrder = 0;
 		
-					effdateSchemaColumn.ShowSearchOrder = (short)4;
+					effdateSchemaColumn.ShowSearchOrder = 4;
 		
 					effdateSchemaColumn.DefaultValue = @"";
 		
@@ -852,11 +852,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					expdateSchemaColumn.ParentObject = oTable;
 		
-					expdateSchemaColumn.Length = (short)0;
+					expdateSchemaColumn.Length = 0;
 		
-					expdateSchemaColumn.UseSearchOrder = (short)0;
+					expdateSchemaColumn.UseSearchOrder = 0;
 		
-					expdateSchemaColumn.ShowSearchOrder = (short)5;
+					expdateSchemaColumn.ShowSearchOrder = 5;
 		
 					expdateSchemaColumn.DefaultValue = @"";
 		
@@ -875,11 +875,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					inoutsrvSchemaColumn.ParentObject = oTable;
 		
-					inoutsrvSchemaColumn.Length = (short)1;
+					inoutsrvSchemaColumn.Length = 1;
 		
-					inoutsrvSchemaColumn.UseSearchOrder = (short)0;
+					inoutsrvSchemaColumn.UseSearchOrder = 0;
 		
-					inoutsrvSchemaColumn.ShowSearchOrder = (short)3;
+					inoutsrvSchemaColumn.ShowSearchOrder = 3;
 		
 					inoutsrvSchemaColumn.DefaultValue = @"";
 		
@@ -898,11 +898,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					modbySchemaColumn.ParentObject = oTable;
 		
-					modbySchemaColumn.Length = (short)30;
+					modbySchemaColumn.Length = 30;
 		
-					modbySchemaColumn.UseSearchOrder = (short)0;
+					modbySchemaColumn.UseSearchOrder = 0;
 		
-					modbySchemaColumn.ShowSearchOrder = (short)0;
+					modbySchemaColumn.ShowSearchOrder = 0;
 		
 					modbySchemaColumn.DefaultValue = @"";
 		
@@ -921,11 +921,11 @@ namespace Welririx.AssetManagement.Plant
 		
 					moddttmSchemaColumn.ParentObject = oTable;
 		
-					moddttmSchemaColumn.Length = (short)0;
+					moddttmSchemaColumn.Length = 0;
 		
-					moddttmSchemaColumn.UseSearchOrder = (short)0;
+					moddttmSchemaColumn.UseSearchOrder = 0;
 		
-					moddttmSchemaColumn.ShowSearchOrder = (short)0;
+					moddttmSchemaColumn.ShowSearchOrder = 0;
 		
 					moddttmSchemaColumn.DefaultValue = @"";
 		

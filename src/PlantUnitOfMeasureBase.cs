@@ -134,8 +134,8 @@ namespace Welririx.AssetManagement.Plant
                         oColADDBY.DataType = "V";
                         oColADDBY.ParentObject = oTable;
                         oColADDBY.Length = 30;
-                        oColADDBY.UseSearchOrder = (Int16)(0);
-                        oColADDBY.ShowSearchOrder = (Int16)(0);
+                        oColADDBY.UseSearchOrder = 0;
+                        oColADDBY.ShowSearchOrder = 0;
                         oColADDBY.DefaultValue = @"";
                         oColADDBY.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDBY", oColADDBY);
@@ -145,8 +145,8 @@ namespace Welririx.AssetManagement.Plant
                         oColADDDTTM.DataType = "T";
                         oColADDDTTM.ParentObject = oTable;
                         oColADDDTTM.Length = 0;
-                        oColADDDTTM.UseSearchOrder = (Int16)(0);
-                        oColADDDTTM.ShowSearchOrder = (Int16)(0);
+                        oColADDDTTM.UseSearchOrder = 0;
+                        oColADDDTTM.ShowSearchOrder = 0;
                         oColADDDTTM.DefaultValue = @"GETDATE()";
                         oColADDDTTM.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDDTTM", oColADDDTTM);
@@ -156,8 +156,8 @@ namespace Welririx.AssetManagement.Plant
                         oColCODE.DataType = "V";
                         oColCODE.ParentObject = oTable;
                         oColCODE.Length = 10;
-                        oColCODE.UseSearchOrder = (Int16)(1);
-                        oColCODE.ShowSearchOrder = (Int16)(1);
+                        oColCODE.UseSearchOrder = 1;
+                        oColCODE.ShowSearchOrder = 1;
                         oColCODE.DefaultValue = @"";
                         oColCODE.HasCheckConstraint = false;
                         oColCODE.Key = "PRIMARY";
@@ -169,8 +169,8 @@ namespace Welririx.AssetManagement.Plant
                         oColDESCRIPT.DataType = "V";
                         oColDESCRIPT.ParentObject = oTable;
                         oColDESCRIPT.Length = 300;
-                        oColDESCRIPT.UseSearchOrder = (Int16)(2);
-                        oColDESCRIPT.ShowSearchOrder = (Int16)(2);
+                        oColDESCRIPT.UseSearchOrder = 2;
+                        oColDESCRIPT.ShowSearchOrder = 2;
                         oColDESCRIPT.DefaultValue = @"";
                         oColDESCRIPT.HasCheckConstraint = false;
                         oTable.Columns.Add("DESCRIPT", oColDESCRIPT);
@@ -180,8 +180,8 @@ namespace Welririx.AssetManagement.Plant
                         oColEFFDATE.DataType = "T";
                         oColEFFDATE.ParentObject = oTable;
                         oColEFFDATE.Length = 0;
-                        oColEFFDATE.UseSearchOrder = (Int16)(0);
-                        oColEFFDATE.ShowSearchOrder = (Int16)(3);
+                        oColEFFDATE.UseSearchOrder = 0;
+                        oColEFFDATE.ShowSearchOrder = 3;
                         oColEFFDATE.DefaultValue = @"";
                         oColEFFDATE.HasCheckConstraint = false;
                         oTable.Columns.Add("EFFDATE", oColEFFDATE);
@@ -191,8 +191,8 @@ namespace Welririx.AssetManagement.Plant
                         oColEXPDATE.DataType = "T";
                         oColEXPDATE.ParentObject = oTable;
                         oColEXPDATE.Length = 0;
-                        oColEXPDATE.UseSearchOrder = (Int16)(0);
-                        oColEXPDATE.ShowSearchOrder = (Int16)(4);
+                        oColEXPDATE.UseSearchOrder = 0;
+                        oColEXPDATE.ShowSearchOrder = 4;
                         oColEXPDATE.DefaultValue = @"";
                         oColEXPDATE.HasCheckConstraint = false;
                         oTable.Columns.Add("EXPDATE", oColEXPDATE);
@@ -202,8 +202,8 @@ namespace Welririx.AssetManagement.Plant
                         oColMODBY.DataType = "V";
                         oColMODBY.ParentObject = oTable;
                         oColMODBY.Length = 30;
-                        oColMODBY.UseSearchOrder = (Int16)(0);
-                        oColMODBY.ShowSearchOrder = (Int16)(0);
+                        oColMODBY.UseSearchOrder = 0;
+                        oColMODBY.ShowSearchOrder = 0;
                         oColMODBY.DefaultValue = @"";
                         oColMODBY.HasCheckConstraint = false;
                         oTable.Columns.Add("MODBY", oColMODBY);
@@ -213,8 +213,8 @@ namespace Welririx.AssetManagement.Plant
                         oColMODDTTM.DataType = "T";
                         oColMODDTTM.ParentObject = oTable;
                         oColMODDTTM.Length = 0;
-                        oColMODDTTM.UseSearchOrder = (Int16)(0);
-                        oColMODDTTM.ShowSearchOrder = (Int16)(0);
+                        oColMODDTTM.UseSearchOrder = 0;
+                        oColMODDTTM.ShowSearchOrder = 0;
                         oColMODDTTM.DefaultValue = @"";
                         oColMODDTTM.HasCheckConstraint = false;
                         oTable.Columns.Add("MODDTTM", oColMODDTTM);
