@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement.Plant
             if (Asset != null)
             {
 
-				childRes = ((IComponent)Asset).CheckInDatabase();
+				childRes = Asset.CheckInDatabase();
 				if (!childRes.IsSuccess)
 				{
 					sr = sr.Add(new Result(5275001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -534,7 +534,7 @@ namespace Welririx.AssetManagement.Plant
             if (Index != null)
             {
 
-				childRes = ((IComponent)Index).CheckInDatabase();
+				childRes = Index.CheckInDatabase();
 				if (!childRes.IsSuccess)
 				{
 					sr = sr.Add(new Result(5275004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Index")));
@@ -553,7 +553,7 @@ namespace Welririx.AssetManagement.Plant
             if (WorkOrder != null)
             {
 
-				childRes = ((IComponent)WorkOrder).CheckInDatabase();
+				childRes = WorkOrder.CheckInDatabase();
 				if (!childRes.IsSuccess)
 				{
 					sr = sr.Add(new Result(5275002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));

@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Plant {
             Result lResult = Result.Success;
             result = base.CheckChildrenInDatabase();
             if ((Asset != null)) {
-                lResult = ((IComponent)(Asset)).CheckInDatabase();
+                lResult = Asset.CheckInDatabase();
                 if (!lResult.IsSuccess) {
                     result = result.Add(new Result(7900001, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
                     result = result.Add(lResult);
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.Plant {
                 }
             }
             if ((ComponentType != null)) {
-                lResult = ((IComponent)(ComponentType)).CheckInDatabase();
+                lResult = ComponentType.CheckInDatabase();
                 if (!lResult.IsSuccess) {
                     result = result.Add(new Result(7900000, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
                     result = result.Add(lResult);

@@ -2311,7 +2311,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (this.Asset != null)
 			{
-				subResult = ((IComponent) this.Asset).CheckInDatabase();
+				subResult = this.Asset.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474910, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Asset"})));
@@ -2331,7 +2331,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.AssignedTo != null)
 			{
-				subResult = ((IComponent) this.AssignedTo).CheckInDatabase();
+				subResult = this.AssignedTo.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474911, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AssignedTo"})));
@@ -2351,7 +2351,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.BudgetNumber != null)
 			{
-				subResult = ((IComponent) this.BudgetNumber).CheckInDatabase();
+				subResult = this.BudgetNumber.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474912, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"BudgetNumber"})));
@@ -2371,7 +2371,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.CompletedBy != null)
 			{
-				subResult = ((IComponent) this.CompletedBy).CheckInDatabase();
+				subResult = this.CompletedBy.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474913, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"CompletedBy"})));
@@ -2391,7 +2391,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.GroupInspection != null)
 			{
-				subResult = ((IComponent) this.GroupInspection).CheckInDatabase();
+				subResult = this.GroupInspection.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474914, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"GroupInspection"})));
@@ -2411,7 +2411,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.GroupInspectionSchedule != null)
 			{
-				subResult = ((IComponent) this.GroupInspectionSchedule).CheckInDatabase();
+				subResult = this.GroupInspectionSchedule.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474915, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"GroupInspectionSchedule"})));
@@ -2431,7 +2431,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.InitiatedBy != null)
 			{
-				subResult = ((IComponent) this.InitiatedBy).CheckInDatabase();
+				subResult = this.InitiatedBy.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474916, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InitiatedBy"})));
@@ -2451,7 +2451,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.InspectionSchedule != null)
 			{
-				subResult = ((IComponent) this.InspectionSchedule).CheckInDatabase();
+				subResult = this.InspectionSchedule.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474917, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionSchedule"})));
@@ -2471,7 +2471,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.InspectionSource != null)
 			{
-				subResult = ((IComponent) this.InspectionSource).CheckInDatabase();
+				subResult = this.InspectionSource.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474918, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionSource"})));
@@ -2491,7 +2491,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.InspectionType != null)
 			{
-				subResult = ((IComponent) this.InspectionType).CheckInDatabase();
+				subResult = this.InspectionType.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474919, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"InspectionType"})));
@@ -2511,7 +2511,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.PlanKey != null)
 			{
-				subResult = ((IComponent) this.PlanKey).CheckInDatabase();
+				subResult = this.PlanKey.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474920, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"PlanKey"})));
@@ -2531,7 +2531,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.Priority != null)
 			{
-				subResult = ((IComponent) this.Priority).CheckInDatabase();
+				subResult = this.Priority.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474921, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Priority"})));
@@ -2551,7 +2551,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.Problem != null)
 			{
-				subResult = ((IComponent) this.Problem).CheckInDatabase();
+				subResult = this.Problem.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474922, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Problem"})));
@@ -2571,7 +2571,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			if (this.Project != null)
 			{
-				subResult = ((IComponent) this.Project).CheckInDatabase();
+				subResult = this.Project.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474923, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Project"})));
@@ -2590,7 +2590,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 			if (this.Responsibility != null)
 			{
-				subResult = ((IComponent) this.Responsibility).CheckInDatabase();
+				subResult = this.Responsibility.CheckInDatabase();
 				if (!subResult.IsSuccess)
 				{
 					checkChildrenInDatabaseResult = checkChildrenInDatabaseResult.Add(new Result(199133226474924, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Responsibility"})));

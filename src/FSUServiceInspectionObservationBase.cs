@@ -964,7 +964,7 @@ namespace Welririx.AssetManagement.Plant
 			
 			oResult = base.CheckChildrenInDatabase();
 			if (ComponentType != null) {
-				oChildResult = ((IComponent)ComponentType).CheckInDatabase();
+				oChildResult = ComponentType.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745000,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"ComponentType"})));
 					oResult = oResult.Add(oChildResult);
@@ -979,7 +979,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			if (InspectionKey != null) {
-				oChildResult = ((IComponent)InspectionKey).CheckInDatabase();
+				oChildResult = InspectionKey.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745003,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"InspectionKey"})));
 					oResult = oResult.Add(oChildResult);
@@ -994,7 +994,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			if (ObservationDefinition != null) {
-				oChildResult = ((IComponent)ObservationDefinition).CheckInDatabase();
+				oChildResult = ObservationDefinition.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745005,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"ObservationDefinition"})));
 					oResult = oResult.Add(oChildResult);
@@ -1009,7 +1009,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			if (ObservationSeverity != null) {
-				oChildResult = ((IComponent)ObservationSeverity).CheckInDatabase();
+				oChildResult = ObservationSeverity.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745006,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"ObservationSeverity"})));
 					oResult = oResult.Add(oChildResult);
@@ -1024,7 +1024,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			if (SampleUnit != null) {
-				oChildResult = ((IComponent)SampleUnit).CheckInDatabase();
+				oChildResult = SampleUnit.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745008,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"SampleUnit"})));
 					oResult = oResult.Add(oChildResult);
@@ -1039,7 +1039,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 			if (WorkOrder != null) {
-				oChildResult = ((IComponent)WorkOrder).CheckInDatabase();
+				oChildResult = WorkOrder.CheckInDatabase();
 				if(!oChildResult.IsSuccess) {
 					oResult = oResult.Add(new Welririx.Core.Result(8745001,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidRecord",new string[]{"WorkOrder"})));
 					oResult = oResult.Add(oChildResult);

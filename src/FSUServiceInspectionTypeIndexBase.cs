@@ -245,7 +245,7 @@ namespace Welririx.AssetManagement.Plant
 //Check Relationship "Index"
 			if (Index != null)
 			{
-				r = ((IComponent)Index).CheckInDatabase();
+				r = Index.CheckInDatabase();
 				if (!(r.IsSuccess))
 				{
 					result = result.Add(new Result(5287001, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Index"})));
@@ -263,7 +263,7 @@ namespace Welririx.AssetManagement.Plant
 //Check Relationship "InspectionType"
 			if (InspectionType != null)
 			{
-				r = ((IComponent)InspectionType).CheckInDatabase();
+				r = InspectionType.CheckInDatabase();
 				if (!(r.IsSuccess))
 				{
 					result = result.Add(new Result(5287003, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"InspectionType"})));

@@ -450,7 +450,7 @@ namespace Welririx.AssetManagement.Plant
 			oRes = base.CheckChildrenInDatabase();
 			if (ObservationDefinitionKey != null)
 			{
-				oChildRes = ((Welririx.Core.Business.IComponent)(this.ObservationDefinitionKey)).CheckInDatabase();
+				oChildRes = this.ObservationDefinitionKey.CheckInDatabase();
 				if (!oChildRes.IsSuccess) 
 				{
 					oRes = oRes.Add(new Result(8777001L, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"ObservationDefinitionKey"})));

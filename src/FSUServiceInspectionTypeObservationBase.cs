@@ -626,7 +626,7 @@ namespace Welririx.AssetManagement.Plant
 			theResult = base.CheckChildrenInDatabase();			
 			if(InspectionType != null)
 			{
-				methodResult = ((IComponent)InspectionType).CheckInDatabase();
+				methodResult = InspectionType.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8194001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(ObservationGroup != null)
 			{
-				methodResult = ((IComponent)ObservationGroup).CheckInDatabase();
+				methodResult = ObservationGroup.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8194005L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationGroup")));
@@ -662,7 +662,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(UnitOfMeasure != null)
 			{
-				methodResult = ((IComponent)UnitOfMeasure).CheckInDatabase();
+				methodResult = UnitOfMeasure.CheckInDatabase();
 				if(!methodResult.IsSuccess)
 				{
 					theResult = theResult.Add(new Result(8194004L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfMeasure")));

@@ -1526,7 +1526,7 @@ namespace Welririx.AssetManagement.Plant
 			//--------------------------------
 			if (Asset != null) 
 			{
-				checkResult = ((IComponent) Asset).CheckInDatabase();
+				checkResult = Asset.CheckInDatabase();
 				if (!checkResult.IsSuccess) 
 				{
 					status = status.Add(new Result(5247001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
@@ -1546,7 +1546,7 @@ namespace Welririx.AssetManagement.Plant
 			//--------------------------------
 			if (Index != null) 
 			{
-				checkResult = ((IComponent) Index).CheckInDatabase();
+				checkResult = Index.CheckInDatabase();
 				if (!checkResult.IsSuccess) 
 				{
 					status = status.Add(new Result(5247004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Index")));
@@ -1566,7 +1566,7 @@ namespace Welririx.AssetManagement.Plant
 			//--------------------------------
 			if (WorkOrder != null) 
 			{
-				checkResult = ((IComponent) WorkOrder).CheckInDatabase();
+				checkResult = WorkOrder.CheckInDatabase();
 				if (!checkResult.IsSuccess) 
 				{
 					status = status.Add(new Result(5247002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));

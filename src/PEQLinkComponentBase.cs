@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (this.Asset != null)
 			{
-				oLocalResult = ((IComponent)Asset).CheckInDatabase();
+				oLocalResult = Asset.CheckInDatabase();
 				// add the results returned by child object check
 				if ((oLocalResult.IsSuccess == false))
 				{
@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (this.ComponentType != null)
 			{
-				oLocalResult = ((IComponent)ComponentType).CheckInDatabase();
+				oLocalResult = ComponentType.CheckInDatabase();
 				// add the results returned by child object check
 				if ((oLocalResult.IsSuccess == false))
 				{

@@ -531,7 +531,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if(AddOnConditionFormula != null)
 			{
-				loValid = ((IComponent)AddOnConditionFormula).CheckInDatabase();
+				loValid = AddOnConditionFormula.CheckInDatabase();
 				if (!loValid.IsSuccess)
 				{
 					loRes = loRes.Add(new Result(5669000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "AddOnConditionFormula")));

@@ -2074,7 +2074,7 @@ namespace Welririx.AssetManagement.Plant
 			res = base.CheckChildrenInDatabase();
 			
 			if (ComponentType != null) {
-				childResult = ((IComponent)ComponentType).CheckInDatabase();
+				childResult = ComponentType.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
@@ -2087,7 +2087,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (InspectionKey != null) {
-				childResult = ((IComponent)InspectionKey).CheckInDatabase();
+				childResult = InspectionKey.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
@@ -2100,7 +2100,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationDefinition != null) {
-				childResult = ((IComponent)ObservationDefinition).CheckInDatabase();
+				childResult = ObservationDefinition.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition")));
@@ -2113,7 +2113,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (ObservationSeverity != null) {
-				childResult = ((IComponent)ObservationSeverity).CheckInDatabase();
+				childResult = ObservationSeverity.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity")));
@@ -2126,7 +2126,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (SampleUnit != null) {
-				childResult = ((IComponent)SampleUnit).CheckInDatabase();
+				childResult = SampleUnit.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit")));
@@ -2139,7 +2139,7 @@ namespace Welririx.AssetManagement.Plant
 			}
 	
 			if (WorkOrder != null) {
-				childResult = ((IComponent)WorkOrder).CheckInDatabase();
+				childResult = WorkOrder.CheckInDatabase();
 	
 				if (!childResult.IsSuccess) {
 					res = res.Add(new Result(8741001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));

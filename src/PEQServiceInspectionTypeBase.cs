@@ -672,7 +672,7 @@ namespace Welririx.AssetManagement.Plant
 
 			if (UnitOfWork != null)
 			{
-				tempRes = ((IComponent)UnitOfWork).CheckInDatabase();
+				tempRes = UnitOfWork.CheckInDatabase();
 				if(!tempRes.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(5255002L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UnitOfWork")));

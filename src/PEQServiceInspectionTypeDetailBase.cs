@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement.Plant
 	
 			if (InspTypeKey != null)
 			{
-				tmpResult = ((IComponent)InspTypeKey).CheckInDatabase();
+				tmpResult = InspTypeKey.CheckInDatabase();
 				if (!tmpResult.IsSuccess)
 				{
 					// Validation check for: 'Failed validation on component in database'
@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement.Plant
 	
 			if (ServiceInspDetailKey != null)
 			{
-				tmpResult = ((IComponent)ServiceInspDetailKey).CheckInDatabase();
+				tmpResult = ServiceInspDetailKey.CheckInDatabase();
 				if (!tmpResult.IsSuccess)
 				{
 					// Validation check for: 'Failed validation on component in database'

@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement.Plant
 			oResult = base.CheckChildrenInDatabase();
 			if (ObservationDefinitionKey != null)
 			{
-				oChildResult = ((IComponent)ObservationDefinitionKey).CheckInDatabase();
+				oChildResult = ObservationDefinitionKey.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(8178001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinitionKey")));

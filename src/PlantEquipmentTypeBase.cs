@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement.Plant {
 			result = base.CheckChildrenInDatabase();
 
 			if (this.UnitOfWork != null) {
-				childResult = ((IComponent)this.UnitOfWork).CheckInDatabase();
+				childResult = this.UnitOfWork.CheckInDatabase();
 				if(!childResult.IsSuccess) {
 					result = result.Add(new Result(ResultNumber.Component_ErrorInvalidRecord, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UnitOfWork" })));
 					result = result.Add(childResult);
