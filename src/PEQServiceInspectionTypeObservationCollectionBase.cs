@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using PEQServiceInspectionTypeObservationBaseData = Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservationBase.PEQServiceInspectionTypeObservationBaseData;
 
 namespace Welririx.AssetManagement.Plant
 {
