@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.Plant
 				{
 					((IPEQServiceInspectionBase)oChild).InspectionNumber = _pEQInspectionSampleUnitBaseData.INSPKEY;
 				}
-					//deep loading would populate the property but not set the foreign keys.
+					//11.17 deep loading would populate the property but not set the foreign keys.
 				else if(oChild != null)
 				{
 					_pEQInspectionSampleUnitBaseData.INSPKEY = ((IPEQServiceInspectionBase)oChild).InspectionNumber;
@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement.Plant
 					//UOW; note: really should cache the old values... in the future we may need to go back to the DB to know
 					//this value.    
 					_pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
-					//never allow a persisted record retain state when its identity column is changed
+					//11.17: never allow a persisted record retain state when its identity column is changed
 					bRaisePropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false; 
@@ -1291,7 +1291,7 @@ namespace Welririx.AssetManagement.Plant
 						if (typeValue != _pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY)
 						{
 							_pEQInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY"); 
-							//never allow a persisted record retain state when its identity column is changed
+							//11.17: never allow a persisted record retain state when its identity column is changed
 							IsValid = false;
 							IsLoaded = false; 	
 							_pEQInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = (int)value;
